@@ -667,7 +667,7 @@ public class ADS_Green : MonoBehaviour
 		}
 		if(plNum == 4)
 		{
-			ScoreCount.PlayerOneScore += (int)(astAddScore * astScoreMultiplier * astPlayerDarkEnergyMultiplier * astPlayerHealthMultiplier);
+			ScoreCount.PlayerForScore += (int)(astAddScore * astScoreMultiplier * astPlayerDarkEnergyMultiplier * astPlayerHealthMultiplier);
 		}
 	}
 

@@ -2012,10 +2012,10 @@ public class EnemyCyloFACollider : MonoBehaviour
     //Emits Particles from the Ship
     private void EmitParticles()
     {
-        // The particle count grows as the ship loses health: the size/class value at index 2 minus
+        // The particle count grows as the ship loses health: the size/class value at index 3 minus
         // current health. For example, 10 - 4 gives 6 particles per call. When current health is
         // at or above that value the count is zero or negative, and the loop emits nothing.
-        int emit = ScoreCount.esHealth[faSize, faClass, 2] - (faCyloHealth);
+        int emit = ScoreCount.esHealth[faSize, faClass, 3] - (faCyloHealth);
         for (int i = 0; i < emit; i++)
         {
             // Each class picks one of four particle prefabs per emitted particle. Silver (14) has

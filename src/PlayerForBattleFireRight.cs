@@ -1004,7 +1004,7 @@ public class PlayerForBattleFireRight : MonoBehaviour {
 		if (shieldUsageCount > 1) {
 			// The cast to int truncates, so only whole points are taken and the remainder stays in
 			// shieldUsageCount.
-			ScoreCount.PlayerOneShieldCount[1] -= (int)shieldUsageCount;
+			ScoreCount.PlayerForShieldCount[1] -= (int)shieldUsageCount;
 			// Subtracting the truncated part, rather than resetting to zero, keeps the fraction.
 			// This way repeated small costs such as 1.5 add up to the right total over many shots.
 			shieldUsageCount -= (int)shieldUsageCount;

@@ -879,7 +879,7 @@ public class playerForFireRight : MonoBehaviour {
 		// 0.5, and the next 1.5 makes 2.0, so 2 units leave and the count returns to 0. A single
 		// call of exactly 1 is not spent until the total rises above 1.
 		if (shieldUsageCount > 1f) {
-			ScoreCount.PlayerOneShieldCount[1] -= (int)shieldUsageCount;
+			ScoreCount.PlayerForShieldCount[1] -= (int)shieldUsageCount;
 			shieldUsageCount -= (int)shieldUsageCount;
 		}
 	}

@@ -114,15 +114,12 @@ public class colonyPauseMenu : MonoBehaviour {
 
 				colonyPauseTimer = colonyPauseTimeBetweenInputs;
 
-				// The mode flags are cleared before ColonyResetStats runs. The campaign and
-				// warfare table updates inside it test those same flags, so this order decides
-				// which of those tables are updated.
+				// The mode flags are cleared after ColonyResetStats runs: the campaign and
+				// warfare table updates inside it test those same flags.
 				if (Input.GetButtonDown("LeftLaser")) {
 					ScoreCount.debugControls = false;
 					ScoreCount.debugPause = false;
 					ScoreCount.colonyModePaused = false;
-					ScoreCount.colonyCampaignActive = false;
-					ScoreCount.colonyWarfareActive = false;
 
 					ScoreCount.gameScene = 1;
 					mainMenuScript.menuDisplayPublic = 1;
@@ -135,6 +132,8 @@ public class colonyPauseMenu : MonoBehaviour {
 					// scene can still be found. Scores are copied into the high-score fields
 					// before they are zeroed.
 					ColonyResetStats();
+					ScoreCount.colonyCampaignActive = false;
+					ScoreCount.colonyWarfareActive = false;
 					SceneManager.LoadScene(0);
 				}
 			}
@@ -190,56 +189,56 @@ public class colonyPauseMenu : MonoBehaviour {
 			// Example: with a table of 900, 700, 500, 300, a score of 950 becomes 950, 900, 700,
 			// 500. Once the score has been placed, the later checks fail because it is no longer
 			// strictly below the slot above it.
-			if(ScoreCount.PlayerThrScore > ScoreCount.colonyCampaignHighScoreOne){
+			if(ScoreCount.PlayerOneScore > ScoreCount.colonyCampaignHighScoreOne){
 				ScoreCount.colonyCampaignHighScoreFor = ScoreCount.colonyCampaignHighScoreThr;
 				ScoreCount.colonyCampaignHighScoreThr = ScoreCount.colonyCampaignHighScoreTwo;
 				ScoreCount.colonyCampaignHighScoreTwo = ScoreCount.colonyCampaignHighScoreOne;
-				ScoreCount.colonyCampaignHighScoreOne = ScoreCount.PlayerThrScore;
+				ScoreCount.colonyCampaignHighScoreOne = ScoreCount.PlayerOneScore;
 			}
 
-			if(ScoreCount.PlayerThrScore > ScoreCount.colonyCampaignHighScoreTwo && 
-				ScoreCount.PlayerThrScore < ScoreCount.colonyCampaignHighScoreOne){
+			if(ScoreCount.PlayerOneScore > ScoreCount.colonyCampaignHighScoreTwo && 
+				ScoreCount.PlayerOneScore < ScoreCount.colonyCampaignHighScoreOne){
 				ScoreCount.colonyCampaignHighScoreFor = ScoreCount.colonyCampaignHighScoreThr;
 				ScoreCount.colonyCampaignHighScoreThr = ScoreCount.colonyCampaignHighScoreTwo;
-				ScoreCount.colonyCampaignHighScoreTwo = ScoreCount.PlayerThrScore;
+				ScoreCount.colonyCampaignHighScoreTwo = ScoreCount.PlayerOneScore;
 			}
 
 			// Example: with 900, 700, 500, 300, a score of 600 passes only this check, and the
 			// table becomes 900, 700, 600, 500.
-			if(ScoreCount.PlayerThrScore > ScoreCount.colonyCampaignHighScoreThr && 
-				ScoreCount.PlayerThrScore < ScoreCount.colonyCampaignHighScoreTwo){
+			if(ScoreCount.PlayerOneScore > ScoreCount.colonyCampaignHighScoreThr && 
+				ScoreCount.PlayerOneScore < ScoreCount.colonyCampaignHighScoreTwo){
 				ScoreCount.colonyCampaignHighScoreFor = ScoreCount.colonyCampaignHighScoreThr;
-				ScoreCount.colonyCampaignHighScoreThr = ScoreCount.PlayerThrScore;
+				ScoreCount.colonyCampaignHighScoreThr = ScoreCount.PlayerOneScore;
 			}
-			if(ScoreCount.PlayerThrScore > ScoreCount.colonyCampaignHighScoreFor && 
-				ScoreCount.PlayerThrScore < ScoreCount.colonyCampaignHighScoreThr){
-				ScoreCount.colonyCampaignHighScoreFor = ScoreCount.PlayerThrScore;
+			if(ScoreCount.PlayerOneScore > ScoreCount.colonyCampaignHighScoreFor && 
+				ScoreCount.PlayerOneScore < ScoreCount.colonyCampaignHighScoreThr){
+				ScoreCount.colonyCampaignHighScoreFor = ScoreCount.PlayerOneScore;
 			}
 		}
 
 		if (ScoreCount.colonyWarfareActive == true) {
-			if(ScoreCount.PlayerThrScore > ScoreCount.colonyWarfareHighScoreOne){
+			if(ScoreCount.PlayerOneScore > ScoreCount.colonyWarfareHighScoreOne){
 				ScoreCount.colonyWarfareHighScoreFor = ScoreCount.colonyWarfareHighScoreThr;
 				ScoreCount.colonyWarfareHighScoreThr = ScoreCount.colonyWarfareHighScoreTwo;
 				ScoreCount.colonyWarfareHighScoreTwo = ScoreCount.colonyWarfareHighScoreOne;
-				ScoreCount.colonyWarfareHighScoreOne = ScoreCount.PlayerThrScore;
+				ScoreCount.colonyWarfareHighScoreOne = ScoreCount.PlayerOneScore;
 			}
 
-			if(ScoreCount.PlayerThrScore > ScoreCount.colonyWarfareHighScoreTwo && 
-				ScoreCount.PlayerThrScore < ScoreCount.colonyWarfareHighScoreOne){
+			if(ScoreCount.PlayerOneScore > ScoreCount.colonyWarfareHighScoreTwo && 
+				ScoreCount.PlayerOneScore < ScoreCount.colonyWarfareHighScoreOne){
 				ScoreCount.colonyWarfareHighScoreFor = ScoreCount.colonyWarfareHighScoreThr;
 				ScoreCount.colonyWarfareHighScoreThr = ScoreCount.colonyWarfareHighScoreTwo;
-				ScoreCount.colonyWarfareHighScoreTwo = ScoreCount.PlayerThrScore;
+				ScoreCount.colonyWarfareHighScoreTwo = ScoreCount.PlayerOneScore;
 			}
 
-			if(ScoreCount.PlayerThrScore > ScoreCount.colonyWarfareHighScoreThr && 
-				ScoreCount.PlayerThrScore < ScoreCount.colonyWarfareHighScoreTwo){
+			if(ScoreCount.PlayerOneScore > ScoreCount.colonyWarfareHighScoreThr && 
+				ScoreCount.PlayerOneScore < ScoreCount.colonyWarfareHighScoreTwo){
 				ScoreCount.colonyWarfareHighScoreFor = ScoreCount.colonyWarfareHighScoreThr;
-				ScoreCount.colonyWarfareHighScoreThr = ScoreCount.PlayerThrScore;
+				ScoreCount.colonyWarfareHighScoreThr = ScoreCount.PlayerOneScore;
 			}
-			if(ScoreCount.PlayerThrScore > ScoreCount.colonyWarfareHighScoreFor && 
-				ScoreCount.PlayerThrScore < ScoreCount.colonyWarfareHighScoreThr){
-				ScoreCount.colonyWarfareHighScoreFor = ScoreCount.PlayerThrScore;
+			if(ScoreCount.PlayerOneScore > ScoreCount.colonyWarfareHighScoreFor && 
+				ScoreCount.PlayerOneScore < ScoreCount.colonyWarfareHighScoreThr){
+				ScoreCount.colonyWarfareHighScoreFor = ScoreCount.PlayerOneScore;
 			}
 		}
 

@@ -2,11 +2,6 @@ using UnityEngine;
 
 public partial class debugSpawns : MonoBehaviour {
 
-	/// <summary>
-	/// Static, so every debugSpawns instance shares one countdown.
-	/// </summary>
-	public static float spawnPeriod;
-
 	void RepeatSpawn(){
 
 		spawnPeriod -= Time.deltaTime;

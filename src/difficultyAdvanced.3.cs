@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class difficultyAdvanced : MonoBehaviour 
+public partial class difficultyAdvanced : MonoBehaviour 
 {
 	/// <summary>
 	/// Spawns ships at the given position.

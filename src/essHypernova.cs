@@ -274,7 +274,7 @@ public class essHypernova : MonoBehaviour {
         if ((essHypernovaHundredThousValue == 0) && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 10] > 100000 && ScoreCount.mainMenuDisplayScores == 20413) {
             essHypernovaHundThousChange.sprite = essHypernova0;
         }
-        if ((essHypernovaHundredThousValue == 0) && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 100000 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
+        if ((essHypernovaHundredThousValue == 0) && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 100000 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
             essHypernovaHundThousChange.sprite = essHypernova0;
         }
         // Maps the place value to its digit sprite. For example, 300000 selects the 3 sprite.
@@ -313,7 +313,7 @@ public class essHypernova : MonoBehaviour {
         if (ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 10] > 999999 && ScoreCount.mainMenuDisplayScores == 20413) {
             essHypernovaHundThousChange.sprite = essHypernova9Y;
         }
-        if (ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
+        if (ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
             essHypernovaHundThousChange.sprite = essHypernova9Y;
         }
         // Ten-thousands place: same blank, zero, digit and overflow rules as the place above.
@@ -332,7 +332,7 @@ public class essHypernova : MonoBehaviour {
         if ((essHypernovaTenThousValue == 0) && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 10] > 10000 && ScoreCount.mainMenuDisplayScores == 20413) {
             essHypernovaTenThousChange.sprite = essHypernova0;
         }
-        if ((essHypernovaTenThousValue == 0) && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 10000 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
+        if ((essHypernovaTenThousValue == 0) && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 10000 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
             essHypernovaTenThousChange.sprite = essHypernova0;
         }
         if ((essHypernovaTenThousValue == 10000)) {
@@ -368,7 +368,7 @@ public class essHypernova : MonoBehaviour {
         if (ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 10] > 999999 && ScoreCount.mainMenuDisplayScores == 20413) {
             essHypernovaTenThousChange.sprite = essHypernova9Y;
         }
-        if (ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
+        if (ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
             essHypernovaTenThousChange.sprite = essHypernova9Y;
         }
         // Thousands place: same rules.
@@ -387,7 +387,7 @@ public class essHypernova : MonoBehaviour {
         if ((essHypernovaThousValue == 0) && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 10] > 1000 && ScoreCount.mainMenuDisplayScores == 20413) {
             essHypernovaThousChange.sprite = essHypernova0;
         }
-        if ((essHypernovaThousValue == 0) && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 1000 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
+        if ((essHypernovaThousValue == 0) && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 1000 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
             essHypernovaThousChange.sprite = essHypernova0;
         }
         if ((essHypernovaThousValue == 1000)) {
@@ -423,7 +423,7 @@ public class essHypernova : MonoBehaviour {
         if (ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 10] > 999999 && ScoreCount.mainMenuDisplayScores == 20413) {
             essHypernovaThousChange.sprite = essHypernova9Y;
         }
-        if (ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
+        if (ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
             essHypernovaThousChange.sprite = essHypernova9Y;
         }
         // Hundreds place: same rules.
@@ -442,7 +442,7 @@ public class essHypernova : MonoBehaviour {
         if ((essHypernovaHundsValue == 0) && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 10] > 100 && ScoreCount.mainMenuDisplayScores == 20413) {
             essHypernovaHundsChange.sprite = essHypernova0;
         }
-        if ((essHypernovaHundsValue == 0) && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 100 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
+        if ((essHypernovaHundsValue == 0) && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 100 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
             essHypernovaHundsChange.sprite = essHypernova0;
         }
         if ((essHypernovaHundsValue == 100)) {
@@ -478,7 +478,7 @@ public class essHypernova : MonoBehaviour {
         if (ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 10] > 999999 && ScoreCount.mainMenuDisplayScores == 20413) {
             essHypernovaHundsChange.sprite = essHypernova9Y;
         }
-        if (ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
+        if (ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
             essHypernovaHundsChange.sprite = essHypernova9Y;
         }
         // Tens place: same rules.
@@ -497,7 +497,7 @@ public class essHypernova : MonoBehaviour {
         if ((essHypernovaTensValue == 0) && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 10] > 10 && ScoreCount.mainMenuDisplayScores == 20413) {
             essHypernovaTensChange.sprite = essHypernova0;
         }
-        if ((essHypernovaTensValue == 0) && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 10 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
+        if ((essHypernovaTensValue == 0) && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 10 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
             essHypernovaTensChange.sprite = essHypernova0;
         }
         if ((essHypernovaTensValue == 10)) {
@@ -533,7 +533,7 @@ public class essHypernova : MonoBehaviour {
         if (ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 10] > 999999 && ScoreCount.mainMenuDisplayScores == 20413) {
             essHypernovaTensChange.sprite = essHypernova9Y;
         }
-        if (ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
+        if (ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
             essHypernovaTensChange.sprite = essHypernova9Y;
         }
         // A count of zero in the ones place depends on whether the power-up is in use. On the
@@ -565,7 +565,7 @@ public class essHypernova : MonoBehaviour {
         if ((essHypernovaOnesValue == 0) && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 10] > 1 && ScoreCount.mainMenuDisplayScores == 20413 && ScoreCount.colonyWarfarePowerUpsUsed[10]) {
             essHypernovaOnesChange.sprite = essHypernova0;
         }
-        if ((essHypernovaOnesValue == 0) && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 1 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked && ScoreCount.debugPowerUpsUsed[10]) {
+        if ((essHypernovaOnesValue == 0) && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked && ScoreCount.debugPowerUpsUsed[10]) {
             essHypernovaOnesChange.sprite = essHypernova0;
         }
         // Ones values are plain digits 0–9, so these compare directly against the digit.
@@ -604,7 +604,7 @@ public class essHypernova : MonoBehaviour {
         if (ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 10] > 999999 && ScoreCount.mainMenuDisplayScores == 20413) {
             essHypernovaOnesChange.sprite = essHypernova9Y;
         }
-        if (ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
+        if (ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
             essHypernovaOnesChange.sprite = essHypernova9Y;
         }
     }

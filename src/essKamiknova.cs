@@ -276,7 +276,7 @@ public class essKamiknova : MonoBehaviour
 		{
 			essKamiknova.essKamiknovaHundThousChange.sprite = this.essKamiknova0;
 		}
-		if (this.essKamiknovaHundredThousValue == 0 && ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 100000 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
+		if (this.essKamiknovaHundredThousValue == 0 && ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 100000 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
 		{
 			essKamiknova.essKamiknovaHundThousChange.sprite = this.essKamiknova0;
 		}
@@ -328,7 +328,7 @@ public class essKamiknova : MonoBehaviour
 		{
 			essKamiknova.essKamiknovaHundThousChange.sprite = this.essKamiknova9Y;
 		}
-		if (ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
+		if (ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
 		{
 			essKamiknova.essKamiknovaHundThousChange.sprite = this.essKamiknova9Y;
 		}
@@ -356,7 +356,7 @@ public class essKamiknova : MonoBehaviour
 		{
 			essKamiknova.essKamiknovaTenThousChange.sprite = this.essKamiknova0;
 		}
-		if (this.essKamiknovaTenThousValue == 0 && ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 10000 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
+		if (this.essKamiknovaTenThousValue == 0 && ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 10000 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
 		{
 			essKamiknova.essKamiknovaTenThousChange.sprite = this.essKamiknova0;
 		}
@@ -407,7 +407,7 @@ public class essKamiknova : MonoBehaviour
 		{
 			essKamiknova.essKamiknovaTenThousChange.sprite = this.essKamiknova9Y;
 		}
-		if (ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
+		if (ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
 		{
 			essKamiknova.essKamiknovaTenThousChange.sprite = this.essKamiknova9Y;
 		}
@@ -433,7 +433,7 @@ public class essKamiknova : MonoBehaviour
 		{
 			essKamiknova.essKamiknovaThousChange.sprite = this.essKamiknova0;
 		}
-		if (this.essKamiknovaThousValue == 0 && ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 1000 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
+		if (this.essKamiknovaThousValue == 0 && ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 1000 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
 		{
 			essKamiknova.essKamiknovaThousChange.sprite = this.essKamiknova0;
 		}
@@ -482,7 +482,7 @@ public class essKamiknova : MonoBehaviour
 		{
 			essKamiknova.essKamiknovaThousChange.sprite = this.essKamiknova9Y;
 		}
-		if (ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
+		if (ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
 		{
 			essKamiknova.essKamiknovaThousChange.sprite = this.essKamiknova9Y;
 		}
@@ -508,7 +508,7 @@ public class essKamiknova : MonoBehaviour
 		{
 			essKamiknova.essKamiknovaHundsChange.sprite = this.essKamiknova0;
 		}
-		if (this.essKamiknovaHundsValue == 0 && ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 100 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
+		if (this.essKamiknovaHundsValue == 0 && ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 100 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
 		{
 			essKamiknova.essKamiknovaHundsChange.sprite = this.essKamiknova0;
 		}
@@ -558,7 +558,7 @@ public class essKamiknova : MonoBehaviour
 		{
 			essKamiknova.essKamiknovaHundsChange.sprite = this.essKamiknova9Y;
 		}
-		if (ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
+		if (ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
 		{
 			essKamiknova.essKamiknovaHundsChange.sprite = this.essKamiknova9Y;
 		}
@@ -584,7 +584,7 @@ public class essKamiknova : MonoBehaviour
 		{
 			essKamiknova.essKamiknovaTensChange.sprite = this.essKamiknova0;
 		}
-		if (this.essKamiknovaTensValue == 0 && ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 10 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
+		if (this.essKamiknovaTensValue == 0 && ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 10 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
 		{
 			essKamiknova.essKamiknovaTensChange.sprite = this.essKamiknova0;
 		}
@@ -634,7 +634,7 @@ public class essKamiknova : MonoBehaviour
 		{
 			essKamiknova.essKamiknovaTensChange.sprite = this.essKamiknova9Y;
 		}
-		if (ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
+		if (ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
 		{
 			essKamiknova.essKamiknovaTensChange.sprite = this.essKamiknova9Y;
 		}
@@ -676,7 +676,7 @@ public class essKamiknova : MonoBehaviour
 		{
 			essKamiknova.essKamiknovaOnesChange.sprite = this.essKamiknova0;
 		}
-		if (this.essKamiknovaOnesValue == 0 && ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 1 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked && ScoreCount.debugPowerUpsUsed[11])
+		if (this.essKamiknovaOnesValue == 0 && ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked && ScoreCount.debugPowerUpsUsed[11])
 		{
 			essKamiknova.essKamiknovaOnesChange.sprite = this.essKamiknova0;
 		}
@@ -727,7 +727,7 @@ public class essKamiknova : MonoBehaviour
 		{
 			essKamiknova.essKamiknovaOnesChange.sprite = this.essKamiknova9Y;
 		}
-		if (ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
+		if (ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
 		{
 			essKamiknova.essKamiknovaOnesChange.sprite = this.essKamiknova9Y;
 		}

@@ -221,7 +221,7 @@ public class essTotals : MonoBehaviour {
 		// itself is 0. This keeps leading places blank rather than showing 0.
 		if(essTotalTenBillionsValue == 0 && ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 10000000000 && ScoreCount.mainMenuDisplayScores == 20313){essTotalTenBillionsChange.sprite = essTotal0;}
 		if(essTotalTenBillionsValue == 0 && ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 10000000000 && ScoreCount.mainMenuDisplayScores == 20413){essTotalTenBillionsChange.sprite = essTotal0;}
-		if(essTotalTenBillionsValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 10000000000 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalTenBillionsChange.sprite = essTotal0;}
+		if(essTotalTenBillionsValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 10000000000 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalTenBillionsChange.sprite = essTotal0;}
 		
 		// These cases match the weighted place value, so 30,000,000,000 here means the digit 3.
 		if(essTotalTenBillionsValue == 10000000000){essTotalTenBillionsChange.sprite = essTotal1;}
@@ -238,7 +238,7 @@ public class essTotals : MonoBehaviour {
 		// each place so that essTotal9Y overrides every digit sprite set before them.
 		if(ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20313){essTotalTenBillionsChange.sprite = essTotal9Y;}
 		if(ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20413){essTotalTenBillionsChange.sprite = essTotal9Y;}
-		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalTenBillionsChange.sprite = essTotal9Y;}
+		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalTenBillionsChange.sprite = essTotal9Y;}
 		
 		if(ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] < 1000000000 && ScoreCount.mainMenuDisplayScores == 20313){essTotalBillionsChange.sprite = essTotalN;}
 		if(ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] < 1000000000 && ScoreCount.mainMenuDisplayScores == 20413){essTotalBillionsChange.sprite = essTotalN;}
@@ -246,7 +246,7 @@ public class essTotals : MonoBehaviour {
 		
 		if(essTotalBillionsValue == 0 && ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 1000000000 && ScoreCount.mainMenuDisplayScores == 20313){essTotalBillionsChange.sprite = essTotal0;}
 		if(essTotalBillionsValue == 0 && ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 1000000000 && ScoreCount.mainMenuDisplayScores == 20413){essTotalBillionsChange.sprite = essTotal0;}
-		if(essTotalBillionsValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 1000000000 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalBillionsChange.sprite = essTotal0;}
+		if(essTotalBillionsValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 1000000000 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalBillionsChange.sprite = essTotal0;}
 		
 		if(essTotalBillionsValue == 1000000000){essTotalBillionsChange.sprite = essTotal1;}
 		if(essTotalBillionsValue == 2000000000){essTotalBillionsChange.sprite = essTotal2;}
@@ -260,7 +260,7 @@ public class essTotals : MonoBehaviour {
 		
 		if(ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20313){essTotalBillionsChange.sprite = essTotal9Y;}
 		if(ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20413){essTotalBillionsChange.sprite = essTotal9Y;}
-		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalBillionsChange.sprite = essTotal9Y;}
+		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalBillionsChange.sprite = essTotal9Y;}
 		
 		if(ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] < 100000000 && ScoreCount.mainMenuDisplayScores == 20313){essTotalHundMillionsChange.sprite = essTotalN;}
 		if(ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] < 100000000 && ScoreCount.mainMenuDisplayScores == 20413){essTotalHundMillionsChange.sprite = essTotalN;}
@@ -268,7 +268,7 @@ public class essTotals : MonoBehaviour {
 		
 		if(essTotalHundMillionsValue == 0 && ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 100000000 && ScoreCount.mainMenuDisplayScores == 20313){essTotalHundMillionsChange.sprite = essTotal0;}
 		if(essTotalHundMillionsValue == 0 && ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 100000000 && ScoreCount.mainMenuDisplayScores == 20413){essTotalHundMillionsChange.sprite = essTotal0;}
-		if(essTotalHundMillionsValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 100000000 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalHundMillionsChange.sprite = essTotal0;}
+		if(essTotalHundMillionsValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 100000000 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalHundMillionsChange.sprite = essTotal0;}
 		
 		if(essTotalHundMillionsValue == 100000000){essTotalHundMillionsChange.sprite = essTotal1;}
 		if(essTotalHundMillionsValue == 200000000){essTotalHundMillionsChange.sprite = essTotal2;}
@@ -283,7 +283,7 @@ public class essTotals : MonoBehaviour {
 		
 		if(ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20313){essTotalHundMillionsChange.sprite = essTotal9Y;}
 		if(ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20413){essTotalHundMillionsChange.sprite = essTotal9Y;}
-		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalHundMillionsChange.sprite = essTotal9Y;}
+		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalHundMillionsChange.sprite = essTotal9Y;}
 		
 		if(ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] < 10000000 && ScoreCount.mainMenuDisplayScores == 20313){essTotalTenMillionsChange.sprite = essTotalN;}
 		if(ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] < 10000000 && ScoreCount.mainMenuDisplayScores == 20413){essTotalTenMillionsChange.sprite = essTotalN;}
@@ -291,7 +291,7 @@ public class essTotals : MonoBehaviour {
 		
 		if(essTotalTenMillionsValue == 0 && ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 10000000 && ScoreCount.mainMenuDisplayScores == 20313){essTotalTenMillionsChange.sprite = essTotal0;}
 		if(essTotalTenMillionsValue == 0 && ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 10000000 && ScoreCount.mainMenuDisplayScores == 20413){essTotalTenMillionsChange.sprite = essTotal0;}
-		if(essTotalTenMillionsValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 10000000 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalTenMillionsChange.sprite = essTotal0;}
+		if(essTotalTenMillionsValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 10000000 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalTenMillionsChange.sprite = essTotal0;}
 		
 		if(essTotalTenMillionsValue == 10000000){essTotalTenMillionsChange.sprite = essTotal1;}
 		if(essTotalTenMillionsValue == 20000000){essTotalTenMillionsChange.sprite = essTotal2;}
@@ -305,7 +305,7 @@ public class essTotals : MonoBehaviour {
 		
 		if(ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20313){essTotalTenMillionsChange.sprite = essTotal9Y;}
 		if(ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20413){essTotalTenMillionsChange.sprite = essTotal9Y;}
-		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalTenMillionsChange.sprite = essTotal9Y;}
+		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalTenMillionsChange.sprite = essTotal9Y;}
 		
 		
 		if(ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] < 1000000 && ScoreCount.mainMenuDisplayScores == 20313){essTotalMillionsChange.sprite = essTotalN;}
@@ -314,7 +314,7 @@ public class essTotals : MonoBehaviour {
 		
 		if(essTotalMillionsValue == 0 && ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 1000000 && ScoreCount.mainMenuDisplayScores == 20313){essTotalMillionsChange.sprite = essTotal0;}
 		if(essTotalMillionsValue == 0 && ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 1000000 && ScoreCount.mainMenuDisplayScores == 20413){essTotalMillionsChange.sprite = essTotal0;}
-		if(essTotalMillionsValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 1000000 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalMillionsChange.sprite = essTotal0;}
+		if(essTotalMillionsValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 1000000 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalMillionsChange.sprite = essTotal0;}
 		
 		if(essTotalMillionsValue == 1000000){essTotalMillionsChange.sprite = essTotal1;}
 		if(essTotalMillionsValue == 2000000){essTotalMillionsChange.sprite = essTotal2;}
@@ -328,7 +328,7 @@ public class essTotals : MonoBehaviour {
 		
 		if(ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20313){essTotalMillionsChange.sprite = essTotal9Y;}
 		if(ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20413){essTotalMillionsChange.sprite = essTotal9Y;}
-		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalMillionsChange.sprite = essTotal9Y;}
+		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalMillionsChange.sprite = essTotal9Y;}
 		
 
 		
@@ -339,7 +339,7 @@ public class essTotals : MonoBehaviour {
 		
 		if(essTotalHundredThousValue == 0 && ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 100000 && ScoreCount.mainMenuDisplayScores == 20313){essTotalHundredThousChange.sprite = essTotal0;}
 		if(essTotalHundredThousValue == 0 && ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 100000 && ScoreCount.mainMenuDisplayScores == 20413){essTotalHundredThousChange.sprite = essTotal0;}
-		if(essTotalHundredThousValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 100000 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalHundredThousChange.sprite = essTotal0;}
+		if(essTotalHundredThousValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 100000 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalHundredThousChange.sprite = essTotal0;}
 		
 		if(essTotalHundredThousValue == 100000){essTotalHundredThousChange.sprite = essTotal1;}
 		if(essTotalHundredThousValue == 200000){essTotalHundredThousChange.sprite = essTotal2;}
@@ -353,7 +353,7 @@ public class essTotals : MonoBehaviour {
 		
 		if(ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20313){essTotalHundredThousChange.sprite = essTotal9Y;}
 		if(ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20413){essTotalHundredThousChange.sprite = essTotal9Y;}
-		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalHundredThousChange.sprite = essTotal9Y;}
+		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalHundredThousChange.sprite = essTotal9Y;}
 		
 		if(ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] < 10000 && ScoreCount.mainMenuDisplayScores == 20313){essTotalTenThousChange.sprite = essTotalN;}
 		if(ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] < 10000 && ScoreCount.mainMenuDisplayScores == 20413){essTotalTenThousChange.sprite = essTotalN;}
@@ -361,7 +361,7 @@ public class essTotals : MonoBehaviour {
 		
 		if(essTotalTenThousValue == 0 && ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 10000 && ScoreCount.mainMenuDisplayScores == 20313){essTotalTenThousChange.sprite = essTotal0;}
 		if(essTotalTenThousValue == 0 && ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 10000 && ScoreCount.mainMenuDisplayScores == 20413){essTotalTenThousChange.sprite = essTotal0;}
-		if(essTotalTenThousValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 10000 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalTenThousChange.sprite = essTotal0;}
+		if(essTotalTenThousValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 10000 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalTenThousChange.sprite = essTotal0;}
 		
 		if(essTotalTenThousValue == 10000){essTotalTenThousChange.sprite = essTotal1;}
 		if(essTotalTenThousValue == 20000){essTotalTenThousChange.sprite = essTotal2;}
@@ -375,7 +375,7 @@ public class essTotals : MonoBehaviour {
 		
 		if(ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20313){essTotalTenThousChange.sprite = essTotal9Y;}
 		if(ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20413){essTotalTenThousChange.sprite = essTotal9Y;}
-		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalTenThousChange.sprite = essTotal9Y;}
+		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalTenThousChange.sprite = essTotal9Y;}
 		
 		if(ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] < 1000 && ScoreCount.mainMenuDisplayScores == 20313){essTotalThousChange.sprite = essTotalN;}
 		if(ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] < 1000 && ScoreCount.mainMenuDisplayScores == 20413){essTotalThousChange.sprite = essTotalN;}
@@ -383,7 +383,7 @@ public class essTotals : MonoBehaviour {
 		
 		if(essTotalThousValue == 0 && ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 1000 && ScoreCount.mainMenuDisplayScores == 20313){essTotalThousChange.sprite = essTotal0;}
 		if(essTotalThousValue == 0 && ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 1000 && ScoreCount.mainMenuDisplayScores == 20413){essTotalThousChange.sprite = essTotal0;}
-		if(essTotalThousValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 1000 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalThousChange.sprite = essTotal0;}
+		if(essTotalThousValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 1000 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalThousChange.sprite = essTotal0;}
 		
 		if(essTotalThousValue == 1000){essTotalThousChange.sprite = essTotal1;}
 		if(essTotalThousValue == 2000){essTotalThousChange.sprite = essTotal2;}
@@ -397,7 +397,7 @@ public class essTotals : MonoBehaviour {
 		
 		if(ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20313){essTotalThousChange.sprite = essTotal9Y;}
 		if(ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20413){essTotalThousChange.sprite = essTotal9Y;}
-		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalThousChange.sprite = essTotal9Y;}
+		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalThousChange.sprite = essTotal9Y;}
 		
 		if(ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] < 100 && ScoreCount.mainMenuDisplayScores == 20313){essTotalHundsChange.sprite = essTotalN;}
 		if(ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] < 100 && ScoreCount.mainMenuDisplayScores == 20413){essTotalHundsChange.sprite = essTotalN;}
@@ -405,7 +405,7 @@ public class essTotals : MonoBehaviour {
 		
 		if(essTotalHundsValue == 0 && ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 100 && ScoreCount.mainMenuDisplayScores == 20313){essTotalHundsChange.sprite = essTotal0;}
 		if(essTotalHundsValue == 0 && ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 100 && ScoreCount.mainMenuDisplayScores == 20413){essTotalHundsChange.sprite = essTotal0;}
-		if(essTotalHundsValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 100 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalHundsChange.sprite = essTotal0;}
+		if(essTotalHundsValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 100 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalHundsChange.sprite = essTotal0;}
 		
 		if(essTotalHundsValue == 100){essTotalHundsChange.sprite = essTotal1;}
 		if(essTotalHundsValue == 200){essTotalHundsChange.sprite = essTotal2;}
@@ -419,7 +419,7 @@ public class essTotals : MonoBehaviour {
 		
 		if(ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20313){essTotalHundsChange.sprite = essTotal9Y;}
 		if(ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20413){essTotalHundsChange.sprite = essTotal9Y;}
-		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalHundsChange.sprite = essTotal9Y;}
+		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalHundsChange.sprite = essTotal9Y;}
 		
 		if(ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] < 10 && ScoreCount.mainMenuDisplayScores == 20313){essTotalTensChange.sprite = essTotalN;}
 		if(ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] < 10 && ScoreCount.mainMenuDisplayScores == 20413){essTotalTensChange.sprite = essTotalN;}
@@ -427,7 +427,7 @@ public class essTotals : MonoBehaviour {
 		
 		if(essTotalTensValue == 0 && ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 10 && ScoreCount.mainMenuDisplayScores == 20313){essTotalTensChange.sprite = essTotal0;}
 		if(essTotalTensValue == 0 && ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 10 && ScoreCount.mainMenuDisplayScores == 20413){essTotalTensChange.sprite = essTotal0;}
-		if(essTotalTensValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 10 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalTensChange.sprite = essTotal0;}
+		if(essTotalTensValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 10 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalTensChange.sprite = essTotal0;}
 		
 		if(essTotalTensValue == 10){essTotalTensChange.sprite = essTotal1;}
 		if(essTotalTensValue == 20){essTotalTensChange.sprite = essTotal2;}
@@ -441,7 +441,7 @@ public class essTotals : MonoBehaviour {
 		
 		if(ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20313){essTotalTensChange.sprite = essTotal9Y;}
 		if(ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20413){essTotalTensChange.sprite = essTotal9Y;}
-		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalTensChange.sprite = essTotal9Y;}
+		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalTensChange.sprite = essTotal9Y;}
 		
 		// For the ones place, a total of 0 shows blank only while colonyStatisticsSeen for this
 		// ship is below 1. Once it is above 0, a total of 0 shows the 0 sprite instead.
@@ -460,7 +460,7 @@ public class essTotals : MonoBehaviour {
 		if(essTotalOnesValue == 0 && ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 1 && ScoreCount.mainMenuDisplayScores == 20313){essTotalOnesChange.sprite = essTotal0;}
 		if(essTotalOnesValue == 0 && ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 1 && ScoreCount.mainMenuDisplayScores == 20413){essTotalOnesChange.sprite = essTotal0;}
 		// For the debug total, a trailing zero is shown only while debugPowerUpsUsed[1] is true.
-		if(essTotalOnesValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 1 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true && ScoreCount.debugPowerUpsUsed[1] == true){essTotalOnesChange.sprite = essTotal0;}
+		if(essTotalOnesValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true && ScoreCount.debugPowerUpsUsed[1] == true){essTotalOnesChange.sprite = essTotal0;}
 		
 		// The ones place is unweighted, so it matches the digit directly.
 		if(essTotalOnesValue == 1){essTotalOnesChange.sprite = essTotal1;}
@@ -475,7 +475,7 @@ public class essTotals : MonoBehaviour {
 		
 		if(ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20313){essTotalOnesChange.sprite = essTotal9Y;}
 		if(ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores == 20413){essTotalOnesChange.sprite = essTotal9Y;}
-		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20312 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalOnesChange.sprite = essTotal9Y;}
+		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 99999999999 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalOnesChange.sprite = essTotal9Y;}
 
 	}
 }

@@ -5,9 +5,6 @@ public partial class mainMenuScript : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 
-		//Reset All item titles
-		ResetAllTitles();
-
 		//Donet display debug options
 		ScoreCount.debugControls = false;
 		// Static fields keep their values across scene loads, so the pause flags left from a
@@ -530,8 +527,8 @@ public partial class mainMenuScript : MonoBehaviour {
 			optionsSoundWhite = Instantiate(Resources.Load("Prefabs/textItems/optionsSound(W)"), new Vector3(210, optionsSoundY, optionsSoundZ), Quaternion.identity) as GameObject;
 			optionsSoundYellow = Instantiate(Resources.Load("Prefabs/textItems/optionsSound(Y)"), new Vector3(210, optionsSoundY, optionsSoundZ), Quaternion.identity) as GameObject;
 			optionsSoundCountWhite = Instantiate(Resources.Load("Prefabs/textItems/optionsSoundCount(W)"), new Vector3(210, optionsSoundY, optionsSoundZ), Quaternion.identity) as GameObject;
-			// This sound count item takes the music row's Y and Z.
-			optionsSoundCountYellow = Instantiate(Resources.Load("Prefabs/textItems/optionsSoundCount(Y)"), new Vector3(210, optionsMusicY, optionsMusicZ), Quaternion.identity) as GameObject;
+			// The yellow sound count takes the sound row's Y and Z, as its white twin does.
+			optionsSoundCountYellow = Instantiate(Resources.Load("Prefabs/textItems/optionsSoundCount(Y)"), new Vector3(210, optionsSoundY, optionsSoundZ), Quaternion.identity) as GameObject;
 			optionsPasscodeWhite = Instantiate(Resources.Load("Prefabs/textItems/optionsPasscode(W)"), new Vector3(210, optionsPasscodeY, optionsPasscodeZ), Quaternion.identity) as GameObject;
 			optionsPasscodeYellow = Instantiate(Resources.Load("Prefabs/textItems/optionsPasscode(Y)"), new Vector3(210, optionsPasscodeY, optionsPasscodeZ), Quaternion.identity) as GameObject;
 			optionsExtraWhite = Instantiate(Resources.Load("Prefabs/textItems/optionsExtra(W)"), new Vector3(210, optionsExtraY, optionsExtraZ), Quaternion.identity) as GameObject;;
@@ -627,5 +624,8 @@ public partial class mainMenuScript : MonoBehaviour {
 			//Apply Cylo Title item
 			cyloTitle = Instantiate(Resources.Load("Prefabs/textItems/cyloTitle"), new Vector3(360, cyloTitleY, cyloTitleZ), Quaternion.identity) as GameObject;
 		}
+
+		//Reset All item titles
+		ResetAllTitles();
 	}	
 }

@@ -26,7 +26,7 @@ public partial class mainMenuScript : MonoBehaviour {
         battleYellow.transform.position = new Vector3(30, battleY, battleZ);
         optionsWhite.transform.position = new Vector3(30, optionsY, optionsZ);
         optionsYellow.transform.position = new Vector3(30, optionsY, optionsZ);
-        colonyTitle.transform.position = new Vector3(60, colonyTitleY, colonyTitleY);
+        colonyTitle.transform.position = new Vector3(60, colonyTitleY, colonyTitleZ);
         // The colony submenu column at X = 60 holds the colony title and its begin, high scores,
         // settings, campaign and warfare entries. The campaign and warfare pages below use the
         // same column, so they overlap at the origin until something moves one of them into view.

@@ -204,7 +204,7 @@ public class megaModeMenu : MonoBehaviour
             {
                 megaModeCyloUnlocked = true;
             }
-            if (megaModeMysteryUnlockCount == 40)
+            if (megaModeMysteryUnlockCount > 179)
             {
                 megaModeMysteryUnlocked = true;
             }
@@ -434,7 +434,7 @@ public class megaModeMenu : MonoBehaviour
         }
 
         // Runs the count from cached statistics without reloading them, only if Start did not
-        // already do so. Its Mystery threshold differs from the one in Start.
+        // already do so.
         if (megaModeCheckUnlock == false)
         {
             for (int loop_colony = 0; loop_colony < 3; loop_colony++)

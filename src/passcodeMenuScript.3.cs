@@ -2,8 +2,6 @@ using UnityEngine;
 
 public partial class passcodeMenuScript : MonoBehaviour {
 
-	public static int pcSelectX;
-	public static int pcSelectY;
 	/// <summary>
 	/// Every frame, menu 5 runs the keyboard cursor and any other menu puts all keys back in their
 	/// rows. The press countdown and character selection then run regardless of which menu is
@@ -35,183 +33,96 @@ public partial class passcodeMenuScript : MonoBehaviour {
 	}
 //This little section for selecting characters is pretty simple, identical to the N64 style cursor but for a keyboard.
 private void SelectChar(){
-	// Only row 2 of the cursor grid is handled here. Its column picks the code stored: column 1
-	// writes 28 and column 2 writes 29, into whichever slot pcChar points at (1 to 8).
+	// The key under the cursor gives the code that passcodeSpriteSelection draws in a slot: 0 the
+	// space, 1 to 26 the letters, 27 to 36 the digits 0 to 9 and 37 to 44 the signs. The columns
+	// follow the key order of SelectMenu. The delete and enter keys have no code and write nothing.
+	int code = -1;
 	if(pcSelectY == 2){
-		if(pcSelectX == 1){
-			if(ScoreCount.pcChar == 1){
-				if(Input.GetButtonDown("LeftLaser") && timer == 0){
-						ScoreCount.pcCharOne = 28;
-						// pcChar is the 1-based index of the next free slot. Each filled slot
-						// moves it forward by one, up to 8.
-						ScoreCount.pcChar++; //Brings us to the next character slot.
-						print(ScoreCount.pcChar);
-						timer = timeBetweenInputs;
-				}
-				
-              // Ticking the timer inside a slot block adds to the countdown done in Update, so in
-              // some frames it falls by more than one frame's deltaTime.
-              if (timer > 0){
-				timer -= Time.deltaTime;
-                      } else{
-				timer = 0;
-				
-              }
-			}
-			if(ScoreCount.pcChar == 2){
-				// The slot checks are separate ifs, so a slot filled just above makes pcChar match
-				// the next block in the same call. The timer == 0 test fails once slot one has set
-				// the timer, which keeps one press from also filling slot two.
-				if(Input.GetButtonDown("LeftLaser") && timer == 0){
-						ScoreCount.pcCharTwo = 28;
-						ScoreCount.pcChar++;
-						timer = timeBetweenInputs;
-					}
-					
-						if (timer > 0){
-						timer -= Time.deltaTime;
-					} else{
-						timer = 0;
-						
-					}
-			}
-			if(ScoreCount.pcChar == 3){
-				// From slot three on there is no timer test here, so the only spacing between
-				// presses comes from the countdown in Update and the reset at the end of this
-				// method.
-				if(Input.GetButtonDown("LeftLaser")){
-					{
-						ScoreCount.pcCharThr = 28;
-						ScoreCount.pcChar++;
-						
-					}
-				}
-			}
-			if(ScoreCount.pcChar == 4){
-				if(Input.GetButtonDown("LeftLaser")){
-					{
-						ScoreCount.pcCharFor = 28;
-						ScoreCount.pcChar++;
-					}
-				}
-			}
-			if(ScoreCount.pcChar == 5){
-				if(Input.GetButtonDown("LeftLaser")){
-					{
-						ScoreCount.pcCharFiv = 28;
-						ScoreCount.pcChar++;
-					}
-				}
-			}
-			if(ScoreCount.pcChar == 6){
-				if(Input.GetButtonDown("LeftLaser")){
-					{
-						ScoreCount.pcCharSix = 28;
-						ScoreCount.pcChar++;
-					}
-				}
-			}
-			if(ScoreCount.pcChar == 7){
-				if(Input.GetButtonDown("LeftLaser")){
-					{
-						ScoreCount.pcCharSev = 28;
-						ScoreCount.pcChar++;
-					}
-				}
-			}
-			// Slot eight is the last one and does not advance pcChar. Further presses keep
-			// overwriting slot eight and pcChar stays at 8.
-			if(ScoreCount.pcChar == 8){
-				if(Input.GetButtonDown("LeftLaser")){
-					{
-						ScoreCount.pcCharEig = 28;
-					}
-				}
-			}
-			if (timer > 0){
-				timer -= Time.deltaTime;
-			} else{
-				timer = 0;
-				
-			}
-		}
-		if(pcSelectX == 2){
-			if(ScoreCount.pcChar == 1){
-				if(Input.GetButtonDown("LeftLaser")){
-					{
-						ScoreCount.pcCharOne = 29;
-						ScoreCount.pcChar++;
-					}	
-				}
-			}
-			if(ScoreCount.pcChar == 2){
-				if(Input.GetButtonDown("LeftLaser")){
-					{
-						ScoreCount.pcCharTwo = 29;
-						ScoreCount.pcChar++;
-					}
-				}
-			}
-			if(ScoreCount.pcChar == 3){
-				if(Input.GetButtonDown("LeftLaser")){
-					{
-						ScoreCount.pcCharThr = 29;
-						ScoreCount.pcChar++;
-					}
-				}
-			}
-			if(ScoreCount.pcChar == 4){
-				if(Input.GetButtonDown("LeftLaser")){
-					{
-						ScoreCount.pcCharFor = 29;
-						ScoreCount.pcChar++;
-					}
-				}
-			}
-			if(ScoreCount.pcChar == 5){
-				if(Input.GetButtonDown("LeftLaser")){
-					{
-						ScoreCount.pcCharFiv = 29;
-						ScoreCount.pcChar++;
-					}
-				}
-			}
-			if(ScoreCount.pcChar == 6){
-				if(Input.GetButtonDown("LeftLaser")){
-					{
-						ScoreCount.pcCharSix = 29;
-						ScoreCount.pcChar++;
-					}
-				}
-			}
-			if(ScoreCount.pcChar == 7){
-				if(Input.GetButtonDown("LeftLaser")){
-					{
-						ScoreCount.pcCharSev = 29;
-						ScoreCount.pcChar++;
-					}
-				}
-			}
-			if(ScoreCount.pcChar == 8){
-				if(Input.GetButtonDown("LeftLaser")){
-					{
-						ScoreCount.pcCharEig = 29;
-					}
-				}
-			}
-			if (timer > 0){
-				timer -= Time.deltaTime;
-			} else{
-				timer = 0;
-				
-			}
-		}
+		if(pcSelectX == 1){ code = 28; }
+		if(pcSelectX == 2){ code = 29; }
+		if(pcSelectX == 3){ code = 30; }
+		if(pcSelectX == 4){ code = 31; }
+		if(pcSelectX == 5){ code = 32; }
+		if(pcSelectX == 6){ code = 33; }
+		if(pcSelectX == 7){ code = 34; }
+		if(pcSelectX == 8){ code = 35; }
+		if(pcSelectX == 9){ code = 36; }
+		if(pcSelectX == 10){ code = 27; }
+		if(pcSelectX == 11){ code = 0; }
+		if(pcSelectX == 12){ code = 43; }
+		if(pcSelectX == 13){ code = 44; }
 	}
-	 // This restarts the countdown on every call, so SelectChar runs at most once per
-	 // timeBetweenInputs seconds, whether or not a key was pressed.
-	 timer = timeBetweenInputs;
-	
-
+	if(pcSelectY == 3){
+		if(pcSelectX == 1){ code = 17; }
+		if(pcSelectX == 2){ code = 23; }
+		if(pcSelectX == 3){ code = 5; }
+		if(pcSelectX == 4){ code = 18; }
+		if(pcSelectX == 5){ code = 20; }
+		if(pcSelectX == 6){ code = 25; }
+		if(pcSelectX == 7){ code = 21; }
+		if(pcSelectX == 8){ code = 9; }
+		if(pcSelectX == 9){ code = 15; }
+		if(pcSelectX == 10){ code = 16; }
+		if(pcSelectX == 11){ code = 42; }
+	}
+	if(pcSelectY == 4){
+		if(pcSelectX == 1){ code = 1; }
+		if(pcSelectX == 2){ code = 19; }
+		if(pcSelectX == 3){ code = 4; }
+		if(pcSelectX == 4){ code = 6; }
+		if(pcSelectX == 5){ code = 7; }
+		if(pcSelectX == 6){ code = 8; }
+		if(pcSelectX == 7){ code = 10; }
+		if(pcSelectX == 8){ code = 11; }
+		if(pcSelectX == 9){ code = 12; }
+		if(pcSelectX == 10){ code = 41; }
+	}
+	if(pcSelectY == 5){
+		if(pcSelectX == 1){ code = 38; }
+		if(pcSelectX == 2){ code = 26; }
+		if(pcSelectX == 3){ code = 24; }
+		if(pcSelectX == 4){ code = 3; }
+		if(pcSelectX == 5){ code = 22; }
+		if(pcSelectX == 6){ code = 2; }
+		if(pcSelectX == 7){ code = 14; }
+		if(pcSelectX == 8){ code = 13; }
+		if(pcSelectX == 9){ code = 39; }
+		if(pcSelectX == 10){ code = 40; }
+		if(pcSelectX == 11){ code = 37; }
+	}
+	// Keys write only while the passcode page (5) is shown; elsewhere the countdown restarts on
+	// every call. One press writes the code into slot pcChar and moves pcChar on by one, so after
+	// the eighth slot pcChar stands at 9 until checkPasscode reads the slots and sets it back to 1.
+	if(mainMenuScript.menuDisplayPublic != 5){
+		timer = timeBetweenInputs;
+	} else if(code != -1 && Input.GetButtonDown("LeftLaser")){
+		if(ScoreCount.pcChar == 1){
+			ScoreCount.pcCharOne = code;
+			ScoreCount.pcChar++;
+		} else if(ScoreCount.pcChar == 2){
+			ScoreCount.pcCharTwo = code;
+			ScoreCount.pcChar++;
+		} else if(ScoreCount.pcChar == 3){
+			ScoreCount.pcCharThr = code;
+			ScoreCount.pcChar++;
+		} else if(ScoreCount.pcChar == 4){
+			ScoreCount.pcCharFor = code;
+			ScoreCount.pcChar++;
+		} else if(ScoreCount.pcChar == 5){
+			ScoreCount.pcCharFiv = code;
+			ScoreCount.pcChar++;
+		} else if(ScoreCount.pcChar == 6){
+			ScoreCount.pcCharSix = code;
+			ScoreCount.pcChar++;
+		} else if(ScoreCount.pcChar == 7){
+			ScoreCount.pcCharSev = code;
+			ScoreCount.pcChar++;
+		} else if(ScoreCount.pcChar == 8){
+			ScoreCount.pcCharEig = code;
+			ScoreCount.pcChar++;
+		}
+		timer = timeBetweenInputs;
+	}
 }
 
 /// <summary>

@@ -104,6 +104,7 @@ public class playerForControl : MonoBehaviour {
     {
         playerForFlipRotation = 1;
         playerForSmallAnimator = GetComponent<Animator>();
+        changeShip = GetComponent<SpriteRenderer>();
     }
 
     /// <summary>

@@ -92,6 +92,7 @@ public class playerTwoControl : MonoBehaviour {
     void Start() {
         playerTwoFlipRotation = 1;
         playerTwoSmallAnimator = GetComponent<Animator>();
+        changeShip = GetComponent<SpriteRenderer>();
     }
 
     /// <summary>
