@@ -24,7 +24,9 @@ public static class Program
 			else if (Hold(words))
 			{
 				Engine.Frame();
+				// A frame with the input released, so the same button typed twice is pressed twice.
 				Input.Clear();
+				Engine.Frame();
 			}
 			else
 			{

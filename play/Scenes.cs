@@ -14,6 +14,8 @@ public static class Scenes
 		switch (index)
 		{
 			case 0:
+				// The keyboard first: a fire that opens the passcode page must not also type a key in that frame.
+				Make("passcodeMenuScript", null, typeof(passcodeMenuScript));
 				var menu = Make("mainMenuScript", null, typeof(mainMenuScript)).GetComponent<mainMenuScript>();
 				// Six colony items that ResetAllTitles moves but no code creates, so the scene file must wire them (public
 				// fields, set in the Inspector). They start in their parking column, x 60.
@@ -23,7 +25,6 @@ public static class Scenes
 				menu.colonyHighScoresYellow = Item("colonyHighScores(Y)");
 				menu.colonySettingsWhite = Item("colonySettings(W)");
 				menu.colonySettingsYellow = Item("colonySettings(Y)");
-				Make("passcodeMenuScript", null, typeof(passcodeMenuScript));
 				// The mega page's script sits on the prefab Prefabs/textItems/megaModeMenu, which is blank here; the menu
 				// needs it running (it counts the unlocks and makes BEGIN ready), so the scene holds it, in the mega
 				// column, with the children it reads: 1..31, four of them the lock messages it finds by name.
@@ -39,6 +40,7 @@ public static class Scenes
 				Make("difficultyNovice", null, typeof(difficultyNovice));
 				Make("difficultyNormal", null, typeof(difficultyNormal));
 				Make("difficultyAdvanced", null, typeof(difficultyAdvanced));
+				Background();
 				ColonyShips(4);
 				break;
 			case 2:
@@ -71,12 +73,20 @@ public static class Scenes
 				Make("debugAsteroidSelector", null, typeof(SpriteRenderer), typeof(debugAsteroidSelector));
 				Make("debugItemSelector", null, typeof(SpriteRenderer), typeof(debugItemSelector));
 				Make("debugWeaponrySelector", null, typeof(SpriteRenderer), typeof(debugWeaponrySelector));
+				Background();
 				ColonyShips(4);
 				break;
 		}
 	}
 
 	static readonly string[] Numbers = { "One", "Two", "Thr", "For", "Fiv", "Six", "Sev", "Eig", "Nin", "Ten" };
+
+	/// <summary>The background spawners, which follow the background settings of the colony and debug pages.</summary>
+	static void Background()
+	{
+		foreach (Type t in new[] { typeof(starSpawn), typeof(nebulaSpawn), typeof(planetSpawn), typeof(galaxySpawn), typeof(starClusterSpawn) })
+			Make(t.Name, null, t);
+	}
 
 	static void ColonyShips(int count)
 	{

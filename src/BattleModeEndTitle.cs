@@ -351,7 +351,7 @@ public class BattleModeEndTitle : MonoBehaviour {
         BattleModeAsteroids.beginBattleArena = false;
         BattleModeAsteroids.battleArenaTimer = 0;
         //Reset battle player bools.
-        ScoreCount.debugPlayerOneActive = true;
+        ScoreCount.debugPlayerOneActive = false;
         ScoreCount.battleModePlayerOneActive = false;
         BattleModeCount.playerOneBattleKills = 0;
         BattleModeCount.playerOneBattleDeaths = 0;

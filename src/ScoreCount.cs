@@ -212,7 +212,7 @@ public class ScoreCount : MonoBehaviour {
 	public static int[,,,,] shipDrops = new int[16, 3, 4, 7, 4];
 
 	// Passcode: the slot being edited and the eight entered values.
-	public static int pcChar;
+	public static int pcChar = 1;
 	public static int pcCharOne;
 	public static int pcCharTwo;
 	public static int pcCharThr;
@@ -285,12 +285,12 @@ public class ScoreCount : MonoBehaviour {
 	public static float PlayerOneEnergy = 100;
 	public static int PlayerOneScore;
 	public static int PlayerOneDarkEnergyBonus;
-	public static bool PlayerOneOnScreen;
+	public static bool PlayerOneOnScreen = true;
 	public static float PlayerOneXpos;
 	public static float PlayerOneYpos;
 	public static float PlayerOneZpos;
 	public static int PlayerOneFlipRotation = 1;
-	public static int PlayerOneEnergySwitch;
+	public static int PlayerOneEnergySwitch = 1;
 	public static bool PlayerOneEnergyDrain;
 	public static bool PlayerOneHealthSwitch;
 	public static bool PlayerOneHealthDrain;
@@ -305,13 +305,13 @@ public class ScoreCount : MonoBehaviour {
 	public static float PlayerTwoEnergy = 100;
 	public static int PlayerTwoScore;
 	public static int PlayerTwoDarkEnergyBonus;
-	public static bool PlayerTwoOnScreen;
+	public static bool PlayerTwoOnScreen = true;
 	public static float PlayerTwoXpos;
 	public static float PlayerTwoYpos;
 	public static float PlayerTwoZpos;
 	public static int PlayerTwoMovement;
 	public static int PlayerTwoFlipRotation = 1;
-	public static int PlayerTwoEnergySwitch;
+	public static int PlayerTwoEnergySwitch = 1;
 	public static bool PlayerTwoEnergyDrain;
 	public static bool PlayerTwoHealthSwitch;
 	public static bool PlayerTwoHealthDrain;
@@ -326,13 +326,13 @@ public class ScoreCount : MonoBehaviour {
 	public static float PlayerThrEnergy = 100;
 	public static int PlayerThrScore;
 	public static int PlayerThrDarkEnergyBonus;
-	public static bool PlayerThrOnScreen;
+	public static bool PlayerThrOnScreen = true;
 	public static float PlayerThrXpos;
 	public static float PlayerThrYpos;
 	public static float PlayerThrZpos;
 	public static int PlayerThrMovement;
 	public static int PlayerThrFlipRotation = 1;
-	public static int PlayerThrEnergySwitch;
+	public static int PlayerThrEnergySwitch = 1;
 	public static bool PlayerThrEnergyDrain;
 	public static bool PlayerThrHealthSwitch;
 	public static bool PlayerThrHealthDrain;
@@ -347,13 +347,13 @@ public class ScoreCount : MonoBehaviour {
 	public static float PlayerForEnergy = 100;
 	public static int PlayerForScore;
 	public static int PlayerForDarkEnergyBonus;
-	public static bool PlayerForOnScreen;
+	public static bool PlayerForOnScreen = true;
 	public static float PlayerForXpos;
 	public static float PlayerForYpos;
 	public static float PlayerForZpos;
 	public static int PlayerForMovement;
 	public static int PlayerForFlipRotation = 1;
-	public static int PlayerForEnergySwitch;
+	public static int PlayerForEnergySwitch = 1;
 	public static bool PlayerForEnergyDrain;
 	public static bool PlayerForHealthSwitch;
 	public static bool PlayerForHealthDrain;
@@ -366,12 +366,12 @@ public class ScoreCount : MonoBehaviour {
 	public static int PlayerFivLives = 3;
 	public static float PlayerFivHealth = 100;
 	public static float PlayerFivEnergy = 100;
-	public static bool PlayerFivOnScreen;
+	public static bool PlayerFivOnScreen = true;
 	public static float PlayerFivXpos;
 	public static float PlayerFivYpos;
 	public static float PlayerFivZpos;
 	public static int PlayerFivFlipRotation = 1;
-	public static int PlayerFivEnergySwitch;
+	public static int PlayerFivEnergySwitch = 1;
 	public static bool PlayerFivEnergyDrain;
 	public static bool PlayerFivHealthSwitch;
 	public static bool PlayerFivHealthDrain;
@@ -384,12 +384,12 @@ public class ScoreCount : MonoBehaviour {
 	public static int PlayerSixLives = 3;
 	public static float PlayerSixHealth = 100;
 	public static float PlayerSixEnergy = 100;
-	public static bool PlayerSixOnScreen;
+	public static bool PlayerSixOnScreen = true;
 	public static float PlayerSixXpos;
 	public static float PlayerSixYpos;
 	public static float PlayerSixZpos;
 	public static int PlayerSixFlipRotation = 1;
-	public static int PlayerSixEnergySwitch;
+	public static int PlayerSixEnergySwitch = 1;
 	public static bool PlayerSixEnergyDrain;
 	public static bool PlayerSixHealthSwitch;
 	public static bool PlayerSixHealthDrain;
@@ -402,12 +402,12 @@ public class ScoreCount : MonoBehaviour {
 	public static int PlayerSevLives = 3;
 	public static float PlayerSevHealth = 100;
 	public static float PlayerSevEnergy = 100;
-	public static bool PlayerSevOnScreen;
+	public static bool PlayerSevOnScreen = true;
 	public static float PlayerSevXpos;
 	public static float PlayerSevYpos;
 	public static float PlayerSevZpos;
 	public static int PlayerSevFlipRotation = 1;
-	public static int PlayerSevEnergySwitch;
+	public static int PlayerSevEnergySwitch = 1;
 	public static bool PlayerSevEnergyDrain;
 	public static bool PlayerSevHealthSwitch;
 	public static bool PlayerSevHealthDrain;
@@ -420,12 +420,12 @@ public class ScoreCount : MonoBehaviour {
 	public static int PlayerEigLives = 3;
 	public static float PlayerEigHealth = 100;
 	public static float PlayerEigEnergy = 100;
-	public static bool PlayerEigOnScreen;
+	public static bool PlayerEigOnScreen = true;
 	public static float PlayerEigXpos;
 	public static float PlayerEigYpos;
 	public static float PlayerEigZpos;
 	public static int PlayerEigFlipRotation = 1;
-	public static int PlayerEigEnergySwitch;
+	public static int PlayerEigEnergySwitch = 1;
 	public static bool PlayerEigEnergyDrain;
 	public static bool PlayerEigHealthSwitch;
 	public static bool PlayerEigHealthDrain;
@@ -438,12 +438,12 @@ public class ScoreCount : MonoBehaviour {
 	public static int PlayerNinLives = 3;
 	public static float PlayerNinHealth = 100;
 	public static float PlayerNinEnergy = 100;
-	public static bool PlayerNinOnScreen;
+	public static bool PlayerNinOnScreen = true;
 	public static float PlayerNinXpos;
 	public static float PlayerNinYpos;
 	public static float PlayerNinZpos;
 	public static int PlayerNinFlipRotation = 1;
-	public static int PlayerNinEnergySwitch;
+	public static int PlayerNinEnergySwitch = 1;
 	public static bool PlayerNinEnergyDrain;
 	public static bool PlayerNinHealthSwitch;
 	public static bool PlayerNinHealthDrain;
@@ -456,12 +456,12 @@ public class ScoreCount : MonoBehaviour {
 	public static int PlayerTenLives = 3;
 	public static float PlayerTenHealth = 100;
 	public static float PlayerTenEnergy = 100;
-	public static bool PlayerTenOnScreen;
+	public static bool PlayerTenOnScreen = true;
 	public static float PlayerTenXpos;
 	public static float PlayerTenYpos;
 	public static float PlayerTenZpos;
 	public static int PlayerTenFlipRotation = 1;
-	public static int PlayerTenEnergySwitch;
+	public static int PlayerTenEnergySwitch = 1;
 	public static bool PlayerTenEnergyDrain;
 	public static bool PlayerTenHealthSwitch;
 	public static bool PlayerTenHealthDrain;
@@ -483,7 +483,7 @@ public class ScoreCount : MonoBehaviour {
 
 	/// <summary>
 	/// Start runs after every Awake, so SaveLoad.Awake has loaded the records by now. Copies the saved
-	/// top four of each mode back into the high scores that the displays read.
+	/// top four, best-kill record and weapons used of each mode back into the fields that the displays read.
 	/// </summary>
 	void Start () {
 		colonyCampaignHighScoreOne = highScoreList.list_highScore_Campaign_1st;
@@ -495,5 +495,57 @@ public class ScoreCount : MonoBehaviour {
 		colonyWarfareHighScoreTwo = highScoreList.list_highScore_Warfare_2nd;
 		colonyWarfareHighScoreThr = highScoreList.list_highScore_Warfare_3rd;
 		colonyWarfareHighScoreFor = highScoreList.list_highScore_Warfare_4th;
+
+		colonyCampaignEntityScore[0] = highScoreList.list_entityScore_Campaign_Score;
+		colonyCampaignEntityScore[1] = highScoreList.list_entityScore_Campaign_PlNum;
+		colonyCampaignEntityScore[2] = highScoreList.list_entityScore_Campaign_PlHealth;
+		colonyCampaignEntityScore[3] = highScoreList.list_entityScore_Campaign_PowerUp;
+		colonyCampaignEntityScore[4] = highScoreList.list_entityScore_Campaign_MegaShield;
+		colonyCampaignEntityScore[5] = highScoreList.list_entityScore_Campaign_DarkEnergy;
+		colonyCampaignEntityScore[6] = highScoreList.list_entityScore_Campaign_Size;
+		colonyCampaignEntityScore[7] = highScoreList.list_entityScore_Campaign_Class;
+		colonyCampaignEntityScore[8] = highScoreList.list_entityScore_Campaign_Speed;
+		colonyCampaignEntityScore[9] = highScoreList.list_entityScore_Campaign_EnemyShield;
+
+		colonyWarfareEntityScore[0] = highScoreList.list_entityScore_Warfare_Score;
+		colonyWarfareEntityScore[1] = highScoreList.list_entityScore_Warfare_PlNum;
+		colonyWarfareEntityScore[2] = highScoreList.list_entityScore_Warfare_PlHealth;
+		colonyWarfareEntityScore[3] = highScoreList.list_entityScore_Warfare_PowerUp;
+		colonyWarfareEntityScore[4] = highScoreList.list_entityScore_Warfare_MegaShield;
+		colonyWarfareEntityScore[5] = highScoreList.list_entityScore_Warfare_DarkEnergy;
+		colonyWarfareEntityScore[6] = highScoreList.list_entityScore_Warfare_Size;
+		colonyWarfareEntityScore[7] = highScoreList.list_entityScore_Warfare_Class;
+		colonyWarfareEntityScore[8] = highScoreList.list_entityScore_Warfare_Speed;
+		colonyWarfareEntityScore[9] = highScoreList.list_entityScore_Warfare_EnemyShield;
+
+		colonyCampaignPowerUpsUsed[0] = highScoreList.list_powerUpUsed_Campaign_Basic;
+		colonyCampaignPowerUpsUsed[1] = highScoreList.list_powerUpUsed_Campaign_Acute;
+		colonyCampaignPowerUpsUsed[2] = highScoreList.list_powerUpUsed_Campaign_Shards;
+		colonyCampaignPowerUpsUsed[3] = highScoreList.list_powerUpUsed_Campaign_Flames;
+		colonyCampaignPowerUpsUsed[4] = highScoreList.list_powerUpUsed_Campaign_Gamma;
+		colonyCampaignPowerUpsUsed[5] = highScoreList.list_powerUpUsed_Campaign_BlackHole;
+		colonyCampaignPowerUpsUsed[6] = highScoreList.list_powerUpUsed_Campaign_Xenon;
+		colonyCampaignPowerUpsUsed[7] = highScoreList.list_powerUpUsed_Campaign_Homing;
+		colonyCampaignPowerUpsUsed[8] = highScoreList.list_powerUpUsed_Campaign_Hydrochloric;
+		colonyCampaignPowerUpsUsed[9] = highScoreList.list_powerUpUsed_Campaign_Micronova;
+		colonyCampaignPowerUpsUsed[10] = highScoreList.list_powerUpUsed_Campaign_Hypernova;
+		colonyCampaignPowerUpsUsed[11] = highScoreList.list_powerUpUsed_Campaign_Kamiknova;
+		colonyCampaignPowerUpsUsed[12] = highScoreList.list_powerUpUsed_Campaign_Bursts;
+		colonyCampaignPowerUpsUsed[13] = highScoreList.list_powerUpUsed_Campaign_Fusion;
+
+		colonyWarfarePowerUpsUsed[0] = highScoreList.list_powerUpUsed_Warfare_Basic;
+		colonyWarfarePowerUpsUsed[1] = highScoreList.list_powerUpUsed_Warfare_Acute;
+		colonyWarfarePowerUpsUsed[2] = highScoreList.list_powerUpUsed_Warfare_Shards;
+		colonyWarfarePowerUpsUsed[3] = highScoreList.list_powerUpUsed_Warfare_Flames;
+		colonyWarfarePowerUpsUsed[4] = highScoreList.list_powerUpUsed_Warfare_Gamma;
+		colonyWarfarePowerUpsUsed[5] = highScoreList.list_powerUpUsed_Warfare_BlackHole;
+		colonyWarfarePowerUpsUsed[6] = highScoreList.list_powerUpUsed_Warfare_Xenon;
+		colonyWarfarePowerUpsUsed[7] = highScoreList.list_powerUpUsed_Warfare_Homing;
+		colonyWarfarePowerUpsUsed[8] = highScoreList.list_powerUpUsed_Warfare_Hydrochloric;
+		colonyWarfarePowerUpsUsed[9] = highScoreList.list_powerUpUsed_Warfare_Micronova;
+		colonyWarfarePowerUpsUsed[10] = highScoreList.list_powerUpUsed_Warfare_Hypernova;
+		colonyWarfarePowerUpsUsed[11] = highScoreList.list_powerUpUsed_Warfare_Kamiknova;
+		colonyWarfarePowerUpsUsed[12] = highScoreList.list_powerUpUsed_Warfare_Bursts;
+		colonyWarfarePowerUpsUsed[13] = highScoreList.list_powerUpUsed_Warfare_Fusion;
 	}
 }

@@ -403,6 +403,7 @@ public partial class mainMenuScript : MonoBehaviour {
 				colonyRecordsTitleY = 2.5f;
 				colonyRecordsTitleZ = -6.0f;
 				colonyRecordsTitle = Instantiate(Resources.Load("Prefabs/textItems/recordsTitle"), new Vector3(120, colonyRecordsTitleY, colonyRecordsTitleZ), Quaternion.identity) as GameObject;
+				colonyRecordsSelect = 1;
 				// colonyEntityScoresY/Z and colonyStatisticsY/Z are not set before these lines.
 				// The statistics Z is assigned a few lines below.
 				colonyEntityScoresWhite = Instantiate(Resources.Load("Prefabs/textItems/entityScore(W)"), new Vector3(120, colonyEntityScoresY, colonyEntityScoresZ), Quaternion.identity) as GameObject;

@@ -44,7 +44,15 @@ namespace UnityEngine
 	/// </summary>
 	internal static class Physics
 	{
-		static Dictionary<long, (Collider a, Collider b)> touching = new Dictionary<long, (Collider, Collider)>();
+		static Dictionary<long, (Collider a, Collider b)> touching = new Dictionary<long, (Collider, Collider)>(PairKey.Comparer);
+
+		/// <summary>Hashes a pair key (two collider ids) well: long's own hash (low ^ high) collides for pairs of small ids.</summary>
+		sealed class PairKey : IEqualityComparer<long>
+		{
+			public static readonly PairKey Comparer = new PairKey();
+			public bool Equals(long a, long b) => a == b;
+			public int GetHashCode(long k) => (int)((ulong)(k * -7046029254386353131L) >> 32);
+		}
 
 		internal static void Clear() => touching.Clear();
 
@@ -67,28 +75,36 @@ namespace UnityEngine
 			var max = new Vector3[n];
 			for (int i = 0; i < n; i++) Bounds(cols[i], out min[i], out max[i]);
 
-			var now = new Dictionary<long, (Collider, Collider)>();
-			var enters = new List<(Collider, Collider)>();
-			for (int i = 0; i < n; i++)
-				for (int j = i + 1; j < n; j++)
+			// sweep along x over the boxes sorted by their left edge; then the new pairs in creation order
+			var order = new int[n];
+			for (int i = 0; i < n; i++) order[i] = i;
+			Array.Sort(order, (p, q) => min[p].x != min[q].x ? min[p].x.CompareTo(min[q].x) : p.CompareTo(q));
+			var now = new Dictionary<long, (Collider, Collider)>(PairKey.Comparer);
+			var enters = new List<(int, int)>();
+			for (int oi = 0; oi < n; oi++)
+			{
+				int i = order[oi];
+				for (int oj = oi + 1; oj < n && min[order[oj]].x <= max[i].x; oj++)
 				{
-					if (min[i].x > max[j].x || min[j].x > max[i].x || min[i].y > max[j].y || min[j].y > max[i].y
-						|| min[i].z > max[j].z || min[j].z > max[i].z) continue;
+					int j = order[oj];
+					if (min[i].y > max[j].y || min[j].y > max[i].y || min[i].z > max[j].z || min[j].z > max[i].z) continue;
 					if (ReferenceEquals(roots[i], roots[j])) continue;
 					Collider a = cols[i], b = cols[j];
 					long key = a.id < b.id ? ((long)a.id << 32) | (uint)b.id : ((long)b.id << 32) | (uint)a.id;
 					now[key] = (a, b);
-					if (!touching.ContainsKey(key)) enters.Add((a, b));
+					if (!touching.ContainsKey(key)) enters.Add(i < j ? (i, j) : (j, i));
 				}
+			}
+			enters.Sort();
 			var exits = new List<(Collider, Collider)>();
 			foreach (var kv in touching)
 				if (!now.ContainsKey(kv.Key) && !kv.Value.a.IsDead && !kv.Value.b.IsDead) exits.Add(kv.Value);
 			touching = now;
 
-			foreach (var (a, b) in enters)
+			foreach (var (i, j) in enters)
 			{
-				Enter(a.gameObject, b);
-				Enter(b.gameObject, a);
+				Enter(cols[i].gameObject, cols[j]);
+				Enter(cols[j].gameObject, cols[i]);
 			}
 			foreach (var (a, b) in exits)
 			{

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using UnityEngine;
@@ -31,11 +32,24 @@ public abstract class GameTest : IDisposable
 			Directory.Delete(DataPath, true);
 	}
 
-	/// <summary>Runs every static initializer of the game's classes again.</summary>
-	protected static void ResetStatics()
+	/// <summary>The starting value of every static field of the game's classes, taken before any test runs.</summary>
+	static readonly List<(FieldInfo field, object value)> Starting = new List<(FieldInfo, object)>();
+
+	static GameTest()
 	{
 		foreach (Type t in typeof(ScoreCount).Assembly.GetTypes())
-			t.TypeInitializer?.Invoke(null, null);
+			foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+				if (!f.IsLiteral && !f.IsInitOnly && !t.IsGenericTypeDefinition)
+					Starting.Add((f, Copy(f.GetValue(null))));
+	}
+
+	static object Copy(object value) => value is Array a ? a.Clone() : value;
+
+	/// <summary>Puts every static field of the game's classes back to its starting value.</summary>
+	protected static void ResetStatics()
+	{
+		foreach ((FieldInfo field, object value) in Starting)
+			field.SetValue(null, Copy(value));
 	}
 
 	/// <summary>A GameObject in the scene holding script T, as a scene file would hold it.</summary>

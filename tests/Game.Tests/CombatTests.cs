@@ -1,0 +1,183 @@
+using System;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// Combat through the scripts' own OnTriggerEnter handlers (jobs 15-19 of the design): the test builds
+/// the two objects as their prefabs would, places them on each other and runs a frame, so the stand-in's
+/// trigger pass calls the handlers as the engine would.
+/// </summary>
+public class CombatTests : GameTest
+{
+	static GameObject Node(string name, string tag, GameObject parent = null, params Type[] components)
+	{
+		GameObject go = new GameObject(name) { tag = tag };
+		if (parent != null)
+			go.transform.parent = parent.transform;
+		foreach (Type c in components)
+			go.AddComponent(c);
+		return go;
+	}
+
+	/// <summary>A player's basic laser: the script and its trigger on the root (tag "basic"), the
+	/// owner's tag on a child collider, as the enemies and asteroids read them.</summary>
+	static GameObject Laser<T>(string name, string playerTag) where T : Component
+	{
+		GameObject laser = Node(name, "basic", null, typeof(AudioSource), typeof(BoxCollider), typeof(T));
+		Node("laser", playerTag, laser, typeof(BoxCollider));
+		return laser;
+	}
+
+	/// <summary>A player ship: the "playerShip" trigger with the "collider" child that carries the
+	/// player's tag.</summary>
+	static GameObject PlayerShip(string playerTag)
+	{
+		GameObject ship = Node("playerShip", "playerShip", null, typeof(BoxCollider));
+		Node("collider", playerTag, ship);
+		return ship;
+	}
+
+	/// <summary>Fires one laser a frame at <paramref name="target"/> until it is destroyed; returns the shots.</summary>
+	static int ShootDown<T>(GameObject target, string laser, string playerTag, Func<bool> betweenShots = null) where T : Component
+	{
+		int shots = 0;
+		while (target && shots < 20)
+		{
+			Laser<T>(laser, playerTag);
+			Engine.Frame();
+			shots++;
+			if (target && betweenShots != null)
+				Assert.True(betweenShots());
+		}
+		return shots;
+	}
+
+	static bool Spawned(string prefix) => Engine.SceneObjects().Any(g => g.name.StartsWith(prefix));
+
+	[Fact]
+	public void LaserKillsEnemyShipScoresCountsDropsAndSavesTheRecord()
+	{
+		ScoreCount sc = Make<ScoreCount>();
+		SaveLoad saveLoad = Make<SaveLoad>();
+		ScoreCount.colonyCampaignActive = true;
+		for (int row = 0; row < 7; row++)
+		{
+			ScoreCount.shipDrops[1, 0, 0, row, 0] = 1; // every drop rule of a small blue SS: a health item,
+			ScoreCount.shipDrops[1, 0, 0, row, 3] = 1; // always
+		}
+		GameObject ship = Node("Blue(Clone)", "SS");
+		GameObject hull = Node("Blue", "Blue", Node("Small", "Small", ship), typeof(BoxCollider), typeof(EnemySSCollider));
+
+		// Hits that do not kill score nothing.
+		int shots = ShootDown<GreenLaserRight>(hull, "basicLaserGreenRight(Clone)", "playerOne", () => ScoreCount.PlayerOneScore == 0);
+
+		AssertNoScriptErrors();
+		Assert.Equal(ScoreCount.esHealth[0, 1, 0] - 1, shots); // one point a shot; dies on reaching 1
+		Assert.False(ship);
+		Assert.True(Spawned("largeExplosionHot") && Spawned("itemHealth"));
+		// The score is the table's, times 6 on the rare ship that rolled a force shield (record slot 9).
+		Assert.Equal(ScoreCount.esScore[0, 1, 0] * ScoreCount.colonyCampaignEntityScore[9], ScoreCount.PlayerOneScore);
+		Assert.Equal(0, ScoreCount.PlayerTwoScore);
+		Assert.Equal(1, ScoreCount.colonyCampaignStatistics[0, 1, 0]);
+		Assert.Equal(1, ScoreCount.colonyCampaignEntityPowerUps[0, 1, 0, 0]);
+		Assert.Equal(0, ScoreCount.colonyWarfareStatistics[0, 1, 0]);
+		Assert.Equal(new[] { ScoreCount.PlayerOneScore, 1, 1, 1, 0, 1, 0, 1, 1 }, ScoreCount.colonyCampaignEntityScore.Take(9));
+
+		sc.highScoreList = new hs_list();
+		saveLoad.LoadRecords();
+		Assert.Equal(ScoreCount.PlayerOneScore, sc.highScoreList.list_entityScore_Campaign_Score);
+		Assert.Equal(1, sc.highScoreList.list_entityScore_Campaign_PlNum);
+	}
+
+	[Fact]
+	public void EnemyShotTakesTheShieldFirstThenHealthOnlyWhileHealthSwitchIsOn()
+	{
+		PlayerShip("playerTwo");
+		ScoreCount.PlayerTwoShieldBool[0] = true;
+		ScoreCount.PlayerTwoShieldCount[0] = 100;
+
+		ScoreCount.PlayerTwoHealthSwitch = false; // the spawn protection
+		GameObject passing = Node("enemyAcute(Clone)", "Untagged", null, typeof(AudioSource), typeof(BoxCollider), typeof(EnemyAcute));
+		Engine.Frame();
+		Assert.True(passing);
+		Assert.Equal(100, ScoreCount.PlayerTwoShieldCount[0]);
+		Assert.Equal(100f, ScoreCount.PlayerTwoHealth);
+
+		ScoreCount.PlayerTwoHealthSwitch = true;
+		GameObject shot = Node("enemyAcute(Clone)", "Untagged", null, typeof(AudioSource), typeof(BoxCollider), typeof(EnemyAcute));
+		Engine.Frame();
+		Assert.False(shot);
+		Assert.Equal(70, ScoreCount.PlayerTwoShieldCount[0]);
+		Assert.Equal(100f, ScoreCount.PlayerTwoHealth);
+
+		ScoreCount.PlayerTwoShieldBool[0] = false;
+		Node("enemyAcute(Clone)", "Untagged", null, typeof(AudioSource), typeof(BoxCollider), typeof(EnemyAcute));
+		Engine.Frame();
+		Assert.Equal(70, ScoreCount.PlayerTwoShieldCount[0]);
+		Assert.Equal(70f, ScoreCount.PlayerTwoHealth);
+		Assert.True(Spawned("playerTwoHurtGlow"));
+		AssertNoScriptErrors();
+	}
+
+	[Fact]
+	public void AsteroidsAndBonusCometTakeHitsDropAndScoreForTheShooter()
+	{
+		GameObject comet = Node("uca_comet(Clone)", "uca_comet", null, typeof(BoxCollider), typeof(Asteroid_Collider));
+		// A bonus comet drops a score bonus on every hit and scores only at the kill.
+		int shots = ShootDown<GreenLaserRight>(comet, "basicLaserGreenRightP3(Clone)", "playerThr",
+			() => Spawned("scoreBonus") && ScoreCount.PlayerThrScore == 0);
+		Assert.Equal(ScoreCount.ucaCometHealth - 1, shots);
+		Assert.Equal(ScoreCount.ucaCometScore, ScoreCount.PlayerThrScore);
+
+		// The green asteroid scores 25 on every hit, for the shooter: player four, not player one.
+		GameObject green = Node("ads_green(Clone)", "Untagged");
+		Node("ads_green", "ADS_Green", green, typeof(BoxCollider), typeof(ADS_Green));
+		shots = ShootDown<GreenLaserLeft>(green, "basicLaserGreenLeftP4(Clone)", "playerFor");
+		Assert.Equal(ScoreCount.adsGreenHealth - 1, shots);
+		Assert.Equal(25 * shots, ScoreCount.PlayerForScore);
+		Assert.Equal(0, ScoreCount.PlayerOneScore);
+		Assert.True(Spawned("largeExplosionHot"));
+		AssertNoScriptErrors();
+	}
+
+	[Fact]
+	public void ItemBoxesGiveTheTouchingPlayerHealthLifeWeaponAndShield()
+	{
+		PlayerShip("playerThr");
+		ScoreCount.PlayerThrHealth = 40;
+		string[] tags = { "itemHealth", "itemLife", "itemAcute", "itemForceShield" };
+		GameObject[] boxes = tags.Select(t => Node(t + "(Clone)", t, null, typeof(Animator), typeof(BoxCollider), typeof(ItemBoxMovement))).ToArray();
+		Engine.Frame();
+
+		Assert.All(boxes, b => Assert.False(b));
+		Assert.Equal(65f, ScoreCount.PlayerThrHealth);
+		Assert.Equal(4, ScoreCount.PlayerThrLives);
+		Assert.Equal(new[] { false, true }, ScoreCount.PlayerThrWeaponBool.Take(2));
+		Assert.Equal(20, ScoreCount.PlayerThrWeaponCount[1]);
+		Assert.True(ScoreCount.PlayerThrShieldBool[0]);
+		Assert.Equal(100, ScoreCount.PlayerThrShieldCount[0]);
+		Assert.Equal(3, ScoreCount.PlayerOneLives);
+		Assert.True(ScoreCount.PlayerOneWeaponBool[0]);
+		AssertNoScriptErrors();
+	}
+
+	[Fact]
+	public void PlayerLaserHurtsAnotherPlayerOnlyWithTheModesTeamFireOn()
+	{
+		ScoreCount.colonyCampaignActive = true;
+		PlayerShip("playerOne");
+		GameObject harmless = Laser<GreenLaserRight>("basicLaserGreenRightP4(Clone)", "playerFor");
+		Engine.Frame();
+		Assert.True(harmless);
+		Assert.Equal(100f, ScoreCount.PlayerOneHealth);
+
+		ScoreCount.colonyCampaignTeamFireActive = true;
+		GameObject laser = Laser<GreenLaserRight>("basicLaserGreenRightP4(Clone)", "playerFor");
+		Engine.Frame();
+		Assert.False(laser);
+		Assert.Equal(95f, ScoreCount.PlayerOneHealth);
+		Assert.Equal(100f, ScoreCount.PlayerForHealth);
+		AssertNoScriptErrors();
+	}
+}
