@@ -16,14 +16,14 @@ public partial class debugPauseMenu : MonoBehaviour {
 
 		//Keep every page's selection within its items: one above the first is the last, one below
 		//the last is the first
-		debugCPanelMainSelect = WrapSelect(debugCPanelMainSelect, 4);
-		debugCPanelBackgroundPageOneSelect = WrapSelect(debugCPanelBackgroundPageOneSelect, 5);
-		debugCPanelBackgroundPageTwoSelect = WrapSelect(debugCPanelBackgroundPageTwoSelect, 5);
-		debugCPanelPlayerSelect = WrapSelect(debugCPanelPlayerSelect, 6);
-		debugCPanelPlayerPageTwoSelect = WrapSelect(debugCPanelPlayerPageTwoSelect, 4);
-		debugCPanelSpawnPageOneSelect = WrapSelect(debugCPanelSpawnPageOneSelect, 5);
-		debugCPanelSpawnPageTwoSelect = WrapSelect(debugCPanelSpawnPageTwoSelect, 5);
-		debugCPanelSpawnPageThrSelect = WrapSelect(debugCPanelSpawnPageThrSelect, 6);
+		debugCPanelMainSelect = mainMenuScript.WrapSelect(debugCPanelMainSelect, 4);
+		debugCPanelBackgroundPageOneSelect = mainMenuScript.WrapSelect(debugCPanelBackgroundPageOneSelect, 5);
+		debugCPanelBackgroundPageTwoSelect = mainMenuScript.WrapSelect(debugCPanelBackgroundPageTwoSelect, 5);
+		debugCPanelPlayerSelect = mainMenuScript.WrapSelect(debugCPanelPlayerSelect, 6);
+		debugCPanelPlayerPageTwoSelect = mainMenuScript.WrapSelect(debugCPanelPlayerPageTwoSelect, 4);
+		debugCPanelSpawnPageOneSelect = mainMenuScript.WrapSelect(debugCPanelSpawnPageOneSelect, 5);
+		debugCPanelSpawnPageTwoSelect = mainMenuScript.WrapSelect(debugCPanelSpawnPageTwoSelect, 5);
+		debugCPanelSpawnPageThrSelect = mainMenuScript.WrapSelect(debugCPanelSpawnPageThrSelect, 6);
 
 		//The right laser lowers the value of these rows (SelectDebugMenu, debugEntitySprite and
 		//debugEntityDropControl), so there it does not go back
@@ -210,17 +210,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 			Show(debugScoreCount, dbYFiv);
 			ShowItem(debugSpawnPageThrBackWhite, debugSpawnPageThrBackYellow, debugCPanelSpawnPageThrSelect == 6, dbYSix);
 		}
-	}
-
-	//Wraps a page's selection: 0 becomes the last item and one past the last becomes the first
-	private int WrapSelect (int select, int items) {
-		if (select == 0) {
-			select = items;
-		}
-		if (select == items + 1) {
-			select = 1;
-		}
-		return select;
 	}
 
 	//Puts the white twin of an item, or its yellow twin when the item is selected, on row y of the

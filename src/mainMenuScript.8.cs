@@ -410,8 +410,9 @@ public partial class mainMenuScript : MonoBehaviour {
 		}
 	}
 
-	//Wraps a page's selection: 0 becomes the last item and one past the last becomes the first
-	private int WrapSelect (int select, int items) {
+	//Wraps a page's selection: 0 becomes the last item and one past the last becomes the first (the debug
+	//pause panel wraps its pages with it too)
+	public static int WrapSelect (int select, int items) {
 		if (select == 0) {
 			select = items;
 		}

@@ -28,19 +28,13 @@ namespace UnityEngine
 	{
 		Dictionary<string, int> integers = new Dictionary<string, int>();
 		Dictionary<int, float> weights = new Dictionary<int, float>();
-		string state;
 
 		public RuntimeAnimatorController runtimeAnimatorController { get; set; }
 
 		public void SetInteger(string name, int value) => integers[name] = value;
-		public int GetInteger(string name) => integers.TryGetValue(name, out var v) ? v : 0;
 		public void SetLayerWeight(int layerIndex, float weight) => weights[layerIndex] = weight;
-		public float GetLayerWeight(int layerIndex) => weights.TryGetValue(layerIndex, out var w) ? w : 0f;
 
-		/// <summary>Makes <paramref name="stateName"/> the current state (of every layer); nothing else sets a state.</summary>
-		public void Play(string stateName) => state = stateName;
-
-		public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => new AnimatorStateInfo(state);
+		public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => new AnimatorStateInfo();
 
 		internal override void CopyFrom(Component source)
 		{
@@ -49,18 +43,13 @@ namespace UnityEngine
 			runtimeAnimatorController = a.runtimeAnimatorController;
 			integers = new Dictionary<string, int>(a.integers);
 			weights = new Dictionary<int, float>(a.weights);
-			state = a.state;
 		}
 	}
 
 	public struct AnimatorStateInfo
 	{
-		readonly string state;
-
-		internal AnimatorStateInfo(string state) { this.state = state; }
-
-		/// <summary>True only when the state was set by name through Animator.Play; false otherwise.</summary>
-		public bool IsName(string name) => state != null && state == name;
+		/// <summary>There are no state machines, so no state is ever the current one.</summary>
+		public bool IsName(string name) => false;
 	}
 
 	public class AudioSource : Behaviour

@@ -87,8 +87,6 @@ namespace UnityEngine
 			}
 		}
 
-		public int childCount => children.Count;
-
 		public Vector3 right => Quaternion.Rotate(worldRotation, new Vector3(1f, 0f, 0f));
 		public Vector3 up => Quaternion.Rotate(worldRotation, new Vector3(0f, 1f, 0f));
 		public Vector3 forward => Quaternion.Rotate(worldRotation, new Vector3(0f, 0f, 1f));

@@ -13,19 +13,6 @@ public class DisplayTests : GameTest
 {
 	static readonly string[] Places = { "Billions", "HundredMillions", "TenMillions", "Millions", "HundredThousands", "TenThousands", "Thousands", "Hundreds", "Tens", "Ones" };
 
-	/// <summary>The statics these pages read, as a fresh start of the game has them (GameTest's reset leaves them as the last test did).</summary>
-	public DisplayTests()
-	{
-		ScoreCount.extraDebugUnlocked = false;
-		foreach (Array a in new Array[] { ScoreCount.colonyCampaignStatistics, ScoreCount.colonyWarfareStatistics, ScoreCount.debugStatistics, ScoreCount.colonyStatisticsSeen,
-			ScoreCount.colonyCampaignEntityPowerUps, ScoreCount.colonyWarfareEntityPowerUps, ScoreCount.debugEntityPowerUps })
-			Array.Clear(a);
-		(mainMenuScript.colonyStatisticsShip, mainMenuScript.menuDisplayPublic) = (new[] { 0, 0, 0 }, 1);
-		megaModeMenu.megaModeCheckUnlock = megaModeMenu.megaModeBeginReady = false;
-		megaModeMenu.megaModeSmallUnlocked = megaModeMenu.megaModeMegaUnlocked = megaModeMenu.megaModeCyloUnlocked = megaModeMenu.megaModeMysteryUnlocked = false;
-		megaModeMenu.megaModeSmallUnlockCount = megaModeMenu.megaModeMegaUnlockCount = megaModeMenu.megaModeCyloUnlockCount = megaModeMenu.megaModeMysteryUnlockCount = 0;
-	}
-
 	/// <summary>The scene's ScoreCount, then its SaveLoad (whose Awake loads the records into it).</summary>
 	static (ScoreCount, SaveLoad) Hub() => (Make<ScoreCount>(), Make<SaveLoad>());
 

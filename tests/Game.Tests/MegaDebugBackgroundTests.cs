@@ -10,17 +10,6 @@ using Xunit;
 /// </summary>
 public class MegaDebugBackgroundTests : GameTest
 {
-	/// <summary>The statics these jobs read that have no initializer, as a fresh start of the game has them.</summary>
-	public MegaDebugBackgroundTests()
-	{
-		megaModeCount.megaModeWave = megaModeCount.megaModeShipCountActive = megaModeCount.megaModeShipCountCurrent = megaModeCount.megaModeShipCount = 0;
-		megaModeCount.megaModeEnemyShipHP = 0;
-		megaModeMenu.mmWaveReach = megaModeMenu.mmWaveReachSmall = 0;
-		megaModeEnemyShipCount.mmESCLiveCount = 0;
-		ScoreCount.debugControls = ScoreCount.debugPause = ScoreCount.debugRepeatSwitch = false;
-		Array.Clear(ScoreCount.colonyCampaignStatistics);
-	}
-
 	static int Count(string name) => Engine.SceneObjects().Count(g => g.name == name);
 
 	static GameObject Find(string name) => Engine.SceneObjects().FirstOrDefault(g => g.name == name);
@@ -252,7 +241,7 @@ public class MegaDebugBackgroundTests : GameTest
 		GameObject nebula = Decor<nebulae>("nebulaMany"), planet = Decor<planets>("planetMany"),
 			cluster = Decor<starClusterInhabitants>("starMany"), galaxy = Decor<galaxyInhabitants>("starSome"), shooting = Decor<shootingStar>("shootingStar");
 		Frames(2);
-		Assert.True(nebula.transform.childCount > 0 && cluster.transform.childCount > 0 && galaxy.transform.childCount > 0);
+		Assert.True(new[] { nebula, cluster, galaxy }.All(g => g.GetComponentsInChildren<Transform>().Length > 1));
 
 		// Many stays at 2 and goes below it; Some goes at 0; shooting stars go when the stars are set to none.
 		(ScoreCount.debugNebulae, ScoreCount.debugPlanets, ScoreCount.debugStarClusters, ScoreCount.debugGalaxies) = (2, 2, 2, 2);
