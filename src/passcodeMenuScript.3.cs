@@ -33,9 +33,9 @@ public partial class passcodeMenuScript : MonoBehaviour {
 	}
 //This little section for selecting characters is pretty simple, identical to the N64 style cursor but for a keyboard.
 private void SelectChar(){
-	// The key under the cursor gives the code that passcodeSpriteSelection draws in a slot: 0 the
-	// space, 1 to 26 the letters, 27 to 36 the digits 0 to 9 and 37 to 44 the signs. The columns
-	// follow the key order of SelectMenu. The delete and enter keys have no code and write nothing.
+	// The key under the cursor gives the code that passcodeSpriteSelection draws for it in a slot;
+	// the columns follow the key order of SelectMenu. The delete and enter keys have no code and
+	// write nothing.
 	int code = -1;
 	if(pcSelectY == 2){
 		if(pcSelectX == 1){ code = 28; }
