@@ -1,5 +1,6 @@
 // The host: loads scene 0, turns typed commands into the game's input, runs the frames and prints what the camera shows.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 
@@ -75,23 +76,30 @@ public static class Program
 	}
 
 	/// <summary>
-	/// Prints the scene, the menu page and what stands in the camera's view, top to bottom. The view: as wide as the
-	/// scripts' screen limit, x within ±(width/height)/0.5805, and as high as that over the aspect, ±1/0.5805,
+	/// Prints the scene, the menu page and what stands in the camera's view, top to bottom, then what stands just
+	/// right of it. The view: as wide as the scripts' screen limit, x within ±(width/height)/0.5805, and as high as that over the aspect, ±1/0.5805,
 	/// around y 1.125, the middle of the band -0.5 to 2.75 that the scripts keep ships and spawns in. Only objects
 	/// with a SpriteRenderer are seen (the prefabs and the ships have one, the scripts' own objects none).
 	/// </summary>
 	static void Show()
 	{
 		float halfWidth = (float)Screen.width / Screen.height / 0.5805f, halfHeight = 1f / 0.5805f, middle = 1.125f;
-		var seen = Engine.SceneObjects()
-			.Where(g => g.GetComponent<SpriteRenderer>() != null)
-			.Where(g => Math.Abs(g.transform.position.x) <= halfWidth && Math.Abs(g.transform.position.y - middle) <= halfHeight)
-			.GroupBy(g => g.name)
-			.Select(k => (name: k.Key, count: k.Count(), y: k.Max(g => g.transform.position.y)))
-			.OrderByDescending(k => k.y).ThenBy(k => k.name, StringComparer.Ordinal);
+		var sprites = Engine.SceneObjects()
+			.Where(g => g.GetComponent<SpriteRenderer>() != null && Math.Abs(g.transform.position.y - middle) <= halfHeight).ToList();
 		Console.WriteLine("scene " + Engine.CurrentScene + "  page " + mainMenuScript.menuDisplayPublic);
-		foreach (var k in seen)
-			Console.WriteLine("  " + k.name + (k.count > 1 ? " x" + k.count : ""));
+		foreach (string name in Names(sprites.Where(g => Math.Abs(g.transform.position.x) <= halfWidth)))
+			Console.WriteLine("  " + name);
+		// Spawns come in from the right, beyond the edge of the view.
+		var coming = Names(sprites.Where(g => g.transform.position.x > halfWidth && g.transform.position.x <= halfWidth + 20f)).ToList();
+		if (coming.Count > 0)
+			Console.WriteLine("  right of the view: " + string.Join(", ", coming));
 		Console.WriteLine();
 	}
+
+	/// <summary>Each name once, top to bottom, with xN for repeats.</summary>
+	static IEnumerable<string> Names(IEnumerable<GameObject> objects) => objects
+		.GroupBy(g => g.name)
+		.Select(k => (name: k.Key, count: k.Count(), y: k.Max(g => g.transform.position.y)))
+		.OrderByDescending(k => k.y).ThenBy(k => k.name, StringComparer.Ordinal)
+		.Select(k => k.name + (k.count > 1 ? " x" + k.count : ""));
 }
