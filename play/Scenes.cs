@@ -11,6 +11,7 @@ public static class Scenes
 		// Every scene reads and saves records: SaveLoad.Awake looks up the ScoreCount, so it comes first.
 		Make("ScoreCount", null, typeof(ScoreCount));
 		Make("SaveLoad", null, typeof(SaveLoad));
+		Prefabs(index);
 		switch (index)
 		{
 			case 0:
@@ -53,6 +54,8 @@ public static class Scenes
 				Ship(3, "Player{0}BattleShip", typeof(PlayerForBattleControl), typeof(PlayerForBattleControlXbox), typeof(PlayerForBattleFireRight), typeof(PlayerForBattleFireLeft));
 				break;
 			case 3:
+				// Conflict mode pauses as the battle arena does; the battle pause menu's quit ends the conflict too.
+				Make("BattleModeCount", null, typeof(BattleModeCount));
 				// conflictTeamSelect moves its children 45, 52, 58 and 64 (the prompts); the scene file gives it 64.
 				Children(Make("conflictTeamSelect", null, typeof(conflictTeamSelect)), 64, false);
 				// Each team base reads the sprite of its first child.
@@ -77,6 +80,27 @@ public static class Scenes
 				ColonyShips(4);
 				break;
 		}
+	}
+
+	/// <summary>
+	/// The prefabs that carry scene <paramref name="index"/>'s flow scripts, blank here, get those scripts: the pause
+	/// menus (which look up nothing on themselves) and the mega mode ships (hit through a collider). Resources keeps
+	/// its placeholders across scene loads, so a script already there is not added again.
+	/// </summary>
+	public static void Prefabs(int index)
+	{
+		if (index == 1 || index == 4) Prefab("Miscellaneous/colonyPauseBackground", typeof(colonyPauseMenu));
+		if (index == 2 || index == 3) Prefab("Miscellaneous/battlePauseMenu", typeof(BattlePauseMenu));
+		if (index == 4)
+			foreach (string size in new[] { "Small", "Mega", "Cylo" })
+				Prefab("MegaModeShips/megaMode" + size + "Ship", typeof(BoxCollider), typeof(megaModeShip));
+	}
+
+	static void Prefab(string path, params Type[] components)
+	{
+		var prefab = (GameObject)Resources.Load("Prefabs/2D/" + path);
+		foreach (Type t in components)
+			if (prefab.GetComponent(t) == null) prefab.AddComponent(t);
 	}
 
 	static readonly string[] Numbers = { "One", "Two", "Thr", "For", "Fiv", "Six", "Sev", "Eig", "Nin", "Ten" };

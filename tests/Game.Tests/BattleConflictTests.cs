@@ -137,6 +137,7 @@ public class BattleConflictTests : GameTest
 	public void BattlePauseResumesOnResumeAndQuitResetsBattleAndConflictToTheMenu()
 	{
 		ScoreCount.battleArenaModeActive = true;
+		Scenes.Prefabs(2);
 		Make<BattleModeCount>();
 		Engine.Frame();
 
@@ -144,7 +145,7 @@ public class BattleConflictTests : GameTest
 		Assert.True(ScoreCount.battleModePaused);
 		Assert.Equal(0f, Time.timeScale);
 		Assert.True(Spawned("battlePauseMenu(Clone)"));
-		BattlePauseMenu menu = Make<BattlePauseMenu>("battlePauseMenu");
+		BattlePauseMenu menu = UnityEngine.Object.FindObjectOfType<BattlePauseMenu>();
 		Engine.Frame();
 		Press("LeftLaser");
 		Assert.False(ScoreCount.battleModePaused);
@@ -160,7 +161,6 @@ public class BattleConflictTests : GameTest
 		conflictModeCount.cyloPlayerCount[0, 0] = 0;
 		conflictModeCount.cyloStats[1, 0] = 0f;
 		Press("Start");
-		Make<BattlePauseMenu>("battlePauseMenu");
 		Engine.Frame();
 		Tilt("LeftJoystickY", -1f);
 		Assert.Equal(2, BattlePauseMenu.battlePauseSelect);

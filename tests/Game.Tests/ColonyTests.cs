@@ -317,13 +317,6 @@ public class ColonyTests : GameTest
 		AssertNoScriptErrors();
 	}
 
-	/// <summary>Gives the pause prefab that ColonyDemo instantiated its script, as the prefab holds it.</summary>
-	static void PauseMenuOnPrefab()
-	{
-		Engine.SceneObjects().Last(g => g.name == "colonyPauseBackground(Clone)").AddComponent<colonyPauseMenu>();
-		Frames(1);
-	}
-
 	[Fact]
 	public void Job21_StartPausesAndThePauseMenuResumesOrQuitsRankingAndSaving()
 	{
@@ -332,6 +325,7 @@ public class ColonyTests : GameTest
 		Engine.SceneBuilder = i => loaded = i;
 		ScoreCount.colonyCampaignActive = true;
 		Four("Player{0}Lives", 3, 3, 3, 3);
+		Scenes.Prefabs(1);
 		Make<ColonyDemo>();
 		Frames(1);
 		Four("Player{0}Score", 500, 0, 0, 0);
@@ -340,14 +334,14 @@ public class ColonyTests : GameTest
 		Press("Start");
 		Assert.Equal(0f, Time.timeScale);
 		Assert.True(ScoreCount.colonyModePaused);
-		PauseMenuOnPrefab();
+		Frames(1);
 		Press("LeftLaser");
 		Assert.Equal(1f, Time.timeScale);
 		Assert.False(ScoreCount.colonyModePaused);
 
 		Frames(20);
 		Press("Start");
-		PauseMenuOnPrefab();
+		Frames(1);
 		Tilt("LeftJoystickY", -1f);
 		Assert.Equal(-1, loaded);
 		Press("LeftLaser");
