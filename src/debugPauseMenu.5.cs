@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.SceneManagement;
 
 public partial class debugPauseMenu : MonoBehaviour {
 
@@ -32,8 +33,8 @@ public partial class debugPauseMenu : MonoBehaviour {
 			|| (debugCPanel == 41 && (debugCPanelSpawnPageTwoSelect == 1 || debugCPanelSpawnPageTwoSelect == 2))
 			|| (debugCPanel == 42 && (debugCPanelSpawnPageThrSelect == 1 || debugCPanelSpawnPageThrSelect == 4));
 
-		//Confirm the selected item: only the items that lead to a page (a page, More, Entity or
-		//Back), as the lasers change the values of the other rows
+		//Confirm the selected item: the items that lead to a page (a page, More, Entity or Back),
+		//Quit and Reset Score, as the lasers change the values of the other rows
 		if (Input.GetButtonDown("LeftLaser")) {
 			if (debugCPanel == 1) {
 				if (debugCPanelMainSelect == 1) {
@@ -42,6 +43,13 @@ public partial class debugPauseMenu : MonoBehaviour {
 					debugCPanel = 3;
 				} else if (debugCPanelMainSelect == 3) {
 					debugCPanel = 4;
+				} else if (debugCPanelMainSelect == 4) {
+					//Statics outlive the scene load: the sandbox's flags are cleared, gameScene (9 in the
+					//sandbox) goes back to 1 as the other quits leave it, and time runs at 1 again
+					ScoreCount.debugControls = ScoreCount.debugPause = ScoreCount.debugRepeatSwitch = ScoreCount.debugPlayerFriendlyFire = false;
+					ScoreCount.gameScene = 1;
+					Time.timeScale = 1.0f;
+					SceneManager.LoadScene(0);
 				}
 			} else if (debugCPanel == 2) {
 				if (debugCPanelBackgroundPageOneSelect == 4) {
@@ -60,7 +68,9 @@ public partial class debugPauseMenu : MonoBehaviour {
 					debugCPanel = 1;
 				}
 			} else if (debugCPanel == 31) {
-				if (debugCPanelPlayerPageTwoSelect == 4) {
+				if (debugCPanelPlayerPageTwoSelect == 3) {
+					ScoreCount.PlayerOneScore = ScoreCount.PlayerTwoScore = ScoreCount.PlayerThrScore = ScoreCount.PlayerForScore = 0;
+				} else if (debugCPanelPlayerPageTwoSelect == 4) {
 					debugCPanel = 3;
 				}
 			} else if (debugCPanel == 4) {

@@ -123,7 +123,7 @@ public class MegaDebugBackgroundTests : GameTest
 	}
 
 	[Fact]
-	public void DebugSandboxSpawnsTheChosenEntityAndItsLevelAndThePausePanelTurnsOnRepeat()
+	public void DebugSandboxSpawnsTheChosenEntityAndItsLevelAndThePausePanelTurnsOnRepeatResetsTheScoresAndQuits()
 	{
 		(ScoreCount.colonyCampaignGameDifficulty, ScoreCount.extraDebugUnlocked, ScoreCount.debugLevel) = (2, true, 1);
 		Make<ScoreCount>();
@@ -165,10 +165,33 @@ public class MegaDebugBackgroundTests : GameTest
 		Assert.True(ScoreCount.debugRepeatSwitch);
 		Press("Start");
 		Assert.False(ScoreCount.debugPause);
+		Assert.Null(Find("debugPauseBackground(Clone)"));
 
 		// The last spawn repeats: the first after spawnPeriod (3 s), then every debugShort..debugLong s.
 		Frames(60 * 5);
 		Assert.True(Count("blue(Clone)") >= 3);
+
+		// Paused again: back to the main page, Player, More, Reset Score zeroes the scores; back twice, down to Quit,
+		// and the sandbox's flags go and the menu loads. F fire, B back, U/D stick up/down.
+		void Go(string route)
+		{
+			foreach (char c in route)
+			{
+				if (c == 'U' || c == 'D') Tilt("LeftJoystickY", c == 'U' ? 1f : -1f);
+				else Press(c == 'F' ? "LeftLaser" : "RightLaser");
+				Frames(10);
+			}
+		}
+		int loaded = -1;
+		Engine.SceneBuilder = i => loaded = i;
+		(ScoreCount.PlayerOneScore, ScoreCount.PlayerForScore) = (500, 70);
+		Press("Start");
+		Frames(10);
+		Go("BUFUUFDDF");
+		Assert.Equal((31, 0, 0), (debugPauseMenu.debugCPanel, ScoreCount.PlayerOneScore, ScoreCount.PlayerForScore));
+		Go("BBDDF");
+		Assert.Equal(0, loaded);
+		Assert.False(ScoreCount.debugPause || ScoreCount.debugRepeatSwitch);
 		AssertNoScriptErrors();
 	}
 
