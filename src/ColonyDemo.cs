@@ -129,6 +129,9 @@ public class ColonyDemo : MonoBehaviour {
 					ScoreCount.PlayerOneLives = 3;
 					ScoreCount.PlayerOneHealth = 100;
 					ScoreCount.PlayerOneEnergy = 100;
+				if (ScoreCount.PlayerOneScore > ScoreCount.colonyHighScore){
+					ScoreCount.colonyHighScore = ScoreCount.PlayerOneScore;
+				}
 				// Inserts the score into a four-place table, highest first, shifting lower entries
 				// down and dropping the fourth. Example: with 500/400/300/200, a score of 350
 				// fails the first two tests and passes the third, giving 500/400/350/300. All
@@ -195,6 +198,9 @@ public class ColonyDemo : MonoBehaviour {
 					ScoreCount.PlayerTwoLives = 3;
 					ScoreCount.PlayerTwoHealth = 100;
 					ScoreCount.PlayerTwoEnergy = 100;
+				if (ScoreCount.PlayerTwoScore > ScoreCount.colonyHighScore){
+					ScoreCount.colonyHighScore = ScoreCount.PlayerTwoScore;
+				}
 				// Players are ranked one after another. Each later score is therefore compared
 				// against a table that already holds the earlier players' scores.
 				if (ScoreCount.colonyCampaignActive){

@@ -270,8 +270,34 @@ public class colonyPauseMenu : MonoBehaviour {
 			ScoreCount.colonyHighScore = ScoreCount.PlayerTwoScore;
 		}
 
-		// The same four-slot insertion as above, applied to the warfare table. These player blocks
-		// do not check a mode flag.
+		// The same four-slot insertion as above, into the table of the mode being played.
+		if (ScoreCount.colonyCampaignActive == true) {
+		if(ScoreCount.PlayerTwoScore > ScoreCount.colonyCampaignHighScoreOne){
+			ScoreCount.colonyCampaignHighScoreFor = ScoreCount.colonyCampaignHighScoreThr;
+			ScoreCount.colonyCampaignHighScoreThr = ScoreCount.colonyCampaignHighScoreTwo;
+			ScoreCount.colonyCampaignHighScoreTwo = ScoreCount.colonyCampaignHighScoreOne;
+			ScoreCount.colonyCampaignHighScoreOne = ScoreCount.PlayerTwoScore;
+		}
+
+		if(ScoreCount.PlayerTwoScore > ScoreCount.colonyCampaignHighScoreTwo && 
+			ScoreCount.PlayerTwoScore < ScoreCount.colonyCampaignHighScoreOne){
+			ScoreCount.colonyCampaignHighScoreFor = ScoreCount.colonyCampaignHighScoreThr;
+			ScoreCount.colonyCampaignHighScoreThr = ScoreCount.colonyCampaignHighScoreTwo;
+			ScoreCount.colonyCampaignHighScoreTwo = ScoreCount.PlayerTwoScore;
+		}
+
+		if(ScoreCount.PlayerTwoScore > ScoreCount.colonyCampaignHighScoreThr && 
+			ScoreCount.PlayerTwoScore < ScoreCount.colonyCampaignHighScoreTwo){
+			ScoreCount.colonyCampaignHighScoreFor = ScoreCount.colonyCampaignHighScoreThr;
+			ScoreCount.colonyCampaignHighScoreThr = ScoreCount.PlayerTwoScore;
+		}
+		if(ScoreCount.PlayerTwoScore > ScoreCount.colonyCampaignHighScoreFor && 
+			ScoreCount.PlayerTwoScore < ScoreCount.colonyCampaignHighScoreThr){
+			ScoreCount.colonyCampaignHighScoreFor = ScoreCount.PlayerTwoScore;
+		}
+		}
+
+		if (ScoreCount.colonyWarfareActive == true) {
 		if(ScoreCount.PlayerTwoScore > ScoreCount.colonyWarfareHighScoreOne){
 			ScoreCount.colonyWarfareHighScoreFor = ScoreCount.colonyWarfareHighScoreThr;
 			ScoreCount.colonyWarfareHighScoreThr = ScoreCount.colonyWarfareHighScoreTwo;
@@ -294,6 +320,7 @@ public class colonyPauseMenu : MonoBehaviour {
 		if(ScoreCount.PlayerTwoScore > ScoreCount.colonyWarfareHighScoreFor && 
 			ScoreCount.PlayerTwoScore < ScoreCount.colonyWarfareHighScoreThr){
 			ScoreCount.colonyWarfareHighScoreFor = ScoreCount.PlayerTwoScore;
+		}
 		}
 
 		ScoreCount.PlayerTwoScore = 0;
@@ -319,6 +346,33 @@ public class colonyPauseMenu : MonoBehaviour {
 			ScoreCount.colonyHighScore = ScoreCount.PlayerThrScore;
 		}
 
+		if (ScoreCount.colonyCampaignActive == true) {
+		if(ScoreCount.PlayerThrScore > ScoreCount.colonyCampaignHighScoreOne){
+			ScoreCount.colonyCampaignHighScoreFor = ScoreCount.colonyCampaignHighScoreThr;
+			ScoreCount.colonyCampaignHighScoreThr = ScoreCount.colonyCampaignHighScoreTwo;
+			ScoreCount.colonyCampaignHighScoreTwo = ScoreCount.colonyCampaignHighScoreOne;
+			ScoreCount.colonyCampaignHighScoreOne = ScoreCount.PlayerThrScore;
+		}
+
+		if(ScoreCount.PlayerThrScore > ScoreCount.colonyCampaignHighScoreTwo && 
+			ScoreCount.PlayerThrScore < ScoreCount.colonyCampaignHighScoreOne){
+			ScoreCount.colonyCampaignHighScoreFor = ScoreCount.colonyCampaignHighScoreThr;
+			ScoreCount.colonyCampaignHighScoreThr = ScoreCount.colonyCampaignHighScoreTwo;
+			ScoreCount.colonyCampaignHighScoreTwo = ScoreCount.PlayerThrScore;
+		}
+
+		if(ScoreCount.PlayerThrScore > ScoreCount.colonyCampaignHighScoreThr && 
+			ScoreCount.PlayerThrScore < ScoreCount.colonyCampaignHighScoreTwo){
+			ScoreCount.colonyCampaignHighScoreFor = ScoreCount.colonyCampaignHighScoreThr;
+			ScoreCount.colonyCampaignHighScoreThr = ScoreCount.PlayerThrScore;
+		}
+		if(ScoreCount.PlayerThrScore > ScoreCount.colonyCampaignHighScoreFor && 
+			ScoreCount.PlayerThrScore < ScoreCount.colonyCampaignHighScoreThr){
+			ScoreCount.colonyCampaignHighScoreFor = ScoreCount.PlayerThrScore;
+		}
+		}
+
+		if (ScoreCount.colonyWarfareActive == true) {
 		if(ScoreCount.PlayerThrScore > ScoreCount.colonyWarfareHighScoreOne){
 			ScoreCount.colonyWarfareHighScoreFor = ScoreCount.colonyWarfareHighScoreThr;
 			ScoreCount.colonyWarfareHighScoreThr = ScoreCount.colonyWarfareHighScoreTwo;
@@ -341,6 +395,7 @@ public class colonyPauseMenu : MonoBehaviour {
 		if(ScoreCount.PlayerThrScore > ScoreCount.colonyWarfareHighScoreFor && 
 			ScoreCount.PlayerThrScore < ScoreCount.colonyWarfareHighScoreThr){
 			ScoreCount.colonyWarfareHighScoreFor = ScoreCount.PlayerThrScore;
+		}
 		}
 
 		ScoreCount.PlayerThrScore = 0;
@@ -367,6 +422,33 @@ public class colonyPauseMenu : MonoBehaviour {
 		}
 
 
+		if (ScoreCount.colonyCampaignActive == true) {
+		if(ScoreCount.PlayerForScore > ScoreCount.colonyCampaignHighScoreOne){
+			ScoreCount.colonyCampaignHighScoreFor = ScoreCount.colonyCampaignHighScoreThr;
+			ScoreCount.colonyCampaignHighScoreThr = ScoreCount.colonyCampaignHighScoreTwo;
+			ScoreCount.colonyCampaignHighScoreTwo = ScoreCount.colonyCampaignHighScoreOne;
+			ScoreCount.colonyCampaignHighScoreOne = ScoreCount.PlayerForScore;
+		}
+
+		if(ScoreCount.PlayerForScore > ScoreCount.colonyCampaignHighScoreTwo && 
+			ScoreCount.PlayerForScore < ScoreCount.colonyCampaignHighScoreOne){
+			ScoreCount.colonyCampaignHighScoreFor = ScoreCount.colonyCampaignHighScoreThr;
+			ScoreCount.colonyCampaignHighScoreThr = ScoreCount.colonyCampaignHighScoreTwo;
+			ScoreCount.colonyCampaignHighScoreTwo = ScoreCount.PlayerForScore;
+		}
+
+		if(ScoreCount.PlayerForScore > ScoreCount.colonyCampaignHighScoreThr && 
+			ScoreCount.PlayerForScore < ScoreCount.colonyCampaignHighScoreTwo){
+			ScoreCount.colonyCampaignHighScoreFor = ScoreCount.colonyCampaignHighScoreThr;
+			ScoreCount.colonyCampaignHighScoreThr = ScoreCount.PlayerForScore;
+		}
+		if(ScoreCount.PlayerForScore > ScoreCount.colonyCampaignHighScoreFor && 
+			ScoreCount.PlayerForScore < ScoreCount.colonyCampaignHighScoreThr){
+			ScoreCount.colonyCampaignHighScoreFor = ScoreCount.PlayerForScore;
+		}
+		}
+
+		if (ScoreCount.colonyWarfareActive == true) {
 		if(ScoreCount.PlayerForScore > ScoreCount.colonyWarfareHighScoreOne){
 			ScoreCount.colonyWarfareHighScoreFor = ScoreCount.colonyWarfareHighScoreThr;
 			ScoreCount.colonyWarfareHighScoreThr = ScoreCount.colonyWarfareHighScoreTwo;
@@ -389,6 +471,7 @@ public class colonyPauseMenu : MonoBehaviour {
 		if(ScoreCount.PlayerForScore > ScoreCount.colonyWarfareHighScoreFor && 
 			ScoreCount.PlayerForScore < ScoreCount.colonyWarfareHighScoreThr){
 			ScoreCount.colonyWarfareHighScoreFor = ScoreCount.PlayerForScore;
+		}
 		}
 
 		ScoreCount.PlayerForScore = 0;

@@ -334,8 +334,9 @@ public class ColonyTests : GameTest
 		Four("Player{0}Lives", 3, 3, 3, 3);
 		Make<ColonyDemo>();
 		Frames(1);
-		Four("Player{0}Score", 500, 0, 0, 0);
+		Four("Player{0}Score", 500, 350, 0, 0);
 		Four("colonyCampaignHighScore{0}", 900, 400, 300, 100);
+		Four("colonyWarfareHighScore{0}", 800, 600, 400, 100);
 
 		Press("Start");
 		Assert.Equal(0f, Time.timeScale);
@@ -353,7 +354,8 @@ public class ColonyTests : GameTest
 		Press("LeftLaser");
 		Assert.Equal(0, loaded);
 		Assert.Equal(1f, Time.timeScale);
-		Assert.Equal(new object[] { 900, 500, 400, 300 }, Four("colonyCampaignHighScore{0}"));
+		Assert.Equal(new object[] { 900, 500, 400, 350 }, Four("colonyCampaignHighScore{0}"));
+		Assert.Equal(new object[] { 800, 600, 400, 100 }, Four("colonyWarfareHighScore{0}"));
 		Assert.Equal(0, ScoreCount.PlayerOneScore);
 		Assert.False(ScoreCount.colonyCampaignActive);
 		Assert.True(File.Exists(Path.Combine(DataPath, "savedRecords.cotsn")));
