@@ -1987,7 +1987,7 @@ public partial class difficultyNormal : MonoBehaviour
 					d1slot014SpawnTimer += d1slot014SpawnTimerPeriod;
                     d1slot014Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d1slot014Ypos = Random.Range(-0.5f, 2.75f);
-                    d1slot013 = Instantiate(Resources.Load("Prefabs/2D/SmallShips/FA/xenon"), new Vector3(d1slot013Xpos, d1slot013Ypos, 1), Quaternion.Euler(0, 0, 0)) as GameObject;							
+                    d1slot014 = Instantiate(Resources.Load("Prefabs/2D/SmallShips/FA/xenon"), new Vector3(d1slot014Xpos, d1slot014Ypos, 1), Quaternion.Euler(0, 0, 0)) as GameObject;							
 					d1slot014Reset = 0.15f;
 				}
 				
@@ -2163,7 +2163,7 @@ public partial class difficultyNormal : MonoBehaviour
 					d1slot014SpawnTimer += d1slot014SpawnTimerPeriod;
                     d1slot014Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d1slot014Ypos = Random.Range(-0.5f, 2.75f);
-                    d1slot013 = Instantiate(Resources.Load("Prefabs/2D/SmallShips/FA/micro"), new Vector3(d1slot013Xpos, d1slot013Ypos, 1), Quaternion.Euler(0, 0, 0)) as GameObject;							
+                    d1slot014 = Instantiate(Resources.Load("Prefabs/2D/SmallShips/FA/micro"), new Vector3(d1slot014Xpos, d1slot014Ypos, 1), Quaternion.Euler(0, 0, 0)) as GameObject;							
 					d1slot014Reset = 0.15f;
 				}
 				

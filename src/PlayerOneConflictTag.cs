@@ -145,7 +145,7 @@ public class PlayerOneConflictTag : MonoBehaviour
         if (conflictModeCount.cyloPlayerCount[0,0] == 0 && conflictModeCount.conflictModeBegin)
         {
             // Destroy takes effect at the end of the frame, so the rest of Update still runs once;
-            // with cyloPlayerCount[0,0] at 0 the large branch would index row -1.
+            // with cyloPlayerCount[0,0] at 0 homeCylo is -1, which the large branch skips.
             Destroy(gameObject);
         }
 
@@ -213,7 +213,7 @@ public class PlayerOneConflictTag : MonoBehaviour
         //Player One Large Position.
         if (conflictModeCount.cyloPlayerCount[0, 1] != 3
             && gameObject.transform.parent.name == "PlayerOneConflictShip"
-            && ScoreCount.PlayerOneLives > 0)
+            && ScoreCount.PlayerOneLives > 0 && homeCylo != -1)
         {
             transform.position = new Vector3(conflictModeCount.cyloStats[homeCylo, 1] + tagRank,
                                                 conflictModeCount.cyloStats[homeCylo, 2] + 0.25f,

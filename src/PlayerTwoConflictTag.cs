@@ -160,7 +160,7 @@ public class PlayerTwoConflictTag : MonoBehaviour {
 			
 		}
 
-		if ((conflictModeCount.cyloPlayerCount [1, 1] != 3) && (gameObject.transform.parent.name == "PlayerTwoConflictShip") && (ScoreCount.PlayerTwoLives > 0)) {
+		if ((conflictModeCount.cyloPlayerCount [1, 1] != 3) && (gameObject.transform.parent.name == "PlayerTwoConflictShip") && (ScoreCount.PlayerTwoLives > 0) && (homeCylo != -1)) {
 			
 			transform.position = new Vector3 (conflictModeCount.cyloStats[homeCylo,1] + tagRank, 
 			                                  conflictModeCount.cyloStats[homeCylo,2] + 0.25f, 

@@ -528,7 +528,7 @@ public partial class debugAdvanced : MonoBehaviour {
 				}
 				
 				d2slot004SpawnTimerPeriod = Random.Range (10F,15F);	
-				if (difficultyTimer > d2slot004SpawnTimer && d2slot001Reset <= 0) {
+				if (difficultyTimer > d2slot004SpawnTimer && d2slot004Reset <= 0) {
 					d2slot004SpawnTimer += d2slot004SpawnTimerPeriod;
 					d2slot004Xpos = Random.Range (8.0F,11.0F);
 					d2slot004Ypos = Random.Range (-0.5F,2.75F);
@@ -1844,7 +1844,7 @@ public partial class debugAdvanced : MonoBehaviour {
 					d2slot014SpawnTimer += d2slot014SpawnTimerPeriod;
 					d2slot014Xpos = Random.Range (8.0F,11.0F);
 					d2slot014Ypos = Random.Range (-0.5F,2.75F);
-					d2slot013 = Instantiate(Resources.Load("Prefabs/2D/SmallShips/FA/icicle"), new Vector3 (d2slot013Xpos,d2slot013Ypos,1), Quaternion.Euler(0,0,0)) as GameObject;
+					d2slot014 = Instantiate(Resources.Load("Prefabs/2D/SmallShips/FA/icicle"), new Vector3 (d2slot014Xpos,d2slot014Ypos,1), Quaternion.Euler(0,0,0)) as GameObject;
 					d2slot014Reset = 0.15F;
 				}
 				
@@ -2019,7 +2019,7 @@ public partial class debugAdvanced : MonoBehaviour {
 					d2slot014SpawnTimer += d2slot014SpawnTimerPeriod;
 					d2slot014Xpos = Random.Range (8.0F,11.0F);
 					d2slot014Ypos = Random.Range (-0.5F,2.75F);
-					d2slot013 = Instantiate(Resources.Load("Prefabs/2D/SmallShips/FA/xenon"), new Vector3 (d2slot013Xpos,d2slot013Ypos,1), Quaternion.Euler(0,0,0)) as GameObject;
+					d2slot014 = Instantiate(Resources.Load("Prefabs/2D/SmallShips/FA/xenon"), new Vector3 (d2slot014Xpos,d2slot014Ypos,1), Quaternion.Euler(0,0,0)) as GameObject;
 					d2slot014Reset = 0.15F;
 				}
 				
@@ -2189,7 +2189,7 @@ public partial class debugAdvanced : MonoBehaviour {
 					d2slot014SpawnTimer += d2slot014SpawnTimerPeriod;
 					d2slot014Xpos = Random.Range (8.0F,11.0F);
 					d2slot014Ypos = Random.Range (-0.5F,2.75F);
-					d2slot013 = Instantiate(Resources.Load("Prefabs/2D/SmallShips/FA/micro"), new Vector3 (d2slot013Xpos,d2slot013Ypos,1), Quaternion.Euler(0,0,0)) as GameObject;
+					d2slot014 = Instantiate(Resources.Load("Prefabs/2D/SmallShips/FA/micro"), new Vector3 (d2slot014Xpos,d2slot014Ypos,1), Quaternion.Euler(0,0,0)) as GameObject;
 					d2slot014Reset = 0.15F;
 				}
 				

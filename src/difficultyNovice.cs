@@ -2586,10 +2586,8 @@ public class difficultyNovice : MonoBehaviour
 					d0slot014Xpos = Random.Range (posXLimitMin, posXLimitMax);
 					d0slot014Ypos = Random.Range (-0.5f, 2.75f);
 						
-					// Placed at slot 13's last rolled position and stored in slot 13's field,
-					// while the timing comes from slot 14.
-					d0slot013 = Instantiate(Resources.Load("Prefabs/2D/SmallShips/FA/xenon"), 
-				                        new Vector3(d0slot013Xpos, d0slot013Ypos, 1.0f), Quaternion.Euler(0,0,0)) as GameObject;
+					d0slot014 = Instantiate(Resources.Load("Prefabs/2D/SmallShips/FA/xenon"), 
+				                        new Vector3(d0slot014Xpos, d0slot014Ypos, 1.0f), Quaternion.Euler(0,0,0)) as GameObject;
 					d0slot014Reset = 0.15F;
 					}
 				//---------
@@ -2810,10 +2808,8 @@ public class difficultyNovice : MonoBehaviour
 					d0slot014Xpos = Random.Range (posXLimitMin, posXLimitMax);
 					d0slot014Ypos = Random.Range (-0.5f, 2.75f);
 						
-					// Placed at slot 13's last rolled position and stored in slot 13's field,
-					// while the timing comes from slot 14.
-					d0slot013 = Instantiate(Resources.Load("Prefabs/2D/SmallShips/FA/micro"), 
-				                        new Vector3(d0slot013Xpos, d0slot013Ypos, 1.0f), Quaternion.Euler(0,0,0)) as GameObject;
+					d0slot014 = Instantiate(Resources.Load("Prefabs/2D/SmallShips/FA/micro"), 
+				                        new Vector3(d0slot014Xpos, d0slot014Ypos, 1.0f), Quaternion.Euler(0,0,0)) as GameObject;
 					d0slot014Reset = 0.15F;
 					}
 				//---------

@@ -94,7 +94,7 @@ public class PlayerTenConflictTag : MonoBehaviour {
     void Update () 
     {
         // Destroy takes effect at frame end, so the rest of this Update still runs with homeCylo
-        // at -1 and can index out of range if state is not 3.
+        // at -1, which the placement block below skips.
         if (conflictModeCount.cyloPlayerCount[9, 0] == 0 && conflictModeCount.conflictModeBegin == true) { Destroy(gameObject); }
         // Refreshed each frame so a change of home cylo or rank mid-battle moves the tag.
         homeCylo = conflictModeCount.cyloPlayerCount[9, 0] - 1;
@@ -124,7 +124,7 @@ public class PlayerTenConflictTag : MonoBehaviour {
         }
 
         // if not = small ship, but parent is:
-        if (conflictModeCount.cyloPlayerCount[9, 1] != 3 && (gameObject.transform.parent.name == "PlayerTenConflictShip") && (ScoreCount.PlayerTenLives > 0))
+        if (conflictModeCount.cyloPlayerCount[9, 1] != 3 && (gameObject.transform.parent.name == "PlayerTenConflictShip") && (ScoreCount.PlayerTenLives > 0) && (homeCylo != -1))
         {
             transform.position = new Vector3((conflictModeCount.cyloStats[homeCylo, 1] + (tagRank)), 
                                              (conflictModeCount.cyloStats[homeCylo, 2] + (0.25f)), 
