@@ -170,6 +170,22 @@ public class ScoreCount : MonoBehaviour {
 			{ 40, 40, 40, 40 }, { 40, 40, 40, 40 }, { 40, 40, 40, 40 }, { 40, 40, 40, 40 }
 		}
 	};
+	// Ship drops [class 0-15, size 0-2, speed 0-3, chance 0-6, three item codes and a roll bound]:
+	// the same for every ship and chance, one health item (code 1) under the roll bound 1, which
+	// always passes, so every kill leaves a health box while the colony's drops setting is on. A
+	// roll bound of 0 means no drop.
+	public static int[,,,,] shipDrops = EveryShipDrops();
+	static int[,,,,] EveryShipDrops () {
+		int[,,,,] drops = new int[16, 3, 4, 7, 4];
+		for (int c = 0; c < 16; c++)
+			for (int s = 0; s < 3; s++)
+				for (int v = 0; v < 4; v++)
+					for (int d = 0; d < 7; d++) {
+						drops[c, s, v, d, 0] = 1;
+						drops[c, s, v, d, 3] = 1;
+					}
+		return drops;
+	}
 	// Asteroids; the scores are those the older Asteroid_Movement.cs awards for the same tags.
 	public static int adsGreenScore = 25;
 	public static int adsGreenHealth = 3;
@@ -206,10 +222,6 @@ public class ScoreCount : MonoBehaviour {
 	public static float colonyUCACometTimer;
 	public static float colonyUCASolarFlareTimer;
 	public static float colonyUCALifeTimer;
-
-	// Ship drops [class, size 0-2, speed 0-3, row 0-6, three item ids and a weight]; class 15 is
-	// reached only by the debug panel. A weight of 0 means no drop.
-	public static int[,,,,] shipDrops = new int[16, 3, 4, 7, 4];
 
 	// Passcode: the slot being edited and the eight entered values.
 	public static int pcChar = 1;

@@ -60,12 +60,7 @@ public class CombatTests : GameTest
 	{
 		ScoreCount sc = Make<ScoreCount>();
 		SaveLoad saveLoad = Make<SaveLoad>();
-		ScoreCount.colonyCampaignActive = true;
-		for (int row = 0; row < 7; row++)
-		{
-			ScoreCount.shipDrops[1, 0, 0, row, 0] = 1; // every drop rule of a small blue SS: a health item,
-			ScoreCount.shipDrops[1, 0, 0, row, 3] = 1; // always
-		}
+		ScoreCount.colonyCampaignActive = true; // drops on, as the settings start; the drop table is ScoreCount's own
 		GameObject ship = Node("Blue(Clone)", "SS");
 		GameObject hull = Node("Blue", "Blue", Node("Small", "Small", ship), typeof(BoxCollider), typeof(EnemySSCollider));
 
