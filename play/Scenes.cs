@@ -84,7 +84,8 @@ public static class Scenes
 
 	/// <summary>
 	/// The prefabs that carry scene <paramref name="index"/>'s flow scripts, blank here, get those scripts: the pause
-	/// menus (which look up nothing on themselves) and the mega mode ships (hit through a collider). Resources keeps
+	/// menus (which look up nothing on themselves), the debug pause background (debugMenuDestroy removes it when the
+	/// pause ends) and the mega mode ships (hit through a collider). Resources keeps
 	/// its placeholders across scene loads, so a script already there is not added again.
 	/// </summary>
 	public static void Prefabs(int index)
@@ -94,6 +95,7 @@ public static class Scenes
 		if (index == 4)
 			foreach (string size in new[] { "Small", "Mega", "Cylo" })
 				Prefab("MegaModeShips/megaMode" + size + "Ship", typeof(BoxCollider), typeof(megaModeShip));
+		if (index == 5) Prefab("Miscellaneous/debugPauseBackground", typeof(debugMenuDestroy));
 	}
 
 	static void Prefab(string path, params Type[] components)

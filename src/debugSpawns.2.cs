@@ -40,11 +40,11 @@ public partial class debugSpawns : MonoBehaviour {
 					print ("pause enabled");
 					dtimer = dtimeBetweenInputs;
 					// debugPause was set true just above, so this test always passes at this
-					// point. The background prefab is created on entering pause, and leaving
-					// pause removes it.
+					// point. The background prefab is created on entering pause. Leaving pause
+					// does not remove it here: the prefab's debugMenuDestroy does.
 					if (ScoreCount.debugPause) {
 						// A new background object is instantiated on every entry into pause, and
-						// the field keeps it for leaving pause to remove.
+						// the field keeps only the latest one.
 						debugPauseBackground = Instantiate (Resources.Load ("Prefabs/2D/Miscellaneous/debugPauseBackground"), new Vector3 (0, 1f, 1f), Quaternion.identity) as GameObject;
 					}
 				}
@@ -52,7 +52,6 @@ public partial class debugSpawns : MonoBehaviour {
 				if (dtimer == 0) {
 					ScoreCount.debugPause = false;
 					print ("pause disabled");
-					Destroy (debugPauseBackground);
 					dtimer = dtimeBetweenInputs;
 				}
 			}

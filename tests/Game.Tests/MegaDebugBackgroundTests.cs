@@ -125,7 +125,9 @@ public class MegaDebugBackgroundTests : GameTest
 	[Fact]
 	public void DebugSandboxSpawnsTheChosenEntityAndItsLevelAndThePausePanelTurnsOnRepeatResetsTheScoresAndQuits()
 	{
-		(ScoreCount.colonyCampaignGameDifficulty, ScoreCount.extraDebugUnlocked, ScoreCount.debugLevel) = (2, true, 1);
+		// The sandbox's asteroid selector marks the scene (gameScene 9); the host fills the pause background's prefab.
+		(ScoreCount.colonyCampaignGameDifficulty, ScoreCount.extraDebugUnlocked, ScoreCount.debugLevel, ScoreCount.gameScene) = (2, true, 1, 9);
+		Scenes.Prefabs(5);
 		Make<ScoreCount>();
 		Make<debugSpawns>();
 		Make<debugAdvanced>();
