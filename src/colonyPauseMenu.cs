@@ -155,7 +155,7 @@ public class colonyPauseMenu : MonoBehaviour {
 
 	/// <summary>
 	/// Resets all four players to 3 lives with 100 health and 100 energy. It folds scores into the
-	/// high-score tables, then writes power-up use and per-entity statistics through SaveLoad.
+	/// high-score tables, then writes the tables, power-up use and per-entity statistics through SaveLoad.
 	/// Throws if no ScoreCount or SaveLoad is present in the scene.
 	/// </summary>
 	void ColonyResetStats(){
@@ -500,6 +500,16 @@ public class colonyPauseMenu : MonoBehaviour {
 		// go to those instances.
 		SaveLoad saveScript = FindObjectOfType<SaveLoad>();
 
+
+		// The ranked tables are copied into the instance list that SaveRecords stores.
+		scoreScript.highScoreList.list_highScore_Campaign_1st = ScoreCount.colonyCampaignHighScoreOne;
+		scoreScript.highScoreList.list_highScore_Campaign_2nd = ScoreCount.colonyCampaignHighScoreTwo;
+		scoreScript.highScoreList.list_highScore_Campaign_3rd = ScoreCount.colonyCampaignHighScoreThr;
+		scoreScript.highScoreList.list_highScore_Campaign_4th = ScoreCount.colonyCampaignHighScoreFor;
+		scoreScript.highScoreList.list_highScore_Warfare_1st = ScoreCount.colonyWarfareHighScoreOne;
+		scoreScript.highScoreList.list_highScore_Warfare_2nd = ScoreCount.colonyWarfareHighScoreTwo;
+		scoreScript.highScoreList.list_highScore_Warfare_3rd = ScoreCount.colonyWarfareHighScoreThr;
+		scoreScript.highScoreList.list_highScore_Warfare_4th = ScoreCount.colonyWarfareHighScoreFor;
 
 		//campaign & warfare power up enumeration
 		scoreScript.highScoreList.list_powerUpUsed_Campaign_Basic = ScoreCount.colonyCampaignPowerUpsUsed[0];

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using UnityEngine;
@@ -348,11 +347,13 @@ public class ColonyTests : GameTest
 		Press("LeftLaser");
 		Assert.Equal(0, loaded);
 		Assert.Equal(1f, Time.timeScale);
-		Assert.Equal(new object[] { 900, 500, 400, 350 }, Four("colonyCampaignHighScore{0}"));
-		Assert.Equal(new object[] { 800, 600, 400, 100 }, Four("colonyWarfareHighScore{0}"));
 		Assert.Equal(0, ScoreCount.PlayerOneScore);
 		Assert.False(ScoreCount.colonyCampaignActive);
-		Assert.True(File.Exists(Path.Combine(DataPath, "savedRecords.cotsn")));
+		// Scene 0's ScoreCount and SaveLoad load the saved records back over the tables.
+		Hub();
+		Frames(1);
+		Assert.Equal(new object[] { 900, 500, 400, 350 }, Four("colonyCampaignHighScore{0}"));
+		Assert.Equal(new object[] { 800, 600, 400, 100 }, Four("colonyWarfareHighScore{0}"));
 		AssertNoScriptErrors();
 	}
 
