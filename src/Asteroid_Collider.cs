@@ -778,6 +778,7 @@ public class Asteroid_Collider : MonoBehaviour {
 							astScoreMultiplier = 1.75f;
 							largeExplosionHot = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/largeExplosionHot", typeof(GameObject)), new Vector3(astCollisionXpos, astCollisionYpos, astCollisionZpos), Quaternion.identity) as GameObject;
 							RuleofDeath();
+							break;
 						}
 					}
 				}
@@ -1167,6 +1168,7 @@ public class Asteroid_Collider : MonoBehaviour {
 			// step is 0.1 units.
 			xposHoming = Mathf.MoveTowards(xposHoming, astCollisionXpos, 6*Time.deltaTime);
 			yposHoming = Mathf.MoveTowards(yposHoming, astCollisionYpos, 6*Time.deltaTime);
+			componentList[homingChild].gameObject.transform.position = new Vector3(xposHoming, yposHoming, componentList[homingChild].gameObject.transform.position.z);
 		}
 	}
 
