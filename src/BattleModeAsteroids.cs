@@ -325,6 +325,7 @@ public class BattleModeAsteroids : MonoBehaviour {
 	/// </summary>
 	private float posXLimitMin;
 	private float posXLimitMax;
+	private bool exitMessageSpawned;
 
 	// Random spawn location to the right of the screen
 	void SpawnLocation(){
@@ -386,6 +387,9 @@ public class BattleModeAsteroids : MonoBehaviour {
 			// it.
 			colonyUCAComet = Instantiate(Resources.Load("Prefabs/2D/Asteroids/uca_comet"), new Vector3(colonyUCACometXpos, colonyUCACometYpos, 1f), Quaternion.Euler(0f,0f,0f)) as GameObject;
 		}
+		if(colonyUCACometReset > 0){
+			colonyUCACometReset -= Time.deltaTime;
+		}
 
 		// UCA Solar Flare Spawn Rate
 		colonyUCASolarFlareTimerPeriod = Random.Range(1380.0f,1560.0f);
@@ -398,6 +402,9 @@ public class BattleModeAsteroids : MonoBehaviour {
 			colonyUCASolarFlareReset = 0.15f;
 			colonyUCASolarFlare = Instantiate(Resources.Load("Prefabs/2D/Asteroids/uca_solar"), new Vector3(colonyUCASolarFlareXpos, colonyUCASolarFlareYpos, 1f), Quaternion.Euler(0f,0f,0f)) as GameObject;
 		}
+		if(colonyUCASolarFlareReset > 0){
+			colonyUCASolarFlareReset -= Time.deltaTime;
+		}
 		
 		// UCA Life Spawn Rate
 		colonyUCALifeTimerPeriod = Random.Range(10350.0f,10550.0f);
@@ -409,6 +416,9 @@ public class BattleModeAsteroids : MonoBehaviour {
 			colonyUCALifeYpos = Random.Range(-0.5f,2.75f);
 			colonyUCALifeReset = 0.15f;
 			colonyUCALife = Instantiate(Resources.Load("Prefabs/2D/Asteroids/uca_life"), new Vector3(colonyUCALifeXpos, colonyUCALifeYpos, 1f), Quaternion.Euler(0f,0f,0f)) as GameObject;
+		}
+		if(colonyUCALifeReset > 0){
+			colonyUCALifeReset -= Time.deltaTime;
 		}
 
 		// Each wave block is a separate if, and only the block matching gameWave runs. Waves 0 to
@@ -2809,26 +2819,30 @@ public class BattleModeAsteroids : MonoBehaviour {
 		}
 
 		// Only player one left
-		if(ScoreCount.PlayerOneLives > 0 && ScoreCount.PlayerTwoLives == 0 && ScoreCount.PlayerThrLives == 0 && ScoreCount.PlayerForLives == 0){
+		if(!exitMessageSpawned && ScoreCount.PlayerOneLives > 0 && ScoreCount.PlayerTwoLives == 0 && ScoreCount.PlayerThrLives == 0 && ScoreCount.PlayerForLives == 0){
 			// Requires exactly one player with lives above zero and the other three at exactly
 			// zero. All four at zero, or any negative count, matches none of the four checks. The
 			// four conditions are mutually exclusive.
 			GameObject textExitSpawn = Instantiate(Resources.Load("Prefabs/textItems/battleModeGameExit"), new Vector3(0f, 1f, 1f),Quaternion.identity) as GameObject;
+			exitMessageSpawned = true;
 		}
 
 		// Only player two left
-		if(ScoreCount.PlayerOneLives == 0 && ScoreCount.PlayerTwoLives > 0 && ScoreCount.PlayerThrLives == 0 && ScoreCount.PlayerForLives == 0){
+		if(!exitMessageSpawned && ScoreCount.PlayerOneLives == 0 && ScoreCount.PlayerTwoLives > 0 && ScoreCount.PlayerThrLives == 0 && ScoreCount.PlayerForLives == 0){
 			GameObject textExitSpawn = Instantiate(Resources.Load("Prefabs/textItems/battleModeGameExit"), new Vector3(0f, 1f, 1f),Quaternion.identity) as GameObject;
+			exitMessageSpawned = true;
 		}
 
 		// Only player three left
-		if(ScoreCount.PlayerOneLives == 0 && ScoreCount.PlayerTwoLives == 0 && ScoreCount.PlayerThrLives > 0 && ScoreCount.PlayerForLives == 0){
+		if(!exitMessageSpawned && ScoreCount.PlayerOneLives == 0 && ScoreCount.PlayerTwoLives == 0 && ScoreCount.PlayerThrLives > 0 && ScoreCount.PlayerForLives == 0){
 			GameObject textExitSpawn = Instantiate(Resources.Load("Prefabs/textItems/battleModeGameExit"), new Vector3(0f, 1f, 1f),Quaternion.identity) as GameObject;
+			exitMessageSpawned = true;
 		}
 
 		// Only player four left
-		if(ScoreCount.PlayerOneLives == 0 && ScoreCount.PlayerTwoLives == 0 && ScoreCount.PlayerThrLives == 0 && ScoreCount.PlayerForLives > 0){
+		if(!exitMessageSpawned && ScoreCount.PlayerOneLives == 0 && ScoreCount.PlayerTwoLives == 0 && ScoreCount.PlayerThrLives == 0 && ScoreCount.PlayerForLives > 0){
 			GameObject textExitSpawn = Instantiate(Resources.Load("Prefabs/textItems/battleModeGameExit"), new Vector3(0f, 1f, 1f),Quaternion.identity) as GameObject;
+			exitMessageSpawned = true;
 		}
 	}
 
