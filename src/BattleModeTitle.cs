@@ -26,8 +26,8 @@ public class BattleModeTitle : MonoBehaviour {
             // raise the count nor spawn another HUD.
             if (ScoreCount.battleModePlayerOneActive == false) {
                 ScoreCount.debugPlayerOneActive = true;
-                // Only player one has health set on joining. The other players keep whatever
-                // health is already stored.
+                // Each player has health set on joining, so no stale health carries over
+                // from an earlier match.
                 ScoreCount.PlayerOneHealth = 100f;
                 ScoreCount.battleModePlayerOneActive = true;
                 // This count drives the start condition below and is cleared by the end screen.
@@ -41,6 +41,7 @@ public class BattleModeTitle : MonoBehaviour {
         if (Input.GetButtonDown("LeftLaserP2") || Input.GetButtonDown("RightLaserP2")) {
             if (ScoreCount.battleModePlayerTwoActive == false) {
                 ScoreCount.debugPlayerTwoActive = true;
+                ScoreCount.PlayerTwoHealth = 100f;
                 ScoreCount.battleModePlayerTwoActive = true;
                 BattleModeCount.activePlayerBattleCount += 1;
                 //Instantiate player health hud.
@@ -52,6 +53,7 @@ public class BattleModeTitle : MonoBehaviour {
         if (Input.GetButtonDown("LeftLaserP3") || Input.GetButtonDown("RightLaserP3")) {
             if (ScoreCount.battleModePlayerThrActive == false) {
                 ScoreCount.debugPlayerThrActive = true;
+                ScoreCount.PlayerThrHealth = 100f;
                 ScoreCount.battleModePlayerThrActive = true;
                 BattleModeCount.activePlayerBattleCount += 1;
                 //Instantiate player health hud.
@@ -63,6 +65,7 @@ public class BattleModeTitle : MonoBehaviour {
         if (Input.GetButtonDown("LeftLaserP4") || Input.GetButtonDown("RightLaserP4")) {
             if (ScoreCount.battleModePlayerForActive == false) {
                 ScoreCount.debugPlayerForActive = true;
+                ScoreCount.PlayerForHealth = 100f;
                 ScoreCount.battleModePlayerForActive = true;
                 BattleModeCount.activePlayerBattleCount += 1;
                 //Instantiate player health hud.
