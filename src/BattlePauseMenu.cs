@@ -92,7 +92,7 @@ public class BattlePauseMenu : MonoBehaviour
 						ScoreCount.debugPause = false;
 						ScoreCount.battleModePaused = false;
 						
-						// Only the resume path destroys the text objects here. The menu object
+						// Resume destroys the text objects here, as Start does below. The menu object
 						// itself is removed by the unpaused check below.
 						Destroy (battleResumeWhite);
 						Destroy (battleResumeYellow);
@@ -110,9 +110,8 @@ public class BattlePauseMenu : MonoBehaviour
 					
 					// Yellow Quit
 					battleQuitWhite.transform.position = new Vector3(120f, battleQuitY, battleQuitZ);
-					// This copy is raised by 0.78, so yellow Quit is drawn at y = 0.6 + 0.78 =
-					// 1.38 instead of the Quit row's 0.6.
-					battleQuitYellow.transform.position = new Vector3(0, battleQuitY + 0.78f, battleQuitZ);
+					// This copy is drawn on the Quit row's y = 0.6.
+					battleQuitYellow.transform.position = new Vector3(0, battleQuitY, battleQuitZ);
 					
 					battlePauseTimer = battlePauseTimeBetweenInputs;
 					
@@ -152,6 +151,10 @@ public class BattlePauseMenu : MonoBehaviour
 		{
 			ScoreCount.battleModePaused = false;
 			Time.timeScale = 1.0f;
+			Destroy (battleResumeWhite);
+			Destroy (battleResumeYellow);
+			Destroy (battleQuitWhite);
+			Destroy (battleQuitYellow);
 		}
 	}
 
