@@ -110,9 +110,12 @@ public class ColonyDemo : MonoBehaviour {
 		// This block repeats every frame while all four players have zero lives. The reset inside
 		// sets lives back to 3, which ends the condition.
 		if (ScoreCount.PlayerOneLives == 0 && ScoreCount.PlayerTwoLives == 0 && ScoreCount.PlayerThrLives == 0 && ScoreCount.PlayerForLives == 0){
-			StartCoroutine(GameOverEnd());
+			if (!playerOneResetBool){
+				playerOneResetBool = true;
+				StartCoroutine(GameOverEnd());
 
-			GameObject cgg = Instantiate(Resources.Load("Prefabs/TextItems/gameOver"), new Vector3(0,1,1), Quaternion.identity) as GameObject;
+				GameObject cgg = Instantiate(Resources.Load("Prefabs/TextItems/gameOver"), new Vector3(0,1,1), Quaternion.identity) as GameObject;
+			}
 			// Counts down in scaled time from the 10 s set on playerOneReset. With the game paused
 			// at timeScale 0, the countdown holds still.
 			playerOneReset -= Time.deltaTime;
