@@ -40,6 +40,9 @@ public class ConflictModeBasicLaserCircle  : MonoBehaviour {
 
 	void  Start (){
 		windowW = Screen.width;
+		basicLaserXpos = transform.position.x;
+		basicLaserYpos = transform.position.y;
+		basicLaserZpos = transform.position.z;
 		
 		
 		
@@ -69,7 +72,7 @@ public class ConflictModeBasicLaserCircle  : MonoBehaviour {
 				plNum = 1;
 				tmNum = conflictModeCount.cyloPlayerCount[0, 0];
 				ChangeSprite(plNum);
-				// Update has not run yet, so the spawn coordinates still hold their default of 0.
+				// The spawn coordinates hold the ring's position, stored at the top of Start.
 				// The marker is then parented to this ring, so it keeps its world position at that
 				// moment.
 				if(ScoreCount.PlayerOneHealth < 10.0f){
