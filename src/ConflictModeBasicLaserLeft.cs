@@ -26,6 +26,7 @@ public class ConflictModeBasicLaserLeft : MonoBehaviour
 	private int plNum;
 	private int tmNum;
 	private float laserSize;
+	private bool laserHit;
 	
 	//Window Size
 	private float windowW;
@@ -34,6 +35,10 @@ public class ConflictModeBasicLaserLeft : MonoBehaviour
 	
 	void Start()
 	{	
+		basicLaserXpos = this.transform.position.x;
+		basicLaserYpos = this.transform.position.y;
+		basicLaserZpos = this.transform.position.z;
+
 		//Sprite stuff
 		laserSprite = GetComponentsInChildren<Transform>();
 		// GetComponentsInChildren includes this object's own Transform at index 0, so index 1 is
@@ -551,6 +556,7 @@ public class ConflictModeBasicLaserLeft : MonoBehaviour
 			{
 		    	// Damage is 5 for a normal laser and 8.75 for a mega laser.
 		    	conflictModeCount.cyloPlayerHealth[othSp] -= 5 * laserSize;
+                laserHit = true;
                 Destroy(gameObject);
 		   }
 		}
@@ -567,6 +573,7 @@ public class ConflictModeBasicLaserLeft : MonoBehaviour
 				// after the team comparison, which needs the one-based value.
 				othSp--;
 				conflictModeCount.cyloStats[othSp, 0] -= 5 * laserSize;
+                laserHit = true;
                 Destroy(gameObject);
 			}
 		}
@@ -574,7 +581,7 @@ public class ConflictModeBasicLaserLeft : MonoBehaviour
 
     /// <summary>
     /// Hits count only while conflict battle mode is active. The hit object's whole hierarchy is
-    /// scanned, and each matching part triggers a damage check.
+    /// scanned, and matching parts trigger damage checks until one hit lands.
     /// </summary>
     void OnTriggerEnter(Collider other)
     {     
@@ -584,6 +591,7 @@ public class ConflictModeBasicLaserLeft : MonoBehaviour
 	        {
 	        
  
+		   if (laserHit) break;
 		   // The checks below read the parent's name and tag. Top-level transforms are skipped so
 		   // those reads have a parent to use.
 		   if (s.transform.parent != null)
