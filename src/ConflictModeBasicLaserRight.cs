@@ -67,6 +67,12 @@ public class ConflictModeBasicLaserRight : MonoBehaviour {
 
 
 
+		basicLaserXpos = transform.position.x;
+
+		basicLaserYpos = transform.position.y;
+
+		basicLaserZpos = transform.position.z;
+
 		laserSprite = GetComponentsInChildren<Transform>();
 
 		// Index 0 of GetComponentsInChildren is this object itself, so index 1 is the first child.
@@ -854,8 +860,8 @@ public class ConflictModeBasicLaserRight : MonoBehaviour {
 
 	void Update () {
 
-		// The position is stored before moving. Start reads these three fields when placing the
-		// status effects, and they are still zero then because Update has not run yet. The effects
+		// The position is stored before moving. Start sets these three fields itself before placing
+		// the status effects, since Update has not run yet then. The effects
 		// are parented to the laser right after they are created.
 		basicLaserXpos = transform.position.x;
 
