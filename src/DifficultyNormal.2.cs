@@ -892,8 +892,8 @@ public partial class difficultyNormal : MonoBehaviour
 					d1slot020Reset = 0.15f;
 				}
             }
-			// Wave 5: slots 1, 2, 3, 5, 6 and 8 to 20 have blocks. Slots 4 and 7 have none, so
-			// their due times stay where wave 4 left them for as long as wave 5 lasts.
+			// Wave 5: slots 1 to 20 have blocks, and slots 4 and 7 are idle, so wave 6 starts them
+			// near the clock.
 			if (ScoreCount.gameWave == 5) {
                 d1slot001SpawnTimerPeriod = Random.Range(25f,30f);
 				if (difficultyTimer > d1slot001SpawnTimer &&  d1slot001Reset <= 0) {
@@ -923,6 +923,12 @@ public partial class difficultyNormal : MonoBehaviour
 					d1slot003Reset = 0.15f;
 				}
 				
+				d1slot004SpawnTimerPeriod = 5f;
+				if (difficultyTimer > d1slot004SpawnTimer &&  d1slot004Reset <= 0) {
+					d1slot004SpawnTimer += d1slot004SpawnTimerPeriod;
+					d1slot004Reset = 0.15f;
+				}
+				
 				// Dark SS ships every 2 to 6 s, about 15 a minute, still the densest stream in
 				// this wave.
 				d1slot005SpawnTimerPeriod = Random.Range(2f,6f);
@@ -941,6 +947,12 @@ public partial class difficultyNormal : MonoBehaviour
                     d1slot006Ypos = Random.Range(-0.5f, 2.75f);
                     d1slot006 = Instantiate(Resources.Load("Prefabs/2D/SmallShips/FA/dark"), new Vector3(d1slot006Xpos, d1slot006Ypos, 1), Quaternion.Euler(0, 0, 0)) as GameObject;							
 					d1slot006Reset = 0.15f;
+				}
+				
+				d1slot007SpawnTimerPeriod = 5f;
+				if (difficultyTimer > d1slot007SpawnTimer &&  d1slot007Reset <= 0) {
+					d1slot007SpawnTimer += d1slot007SpawnTimerPeriod;
+					d1slot007Reset = 0.15f;
 				}
 				
 				// Red-yellow SS ships first appear here, every 4 to 10 s.
@@ -1038,8 +1050,8 @@ public partial class difficultyNormal : MonoBehaviour
 					d1slot020Reset = 0.15f;
 				}
             }
-			// Wave 6: slots 1 to 10 spawn, and 11 to 20 are idle. Slot 4 resumes here from the due
-			// time wave 4 left it.
+			// Wave 6: slots 1 to 10 spawn, and 11 to 20 are idle. Slots 4 and 7 resume here from the
+			// due times wave 5's idle cadence left them.
 			if (ScoreCount.gameWave == 6) {
                 d1slot001SpawnTimerPeriod = Random.Range(25f,30f);
 				if (difficultyTimer > d1slot001SpawnTimer &&  d1slot001Reset <= 0) {
