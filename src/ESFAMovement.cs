@@ -89,7 +89,7 @@ public class ESFAMovement : MonoBehaviour {
 
 			// The player position comes from static fields on PlayerControl, so every ship reads
 			// the same shared values each frame.
-			faPlayerDistance = Mathf.Sqrt (Mathf.Pow (faXpos + PlayerControl.playerXpos, 2) + Mathf.Pow (faYpos + PlayerControl.playerYpos, 2));
+			faPlayerDistance = Mathf.Sqrt (Mathf.Pow (faXpos - PlayerControl.playerXpos, 2) + Mathf.Pow (faYpos - PlayerControl.playerYpos, 2));
 			// The cast truncates toward zero, so 7.9 becomes 7. Only the Micronova, HypernovaNova
 			// and SelfDestructNova blocks read this value, and they see whatever the last Update
 			// stored.
@@ -122,7 +122,7 @@ public class ESFAMovement : MonoBehaviour {
 		}
 
 		// Every ship tag is handled here without a health check except ESFABlue. The block always
-		// ends by removing both the ship and the laser, whatever the tag. The first explosion uses
+		// ends by removing the laser, and the ship unless it is an ESFABlue still above 0. The first explosion uses
 		// the large animation prefab, while the other weapon blocks use SmallExplosion.
 		if (other.tag == "GreenLaser") {
 			smallExplosion = (GameObject)Instantiate (Resources.Load ("Prefabs/Miscellaneous/largeExplosionAnim"), new Vector3 (faXpos, faYpos, faZpos), Quaternion.identity);
@@ -238,8 +238,10 @@ public class ESFAMovement : MonoBehaviour {
 			}
 
 			// Reached for every ship tag once this block is entered, after all the tag cases above
-			// have run.
-			Destroy(this.gameObject);
+			// have run. An ESFABlue ship is removed only once its health reaches 0.
+			if (this.tag != "ESFABlue" || faHealth == 0) {
+				Destroy(this.gameObject);
+			}
 			Destroy(other.gameObject);
 		}
 
@@ -1680,7 +1682,7 @@ public class ESFAMovement : MonoBehaviour {
 				if (faHealth > 0) {
 					// Skipped when health is already 0, which is always the case for tags other
 					// than ESFABlue.
-					faHealth-=((20-faPlayerDistanceInt)/20 * 100);
+					faHealth-=(Mathf.Max(0, 20-faPlayerDistanceInt) * 100 / 20);
 				}
 
 				if (faHealth <= 0) {
@@ -1702,7 +1704,7 @@ public class ESFAMovement : MonoBehaviour {
 			if (this.tag == "ESFABlue") {
 
 				if (faHealth > 0) {
-					faHealth-=((20-faPlayerDistanceInt)/20 * 100);
+					faHealth-=(Mathf.Max(0, 20-faPlayerDistanceInt) * 100 / 20);
 				}
 
 				if (faHealth <= 0) {
@@ -1726,7 +1728,7 @@ public class ESFAMovement : MonoBehaviour {
 			if (this.tag == "ESFABrown") {
 				
 				if (faHealth > 0) {
-					faHealth-=((20-faPlayerDistanceInt)/20 * 100);
+					faHealth-=(Mathf.Max(0, 20-faPlayerDistanceInt) * 100 / 20);
 				}
 
 				if (faHealth <= 0) {
@@ -1749,7 +1751,7 @@ public class ESFAMovement : MonoBehaviour {
 			if (this.tag == "ESFAYellowRed") {
 				
 				if (faHealth > 0) {
-					faHealth-=((20-faPlayerDistanceInt)/20*100);
+					faHealth-=(Mathf.Max(0, 20-faPlayerDistanceInt)*100/20);
 				}
 
 				if (faHealth <= 0) {
@@ -1771,7 +1773,7 @@ public class ESFAMovement : MonoBehaviour {
 			if (this.tag == "ESFAWhite") {
 				
 				if (faHealth > 0) {
-					faHealth-=((20-faPlayerDistanceInt)/20*100);
+					faHealth-=(Mathf.Max(0, 20-faPlayerDistanceInt)*100/20);
 				}
 
 				if (faHealth <= 0) {
@@ -1793,7 +1795,7 @@ public class ESFAMovement : MonoBehaviour {
 			if (this.tag == "ESFAXenon") {
 				
 				if (faHealth > 0) {
-					faHealth-=((20-faPlayerDistanceInt)/20*100);}
+					faHealth-=(Mathf.Max(0, 20-faPlayerDistanceInt)*100/20);}
 
 				if (faHealth <= 0) {
 					for (int fa = 0; fa < 1; fa++) {
@@ -1818,7 +1820,7 @@ public class ESFAMovement : MonoBehaviour {
 			if (this.tag == "ESFAIcicle") {
 				
 				if (faHealth > 0) {
-					faHealth-=((20-faPlayerDistanceInt)/20 * 100);
+					faHealth-=(Mathf.Max(0, 20-faPlayerDistanceInt) * 100 / 20);
 				}
 
 
@@ -1848,7 +1850,7 @@ public class ESFAMovement : MonoBehaviour {
 			if (this.tag == "ESFADark") {
 
 				if (faHealth > 0) {
-					faHealth-=((20-faPlayerDistanceInt)/20 * 200);
+					faHealth-=(Mathf.Max(0, 20-faPlayerDistanceInt) * 200 / 20);
 				}
 
 				if (faHealth <= 0) {
@@ -1871,7 +1873,7 @@ public class ESFAMovement : MonoBehaviour {
 			if (this.tag == "ESFABlue") {
 				
 				if (faHealth > 0) {
-					faHealth-=((20-faPlayerDistanceInt)/20 * 200);
+					faHealth-=(Mathf.Max(0, 20-faPlayerDistanceInt) * 200 / 20);
 				}
 
 				if (faHealth <= 0) {
@@ -1895,7 +1897,7 @@ public class ESFAMovement : MonoBehaviour {
 			if (this.tag == "ESFABrown") {
 
 				if (faHealth > 0) {
-					faHealth-=((20-faPlayerDistanceInt)/20 * 200);
+					faHealth-=(Mathf.Max(0, 20-faPlayerDistanceInt) * 200 / 20);
 				}
 				
 				if (faHealth <= 0) {
@@ -1917,7 +1919,7 @@ public class ESFAMovement : MonoBehaviour {
 			if (this.tag == "ESFAYellowRed") {
 				
 				if (faHealth > 0) {
-					faHealth-=((20-faPlayerDistanceInt)/20 * 200);
+					faHealth-=(Mathf.Max(0, 20-faPlayerDistanceInt) * 200 / 20);
 				}
 				
 				if (faHealth <= 0) {
@@ -1939,7 +1941,7 @@ public class ESFAMovement : MonoBehaviour {
 			if (this.tag == "ESFAWhite") {
 				
 				if (faHealth > 0) {
-					faHealth-=((20-faPlayerDistanceInt)/20 * 200);
+					faHealth-=(Mathf.Max(0, 20-faPlayerDistanceInt) * 200 / 20);
 				}
 				
 				if (faHealth <= 0) {
@@ -1963,7 +1965,7 @@ public class ESFAMovement : MonoBehaviour {
 			if (this.tag == "ESFAXenon") {
 				
 				if (faHealth > 0) {
-					faHealth-=((20-faPlayerDistanceInt)/20 *200);
+					faHealth-=(Mathf.Max(0, 20-faPlayerDistanceInt) *200 / 20);
 				}
 				
 				if (faHealth <= 0) {
@@ -1988,7 +1990,7 @@ public class ESFAMovement : MonoBehaviour {
 			if (this.tag == "ESFAIcicle") {
 				
 				if (faHealth > 0) {
-					faHealth-=((20-faPlayerDistanceInt)/20 * 200);
+					faHealth-=(Mathf.Max(0, 20-faPlayerDistanceInt) * 200 / 20);
 				}
 				
 				
@@ -2193,7 +2195,7 @@ public class ESFAMovement : MonoBehaviour {
 			if (this.tag == "ESFADark") {
 
 				if (faHealth > 0) {
-					faHealth-=((20-faPlayerDistanceInt)/20 * 500);
+					faHealth-=(Mathf.Max(0, 20-faPlayerDistanceInt) * 500 / 20);
 				}
 
 				if (faHealth <= 0) {
@@ -2216,7 +2218,7 @@ public class ESFAMovement : MonoBehaviour {
 			if (this.tag == "ESFABlue") {
 				
 				if (faHealth > 0) {
-					faHealth-=((20-faPlayerDistanceInt)/20*500);
+					faHealth-=(Mathf.Max(0, 20-faPlayerDistanceInt)*500/20);
 				}
 
 				if (faHealth <= 0) {
@@ -2239,7 +2241,7 @@ public class ESFAMovement : MonoBehaviour {
 			if (this.tag == "ESFABrown") {
 
 				if (faHealth > 0) {
-					faHealth-=((20-faPlayerDistanceInt)/20*500);
+					faHealth-=(Mathf.Max(0, 20-faPlayerDistanceInt)*500/20);
 				}
 				
 				if (faHealth <= 0) {
@@ -2264,7 +2266,7 @@ public class ESFAMovement : MonoBehaviour {
 			if (this.tag == "ESFAYellowRed") {
 				
 				if (faHealth > 0) {
-					faHealth-=((20-faPlayerDistanceInt)/20*500);
+					faHealth-=(Mathf.Max(0, 20-faPlayerDistanceInt)*500/20);
 				}
 				
 				if (faHealth <= 0) {
@@ -2286,7 +2288,7 @@ public class ESFAMovement : MonoBehaviour {
 			if (this.tag == "ESFAWhite") {
 				
 				if (faHealth > 0) {
-					faHealth-=((20-faPlayerDistanceInt)/20*500);
+					faHealth-=(Mathf.Max(0, 20-faPlayerDistanceInt)*500/20);
 				}
 				
 				if (faHealth <= 0) {
@@ -2310,7 +2312,7 @@ public class ESFAMovement : MonoBehaviour {
 			if (this.tag == "ESFAXenon") {
 				
 				if (faHealth > 0) {
-					faHealth-=((20-faPlayerDistanceInt)/20*500);
+					faHealth-=(Mathf.Max(0, 20-faPlayerDistanceInt)*500/20);
 				}
 				
 				if (faHealth <= 0) {
@@ -2334,7 +2336,7 @@ public class ESFAMovement : MonoBehaviour {
 			if (this.tag == "ESFAIcicle") {
 				
 				if (faHealth > 0) {
-					faHealth-=((20-faPlayerDistanceInt)/20*500);
+					faHealth-=(Mathf.Max(0, 20-faPlayerDistanceInt)*500/20);
 				}
 				
 				
