@@ -75,8 +75,8 @@ public class ESFSMotion : MonoBehaviour
         // Destroy takes effect at the end of the frame, so the distance lines below still run this
         // frame.
         if (fsXpos < -5) Destroy(gameObject);
-        fsPlayerDistance=Mathf.Sqrt(Mathf.Pow(fsXpos+PlayerControl.playerXpos,2)+
-	                                     Mathf.Pow(fsYpos+PlayerControl.playerYpos,2));
+        fsPlayerDistance=Mathf.Sqrt(Mathf.Pow(fsXpos-PlayerControl.playerXpos,2)+
+	                                     Mathf.Pow(fsYpos-PlayerControl.playerYpos,2));
 	    // The cast truncates toward zero, so 7.9 becomes 7.
 	    fsPlayerDistanceInt=(int)fsPlayerDistance;
     }
@@ -981,7 +981,7 @@ public class ESFSMotion : MonoBehaviour
          new Vector3(fsXpos,fsYpos,fsZpos),Quaternion.identity) as GameObject;
         if (gameObject.tag=="ESFSDark" )
         {
-        if (fsHealth>0) fsHealth-=(20-fsPlayerDistanceInt)/20 *100;
+        if (fsHealth>0) fsHealth-=Mathf.Max(0,(20-fsPlayerDistanceInt)*100/20);
         if (fsHealth<=0)
         {
          smallExplosion = Instantiate(Resources.Load("Prefabs/Miscellaneous/SmallExplosion"),
@@ -996,7 +996,7 @@ public class ESFSMotion : MonoBehaviour
         }
         if (gameObject.tag=="ESFSBlue" )
         {
-        if (fsHealth>0) fsHealth-=(20-fsPlayerDistanceInt)/20 *100;
+        if (fsHealth>0) fsHealth-=Mathf.Max(0,(20-fsPlayerDistanceInt)*100/20);
         if (fsHealth<=0)
         {
          for (int i=0;i<1;i++){ScoreCount.Thousands+=1000;ScoreCount.Hundreds+=700;ScoreCount.Tens+=50;}
@@ -1010,7 +1010,7 @@ public class ESFSMotion : MonoBehaviour
         }
         if (gameObject.tag=="ESFSBrown" )
         {
-        if (fsHealth>0) fsHealth-=(20-fsPlayerDistanceInt)/20 *100;
+        if (fsHealth>0) fsHealth-=Mathf.Max(0,(20-fsPlayerDistanceInt)*100/20);
         if (fsHealth<=0)
         {
          for (int i=0;i<1;i++){ScoreCount.Thousands+=2000; ScoreCount.Hundreds+=700;ScoreCount.Tens+=50;}
@@ -1024,7 +1024,7 @@ public class ESFSMotion : MonoBehaviour
         }
         if (gameObject.tag=="ESFSYellowRed" )
         {
-        if (fsHealth>0) fsHealth-=(20-fsPlayerDistanceInt)/20 *100;
+        if (fsHealth>0) fsHealth-=Mathf.Max(0,(20-fsPlayerDistanceInt)*100/20);
         if (fsHealth<=0)
         {
          for (int i=0;i<1;i++){ScoreCount.Hundreds+=600;ScoreCount.Tens+=20;ScoreCount.Ones+=5;}
@@ -1039,7 +1039,7 @@ public class ESFSMotion : MonoBehaviour
         }
         if (gameObject.tag=="ESFSWhite" )
         {
-        if (fsHealth>0) fsHealth-=(20-fsPlayerDistanceInt)/20 *100;
+        if (fsHealth>0) fsHealth-=Mathf.Max(0,(20-fsPlayerDistanceInt)*100/20);
         if (fsHealth<=0)
         {
          for (int i=0;i<1;i++){ScoreCount.Hundreds+=200;ScoreCount.Tens+=70; ScoreCount.Ones+=5;}
@@ -1053,7 +1053,7 @@ public class ESFSMotion : MonoBehaviour
         }
         if (gameObject.tag=="ESFSXenon" )
         {
-        if (fsHealth>0) fsHealth-=(20-fsPlayerDistanceInt)/20 *100;
+        if (fsHealth>0) fsHealth-=Mathf.Max(0,(20-fsPlayerDistanceInt)*100/20);
         if (fsHealth<=0)
         {
          for (int i=0;i<1;i++){ScoreCount.Thousands+=1000;ScoreCount.Hundreds+=500;ScoreCount.Tens+=70;ScoreCount.Ones+=5;}
@@ -1068,7 +1068,7 @@ public class ESFSMotion : MonoBehaviour
 
         if (gameObject.tag=="ESFSIcicle" )
         {
-        if (fsHealth>0) fsHealth-=(20-fsPlayerDistanceInt)/20 *100;
+        if (fsHealth>0) fsHealth-=Mathf.Max(0,(20-fsPlayerDistanceInt)*100/20);
         if (fsHealth<=0)
         {
          for (int i=0;i<1;i++){ScoreCount.Thousands+=1000;ScoreCount.Hundreds+=500;ScoreCount.Tens+=70;ScoreCount.Ones+=5;}
