@@ -79,15 +79,15 @@ public class ESFSMovement : MonoBehaviour {
 			smallExplosion = Instantiate (Resources.Load ("Prefabs/Miscellaneous/largeExplosionAnim") as GameObject, new Vector3 (fsXpos, fsYpos, fsZpos), Quaternion.identity) as GameObject;
 			// ESFSBlue's 3 drops to 2 on the first laser hit. On the second it goes 2 to 1, the
 			// check below zeroes it, and it dies. At 0 health, which every other tag starts with,
-			// neither step applies and the check after the score block sends the enemy straight to
+			// the kill step below applies on the first hit, so the score is added before
 			// RuleofDeath.
 			if (fsHealth > 1) {
 				fsHealth -= 1;
 			}
-			// Health 1 is the kill step. It is zeroed here so that the == 0 check after the score
+			// Health 1 or below is the kill step. It is zeroed here so that the == 0 check after the score
 			// table sends the enemy to RuleofDeath. Each block below compares against a different
 			// tag string, so at most one of them adds points.
-			if (fsHealth == 1) {
+			if (fsHealth <= 1) {
 				fsHealth = 0;
 				if (tag == "ESFSDark") {
 					// The amounts go into each ScoreCount field exactly as written. RuleofDeath
@@ -141,7 +141,7 @@ public class ESFSMovement : MonoBehaviour {
 				}
 			}
 			// This check is reached right after the kill step above. For tags that start at 0 it
-			// is reached on the very first hit, with no score added.
+			// is reached on the very first hit, after the score is added.
 			if (fsHealth == 0) {
 				RuleofDeath ();
 			}
@@ -159,7 +159,7 @@ public class ESFSMovement : MonoBehaviour {
 			if (fsHealth > 1) {
 				fsHealth -= 1;
 			}
-			if (fsHealth == 1) {
+			if (fsHealth <= 1) {
 				fsHealth = 0;
 				if (tag == "ESFSDark") {
 					ScoreCount.Hundreds += 100;
