@@ -97,9 +97,9 @@ public class ESSAMovement : MonoBehaviour {
 				saHealth--;
 			}
 			
-			// Scoring and death happen only when health is exactly 1 after the decrement. ESSABlue
+			// Scoring and death happen once health is 1 or less after the decrement. ESSABlue
 			// starts at 4 and reaches 1 on its third GreenLaser hit.
-			if (saHealth == 1) {
+			if (saHealth <= 1) {
 
 				saHealth = 0;
 
@@ -134,8 +134,8 @@ public class ESSAMovement : MonoBehaviour {
 			}
 
 			
-			// This follows the same exactly-1 rule as GreenLaser.
-			if (saHealth == 1) {
+			// This follows the same rule as GreenLaser.
+			if (saHealth <= 1) {
 				
 				saHealth = 0;
 				
@@ -155,7 +155,9 @@ public class ESSAMovement : MonoBehaviour {
 				
 				RuleofDeath ();
 			}
-			if (other.tag == "Acute") {
+		}
+
+		if (other.tag == "Acute") {
 				
 				smallExplosion =  Instantiate(Resources.Load ("Prefabs/Miscellaneous/SmallExplosion"), new Vector3 (saXpos, saYpos, saZpos), Quaternion.identity) as GameObject;
 				
@@ -185,7 +187,6 @@ public class ESSAMovement : MonoBehaviour {
 					
 					RuleofDeath ();
 				}
-			}
 
 		}	
 		
@@ -215,6 +216,8 @@ public class ESSAMovement : MonoBehaviour {
 				if (this.tag == "ESSAMicronova" ) { ScoreCount.Thousands += 2000; ScoreCount.Hundreds += 200;  ScoreCount.Tens += 50;}
 				if (this.tag == "ESSAHypernova" ) { ScoreCount.Thousands += 2000; ScoreCount.Hundreds += 700;  ScoreCount.Tens += 50;}
 				if (this.tag == "ESSASelfDestruct" ) { ScoreCount.Thousands += 3000;  }
+
+				RuleofDeath ();
 			}
 			
 			// The shard is consumed on every contact. Flames below leave their collider in place.
@@ -245,6 +248,8 @@ public class ESSAMovement : MonoBehaviour {
 				if (this.tag == "ESSAMicronova" ) { ScoreCount.Thousands += 2000; ScoreCount.Hundreds += 200;  ScoreCount.Tens += 50;}
 				if (this.tag == "ESSAHypernova" ) { ScoreCount.Thousands += 2000; ScoreCount.Hundreds += 700;  ScoreCount.Tens += 50;}
 				if (this.tag == "ESSASelfDestruct" ) { ScoreCount.Thousands += 3000;  }
+
+				RuleofDeath ();
 			}
 			
 		}
@@ -342,12 +347,12 @@ public class ESSAMovement : MonoBehaviour {
 			
 			smallExplosion =  Instantiate(Resources.Load ("Prefabs/Miscellaneous/SmallExplosion"), new Vector3 (saXpos, saYpos, saZpos), Quaternion.identity) as GameObject;
 			
-			// XenonTwo follows the GreenLaser exactly-1 rule, not a threshold.
+			// XenonTwo follows the GreenLaser rule.
 			if(saHealth > 1) {
 				saHealth--;
 			}
 			
-			if (saHealth == 1) {
+			if (saHealth <= 1) {
 				
 				saHealth = 0;
 				
@@ -408,10 +413,8 @@ public class ESSAMovement : MonoBehaviour {
 			smallExplosion =  Instantiate(Resources.Load ("Prefabs/Miscellaneous/SmallExplosion"), new Vector3 (saXpos, saYpos, saZpos), Quaternion.identity) as GameObject;
 
 			if(saHealth > 1) {
-				// All operands are ints, so (20 - d) / 20 is integer division. d = 0 gives 1 * 100
-				// = 100 damage, and any d from 1 to 20 gives 0. So only contact at a distance
-				// under 1 unit does any damage.
-				saHealth -= ((20 - saPlayerDistanceInt) / 20) * 100;
+				// The damage scales down with distance d, from 100 at d = 0 to 0 at d = 20 and beyond.
+				saHealth -= Mathf.Max(0, 20 - saPlayerDistanceInt) * 100 / 20;
 			}
 
 
@@ -446,14 +449,13 @@ public class ESSAMovement : MonoBehaviour {
 			smallExplosion =  Instantiate(Resources.Load ("Prefabs/Miscellaneous/SmallExplosion"), new Vector3 (saXpos, saYpos, saZpos), Quaternion.identity) as GameObject;
 
 			if(saHealth > 1) {
-				// This uses the same integer formula as Micronova, scaled by 200. d = 0 takes 200,
-				// and d = 5 gives 15 / 20 = 0, which takes nothing.
-				saHealth -= ((20 - saPlayerDistanceInt) / 20) * 200;
+				// This uses the same formula as Micronova, scaled by 200. d = 0 takes 200,
+				// and d = 5 takes 150.
+				saHealth -= Mathf.Max(0, 20 - saPlayerDistanceInt) * 200 / 20;
 			}
 
-			// HypernovaNova requires health to be exactly 1 afterwards, so a large hit that
-			// overshoots past 1 does not score here.
-			if (saHealth == 1) {
+			// HypernovaNova scores once health is 1 or less afterwards.
+			if (saHealth <= 1) {
 				
 				saHealth = 0;
 				
@@ -514,14 +516,13 @@ public class ESSAMovement : MonoBehaviour {
 			smallExplosion =  Instantiate(Resources.Load ("Prefabs/Miscellaneous/SmallExplosion"), new Vector3 (saXpos, saYpos, saZpos), Quaternion.identity) as GameObject;
 
 			if(saHealth > 1) {
-				// This uses the same integer formula scaled by 500. Scoring below still requires
-				// health to be exactly 1 after this step.
-				saHealth -= ((20 - saPlayerDistanceInt) / 20) * 500;
+				// This uses the same formula scaled by 500.
+				saHealth -= Mathf.Max(0, 20 - saPlayerDistanceInt) * 500 / 20;
 			}
 			
-			// SelfDestructNova scores only when health lands exactly on 1. There is no ESSAYellow
+			// SelfDestructNova scores once health is 1 or less. There is no ESSAYellow
 			// line in this table.
-			if (saHealth == 1) {
+			if (saHealth <= 1) {
 				
 				saHealth = 0;
 				
@@ -566,6 +567,8 @@ public class ESSAMovement : MonoBehaviour {
 				if (this.tag == "ESSAMicronova" ) { ScoreCount.Thousands += 2000; ScoreCount.Hundreds += 200;  ScoreCount.Tens += 50;}
 				if (this.tag == "ESSAHypernova" ) { ScoreCount.Thousands += 2000; ScoreCount.Hundreds += 700;  ScoreCount.Tens += 50;}
 				if (this.tag == "ESSASelfDestruct" ) { ScoreCount.Thousands += 3000;  }
+
+				RuleofDeath ();
 			}
 			
 		}
