@@ -100,10 +100,10 @@ public class essMicroNovaOnes : MonoBehaviour
             ScoreCount.mainMenuDisplayScores != 20413 &&
             ScoreCount.extraDebugUnlocked == true)
         {
-            // In debug mode this only stores the digit and never calls ChangeSprite, so the sprite
-            // is not updated from this branch.
+            // In debug mode this stores the digit in the campaign field and draws it.
             essOnesValueC = ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 9] % 10;
             spriteRenderer = GetComponent<SpriteRenderer>();
+            ChangeSprite(essOnesValueC);
         }
         // Modes 203 and 204 pass -1, which draws the blank sprite.
         if (ScoreCount.mainMenuDisplayScores == 203 || ScoreCount.mainMenuDisplayScores == 204)
