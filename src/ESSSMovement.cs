@@ -82,7 +82,7 @@ public class ESSSMovement : MonoBehaviour {
 		
 		//Player Distance//
 		
-		ssPlayerDistance = Mathf.Sqrt(Mathf.Pow(ssXpos + PlayerControl.playerXpos, 2) + Mathf.Pow(ssYpos + PlayerControl.playerYpos, 2));
+		ssPlayerDistance = Mathf.Sqrt(Mathf.Pow(ssXpos - PlayerControl.playerXpos, 2) + Mathf.Pow(ssYpos - PlayerControl.playerYpos, 2));
 		// The cast truncates toward zero, so 7.9 becomes 7.
 		ssPlayerDistanceInt = (int)ssPlayerDistance;
 
@@ -180,7 +180,7 @@ public class ESSSMovement : MonoBehaviour {
 			if (ssHealth > 1)
 			ssHealth -= 1;
 			
-			if (ssHealth == 1)
+			if (ssHealth <= 1)
 			{
 				ssHealth = 0;
 				
@@ -388,10 +388,10 @@ public class ESSSMovement : MonoBehaviour {
 				// The projectile is removed only on a kill. A hit that leaves the enemy alive
 				// keeps the Shards object.
 				Destroy(other.gameObject);
+				// This call sits inside the health check, so only a killing Shards hit runs
+				// RuleofDeath and removes the enemy.
+				RuleofDeath ();
 			}
-			// This call sits outside the health check, so every Shards hit runs RuleofDeath and
-			// removes the enemy whatever health remains.
-			RuleofDeath ();
 		}
 		
 		if (other.tag == "Flames")
@@ -824,9 +824,9 @@ public class ESSSMovement : MonoBehaviour {
 			// Damage scales with ssPlayerDistanceInt from the last Update, so the result depends
 			// on where the player stood on the frame before the hit.
 			if (ssHealth > 1)
-			ssHealth -= ((20-ssPlayerDistanceInt)/20)*100;
+			ssHealth -= (Mathf.Max(0, 20-ssPlayerDistanceInt)*100)/20;
 			
-			if (ssHealth == 1)
+			if (ssHealth <= 1)
 			{
 				ssHealth = 0;
 				
@@ -906,9 +906,9 @@ public class ESSSMovement : MonoBehaviour {
 			
 			// Same distance-scaled formula as Micronova, with a multiplier of 200 instead of 100.
 			if (ssHealth > 1)
-			ssHealth -= ((20-ssPlayerDistanceInt)/20)*200;
+			ssHealth -= (Mathf.Max(0, 20-ssPlayerDistanceInt)*200)/20;
 			
-			if (ssHealth == 1)
+			if (ssHealth <= 1)
 			{
 				ssHealth = 0;
 				
@@ -1075,9 +1075,9 @@ public class ESSSMovement : MonoBehaviour {
 			
 			// Same distance-scaled formula, with a multiplier of 500.
 			if (ssHealth > 1)
-			ssHealth -= ((20-ssPlayerDistanceInt)/20)*500;
+			ssHealth -= (Mathf.Max(0, 20-ssPlayerDistanceInt)*500)/20;
 			
-			if (ssHealth == 1)
+			if (ssHealth <= 1)
 			{
 				ssHealth = 0;
 				
