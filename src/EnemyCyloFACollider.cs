@@ -223,7 +223,7 @@ public class EnemyCyloFACollider : MonoBehaviour
         //Update Cylo Zpos
         faCyloCollisionZpos = transform.position.z;
 
-        faCyloCollisionPlayerDistance = Mathf.Sqrt(Mathf.Pow(faCyloCollisionXpos + PlayerControl.playerXpos, 2) + Mathf.Pow(faCyloCollisionYpos + PlayerControl.playerYpos, 2));
+        faCyloCollisionPlayerDistance = Mathf.Sqrt(Mathf.Pow(faCyloCollisionXpos - PlayerControl.playerXpos, 2) + Mathf.Pow(faCyloCollisionYpos - PlayerControl.playerYpos, 2));
 
         //Cast to int
         faCyloCollisionPlayerDistanceInt = (int)faCyloCollisionPlayerDistance;
@@ -786,7 +786,7 @@ public class EnemyCyloFACollider : MonoBehaviour
 
             if (faCyloHealth > 1)
             {
-                faCyloHealth -= (20 - faCyloCollisionPlayerDistanceInt) / 20 * 100;
+                faCyloHealth -= Mathf.Max(0, (20 - faCyloCollisionPlayerDistanceInt) * 100 / 20);
 
             }
 
@@ -810,7 +810,7 @@ public class EnemyCyloFACollider : MonoBehaviour
 
             if (faCyloHealth > 1)
             {
-                faCyloHealth -= (20 - faCyloCollisionPlayerDistanceInt) / 20 * 200;
+                faCyloHealth -= Mathf.Max(0, (20 - faCyloCollisionPlayerDistanceInt) * 200 / 20);
 
             }
 
@@ -858,7 +858,7 @@ public class EnemyCyloFACollider : MonoBehaviour
 
             if (faCyloHealth > 1)
             {
-                faCyloHealth -= (20 - faCyloCollisionPlayerDistanceInt) / 20 * 500;
+                faCyloHealth -= Mathf.Max(0, (20 - faCyloCollisionPlayerDistanceInt) * 500 / 20);
 
             }
 
