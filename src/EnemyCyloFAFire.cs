@@ -121,57 +121,52 @@ public class EnemyCyloFAFire : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Sets targetPlayer by scanning players 1 to 4 in order. It returns on the first player whose
-	/// computed value is below 100. closest is re-initialised to 100 on every iteration, so later
-	/// players are never compared against an earlier one. If no player's value is below 100,
-	/// targetPlayer keeps whatever it held before.
+	/// Sets targetPlayer by scanning players 1 to 4 in order. It picks the on-screen player with the
+	/// smallest distance below 100, and on a tie the earlier player is kept. If no player's value is
+	/// below 100, targetPlayer keeps whatever it held before.
 	/// </summary>
 	void DetermineClosestPlayer()
 	{
+		float closest = 100;
 		for(int i = 0; i < 4; i++)
 		{
-			float closest = 100;
 			float distance;
 			if(i == 0)
 			{
-				// The value is the Euclidean length of (faXpos + player x, faYpos + player y),
+				// The value is the Euclidean length of (faXpos - player x, faYpos - player y),
 				// computed from the cached ship position and the static player coordinates.
-				distance = Mathf.Sqrt(Mathf.Pow(faXpos + ScoreCount.PlayerOneXpos, 2) + Mathf.Pow(faYpos + ScoreCount.PlayerOneYpos, 2));
-				if(distance < closest)
+				distance = Mathf.Sqrt(Mathf.Pow(faXpos - ScoreCount.PlayerOneXpos, 2) + Mathf.Pow(faYpos - ScoreCount.PlayerOneYpos, 2));
+				if(distance < closest && ScoreCount.PlayerOneOnScreen)
 				{
 					closest = distance;
 					targetPlayer = 1;
-					return;
 				}
 			}
 			if(i == 1)
 			{
-				distance = Mathf.Sqrt(Mathf.Pow(faXpos + ScoreCount.PlayerTwoXpos, 2) + Mathf.Pow(faYpos + ScoreCount.PlayerTwoYpos, 2));
-				if(distance < closest)
+				distance = Mathf.Sqrt(Mathf.Pow(faXpos - ScoreCount.PlayerTwoXpos, 2) + Mathf.Pow(faYpos - ScoreCount.PlayerTwoYpos, 2));
+				if(distance < closest && ScoreCount.PlayerTwoOnScreen)
 				{
 					closest = distance;
 					targetPlayer = 2;
-					return;
 				}
 			}
 			if(i == 2)
 			{
-				distance = Mathf.Sqrt(Mathf.Pow(faXpos + ScoreCount.PlayerThrXpos, 2) + Mathf.Pow(faYpos + ScoreCount.PlayerThrYpos, 2));
-				if(distance < closest)
+				distance = Mathf.Sqrt(Mathf.Pow(faXpos - ScoreCount.PlayerThrXpos, 2) + Mathf.Pow(faYpos - ScoreCount.PlayerThrYpos, 2));
+				if(distance < closest && ScoreCount.PlayerThrOnScreen)
 				{
 					closest = distance;
 					targetPlayer = 3;
-					return;
 				}
 			}
 			if(i == 3)
 			{
-				distance = Mathf.Sqrt(Mathf.Pow(faXpos + ScoreCount.PlayerForXpos, 2) + Mathf.Pow(faYpos + ScoreCount.PlayerForYpos, 2));
-				if(distance < closest)
+				distance = Mathf.Sqrt(Mathf.Pow(faXpos - ScoreCount.PlayerForXpos, 2) + Mathf.Pow(faYpos - ScoreCount.PlayerForYpos, 2));
+				if(distance < closest && ScoreCount.PlayerForOnScreen)
 				{
 					closest = distance;
 					targetPlayer = 4;
-					return;
 				}
 			}
 		}
