@@ -210,7 +210,7 @@ public class EnemyCyloFAMotion : MonoBehaviour {
 			}
 
 			else if (destQ == 1){
-				destX = (posXLimit - avgX) / 2f;
+				destX = (posXLimit + avgX) / 2f;
 				destY = ((posYLimit - avgY) / 2f) + 0.75f;
 				
 				cyloXpos = Mathf.MoveTowards(cyloXpos, destX, cyloFAMovement * Time.deltaTime);
@@ -220,7 +220,7 @@ public class EnemyCyloFAMotion : MonoBehaviour {
 			}
 
 			else if (destQ == 2){
-				destX = (posXLimit - avgX) / 2f;
+				destX = (posXLimit + avgX) / 2f;
 				destY = ((posYLimit - avgY) / 2f) - 1f;
 				
 				cyloXpos = Mathf.MoveTowards(cyloXpos, destX, cyloFAMovement * Time.deltaTime);
