@@ -130,7 +130,7 @@ public class EnemyCyloFSCollider : MonoBehaviour {
 		fsCyloCollisionYpos = transform.position.y;
 		fsCyloCollisionZpos = transform.position.z;
 
-		fsCyloCollisionPlayerDistance = Mathf.Sqrt(Mathf.Pow(fsCyloCollisionXpos + PlayerControl.playerXpos,2) + Mathf.Pow(fsCyloCollisionYpos + PlayerControl.playerYpos,2));
+		fsCyloCollisionPlayerDistance = Mathf.Sqrt(Mathf.Pow(fsCyloCollisionXpos - PlayerControl.playerXpos,2) + Mathf.Pow(fsCyloCollisionYpos - PlayerControl.playerYpos,2));
 		fsCyloCollisionPlayerDistanceInt = (int)fsCyloCollisionPlayerDistance;
 		
 		// The timer resets only when a burst is emitted. If the table health is 2 or less, the
@@ -582,7 +582,7 @@ public class EnemyCyloFSCollider : MonoBehaviour {
 			fsPowerUp = 12;
 			if(fsCyloHealth > 1)
 			{
-				fsCyloHealth -= (20 - fsCyloCollisionPlayerDistanceInt) / 20 * 100;
+				fsCyloHealth -= Mathf.Max(0, (20 - fsCyloCollisionPlayerDistanceInt) * 100 / 20);
 			}
 			if(fsCyloHealth <= 1)
 			{
@@ -599,7 +599,7 @@ public class EnemyCyloFSCollider : MonoBehaviour {
 			fsPowerUp = 13;
 			if(fsCyloHealth > 1)
 			{
-				fsCyloHealth -= (20 - fsCyloCollisionPlayerDistanceInt) / 20 * 200;
+				fsCyloHealth -= Mathf.Max(0, (20 - fsCyloCollisionPlayerDistanceInt) * 200 / 20);
 			}
 			if(fsCyloHealth <= 1)
 			{
@@ -633,7 +633,7 @@ public class EnemyCyloFSCollider : MonoBehaviour {
 			fsPowerUp = 15;
 			if(fsCyloHealth > 1)
 			{
-				fsCyloHealth -= (20 - fsCyloCollisionPlayerDistanceInt) / 20 * 500;
+				fsCyloHealth -= Mathf.Max(0, (20 - fsCyloCollisionPlayerDistanceInt) * 500 / 20);
 			}
 			if(fsCyloHealth <= 1)
 			{
@@ -1612,6 +1612,7 @@ public class EnemyCyloFSCollider : MonoBehaviour {
 			
 			moveForwardX = Mathf.MoveTowards(moveForwardX, fsCyloCollisionXpos, 6 * Time.deltaTime);
 			moveForwardY = Mathf.MoveTowards(moveForwardY, fsCyloCollisionYpos, 6 * Time.deltaTime);
+			homingChildentity[homingChild].position = new Vector3(moveForwardX, moveForwardY, homingChildentity[homingChild].position.z);
 		}
 	}
 
