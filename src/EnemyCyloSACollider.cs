@@ -172,7 +172,7 @@ public class EnemyCyloSACollider : MonoBehaviour
         saCyloCollisionYpos = transform.position.y;
         saCyloCollisionZpos = transform.position.z;
 
-        saCyloCollisionPlayerDistance = Mathf.Sqrt(Mathf.Pow(saCyloCollisionXpos + PlayerControl.playerXpos, 2) + Mathf.Pow(saCyloCollisionYpos + PlayerControl.playerYpos, 2));
+        saCyloCollisionPlayerDistance = Mathf.Sqrt(Mathf.Pow(saCyloCollisionXpos - PlayerControl.playerXpos, 2) + Mathf.Pow(saCyloCollisionYpos - PlayerControl.playerYpos, 2));
         // The distance is truncated to a whole number for the nova weapon damage formulas.
         saCyloCollisionPlayerDistanceInt = (int)saCyloCollisionPlayerDistance;
 
@@ -624,6 +624,7 @@ public class EnemyCyloSACollider : MonoBehaviour
                         saScoreMultiplier = 1.75f;
                         largeExplosionHot = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/largeExplosionHot"), new Vector3(saCyloCollisionXpos, saCyloCollisionYpos, saCyloCollisionZpos), Quaternion.identity) as GameObject;
                         RuleofDeath();
+                        break;
                     }
                 }
             }
@@ -659,7 +660,7 @@ public class EnemyCyloSACollider : MonoBehaviour
             // factor is 100, the hypernova factor 200 and the kamik factor 500.
             if (saCyloHealth > 1)
             {
-                saCyloHealth = saCyloHealth - (int)((20 - saCyloCollisionPlayerDistanceInt) / 20 * 100);
+                saCyloHealth = saCyloHealth - Mathf.Max(0, (20 - saCyloCollisionPlayerDistanceInt) * 100 / 20);
             }
 
             if (saCyloHealth <= 1)
@@ -679,7 +680,7 @@ public class EnemyCyloSACollider : MonoBehaviour
 
             if (saCyloHealth > 1)
             {
-                saCyloHealth = saCyloHealth - (int)((20 - saCyloCollisionPlayerDistanceInt) / 20 * 200);
+                saCyloHealth = saCyloHealth - Mathf.Max(0, (20 - saCyloCollisionPlayerDistanceInt) * 200 / 20);
             }
 
             if (saCyloHealth <= 1)
@@ -719,7 +720,7 @@ public class EnemyCyloSACollider : MonoBehaviour
 
             if (saCyloHealth > 1)
             {
-                saCyloHealth = saCyloHealth - (int)((20 - saCyloCollisionPlayerDistanceInt) / 20 * 500);
+                saCyloHealth = saCyloHealth - Mathf.Max(0, (20 - saCyloCollisionPlayerDistanceInt) * 500 / 20);
             }
 
             if (saCyloHealth <= 1)
