@@ -149,28 +149,26 @@ public class EnemyCyloSAFire : MonoBehaviour {
 	//Best to loop through the player states that have been sent
 	void DetermineClosestPlayer()
 	{
+		// This starts at 100 and then holds the best value found so far, so each on-screen
+		// player is tested against the closest player before it.
+		float startingDistance = 100.0f;
 		//Player one of four
 		for(int a=0; a<4; a++)
 		{
-			// This is reset to 100 on every loop pass, so each player is tested against the fixed
-			// threshold of 100, not against the best value found so far.
-			float startingDistance = 100.0f;
 			
 			//Player One
 			if(a==0)
 			{		
 				//Pythagorean theorem to get distance between SA and opponent
 				float pythTotalCalc = Mathf.Sqrt(
-					Mathf.Pow((saXpos + ScoreCount.PlayerOneXpos), 2) + Mathf.Pow((saYpos + ScoreCount.PlayerOneYpos), 2)
+					Mathf.Pow((saXpos - ScoreCount.PlayerOneXpos), 2) + Mathf.Pow((saYpos - ScoreCount.PlayerOneYpos), 2)
 					);
 				
-				if(pythTotalCalc < startingDistance)
+				if(pythTotalCalc < startingDistance && ScoreCount.PlayerOneOnScreen)
 				{
 					startingDistance = pythTotalCalc;
 					targetPlayer = 1;
-					// The early return ends the whole method, so later players are not examined
-					// once one qualifies.
-					return;
+					// Later players are still examined, and a closer one replaces this target.
 				}		
 			}
 			
@@ -179,14 +177,13 @@ public class EnemyCyloSAFire : MonoBehaviour {
 			{		
 				//Pythagorean theorem to get distance between SA and opponent
 				float pythTotalCalc = Mathf.Sqrt(
-					Mathf.Pow((saXpos + ScoreCount.PlayerTwoXpos), 2) + Mathf.Pow((saYpos + ScoreCount.PlayerTwoYpos), 2)
+					Mathf.Pow((saXpos - ScoreCount.PlayerTwoXpos), 2) + Mathf.Pow((saYpos - ScoreCount.PlayerTwoYpos), 2)
 					);
 				
-				if(pythTotalCalc < startingDistance)
+				if(pythTotalCalc < startingDistance && ScoreCount.PlayerTwoOnScreen)
 				{
 					startingDistance = pythTotalCalc;
 					targetPlayer = 2;
-					return;
 				}		
 			}
 			
@@ -195,14 +192,13 @@ public class EnemyCyloSAFire : MonoBehaviour {
 			{		
 				//Pythagorean theorem to get distance between SA and opponent
 				float pythTotalCalc = Mathf.Sqrt(
-					Mathf.Pow((saXpos + ScoreCount.PlayerThrXpos), 2) + Mathf.Pow((saYpos + ScoreCount.PlayerThrYpos), 2)
+					Mathf.Pow((saXpos - ScoreCount.PlayerThrXpos), 2) + Mathf.Pow((saYpos - ScoreCount.PlayerThrYpos), 2)
 					);
 				
-				if(pythTotalCalc < startingDistance)
+				if(pythTotalCalc < startingDistance && ScoreCount.PlayerThrOnScreen)
 				{
 					startingDistance = pythTotalCalc;
 					targetPlayer = 3;
-					return;
 				}		
 			}
 			
@@ -211,14 +207,13 @@ public class EnemyCyloSAFire : MonoBehaviour {
 			{		
 				//Pythagorean theorem to get distance between SA and opponent
 				float pythTotalCalc = Mathf.Sqrt(
-					Mathf.Pow((saXpos + ScoreCount.PlayerForXpos), 2) + Mathf.Pow((saYpos + ScoreCount.PlayerForYpos), 2)
+					Mathf.Pow((saXpos - ScoreCount.PlayerForXpos), 2) + Mathf.Pow((saYpos - ScoreCount.PlayerForYpos), 2)
 					);
 				
-				if(pythTotalCalc < startingDistance)
+				if(pythTotalCalc < startingDistance && ScoreCount.PlayerForOnScreen)
 				{
 					startingDistance = pythTotalCalc;
 					targetPlayer = 4;
-					return;
 				}		
 			}
 		}
