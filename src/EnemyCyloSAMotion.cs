@@ -271,9 +271,9 @@ public class EnemyCyloSAMotion : MonoBehaviour {
 			{
 				// Quarters 0 and 3 share this left-side X target and quarters 1 and 2 share the
 				// right-side one; the Y offsets of +0.75 and -0.5 set upper and lower. Example:
-				// posXLimit 2.6 and avgX 0 give -2.6 - 0.65 = -3.25 here and 1.3 for the right
+				// negXLimit -2.6, posXLimit 2.6 and avgX 0 give -1.3 here and 1.3 for the right
 				// side.
-				destX = avgX - posXLimit - ((posXLimit - avgX)/4f);
+				destX = (negXLimit + avgX) / 2f;
 				destY = ((posYLimit - avgY) / 2f) + 0.75f;
 				// MoveTowards caps each axis step at 0.5 units per second, so the path is not a
 				// straight line when both axes need to move.
@@ -302,7 +302,7 @@ public class EnemyCyloSAMotion : MonoBehaviour {
 
 			else if(destQ == 3)
 			{
-				destX = avgX - posXLimit - ((posXLimit - avgX)/4f);
+				destX = (negXLimit + avgX) / 2f;
 				destY = ((posYLimit - avgY) / 2f) - 0.5f;
 				cyloXpos = Mathf.MoveTowards(cyloXpos, destX, (cyloSAMovement * Time.deltaTime));
 				cyloYpos = Mathf.MoveTowards(cyloYpos, destY, (cyloSAMovement * Time.deltaTime));
