@@ -145,7 +145,7 @@ public class EnemyCyloSSCollider : MonoBehaviour
 		ssCyloCollisionZpos = transform.position.z;
 		// The value is truncated to an int on the next line. The nova branches in OnTriggerEnter
 		// use that int for their distance-based damage.
-		ssCyloCollisionPlayerDistance = Mathf.Sqrt(Mathf.Pow(ssCyloCollisionXpos + PlayerControl.playerXpos, 2) + Mathf.Pow(ssCyloCollisionYpos + PlayerControl.playerYpos, 2));
+		ssCyloCollisionPlayerDistance = Mathf.Sqrt(Mathf.Pow(ssCyloCollisionXpos - PlayerControl.playerXpos, 2) + Mathf.Pow(ssCyloCollisionYpos - PlayerControl.playerYpos, 2));
 		ssCyloCollisionPlayerDistanceInt = (int) ssCyloCollisionPlayerDistance;
 		
 		
@@ -813,6 +813,7 @@ public class EnemyCyloSSCollider : MonoBehaviour
 							largeExplosionHot = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/largeExplosionHot"), new Vector3(ssCyloCollisionXpos, ssCyloCollisionYpos, ssCyloCollisionZpos), Quaternion.identity) as GameObject;
 							
 							RuleofDeath();
+							break;
 						}
 					}
 				}
@@ -855,10 +856,9 @@ public class EnemyCyloSSCollider : MonoBehaviour
 				
 				if (ssCyloHealth > 1)
 				{
-					// Integer arithmetic. At a distance of 0 the loss is (20 - 0) / 20 * 100 =
-					// 100. At a distance of 10 it is (10 / 20) * 100 = 0, because 10 / 20
-					// truncates to 0.
-					ssCyloHealth -= ((20 - ssCyloCollisionPlayerDistanceInt) / 20) * 100;
+					// At a distance of 0 the loss is 100. At a distance of 10 it is 50, and at a
+					// distance of 20 or more it is 0.
+					ssCyloHealth -= Mathf.Max(0, (20 - ssCyloCollisionPlayerDistanceInt) * 100 / 20);
 				}
 				
 				// The death test uses a threshold of 1, not the size of the hit. Once the
@@ -887,7 +887,7 @@ public class EnemyCyloSSCollider : MonoBehaviour
 				{
 					// Same distance formula as micronova with a factor of 200. A distance of 0
 					// gives 200.
-					ssCyloHealth -= ((20 - ssCyloCollisionPlayerDistanceInt) / 20) * 200;
+					ssCyloHealth -= Mathf.Max(0, (20 - ssCyloCollisionPlayerDistanceInt) * 200 / 20);
 				}
 				
 				if (ssCyloHealth <= 1)
@@ -936,7 +936,7 @@ public class EnemyCyloSSCollider : MonoBehaviour
 				if (ssCyloHealth > 1)
 				{
 					// Same distance formula with a factor of 500. A distance of 0 gives 500.
-					ssCyloHealth -= ((20 - ssCyloCollisionPlayerDistanceInt) / 20) * 500;
+					ssCyloHealth -= Mathf.Max(0, (20 - ssCyloCollisionPlayerDistanceInt) * 500 / 20);
 				}
 				
 				if (ssCyloHealth <= 1)
