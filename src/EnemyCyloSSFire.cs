@@ -132,7 +132,7 @@ public class EnemyCyloSSFire : MonoBehaviour {
 			float dist;
 			if (i == 0)
 			{
-				dist = Mathf.Sqrt(Mathf.Pow((ssXpos + ScoreCount.PlayerOneXpos),2) + Mathf.Pow((ssYpos + ScoreCount.PlayerOneYpos),2));
+				dist = Mathf.Sqrt(Mathf.Pow((ssXpos - ScoreCount.PlayerOneXpos),2) + Mathf.Pow((ssYpos - ScoreCount.PlayerOneYpos),2));
 				if (dist < d)
 				{
 					d = dist;
@@ -142,7 +142,7 @@ public class EnemyCyloSSFire : MonoBehaviour {
 			}
 			if (i == 1)
 			{
-				dist = Mathf.Sqrt(Mathf.Pow((ssXpos + ScoreCount.PlayerTwoXpos),2) + Mathf.Pow((ssYpos + ScoreCount.PlayerTwoYpos),2));
+				dist = Mathf.Sqrt(Mathf.Pow((ssXpos - ScoreCount.PlayerTwoXpos),2) + Mathf.Pow((ssYpos - ScoreCount.PlayerTwoYpos),2));
 				if (dist < d)
 				{
 					d = dist;
@@ -152,7 +152,7 @@ public class EnemyCyloSSFire : MonoBehaviour {
 			}
 			if (i == 2)
 			{
-				dist = Mathf.Sqrt(Mathf.Pow((ssXpos + ScoreCount.PlayerThrXpos),2) + Mathf.Pow((ssYpos + ScoreCount.PlayerThrYpos),2));
+				dist = Mathf.Sqrt(Mathf.Pow((ssXpos - ScoreCount.PlayerThrXpos),2) + Mathf.Pow((ssYpos - ScoreCount.PlayerThrYpos),2));
 				if (dist < d)
 				{
 					d = dist;
@@ -162,7 +162,7 @@ public class EnemyCyloSSFire : MonoBehaviour {
 			}
 			if (i == 3)
 			{
-				dist = Mathf.Sqrt(Mathf.Pow((ssXpos + ScoreCount.PlayerForXpos),2) + Mathf.Pow((ssYpos + ScoreCount.PlayerForYpos),2));
+				dist = Mathf.Sqrt(Mathf.Pow((ssXpos - ScoreCount.PlayerForXpos),2) + Mathf.Pow((ssYpos - ScoreCount.PlayerForYpos),2));
 				if (dist < d)
 				{
 					d = dist;
