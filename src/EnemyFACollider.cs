@@ -117,7 +117,7 @@ public class EnemyFACollider : MonoBehaviour {
 		faCollisionYpos = transform.position.y;
 		faCollisionZpos = transform.position.z;
 		
-		faCollisionPlayerDistance = Mathf.Sqrt(Mathf.Pow((faCollisionXpos+PlayerControl.playerXpos),2) + Mathf.Pow((faCollisionYpos+PlayerControl.playerYpos),2));
+		faCollisionPlayerDistance = Mathf.Sqrt(Mathf.Pow((faCollisionXpos-PlayerControl.playerXpos),2) + Mathf.Pow((faCollisionYpos-PlayerControl.playerYpos),2));
 		// The truncated distance feeds the distance-scaled damage of the nova weapons.
 		faCollisionPlayerDistanceInt = (int)faCollisionPlayerDistance;
 		
@@ -529,7 +529,7 @@ public class EnemyFACollider : MonoBehaviour {
 			faPowerUp = 12;
 						
 			if(faHealth>1)
-				faHealth = faHealth - (((20-faCollisionPlayerDistanceInt)/20)*100);
+				faHealth = faHealth - Mathf.Max(0, (20-faCollisionPlayerDistanceInt)*100/20);
 			if(faHealth<=1){
 				faHealth = 0;
 				faScoreMultiplier = 1.75f;
@@ -545,7 +545,7 @@ public class EnemyFACollider : MonoBehaviour {
 			faPowerUp = 13;
 						
 			if(faHealth>1)
-				faHealth = faHealth - (((20-faCollisionPlayerDistanceInt)/20)*200);
+				faHealth = faHealth - Mathf.Max(0, (20-faCollisionPlayerDistanceInt)*200/20);
 			if(faHealth<=1){
 				faHealth = 0;
 				faScoreMultiplier = 3.5f;
@@ -578,7 +578,7 @@ public class EnemyFACollider : MonoBehaviour {
 			faPowerUp = 15;
 						
 			if(faHealth>1)
-				faHealth = faHealth - (((20-faCollisionPlayerDistanceInt)/20)*500);
+				faHealth = faHealth - Mathf.Max(0, (20-faCollisionPlayerDistanceInt)*500/20);
 			if(faHealth<=1){
 				faHealth = 0;
 				faScoreMultiplier = 5;
