@@ -1422,8 +1422,8 @@ public class EnemyFAMotion : MonoBehaviour
 			// tempValue rises and the enemy moves around the stored center.
 			float radValue = novaMovementTimer * 100.0f;
 			float tempValue = 360.0f - radValue;
-			faXpos = (novaRadius * Mathf.Cos(tempValue)) + novaCenterXpos;
-			faYpos = (novaRadius * Mathf.Cos(tempValue + 90.0f)) + novaCenterYpos;
+			faXpos = (novaRadius * Mathf.Cos(tempValue * Mathf.Deg2Rad)) + novaCenterXpos;
+			faYpos = (novaRadius * Mathf.Cos((tempValue + 90.0f) * Mathf.Deg2Rad)) + novaCenterYpos;
 			transform.position = new Vector3(faXpos, faYpos, faZpos);
 			
 			// Count down to when to switch to enemy bullet spawn...
@@ -1440,8 +1440,8 @@ public class EnemyFAMotion : MonoBehaviour
 			
 			float radValue = novaMovementTimer * 100.0f;
 			float tempValue = 360.0f - radValue;
-			faXpos = (novaRadius * Mathf.Cos(tempValue)) + novaCenterXpos;
-			faYpos = (novaRadius * Mathf.Cos(tempValue + 90.0f)) + novaCenterYpos;
+			faXpos = (novaRadius * Mathf.Cos(tempValue * Mathf.Deg2Rad)) + novaCenterXpos;
+			faYpos = (novaRadius * Mathf.Cos((tempValue + 90.0f) * Mathf.Deg2Rad)) + novaCenterYpos;
 			transform.position = new Vector3(faXpos, faYpos, faZpos);
 			
 			// Count down to when to switch to enemy bullet spawn...
@@ -1458,8 +1458,8 @@ public class EnemyFAMotion : MonoBehaviour
 			
 			float radValue = novaMovementTimer * 100.0f;
 			float tempValue = 360.0f - radValue;
-			faXpos = (novaRadius * Mathf.Cos(tempValue)) + novaCenterXpos;
-			faYpos = (novaRadius * Mathf.Cos(tempValue + 90.0f)) + novaCenterYpos;
+			faXpos = (novaRadius * Mathf.Cos(tempValue * Mathf.Deg2Rad)) + novaCenterXpos;
+			faYpos = (novaRadius * Mathf.Cos((tempValue + 90.0f) * Mathf.Deg2Rad)) + novaCenterYpos;
 			transform.position = new Vector3(faXpos, faYpos, faZpos);
 			
 			// Count down to when to switch to enemy bullet spawn...
@@ -1476,8 +1476,8 @@ public class EnemyFAMotion : MonoBehaviour
 			
 			float radValue = novaMovementTimer * 100.0f;
 			float tempValue = 360.0f - radValue;
-			faXpos = (novaRadius * Mathf.Cos(tempValue)) + novaCenterXpos;
-			faYpos = (novaRadius * Mathf.Cos(tempValue + 90.0f)) + novaCenterYpos;
+			faXpos = (novaRadius * Mathf.Cos(tempValue * Mathf.Deg2Rad)) + novaCenterXpos;
+			faYpos = (novaRadius * Mathf.Cos((tempValue + 90.0f) * Mathf.Deg2Rad)) + novaCenterYpos;
 			transform.position = new Vector3(faXpos, faYpos, faZpos);
 			
 			// Count down to when to switch to enemy bullet spawn...
@@ -1501,8 +1501,8 @@ public class EnemyFAMotion : MonoBehaviour
 			
 			float radValue = novaMovementTimer * 100.0f;
 			float tempValue = 360.0f - radValue;
-			faXpos = (novaRadius * Mathf.Cos(tempValue)) + novaCenterXpos;
-			faYpos = (novaRadius * Mathf.Cos(tempValue + 90.0f)) + novaCenterYpos;
+			faXpos = (novaRadius * Mathf.Cos(tempValue * Mathf.Deg2Rad)) + novaCenterXpos;
+			faYpos = (novaRadius * Mathf.Cos((tempValue + 90.0f) * Mathf.Deg2Rad)) + novaCenterYpos;
 			transform.position = new Vector3(faXpos, faYpos, faZpos);
 			
 			// Count down to when to switch to enemy bullet spawn...
@@ -1519,8 +1519,8 @@ public class EnemyFAMotion : MonoBehaviour
 			
 			float radValue = novaMovementTimer * 100.0f;
 			float tempValue = 360.0f - radValue;
-			faXpos = (novaRadius * Mathf.Cos(tempValue)) + novaCenterXpos;
-			faYpos = (novaRadius * Mathf.Cos(tempValue + 90.0f)) + novaCenterYpos;
+			faXpos = (novaRadius * Mathf.Cos(tempValue * Mathf.Deg2Rad)) + novaCenterXpos;
+			faYpos = (novaRadius * Mathf.Cos((tempValue + 90.0f) * Mathf.Deg2Rad)) + novaCenterYpos;
 			transform.position = new Vector3(faXpos, faYpos, faZpos);
 			
 			// Count down to when to switch to enemy bullet spawn...
@@ -1537,8 +1537,8 @@ public class EnemyFAMotion : MonoBehaviour
 			
 			float radValue = novaMovementTimer * 100.0f;
 			float tempValue = 360.0f - radValue;
-			faXpos = (novaRadius * Mathf.Cos(tempValue)) + novaCenterXpos;
-			faYpos = (novaRadius * Mathf.Cos(tempValue + 90.0f)) + novaCenterYpos;
+			faXpos = (novaRadius * Mathf.Cos(tempValue * Mathf.Deg2Rad)) + novaCenterXpos;
+			faYpos = (novaRadius * Mathf.Cos((tempValue + 90.0f) * Mathf.Deg2Rad)) + novaCenterYpos;
 			transform.position = new Vector3(faXpos, faYpos, faZpos);
 			
 			// Count down to when to switch to enemy bullet spawn...
@@ -1555,8 +1555,8 @@ public class EnemyFAMotion : MonoBehaviour
 			
 			float radValue = novaMovementTimer * 100.0f;
 			float tempValue = 360.0f - radValue;
-			faXpos = (novaRadius * Mathf.Cos(tempValue)) + novaCenterXpos;
-			faYpos = (novaRadius * Mathf.Cos(tempValue + 90.0f)) + novaCenterYpos;
+			faXpos = (novaRadius * Mathf.Cos(tempValue * Mathf.Deg2Rad)) + novaCenterXpos;
+			faYpos = (novaRadius * Mathf.Cos((tempValue + 90.0f) * Mathf.Deg2Rad)) + novaCenterYpos;
 			transform.position = new Vector3(faXpos, faYpos, faZpos);
 			
 			// Count down to when to switch to enemy bullet spawn...
@@ -1660,6 +1660,13 @@ public class EnemyFAMotion : MonoBehaviour
 			faXpos = (novaRadius * Mathf.Cos(tempValue)) + novaCenterXpos;
 			faYpos = (novaRadius * Mathf.Cos(tempValue + 90.0f)) + novaCenterYpos;
 			transform.position = new Vector3(faXpos, faYpos, faZpos);
+			novaRadius -= Time.deltaTime/8;
+
+			if (kamikNovaActive == false){
+				GameObject kamikNova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/enemyKamikNova"), new Vector3(faXpos, faYpos, faZpos), Quaternion.identity) as GameObject;
+				kamikNova.transform.parent = this.transform;
+				kamikNovaActive = true;
+			}
 			
 			// Count down to when to switch to enemy bullet spawn...
 			if (novaMovementTimer <= 0.0f){ // Nova bomb spawn time.
@@ -1678,6 +1685,13 @@ public class EnemyFAMotion : MonoBehaviour
 			faXpos = (novaRadius * Mathf.Cos(tempValue)) + novaCenterXpos;
 			faYpos = (novaRadius * Mathf.Cos(tempValue + 90.0f)) + novaCenterYpos;
 			transform.position = new Vector3(faXpos, faYpos, faZpos);
+			novaRadius -= Time.deltaTime/8;
+
+			if (kamikNovaActive == false){
+				GameObject kamikNova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/enemyKamikNova"), new Vector3(faXpos, faYpos, faZpos), Quaternion.identity) as GameObject;
+				kamikNova.transform.parent = this.transform;
+				kamikNovaActive = true;
+			}
 			
 			// Count down to when to switch to enemy bullet spawn...
 			if (novaMovementTimer <= 0.0f){ // Nova bomb spawn time.
@@ -1696,6 +1710,13 @@ public class EnemyFAMotion : MonoBehaviour
 			faXpos = (novaRadius * Mathf.Cos(tempValue)) + novaCenterXpos;
 			faYpos = (novaRadius * Mathf.Cos(tempValue + 90.0f)) + novaCenterYpos;
 			transform.position = new Vector3(faXpos, faYpos, faZpos);
+			novaRadius -= Time.deltaTime/8;
+
+			if (kamikNovaActive == false){
+				GameObject kamikNova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/enemyKamikNova"), new Vector3(faXpos, faYpos, faZpos), Quaternion.identity) as GameObject;
+				kamikNova.transform.parent = this.transform;
+				kamikNovaActive = true;
+			}
 			
 			// Count down to when to switch to enemy bullet spawn...
 			if (novaMovementTimer <= 0.0f){ // Nova bomb spawn time.
