@@ -109,7 +109,7 @@ public class EnemyFSFireLeft : MonoBehaviour {
 
 			if (i == 0) {
 				//calculate player one distance		
-				float playerOneDist = (Mathf.Sqrt (Mathf.Pow ((esfsXpos + ScoreCount.PlayerOneXpos), 2) + Mathf.Pow ((esfsYpos + ScoreCount.PlayerOneYpos), 2)));
+				float playerOneDist = (Mathf.Sqrt (Mathf.Pow ((esfsXpos - ScoreCount.PlayerOneXpos), 2) + Mathf.Pow ((esfsYpos - ScoreCount.PlayerOneYpos), 2)));
 				if (playerOneDist < targetHighRange) {
 					targetHighRange = playerOneDist;
 					targetPlayer = 1;
@@ -118,7 +118,7 @@ public class EnemyFSFireLeft : MonoBehaviour {
 			}
 			if (i == 1) {
 				//calculate player two distance
-				float playerTwoDist = (Mathf.Sqrt (Mathf.Pow ((esfsXpos + ScoreCount.PlayerTwoXpos), 2) + Mathf.Pow ((esfsYpos + ScoreCount.PlayerTwoYpos), 2)));
+				float playerTwoDist = (Mathf.Sqrt (Mathf.Pow ((esfsXpos - ScoreCount.PlayerTwoXpos), 2) + Mathf.Pow ((esfsYpos - ScoreCount.PlayerTwoYpos), 2)));
 				if (playerTwoDist < targetHighRange) {
 					targetHighRange = playerTwoDist;
 					targetPlayer = 2;
@@ -127,7 +127,7 @@ public class EnemyFSFireLeft : MonoBehaviour {
 			}
 			if (i == 2) {
 				//calculate player three distance
-				float playerThrDist = (Mathf.Sqrt (Mathf.Pow ((esfsXpos + ScoreCount.PlayerThrXpos), 2) + Mathf.Pow ((esfsYpos + ScoreCount.PlayerThrYpos), 2)));
+				float playerThrDist = (Mathf.Sqrt (Mathf.Pow ((esfsXpos - ScoreCount.PlayerThrXpos), 2) + Mathf.Pow ((esfsYpos - ScoreCount.PlayerThrYpos), 2)));
 				if (playerThrDist < targetHighRange) {
 					targetHighRange = playerThrDist;
 					targetPlayer = 3;
@@ -136,7 +136,7 @@ public class EnemyFSFireLeft : MonoBehaviour {
 			}
 			if (i == 3) {
 				//calculate player four distance
-				float playerForDist = (Mathf.Sqrt (Mathf.Pow ((esfsXpos + ScoreCount.PlayerForXpos), 2) + Mathf.Pow ((esfsYpos + ScoreCount.PlayerForYpos), 2)));
+				float playerForDist = (Mathf.Sqrt (Mathf.Pow ((esfsXpos - ScoreCount.PlayerForXpos), 2) + Mathf.Pow ((esfsYpos - ScoreCount.PlayerForYpos), 2)));
 				if (playerForDist < targetHighRange) {
 					targetHighRange = playerForDist;
 					targetPlayer = 4;
