@@ -45,50 +45,42 @@ public class EnemyMegaSilverFireBonus : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Sets targetPlayer from the player positions held in ScoreCount. Each pass resets
-	/// shortestDist to 100 and returns on the first player under that distance, so the result is
-	/// the lowest-numbered player within 100 units, not the nearest one.
+	/// Sets targetPlayer from the player positions held in ScoreCount. Every on-screen player is checked
+	/// and the nearest one is kept.
 	/// </summary>
 	void DetermineClosestPlayer()
 	{
+		float shortestDist = float.MaxValue;
 		for (int i = 0; i < 4; i++) { 
-			float shortestDist = 100;
 			float dist;
 			
 			if (i == 0) {
-				// The player coordinates are added, not subtracted. For example, with this object
-				// at x 2 and the player at x -2, dist is 0.
-				dist = Mathf.Sqrt (Mathf.Pow(silverMegaBonusXpos + ScoreCount.PlayerOneXpos, 2) + Mathf.Pow (silverMegaBonusYpos + ScoreCount.PlayerOneYpos, 2));
-				if (dist < shortestDist) {
+				// The distance is measured in the x-y plane.
+				dist = Mathf.Sqrt (Mathf.Pow(silverMegaBonusXpos - ScoreCount.PlayerOneXpos, 2) + Mathf.Pow (silverMegaBonusYpos - ScoreCount.PlayerOneYpos, 2));
+				if (dist < shortestDist && ScoreCount.PlayerOneOnScreen) {
 					shortestDist = dist;
 					targetPlayer = 1;
-					// If no player is within 100 units, targetPlayer keeps its previous value,
-					// which is 0 on the first call, and case 6 then spawns nothing.
-					return;
 				}
 			}
 			if (i == 1) {
-				dist = Mathf.Sqrt (Mathf.Pow (silverMegaBonusXpos + ScoreCount.PlayerTwoXpos, 2) + Mathf.Pow (silverMegaBonusYpos + ScoreCount.PlayerTwoYpos, 2));
-				if (dist < shortestDist) {
+				dist = Mathf.Sqrt (Mathf.Pow (silverMegaBonusXpos - ScoreCount.PlayerTwoXpos, 2) + Mathf.Pow (silverMegaBonusYpos - ScoreCount.PlayerTwoYpos, 2));
+				if (dist < shortestDist && ScoreCount.PlayerTwoOnScreen) {
 					shortestDist = dist;
 					targetPlayer = 2;
-					return;
 				}
 			}
 			if (i == 2) {
-				dist = Mathf.Sqrt (Mathf.Pow (silverMegaBonusXpos + ScoreCount.PlayerThrXpos, 2) + Mathf.Pow (silverMegaBonusYpos + ScoreCount.PlayerThrYpos, 2));
-				if (dist < shortestDist) {
+				dist = Mathf.Sqrt (Mathf.Pow (silverMegaBonusXpos - ScoreCount.PlayerThrXpos, 2) + Mathf.Pow (silverMegaBonusYpos - ScoreCount.PlayerThrYpos, 2));
+				if (dist < shortestDist && ScoreCount.PlayerThrOnScreen) {
 					shortestDist = dist;
 					targetPlayer = 3;
-					return;
 				}
 			}
 			if (i == 3) {
-				dist = Mathf.Sqrt (Mathf.Pow (silverMegaBonusXpos + ScoreCount.PlayerForXpos, 2) + Mathf.Pow (silverMegaBonusYpos + ScoreCount.PlayerForYpos, 2));
-				if (dist < shortestDist) {
+				dist = Mathf.Sqrt (Mathf.Pow (silverMegaBonusXpos - ScoreCount.PlayerForXpos, 2) + Mathf.Pow (silverMegaBonusYpos - ScoreCount.PlayerForYpos, 2));
+				if (dist < shortestDist && ScoreCount.PlayerForOnScreen) {
 					shortestDist = dist;
 					targetPlayer = 4;
-					return;
 				}
 			}
 		}
