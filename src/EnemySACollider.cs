@@ -152,7 +152,7 @@ public class EnemySACollider : MonoBehaviour {
 		saCollisionXpos = transform.position.x;	
 		saCollisionYpos = transform.position.y;
 		saCollisionZpos = transform.position.z;
-		saCollisionPlayerDistance = Mathf.Sqrt(Mathf.Pow(saCollisionXpos + PlayerControl.playerXpos, 2) + Mathf.Pow(saCollisionYpos + PlayerControl.playerYpos, 2));
+		saCollisionPlayerDistance = Mathf.Sqrt(Mathf.Pow(saCollisionXpos - PlayerControl.playerXpos, 2) + Mathf.Pow(saCollisionYpos - PlayerControl.playerYpos, 2));
 		// The cast truncates toward zero, so 7.9 becomes 7.
 		saCollisionPlayerDistanceInt = (int) (saCollisionPlayerDistance);
 		
@@ -599,7 +599,7 @@ public class EnemySACollider : MonoBehaviour {
 			saPowerUp = 12;
 			// The damage is distance-scaled from saCollisionPlayerDistanceInt.
 			if (saHealth > 1) {
-				saHealth-=(20-saCollisionPlayerDistanceInt)/20*100;
+				saHealth-=Mathf.Max(0, (20-saCollisionPlayerDistanceInt)*100/20);
 			}			
 			if (saHealth <= 1) {
 				saHealth = 0;
@@ -618,7 +618,7 @@ public class EnemySACollider : MonoBehaviour {
 			
 			saPowerUp = 13;
 			if (saHealth > 1) {
-				saHealth-=(20-saCollisionPlayerDistanceInt)/20*200;
+				saHealth-=Mathf.Max(0, (20-saCollisionPlayerDistanceInt)*200/20);
 			}			
 			if (saHealth <= 1) {
 				saHealth = 0;
@@ -657,7 +657,7 @@ public class EnemySACollider : MonoBehaviour {
 			
 			saPowerUp = 15;
 			if (saHealth > 1) {
-				saHealth-=(20-saCollisionPlayerDistanceInt)/20*500;
+				saHealth-=Mathf.Max(0, (20-saCollisionPlayerDistanceInt)*500/20);
 			}			
 			if (saHealth <= 1) {
 				saHealth = 0;
@@ -866,7 +866,7 @@ public class EnemySACollider : MonoBehaviour {
 	void RuleofDeath() {
 		
 		//Drop
-		int dropRule = Random.Range(0,6);
+		int dropRule = Random.Range(0,7);
 		// A rarity of 0 disables the rule.
 		if (saDrops[dropRule, 3] != 0){
 			// The upper bound is exclusive, so the chance is 1 in (rarity - 1). For example,
@@ -1505,6 +1505,7 @@ public class EnemySACollider : MonoBehaviour {
 			float enemyYpos = trans[homingChild].gameObject.transform.position.y;
 			enemyXpos = Mathf.MoveTowards(enemyXpos, saCollisionXpos, step);
 			enemyYpos = Mathf.MoveTowards(enemyYpos, saCollisionYpos, step);
+			trans[homingChild].position = new Vector3(enemyXpos, enemyYpos, trans[homingChild].position.z);
 		}
 	}
 	
