@@ -212,7 +212,7 @@ public class EnemySSCollider : MonoBehaviour {
 
 
         //Player Distance and Normal & Dark Energy
-        ssCollisionPlayerDistance = Mathf.Sqrt(Mathf.Pow((ssCollisionXpos + PlayerControl.playerXpos), 2) + Mathf.Pow((ssCollisionYpos + PlayerControl.playerYpos), 2));
+        ssCollisionPlayerDistance = Mathf.Sqrt(Mathf.Pow((ssCollisionXpos - PlayerControl.playerXpos), 2) + Mathf.Pow((ssCollisionYpos - PlayerControl.playerYpos), 2));
         // Truncated toward zero, so 4.9 becomes 4. This integer is what the nova damage formulas
         // use.
         ssCollisionPlayerDistanceInt = (int)ssCollisionPlayerDistance;
@@ -706,6 +706,7 @@ public class EnemySSCollider : MonoBehaviour {
 
                                     largeExplosionHot = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/largeExplosionHot"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                                     RuleofDeath();
+                                    break;
 
                                 }
                             }
@@ -741,13 +742,11 @@ public class EnemySSCollider : MonoBehaviour {
                     EmitParticles();
                     ssPowerUp = 12;
 
-                    // The damage formula divides integers. (20 - d) / 20 is 1 only when d is 0,
-                    // giving 100 damage. It is 0 for d from 1 to 39, giving no damage. It is -1
-                    // for d from 40 to 59, which subtracts -100 and so adds 100 health. The kill
-                    // check below still fires whenever health is 1 or less.
+                    // Damage falls off linearly from 100 at d = 0 to 0 at d = 20, and is never
+                    // negative. The kill check below still fires whenever health is 1 or less.
                     if (ssHealth > 1)
                     {
-                        ssHealth -= ((20 - ssCollisionPlayerDistanceInt) / 20) * 100;
+                        ssHealth -= Mathf.Max(0, (20 - ssCollisionPlayerDistanceInt) * 100 / 20);
                     }
 
                     if (ssHealth <= 1)
@@ -766,9 +765,9 @@ public class EnemySSCollider : MonoBehaviour {
 
                     if (ssHealth > 1)
                     {
-                        // The same integer formula as micronova, scaled by 200: 200 damage at d =
-                        // 0, none for d from 1 to 39, and -200 for d from 40 to 59.
-                        ssHealth -= ((20 - ssCollisionPlayerDistanceInt) / 20) * 200;
+                        // The same falloff as micronova, scaled by 200: 200 damage at d =
+                        // 0, 100 at d = 10 and none from d = 20 on.
+                        ssHealth -= Mathf.Max(0, (20 - ssCollisionPlayerDistanceInt) * 200 / 20);
                     }
 
                     if (ssHealth <= 1)
@@ -807,9 +806,9 @@ public class EnemySSCollider : MonoBehaviour {
 
                     if (ssHealth > 1)
                     {
-                        // The same integer formula, scaled by 500. kamikNova (15) and kamikGlow
+                        // The same falloff as micronova, scaled by 500. kamikNova (15) and kamikGlow
                         // (16) share statistics column 11.
-                        ssHealth -= ((20 - ssCollisionPlayerDistanceInt) / 20) * 500;
+                        ssHealth -= Mathf.Max(0, (20 - ssCollisionPlayerDistanceInt) * 500 / 20);
                     }
 
                     if (ssHealth <= 1)
