@@ -73,57 +73,50 @@ public class EnemySSFireLeft : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// This picks the first player, in order 1 to 4, whose computed value is under 100, and returns
-	/// at once. Later players are never checked once one qualifies. If no player qualifies,
+	/// This picks the nearest on-screen player, in order 1 to 4, whose distance is under 100.
+	/// All players are checked. If no player qualifies,
 	/// targetPlayer keeps its previous value, which is 0 before any match.
 	/// </summary>
 	void DetermineClosestPlayer (){
+		// This starts at 100 and holds the nearest distance found so far.
+		float cXpos = 100;
 		for (int i = 0; i < 4; i++) {
-			// This is reset to 100 on every pass, so each player is tested against the same
-			// threshold of 100 rather than against an earlier player's value.
-			float cXpos = 100;
 			if (i == 0){
-				// The ship's position is added to the player's position here, as the code is
-				// written.
-				float p1XDis = esssXpos + ScoreCount.PlayerOneXpos;
-				float p1YDis = esssYpos + ScoreCount.PlayerOneYpos;
+				// The player's position is subtracted from the ship's position here.
+				float p1XDis = esssXpos - ScoreCount.PlayerOneXpos;
+				float p1YDis = esssYpos - ScoreCount.PlayerOneYpos;
 				float p1TotDis = Mathf.Sqrt((Mathf.Pow(p1XDis, 2)) + (Mathf.Pow(p1YDis, 2)));
-				if (p1TotDis < cXpos){
+				if (p1TotDis < cXpos && ScoreCount.PlayerOneOnScreen == true){
 					cXpos = p1TotDis;
 					targetPlayer = 1;
-					// The early return makes player order decide the target, not which player is
-					// nearest.
-					return;
+					// Later players replace this target only if they are nearer.
 				}
 			}
 			if (i == 1){
-				float p2XDis = esssXpos + ScoreCount.PlayerTwoXpos;
-				float p2YDis = esssYpos + ScoreCount.PlayerTwoYpos;
+				float p2XDis = esssXpos - ScoreCount.PlayerTwoXpos;
+				float p2YDis = esssYpos - ScoreCount.PlayerTwoYpos;
 				float p2TotDis = Mathf.Sqrt((Mathf.Pow(p2XDis, 2)) + (Mathf.Pow(p2YDis, 2)));
-				if (p2TotDis < cXpos){
+				if (p2TotDis < cXpos && ScoreCount.PlayerTwoOnScreen == true){
 					cXpos = p2TotDis;
 					targetPlayer = 2;
-					return;
 				}
 			}
 			if (i == 2){
-				float p3XDis = esssXpos + ScoreCount.PlayerThrXpos;
-				float p3YDis = esssYpos + ScoreCount.PlayerThrYpos;
+				float p3XDis = esssXpos - ScoreCount.PlayerThrXpos;
+				float p3YDis = esssYpos - ScoreCount.PlayerThrYpos;
 				float p3TotDis = Mathf.Sqrt((Mathf.Pow(p3XDis, 2)) + (Mathf.Pow(p3YDis, 2)));
-				if (p3TotDis < cXpos){
+				if (p3TotDis < cXpos && ScoreCount.PlayerThrOnScreen == true){
 					cXpos = p3TotDis;
 					targetPlayer = 3;
-					return;
 				}
 			}
 			if (i == 3){
-				float p4XDis = esssXpos + ScoreCount.PlayerForXpos;
-				float p4YDis = esssYpos + ScoreCount.PlayerForYpos;
+				float p4XDis = esssXpos - ScoreCount.PlayerForXpos;
+				float p4YDis = esssYpos - ScoreCount.PlayerForYpos;
 				float p4TotDis = Mathf.Sqrt((Mathf.Pow(p4XDis, 2)) + (Mathf.Pow(p4YDis, 2)));
-				if (p4TotDis < cXpos){
+				if (p4TotDis < cXpos && ScoreCount.PlayerForOnScreen == true){
 					cXpos = p4TotDis;
 					targetPlayer = 4;
-					return;
 				}
 			}
 		}
