@@ -115,7 +115,9 @@ public class EnemySSMotion : MonoBehaviour {
         // Kamikaze ships live 8.75 seconds. The nova appears with 1.75 seconds left and the ship
         // explodes at zero.
         if (isKamikShip) {
-            ssKamikTimer = ssKamikTimer - Time.deltaTime;
+            if (ssMoving) {
+                ssKamikTimer = ssKamikTimer - Time.deltaTime;
+            }
 
             // The kamikNovaActive flag stops the nova prefab from spawning again on later frames.
             // A Cylo ship (size 3) gets no nova but still sets the flag.
