@@ -46,14 +46,15 @@ public class EnemySilverFireBonus : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Picks the first player, checked in order 1 to 4, whose computed distance is under 100; if
+	/// Picks the on-screen player with the smallest computed distance under 100; if
 	/// none is, targetPlayer keeps its previous value.
 	/// </summary>
 	void DetermineClosestPlayer(){
 		
+		float tempClosestDistance = 100.0F;
+		
 		for(int i = 0; i < 4; i++){
 			
-			float tempClosestDistance = 100.0F;
 			float tempClosestDistanceCompare;
 			
 			if(i == 0){
@@ -61,36 +62,36 @@ public class EnemySilverFireBonus : MonoBehaviour {
 				// player's position through the origin.
 				tempClosestDistanceCompare = Mathf.Sqrt(Mathf.Pow(silverBonusXpos + ScoreCount.PlayerOneXpos,2)+Mathf.Pow(silverBonusYpos + ScoreCount.PlayerOneYpos,2));
 				
-					if(tempClosestDistanceCompare < tempClosestDistance){
+					if(tempClosestDistanceCompare < tempClosestDistance && ScoreCount.PlayerOneOnScreen){
 						targetPlayer = 1;
-						return;
+						tempClosestDistance = tempClosestDistanceCompare;
 					}
 			}
 			
 			if(i == 1){
 				tempClosestDistanceCompare = Mathf.Sqrt(Mathf.Pow(silverBonusXpos + ScoreCount.PlayerTwoXpos,2)+Mathf.Pow(silverBonusYpos + ScoreCount.PlayerTwoYpos,2));
 				
-					if(tempClosestDistanceCompare < tempClosestDistance){
+					if(tempClosestDistanceCompare < tempClosestDistance && ScoreCount.PlayerTwoOnScreen){
 						targetPlayer = 2;
-						return;
+						tempClosestDistance = tempClosestDistanceCompare;
 					}
 			}
 			
 			if(i == 2){
 				tempClosestDistanceCompare = Mathf.Sqrt(Mathf.Pow(silverBonusXpos + ScoreCount.PlayerThrXpos,2)+Mathf.Pow(silverBonusYpos + ScoreCount.PlayerThrYpos,2));
 				
-					if(tempClosestDistanceCompare < tempClosestDistance){
+					if(tempClosestDistanceCompare < tempClosestDistance && ScoreCount.PlayerThrOnScreen){
 						targetPlayer = 3;
-						return;
+						tempClosestDistance = tempClosestDistanceCompare;
 					}
 			}
 			
 			if(i == 3){
 				tempClosestDistanceCompare = Mathf.Sqrt(Mathf.Pow(silverBonusXpos + ScoreCount.PlayerForXpos,2)+Mathf.Pow(silverBonusYpos + ScoreCount.PlayerForYpos,2));
 				
-					if(tempClosestDistanceCompare < tempClosestDistance){
+					if(tempClosestDistanceCompare < tempClosestDistance && ScoreCount.PlayerForOnScreen){
 						targetPlayer = 4;
-						return;
+						tempClosestDistance = tempClosestDistanceCompare;
 					}
 			}
 		}
