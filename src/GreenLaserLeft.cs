@@ -944,6 +944,9 @@ public class GreenLaserLeft : MonoBehaviour {
 		// 44 - WhiteCylo
 		// 45 - BrownCylo
 		
+		if (plNum > 0) {
+			tmNum = (int)conflictModeCount.cyloPlayerCount[plNum - 1, 0];
+		}
 		if (othSp < 40) {
 			// Column 0 of cyloPlayerCount holds the player's team. When the team equals tmNum, the
 			// laser passes through and is not destroyed.
