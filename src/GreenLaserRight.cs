@@ -36,7 +36,7 @@ private float windowW;
 private float windowH;
 
 /// <summary>
-/// Team compared in OtherShipDetermine. Nothing in this class assigns it.
+/// Team compared in OtherShipDetermine. It is read from the owner's row there before each check.
 /// </summary>
 private int tmNum;
 
@@ -1371,6 +1371,10 @@ private int tmNum;
    /// </summary>
    private void OtherShipDetermine(int othSp)
    {
+   if(plNum > 0)
+     {
+      tmNum = (int)conflictModeCount.cyloPlayerCount[plNum - 1, 0];
+     }
    
    if(othSp < 40)
      {
