@@ -61,6 +61,10 @@ public class PlayerAcute : MonoBehaviour {
 		    || this.gameObject.name == "acuteMegaPX(Clone)")
 						laserSize = 1.75f;
 
+		playerAcuteXpos = this.transform.position.x;
+		playerAcuteYpos = this.transform.position.y;
+		playerAcuteZpos = this.transform.position.z;
+
 		// GetComponentsInChildren includes the laser's own transform, so a player tag on the laser
 		// root also sets the shooter.
 		Transform[] trs = gameObject.GetComponentsInChildren<Transform>();
