@@ -44,6 +44,9 @@ public class PlayerBlackHole : MonoBehaviour {
 	/// player tag, nothing is attached and tmNum stays 0.
 	/// </summary>
 	void Start () {
+		playerBlackHoleXpos = transform.position.x;
+		playerBlackHoleYpos = transform.position.y;
+		playerBlackHoleZpos = transform.position.z;
 		Transform[] child;
 		child = gameObject.GetComponentsInChildren<Transform>();
 		int i;
@@ -59,9 +62,9 @@ public class PlayerBlackHole : MonoBehaviour {
 					tmNum = conflictModeCount.cyloPlayerCount[0,0];
 				if(ScoreCount.PlayerOneHealth < 10) {
 					GameObject playerQuarterHealth;
-					// playerBlackHoleXpos, Ypos and Zpos are first set in Update, so in Start they
-					// are still 0. Each visual is therefore created at the world origin, and only
-					// the parenting that follows ties it to the hole.
+					// playerBlackHoleXpos, Ypos and Zpos are set from the hole's position at the top
+					// of Start, so each visual is created at the hole, and the parenting that
+					// follows keeps it with the hole.
 					playerQuarterHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3((playerBlackHoleXpos), (playerBlackHoleYpos), (playerBlackHoleZpos)), Quaternion.identity) as GameObject; 
 			 		playerQuarterHealth.transform.parent = gameObject.transform;
 				}	
