@@ -50,6 +50,10 @@ public class PlayerBursts : MonoBehaviour {
 	/// </summary>
 	void Start () {
 		
+		playerBurstsXpos = this.transform.position.x;
+		playerBurstsYpos = this.transform.position.y;
+		playerBurstsZpos = this.transform.position.z;
+		
 		Transform[] trans = this.GetComponentsInChildren<Transform>();
 		foreach(Transform a in trans)
 		{
@@ -65,8 +69,8 @@ public class PlayerBursts : MonoBehaviour {
 				// is added.
 				if (ScoreCount.PlayerOneHealth < 10)
 				{
-					// The spawn position comes from the cached fields. Those are still at their
-					// default until the first Update, so the child is placed by that value and
+					// The spawn position comes from the cached fields. Start sets those to the
+					// current position before the first Update, so the child is placed there and
 					// then reparented.
 					GameObject playerBurstsVLow = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(playerBurstsXpos, playerBurstsYpos, playerBurstsZpos), Quaternion.identity) as GameObject;
 					playerBurstsVLow.transform.parent = this.transform;
@@ -611,9 +615,10 @@ public class PlayerBursts : MonoBehaviour {
 		if (other.tag == "ADS_Green")
 		{
 			Transform[] trans = this.GetComponentsInChildren<Transform>();
-			// Element 0 is this projectile's own root transform, so the root's tag decides who
-			// scores, not a child tag.
-			Transform a = trans[0];
+			// Every transform is checked, this projectile's root included, so a tagged child
+			// decides who scores.
+			foreach (Transform a in trans)
+			{
 			
 			if (a.gameObject.tag == "playerOne")
 			{
@@ -633,6 +638,7 @@ public class PlayerBursts : MonoBehaviour {
 			if (a.gameObject.tag == "playerFor")
 			{
 				ScoreCount.PlayerForScore += 50;
+			}
 			}
 		}
 		#endregion
