@@ -304,7 +304,7 @@ public class PlayerControl : MonoBehaviour
 						healthAbsorberTimer = 2.0f;
 						ScoreCount.PlayerOneShieldCount [3] -= 1;
 					}
-					if (ScoreCount.PlayerOneHealth > 95.0f)
+					else if (ScoreCount.PlayerOneHealth > 95.0f)
 					{	
 						ScoreCount.PlayerOneHealth = 100.0f;
 						healthAbsorberTimer = 2.0f;
