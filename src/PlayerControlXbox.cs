@@ -36,7 +36,7 @@ public class PlayerControlXbox : MonoBehaviour
 			negXLimit = ((windowW / windowH) / -0.5805f) - 0.4f;
 			posXLimit = ((windowW / windowH) / 0.5805f) + 0.4f;
 
-			if (!ScoreCount.debugControls && !ScoreCount.debugPause)
+			if (!ScoreCount.debugControls && !ScoreCount.debugPause && ScoreCount.PlayerOneOnScreen)
 			{
 				// The move uses last frame's stick vector, so input takes effect one frame late.
 				characterController.Move (playerVector * Time.deltaTime);
