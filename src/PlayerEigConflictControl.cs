@@ -324,9 +324,8 @@ public class PlayerEigConflictControl : MonoBehaviour {
                     ScoreCount.PlayerEigShieldCount[3] -= 1;
                 }
                 
-                // This is tested after the +5, so with health at 95 the first branch makes 100 and
-                // this one then uses a second charge in the same tick.
-                if( ScoreCount.PlayerEigHealth > 95f) {
+                // Only one of the two branches runs per tick, so each tick uses a single charge.
+                else if( ScoreCount.PlayerEigHealth > 95f) {
                     
                     ScoreCount.PlayerEigHealth = 100f;
                     healthAbsorberTimer = 2f;
