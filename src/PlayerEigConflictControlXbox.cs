@@ -41,7 +41,10 @@ public class PlayerEigConflictControlXbox : MonoBehaviour
 				// so 0 becomes -1, which later code treats as having no base.
 				homeCylo = conflictModeCount.cyloPlayerCount[7,0] - 1;
 				
-				homeCyloHealth = conflictModeCount.cyloStats[homeCylo,0];
+				if(homeCylo != -1)
+				{
+						homeCyloHealth = conflictModeCount.cyloStats[homeCylo,0];
+				}
 		}
 
 		private void Update()
@@ -137,9 +140,8 @@ public class PlayerEigConflictControlXbox : MonoBehaviour
 				}
 				
 				// This runs in the same frame as the block above, which has already cleared
-				// PlayerEigOnScreen. So it only fires if that block was skipped, and that can only
-				// happen when lives is 1 and not above 0, which is impossible.
-				if(conflictModeCount.cyloPlayerHealth[7] <= 0 && ScoreCount.PlayerEigOnScreen && ScoreCount.PlayerEigLives == 1 && homeCylo != -1)
+				// PlayerEigOnScreen, so it checks for the ship being off screen.
+				if(conflictModeCount.cyloPlayerHealth[7] <= 0 && !ScoreCount.PlayerEigOnScreen && ScoreCount.PlayerEigLives == 1 && homeCylo != -1)
 				{
 						ScoreCount.PlayerEigLives = 0;
 						// Column 3 is a 1-based slot within the base's roster. Writing 0 marks
