@@ -171,7 +171,7 @@ public class PlayerEigConflictCyloFire : MonoBehaviour {
 		}
 		
 		// IF PLAYER PRESSES Y - CHANGE MODES
-		if (Input.GetButtonDown("YButtonP8") && conflictModeCount.cyloStats[(conflictModeCount.cyloPlayerCount[7,0] - 1), 0] > 0 && 
+		if (Input.GetButtonDown("YButtonP8") && conflictModeCount.cyloPlayerCount[7,0] > 0 && conflictModeCount.cyloStats[(conflictModeCount.cyloPlayerCount[7,0] - 1), 0] > 0 && 
 		    conflictModeCount.conflictModeTitleEnded) {
 			// Three counters move together: the local playerMode, the shared
 			// conflictCyloGreenRedPlayerModes[0] and cyloPlayerCount[7,1]. Each one wraps at 4 by
