@@ -138,14 +138,6 @@ public class PlayerEigConflictFireRight : MonoBehaviour
 						EnergyUsage(30.0f);
 					}
 
-					// This branch sits inside the shield-off block, so its mega circle never fires
-					// from here.
-					if ((ScoreCount.PlayerEigWeaponBool[0] == true) && (ScoreCount.PlayerEigShieldBool[1] == true) && (conflictModeCount.cyloPlayerCount[7, 1] == 3) && (conflictModeCount.cyloPlayerCount[7, 0] == 2) && (transform.parent.gameObject.name == "PlayerEigConflictShip"))
-					{
-						basicGreenLaserShortRange = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserCircleP8"), new Vector3(rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
-						EnergyUsage(30.0f);
-					}
-
 					// Weapon slot 0 is the default and means no power-up is selected. Every
 					// power-up branch below sets slot 0 back to true when its count runs out,
 					// which returns firing to the basic shot.
@@ -442,6 +434,7 @@ public class PlayerEigConflictFireRight : MonoBehaviour
 							}
 							if (ScoreCount.PlayerEigEnergy <= 0)
 							{
+								playerEigHyperglowActive = false;
 								ScoreCount.PlayerEigWeaponBool[10] = false;
 								ScoreCount.PlayerEigWeaponBool[0] = true;
 								ScoreCount.PlayerEigEnergyDrain = false;
@@ -560,6 +553,12 @@ public class PlayerEigConflictFireRight : MonoBehaviour
 					if ((ScoreCount.PlayerEigWeaponBool[0] == true) && (ScoreCount.PlayerEigEnergy > 30) && (transform.parent.gameObject.name == "PlayerEigConflictShipBlue"))
 					{
 						basicGreenLaserShortRange = Instantiate(Resources.Load("Prefabs/2D/Weaponry/basicMegaLaserVioletShortRangeP8"), new Vector3(rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
+						EnergyUsage(30.0f);
+						ShieldUsage(3.0f);
+					}
+					if ((ScoreCount.PlayerEigWeaponBool[0] == true) && (ScoreCount.PlayerEigShieldBool[1] == true) && (conflictModeCount.cyloPlayerCount[7, 1] == 3) && (conflictModeCount.cyloPlayerCount[7, 0] == 2) && (transform.parent.gameObject.name == "PlayerEigConflictShip"))
+					{
+						basicGreenLaserShortRange = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserCircleP8"), new Vector3(rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
 						EnergyUsage(30.0f);
 						ShieldUsage(3.0f);
 					}
@@ -855,6 +854,7 @@ public class PlayerEigConflictFireRight : MonoBehaviour
 							}
 							if (ScoreCount.PlayerEigEnergy <= 0)
 							{
+								playerEigHyperglowActive = false;
 								ScoreCount.PlayerEigWeaponBool[10] = false;
 								ScoreCount.PlayerEigWeaponBool[0] = true;
 								ScoreCount.PlayerEigEnergyDrain = false;
