@@ -134,7 +134,7 @@ public class PlayerFivConflictControlXbox : MonoBehaviour {
     }
 
     // If This Player Dies It's Lives are 0 Then remove cylo.
-    if (conflictModeCount.cyloPlayerHealth[4] <= 0f && ScoreCount.PlayerFivOnScreen == true && ScoreCount.PlayerFivLives == 1 && homeCylo != -1) {
+    if (conflictModeCount.cyloPlayerHealth[4] <= 0f && ScoreCount.PlayerFivOnScreen == false && ScoreCount.PlayerFivLives == 1 && homeCylo != -1) {
       ScoreCount.PlayerFivLives = 0;
 
       conflictModeCount.cyloPlayersOut[homeCylo, conflictModeCount.cyloPlayerCount[4, 3] - 1] = 0;
