@@ -129,7 +129,7 @@ public class PlayerFivConflictCyloFire : MonoBehaviour {
             playerMode = playerMode + 1;
             // The shared counters are advanced together with the local mode. Each one is wrapped
             // below by the same rule so they stay in step.
-            conflictCyloGreenRed.conflictCyloGreenRedPlayerModes[0] = conflictCyloGreenRed.conflictCyloGreenRedPlayerModes[0] + 1;
+            conflictCyloGreenRed.conflictCyloGreenRedPlayerModes[4] = conflictCyloGreenRed.conflictCyloGreenRedPlayerModes[4] + 1;
             conflictModeCount.cyloPlayerCount[4, 1] = conflictModeCount.cyloPlayerCount[4, 1] + 1;
             // Wrap after mode 3. The mode returns to 1 while the ship's column 0 stat is above
             // zero, and to 3 otherwise. Only ship numbers 1 and 2 are checked; for any other
