@@ -500,8 +500,8 @@ public class PlayerFivConflictFireRight : MonoBehaviour {
 							// 0.
 							if(ScoreCount.PlayerFivWeaponCount[10]>0){
 								// The static flag makes sure only one glow is spawned across
-								// presses. It is cleared only in the energy-zero and health-zero
-								// checks at the end of Update.
+								// presses. It is cleared when energy reaches zero and in the
+								// health-zero check at the end of Update.
 								if(playerFivHyperglowActive==false){
 									playerFivHyperglow=Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperGlowPlayerFiv"),
 										new Vector3(rightTurretXpos-0.2f,rightTurretYpos,rightTurretZpos),Quaternion.Euler(0,0,0))
@@ -544,6 +544,7 @@ public class PlayerFivConflictFireRight : MonoBehaviour {
 								// This check runs even when the count is already 0. Once energy is
 								// at or below 0, the weapon falls back to the basic slot [0].
 								if(ScoreCount.PlayerFivEnergy<=0.0f){
+									playerFivHyperglowActive = false;
 									ScoreCount.PlayerFivWeaponBool[10]=false;
 									ScoreCount.PlayerFivWeaponBool[0]=true;
 									ScoreCount.PlayerFivEnergyDrain=false;
@@ -1054,6 +1055,7 @@ public class PlayerFivConflictFireRight : MonoBehaviour {
 
 							}
 								if(ScoreCount.PlayerFivEnergy<=0.0f){
+									playerFivHyperglowActive = false;
 									ScoreCount.PlayerFivWeaponBool[10]=false;
 									ScoreCount.PlayerFivWeaponBool[0]=true;
 									ScoreCount.PlayerFivEnergyDrain=false;
