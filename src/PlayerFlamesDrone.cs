@@ -72,7 +72,7 @@ public class PlayerFlamesDrone : MonoBehaviour {
 				tmNum=conflictModeCount.cyloPlayerCount[0,0];
 			
 				// Health tiers: below 10 is very low, 10 up to but not including 25 is low, and
-				// above 25 is normal.
+				// 25 and above is normal.
 				if (ScoreCount.PlayerOneHealth < 10)
 					{
 						GameObject playerVLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), 
@@ -85,7 +85,7 @@ public class PlayerFlamesDrone : MonoBehaviour {
 							new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
 						playerLowHealth.transform.parent = transform;
 					}
-					if (ScoreCount.PlayerOneHealth > 25)
+					if (ScoreCount.PlayerOneHealth >= 25)
 					{
 						GameObject playerNormalHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), 
 							new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
@@ -139,7 +139,7 @@ public class PlayerFlamesDrone : MonoBehaviour {
 							new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
 						playerLowHealth.transform.parent = transform;
 					}
-					if (ScoreCount.PlayerTwoHealth > 25)
+					if (ScoreCount.PlayerTwoHealth >= 25)
 					{
 						GameObject playerNormalHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), 
 							new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
@@ -189,7 +189,7 @@ public class PlayerFlamesDrone : MonoBehaviour {
 							new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
 						playerLowHealth.transform.parent = transform;
 					}
-					if (ScoreCount.PlayerThrHealth > 25)
+					if (ScoreCount.PlayerThrHealth >= 25)
 					{
 						GameObject playerNormalHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), 
 							new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
@@ -239,7 +239,7 @@ public class PlayerFlamesDrone : MonoBehaviour {
 							new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
 						playerLowHealth.transform.parent = transform;
 					}
-					if (ScoreCount.PlayerForHealth > 25)
+					if (ScoreCount.PlayerForHealth >= 25)
 					{
 						GameObject playerNormalHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), 
 							new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
@@ -289,7 +289,7 @@ public class PlayerFlamesDrone : MonoBehaviour {
 							new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
 						playerLowHealth.transform.parent = transform;
 					}
-					if (ScoreCount.PlayerFivHealth > 25)
+					if (ScoreCount.PlayerFivHealth >= 25)
 					{
 						GameObject playerNormalHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), 
 							new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
@@ -339,7 +339,7 @@ public class PlayerFlamesDrone : MonoBehaviour {
 							new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
 						playerLowHealth.transform.parent = transform;
 					}
-					if (ScoreCount.PlayerSixHealth > 25)
+					if (ScoreCount.PlayerSixHealth >= 25)
 					{
 						GameObject playerNormalHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), 
 							new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
@@ -389,7 +389,7 @@ public class PlayerFlamesDrone : MonoBehaviour {
 							new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
 						playerLowHealth.transform.parent = transform;
 					}
-					if (ScoreCount.PlayerSevHealth > 25)
+					if (ScoreCount.PlayerSevHealth >= 25)
 					{
 						GameObject playerNormalHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), 
 							new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
@@ -439,7 +439,7 @@ public class PlayerFlamesDrone : MonoBehaviour {
 							new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
 						playerLowHealth.transform.parent = transform;
 					}
-					if (ScoreCount.PlayerEigHealth > 25)
+					if (ScoreCount.PlayerEigHealth >= 25)
 					{
 						GameObject playerNormalHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), 
 							new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
@@ -489,7 +489,7 @@ public class PlayerFlamesDrone : MonoBehaviour {
 							new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
 						playerLowHealth.transform.parent = transform;
 					}
-					if (ScoreCount.PlayerNinHealth > 25)
+					if (ScoreCount.PlayerNinHealth >= 25)
 					{
 						GameObject playerNormalHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), 
 							new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
@@ -539,7 +539,7 @@ public class PlayerFlamesDrone : MonoBehaviour {
 							new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
 						playerLowHealth.transform.parent = transform;
 					}
-					if (ScoreCount.PlayerTenHealth > 25)
+					if (ScoreCount.PlayerTenHealth >= 25)
 					{
 						GameObject playerNormalHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), 
 							new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
@@ -580,6 +580,7 @@ GetComponent<AudioSource>().Play();
 	// Update is called once per frame
 	private void Update () 
 	{
+		moveFlames();
 	}
 	
 	/// <summary>
