@@ -249,7 +249,7 @@ public class PlayerForConflictControl : MonoBehaviour
 					healthAbsorberTimer = 2;
 					ScoreCount.PlayerForShieldCount[3]--;
 				}
-				if(ScoreCount.PlayerForHealth > 95)
+				else if(ScoreCount.PlayerForHealth > 95)
 				{
 					ScoreCount.PlayerForHealth = 100;
 					healthAbsorberTimer = 2;
