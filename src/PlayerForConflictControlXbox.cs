@@ -112,7 +112,7 @@ public class PlayerForConflictControlXbox : MonoBehaviour
 			transform.position = new Vector3(-20f, 1f, 1f);
 		}
 		// Losing the last life marks this player out in the home cylo's roster.
-		if (conflictModeCount.cyloPlayerHealth[3] <= 0 && ScoreCount.PlayerForOnScreen && ScoreCount.PlayerForLives == 1 && homeCylo != -1){
+		if (conflictModeCount.cyloPlayerHealth[3] <= 0 && !ScoreCount.PlayerForOnScreen && ScoreCount.PlayerForLives == 1 && homeCylo != -1){
 			ScoreCount.PlayerForLives = 0;
 			conflictModeCount.cyloPlayersOut[homeCylo,(conflictModeCount.cyloPlayerCount[3,3] - 1)] = 0;
 			if(!ScoreCount.debugPlayerTwoActive && !ScoreCount.debugPlayerThrActive && !ScoreCount.debugPlayerForActive){
