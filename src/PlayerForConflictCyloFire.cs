@@ -138,7 +138,7 @@ public class PlayerForConflictCyloFire : MonoBehaviour {
 		if(Input.GetButtonDown("YButtonP4") && conflictModeCount.cyloStats[conflictModeCount.cyloPlayerCount [3, 0] - 1, 0] > 0 && conflictModeCount.conflictModeTitleEnded == true)
 		{
             playerMode++;
-            conflictCyloGreenRed.conflictCyloGreenRedPlayerModes[0]++;
+            conflictCyloGreenRed.conflictCyloGreenRedPlayerModes[3]++;
 			conflictModeCount.cyloPlayerCount [3, 1]++;
             // When the mode reaches 4 it wraps to 1 if the owner's stat 0 is above zero, otherwise
             // to 3. Only owner numbers 1 and 2 are resolved, and any other number leaves the mode
@@ -162,8 +162,8 @@ public class PlayerForConflictCyloFire : MonoBehaviour {
                     playerMode = 3;
                 }
             }
-            // This wrap reads and writes element 3 of the shared modes, while the press above
-            // incremented element 0.
+            // This wrap reads and writes element 3 of the shared modes, the same element the press
+            // above incremented.
             if (conflictCyloGreenRed.conflictCyloGreenRedPlayerModes[3] == 4)
             {
 				if(conflictModeCount.cyloPlayerCount[3, 0] == 1 && conflictModeCount.cyloStats[0, 0] > 0)
