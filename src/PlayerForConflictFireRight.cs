@@ -147,19 +147,10 @@ public class PlayerForConflictFireRight : MonoBehaviour
                     // press. Shielded shots also pay shield stress through ShieldUsage.
                     if (ScoreCount.PlayerForShieldBool[1] == false)
                     {
-                        // The shield test inside this condition repeats the enclosing branch. That
-                        // makes the mega-circle case below unreachable from here.
+                        // The shield test inside this condition repeats the enclosing branch.
                         if (ScoreCount.PlayerForWeaponBool[0] == true && ScoreCount.PlayerForShieldBool[1] == false && conflictModeCount.cyloPlayerCount[3, 1] == 3 && conflictModeCount.cyloPlayerCount[3, 0] == 2 && transform.parent.gameObject.name == "PlayerForConflictShip")
                         {
                             basicGreenLaserShortRange = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCircleP4"), new Vector3(rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
-                            EnergyUsage(30);
-                        }
-
-                        // This condition needs PlayerForShieldBool[1] to be true inside a branch
-                        // that needs it false, so as written the body never runs.
-                        if (ScoreCount.PlayerForWeaponBool[0] == true && ScoreCount.PlayerForShieldBool[1] == true && conflictModeCount.cyloPlayerCount[3, 1] == 3 && conflictModeCount.cyloPlayerCount[3, 0] == 2 && transform.parent.gameObject.name == "PlayerForConflictShip")
-                        {
-                            basicGreenLaserShortRange = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserCircleP4"), new Vector3(rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
                             EnergyUsage(30);
                         }
 
@@ -489,6 +480,7 @@ public class PlayerForConflictFireRight : MonoBehaviour
                                 // also switches back to weapon 0.
                                 if (ScoreCount.PlayerForEnergy <= 0)
                                 {
+                                    playerForHyperglowActive = false;
                                     ScoreCount.PlayerForWeaponBool[10] = false;
                                     ScoreCount.PlayerForWeaponBool[0] = true;
                                     ScoreCount.PlayerForEnergyDrain = false;
@@ -618,6 +610,13 @@ public class PlayerForConflictFireRight : MonoBehaviour
                         if (ScoreCount.PlayerForWeaponBool[0] == true && ScoreCount.PlayerForEnergy > 30 && transform.parent.gameObject.name == "PlayerForConflictShipBlue")
                         {
                             basicGreenLaserShortRange = Instantiate(Resources.Load("Prefabs/2D/Weaponry/basicMegaLaserVioletShortRangeP4"), new Vector3(rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
+                            EnergyUsage(30);
+                            ShieldUsage(3);
+                        }
+
+                        if (ScoreCount.PlayerForWeaponBool[0] == true && ScoreCount.PlayerForShieldBool[1] == true && conflictModeCount.cyloPlayerCount[3, 1] == 3 && conflictModeCount.cyloPlayerCount[3, 0] == 2 && transform.parent.gameObject.name == "PlayerForConflictShip")
+                        {
+                            basicGreenLaserShortRange = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserCircleP4"), new Vector3(rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
                             EnergyUsage(30);
                             ShieldUsage(3);
                         }
@@ -920,6 +919,7 @@ public class PlayerForConflictFireRight : MonoBehaviour
                                 }
                                 if (ScoreCount.PlayerForEnergy <= 0)
                                 {
+                                    playerForHyperglowActive = false;
                                     ScoreCount.PlayerForWeaponBool[10] = false;
                                     ScoreCount.PlayerForWeaponBool[0] = true;
                                     ScoreCount.PlayerForEnergyDrain = false;
@@ -1055,7 +1055,7 @@ public class PlayerForConflictFireRight : MonoBehaviour
             }
         }
 
-        // Runs every frame whether or not a button was pressed. This is the only place that clears
+        // Runs every frame whether or not a button was pressed. This clears
         // playerForHyperglowActive when energy runs out, which lets a later power-up press spawn a
         // new glow.
         if (ScoreCount.PlayerForEnergy <= 0)
