@@ -354,6 +354,7 @@ public class playerForFireRight : MonoBehaviour {
 						// decrements this count, so reaching zero energy is what returns the
 						// selection to slot 0.
 						if (ScoreCount.PlayerForEnergy <= 0f) {
+							playerForHyperglowActive = false;
 							ScoreCount.PlayerForWeaponBool[10] = false;
 							ScoreCount.PlayerForWeaponBool[0] = true;
 							ScoreCount.PlayerForEnergyDrain = false;
@@ -704,6 +705,7 @@ public class playerForFireRight : MonoBehaviour {
 							}
 						}
 						if (ScoreCount.PlayerForEnergy <= 0f) {
+							playerForHyperglowActive = false;
 							ScoreCount.PlayerForWeaponBool[10] = false;
 							ScoreCount.PlayerForWeaponBool[0] = true;
 							ScoreCount.PlayerForEnergyDrain = false;
