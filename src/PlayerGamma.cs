@@ -516,6 +516,9 @@ public class PlayerGamma : MonoBehaviour {
 		   || other.tag == "ADS_Xenon" || other.tag == "ADS_Ice") {
 			// The explosion is not parented to the projectile, so it outlives it. The field keeps
 			// only the most recent one.
+			playerGammaXpos = transform.position.x;
+			playerGammaYpos = transform.position.y;
+			playerGammaZpos = transform.position.z;
 			smallExplosion = (GameObject)(Instantiate (Resources.Load("Prefabs/2D/Miscellaneous/smallExplosionFrost"),
 			                                          new Vector3(playerGammaXpos, playerGammaYpos, playerGammaZpos), Quaternion.identity));
 		}
