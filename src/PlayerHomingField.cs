@@ -393,6 +393,7 @@ public class PlayerHomingField : MonoBehaviour {
 		if(homingArray[homingTargetCount, 1] > homingType)
 		{
 			homingType = (int)homingArray[homingTargetCount, 1];
+			homingDistance = 100f;
 		}
 		
 		// An entry of equal type still competes, so several same-type hits fall through to speed
