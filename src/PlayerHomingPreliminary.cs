@@ -270,7 +270,7 @@ public class PlayerHomingPreliminary : MonoBehaviour
     void PrepareTarget(Collider other)
     {
         // Tag of Swall Spawn, Spawn Ball Explosion Prefab
-        if (other.transform.parent.gameObject.transform.parent.gameObject.tag == "SS")
+        if (other.transform.parent != null && other.transform.parent.parent != null && other.transform.parent.gameObject.transform.parent.gameObject.tag == "SS")
         {
             var enemyStandardExplosion = Instantiate(Resources.Load("Prefabs/2D/Weaponry/enemySS"), new Vector3(plHomingPreX, plHomingPreY, plHomingPreZ), Quaternion.identity) as GameObject;
             enemyStandardExplosion.transform.parent = transform;
