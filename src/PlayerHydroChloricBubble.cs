@@ -52,6 +52,9 @@ public class PlayerHydroChloricBubble : MonoBehaviour {
 	
 	// Use this for initialization
 	void Start () {
+		playerHydroChloricBubbleXpos = transform.position.x;
+		playerHydroChloricBubbleYpos = transform.position.y;
+		playerHydroChloricBubbleZpos = transform.position.z;
 		// GetComponentsInChildren includes this object's own transform, so a tag on the bubble
 		// itself counts. If several transforms carry player tags, each matching block runs: the
 		// last one sets plNum and tmNum, and indicators are spawned once per match.
