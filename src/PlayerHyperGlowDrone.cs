@@ -42,9 +42,9 @@ public class PlayerHyperGlowDrone : MonoBehaviour
 	/// </summary>
 	private int plNum;
 	/// <summary>
-	/// Owner's team, read from column 0 of the owner's row in cyloPlayerCount. It stays 0 for
-	/// owners tagged playerOne to playerFor, and OtherShipDetermine compares every target against
-	/// it.
+	/// Owner's team, read from column 0 of the owner's row in cyloPlayerCount. For owners tagged
+	/// playerOne to playerFor it is read at the start of OtherShipDetermine, which compares every
+	/// target against it.
 	/// </summary>
 	private int tmNum;
 	
@@ -70,6 +70,9 @@ public class PlayerHyperGlowDrone : MonoBehaviour
 	/// </summary>
 	void Start()
 	{
+		playerHyperGlowSmallXpos = transform.position.x;
+		playerHyperGlowSmallYpos = transform.position.y;
+		playerHyperGlowSmallZpos = transform.position.z;
 		// GetComponentsInChildren includes this object's own Transform. A tag on the root
 		// therefore counts too. If several owner tags are present, every matching branch runs, and
 		// the last one in the array decides plNum.
@@ -591,6 +594,11 @@ public class PlayerHyperGlowDrone : MonoBehaviour
 	/// </summary>
 	void OtherShipDetermine(int othSp)
 	{
+		if (plNum >= 1 && plNum <= 4)
+		{
+			tmNum = conflictModeCount.cyloPlayerCount[plNum - 1, 0];
+		}
+		
 		// Other Ships
 		if (othSp < 40)
 		{
