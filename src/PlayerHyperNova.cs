@@ -49,6 +49,9 @@ public class PlayerHyperNova : MonoBehaviour {
 	/// and the last one checked sets plNum and tmNum.
 	/// </summary>
 	void Start () {
+		playerHypernovaXpos = gameObject.transform.position.x;
+		playerHypernovaYpos = gameObject.transform.position.y;
+		playerHypernovaZpos = gameObject.transform.position.z;
 		// GetComponentsInChildren includes this object's own transform, so a player tag on the
 		// root itself also matches.
 		Transform [] children = GetComponentsInChildren<Transform>();  
