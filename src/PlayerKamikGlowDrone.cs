@@ -66,6 +66,9 @@ public class PlayerKamikGlowDrone : MonoBehaviour {
         // Each block below is the same per-player pattern. The tag picks the slot, the
         // cyloPlayerCount row is the slot minus 1, and the glows come from that player's
         // ScoreCount fields.
+        playerkamikGlowSmallXpos = transform.position.x;
+        playerkamikGlowSmallYpos = transform.position.y;
+        playerkamikGlowSmallZpos = transform.position.z;
         foreach(Transform e in GetComponentsInChildren<Transform>()) {
             if (e.gameObject.tag == "playerOne") {
                 kamikGlowPlayerNum = 1;
