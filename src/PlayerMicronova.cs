@@ -39,6 +39,10 @@ public class PlayerMicronova : MonoBehaviour
 	// Use this for initialization
 	void Start () 
 	{
+		playerMicronovaXpos = transform.position.x;
+		playerMicronovaYpos = transform.position.y;
+		playerMicronovaZpos = transform.position.z;
+		
 		// GetComponentsInChildren includes this object's own transform as well as its children.
 		// The tag on any of them decides which player fired the blast.
 		Transform[] mnchildren = GetComponentsInChildren<Transform>();
@@ -577,7 +581,7 @@ public class PlayerMicronova : MonoBehaviour
 			}
 		}
 		
-		// The position is cached only after the per-player blocks have run. From here on, the
+		// The position is cached again after the per-player blocks have run. From here on, the
 		// cached fields hold the blast's actual position, which the explosion spawns use.
 		playerMicronovaXpos = transform.position.x;
 		playerMicronovaYpos = transform.position.y;
