@@ -252,7 +252,7 @@ public class PlayerNinConflictControl : MonoBehaviour {
 			healthAbsorberTimer -= Time.deltaTime;
 			
 			// Every 2 seconds the absorber adds 5 health, capped at 100, and uses one charge. Only
-			// one of the two branches runs per tick because the first leaves health at most 100.
+			// one of the two branches runs per tick.
 			if (healthAbsorberTimer <= 0) {
 				
 				if (ScoreCount.PlayerNinHealth <= 95) {
@@ -261,7 +261,7 @@ public class PlayerNinConflictControl : MonoBehaviour {
 					ScoreCount.PlayerNinShieldCount[3] -= 1;
 				}
 				
-				if (ScoreCount.PlayerNinHealth > 95) {
+				else if (ScoreCount.PlayerNinHealth > 95) {
 					ScoreCount.PlayerNinHealth = 100;
 					healthAbsorberTimer = 2f;
 					ScoreCount.PlayerNinShieldCount[3] -= 1;
