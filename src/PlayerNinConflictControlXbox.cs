@@ -147,7 +147,7 @@ public class PlayerNinConflictControlXbox : MonoBehaviour
             transform.position = new Vector3(-20.0f, 1, 1);
         }
 
-        if (conflictModeCount.cyloPlayerHealth[8] <= 0.0f && ScoreCount.PlayerNinOnScreen == true
+        if (conflictModeCount.cyloPlayerHealth[8] <= 0.0f && ScoreCount.PlayerNinOnScreen == false
             && ScoreCount.PlayerNinLives == 1 && homeCylo != -1)
         {
             ScoreCount.PlayerNinLives = 0;
