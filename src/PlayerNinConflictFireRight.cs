@@ -132,15 +132,10 @@ public class PlayerNinConflictFireRight : MonoBehaviour
 				{
 					// Circle laser for the neutral ship while the default weapon is selected. The
 					// inner shield test repeats the outer one, so only the plain circle can spawn
-					// here; the mega-circle block below needs the opposite flag.
+					// here; the mega circle fires from the shielded block below.
 					if (ScoreCount.PlayerNinWeaponBool [0] == true && ScoreCount.PlayerNinShieldBool [1] == false && conflictModeCount.cyloPlayerCount [8, 1] == 3 && conflictModeCount.cyloPlayerCount [8, 0] == 2 && transform.parent.gameObject.name == "PlayerNinConflictShip") 
 					{
 						basicGreenLaserShortRange = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCircleP9"), new Vector3 (rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
-						EnergyUsage (30f);
-					}
-					if (ScoreCount.PlayerNinWeaponBool [0] == true && ScoreCount.PlayerNinShieldBool [1] == true && conflictModeCount.cyloPlayerCount [8, 1] == 3 && conflictModeCount.cyloPlayerCount [8, 0] == 2 && transform.parent.gameObject.name == "PlayerNinConflictShip") 
-					{
-						basicGreenLaserShortRange = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserCircleP9"), new Vector3 (rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
 						EnergyUsage (30f);
 					}
 
@@ -469,6 +464,7 @@ public class PlayerNinConflictFireRight : MonoBehaviour
 							// the default weapon.
 							if (ScoreCount.PlayerNinEnergy <= 0f) 
 							{
+								playerNinHyperglowActive = false;
 								ScoreCount.PlayerNinWeaponBool [10] = false;
 								ScoreCount.PlayerNinWeaponBool [0] = true;
 								ScoreCount.PlayerNinEnergyDrain = false;
@@ -588,8 +584,8 @@ public class PlayerNinConflictFireRight : MonoBehaviour
 				if (ScoreCount.PlayerNinShieldBool[1] == true) 
 				{
 					// The shielded default weapon is a short-range mega laser. Its colour is
-					// chosen by the parent ship name: green or violet. Any other parent fires
-					// nothing here. The shot costs 30 energy and 3 shield stress.
+					// chosen by the parent ship name: green or violet. The neutral ship fires
+					// the mega circle instead. The shot costs 30 energy and 3 shield stress.
 					if (ScoreCount.PlayerNinWeaponBool [0] == true && ScoreCount.PlayerNinEnergy > 30f && transform.parent.gameObject.name == "PlayerNinConflictShipGreen") 
 					{
 						basicGreenLaserShortRange = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/basicMegaLaserGreenShortRangeP9"), new Vector3 (rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
@@ -600,6 +596,13 @@ public class PlayerNinConflictFireRight : MonoBehaviour
 					if (ScoreCount.PlayerNinWeaponBool [0] == true && ScoreCount.PlayerNinEnergy > 30f && transform.parent.gameObject.name == "PlayerNinConflictShipBlue") 
 					{
 						basicGreenLaserShortRange = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/basicMegaLaserVioletShortRangeP9"), new Vector3 (rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
+						EnergyUsage (30f);
+						ShieldUsage(3f);
+					}
+
+					if (ScoreCount.PlayerNinWeaponBool [0] == true && conflictModeCount.cyloPlayerCount [8, 1] == 3 && conflictModeCount.cyloPlayerCount [8, 0] == 2 && transform.parent.gameObject.name == "PlayerNinConflictShip") 
+					{
+						basicGreenLaserShortRange = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserCircleP9"), new Vector3 (rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
 						EnergyUsage (30f);
 						ShieldUsage(3f);
 					}
@@ -919,6 +922,7 @@ public class PlayerNinConflictFireRight : MonoBehaviour
 							}
 							if (ScoreCount.PlayerNinEnergy <= 0f) 
 							{
+								playerNinHyperglowActive = false;
 								ScoreCount.PlayerNinWeaponBool [10] = false;
 								ScoreCount.PlayerNinWeaponBool [0] = true;
 								ScoreCount.PlayerNinEnergyDrain = false;
