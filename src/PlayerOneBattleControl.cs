@@ -97,7 +97,7 @@ public class PlayerOneBattleControl : MonoBehaviour
         }
         
 
-        if (transform.position.x > -9f && Input.GetKey(KeyCode.A))
+        if (playerOneMoving == true && transform.position.x > -9f && Input.GetKey(KeyCode.A))
         {
             // speed is added as a whole distance each frame, with no Time.deltaTime, so the step
             // depends on frame rate, and the 400 default would jump straight past the bounds. Each
@@ -105,17 +105,17 @@ public class PlayerOneBattleControl : MonoBehaviour
             transform.position += -transform.right * speed;
         }
 
-        if (transform.position.x < 11f && Input.GetKey(KeyCode.D))
+        if (playerOneMoving == true && transform.position.x < 11f && Input.GetKey(KeyCode.D))
         {
             transform.position += transform.right * speed;
         }
 
-        if (transform.position.y > -4f && Input.GetKey(KeyCode.S))
+        if (playerOneMoving == true && transform.position.y > -4f && Input.GetKey(KeyCode.S))
         {
             transform.position += -transform.up * speed;
         }
 
-        if (transform.position.y < 7f && Input.GetKey(KeyCode.W))
+        if (playerOneMoving == true && transform.position.y < 7f && Input.GetKey(KeyCode.W))
         {
             transform.position += transform.up * speed;
         }
@@ -307,7 +307,7 @@ public class PlayerOneBattleControl : MonoBehaviour
                     ScoreCount.PlayerOneShieldCount[3] -= 1;
                 }
 
-                if (ScoreCount.PlayerOneHealth > 95f)
+                else if (ScoreCount.PlayerOneHealth > 95f)
                 {
                     ScoreCount.PlayerOneHealth = 100f;
                     healthAbsorberTimer = 2f;
@@ -378,12 +378,12 @@ public class PlayerOneBattleControl : MonoBehaviour
         }
 
         //pause behavior
-        if (ScoreCount.colonyModePaused == true || ScoreCount.debugPause == true)
+        if (ScoreCount.colonyModePaused == true || ScoreCount.debugPause == true || ScoreCount.battleModePaused == true)
         {
             playerOneMoving = false;
         }
 
-        if (ScoreCount.colonyModePaused == false && ScoreCount.debugPause == false)
+        if (ScoreCount.colonyModePaused == false && ScoreCount.debugPause == false && ScoreCount.battleModePaused == false)
         {
             playerOneMoving = true;
         }
