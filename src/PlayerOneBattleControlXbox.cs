@@ -82,7 +82,8 @@ public class PlayerOneBattleControlXbox : MonoBehaviour
 
         //////////////Movement///////////////////
 
-        if (ScoreCount.debugControls == false && ScoreCount.debugPause == false && ScoreCount.battleModeEnded == false)
+        if (ScoreCount.debugControls == false && ScoreCount.debugPause == false && ScoreCount.battleModeEnded == false
+            && ScoreCount.PlayerOneOnScreen == true)
         {
             // Moves by last frame's stick vector before reading the new input, so the response
             // trails input by one frame.
