@@ -445,6 +445,7 @@ public class PlayerOneBattleFireRight : MonoBehaviour
                             // check below also reverts to slot 0.
                             if(ScoreCount.PlayerOneEnergy <= 0)
                             {
+                                playerOneHyperglowActive = false;
                                 ScoreCount.PlayerOneWeaponBool[10] = false;
                                 ScoreCount.PlayerOneWeaponBool[0] = true;
                                 ScoreCount.PlayerOneEnergyDrain = false;
@@ -913,6 +914,7 @@ public class PlayerOneBattleFireRight : MonoBehaviour
                         // energy ends the weapon and zeroes its count.
                         if (ScoreCount.PlayerOneEnergy <= 0)
                         {
+                            playerOneHyperglowActive = false;
                             ScoreCount.PlayerOneWeaponBool[10] = false;
                             ScoreCount.PlayerOneWeaponBool[0] = true;
                             ScoreCount.PlayerOneEnergyDrain = false;
