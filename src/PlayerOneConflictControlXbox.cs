@@ -62,7 +62,7 @@ public class PlayerOneConflictControlXbox : MonoBehaviour {
 		negXLimit = ((windowW/windowH/-0.5805f)-0.4f); // https://gamedev.stackexchange.com/questions/87693/unity-x-and-y-limits
 		posXLimit = ((windowW/windowH/0.5805f)+0.4f); // I reversed the negative/positive conditions thoug due to the player start positions.
 
-		if (conflictModeCount.cyloPlayerCount [0, 1] == 3 && this.name == "PlayerOneConflictShip") { // Allows manual control over the big P1 ship.
+		if (conflictModeCount.cyloPlayerCount [0, 1] == 3 && this.name == "PlayerOneConflictShip" && ScoreCount.PlayerOneOnScreen) { // Allows manual control over the big P1 ship.
 			// Moves with the velocity from the previous frame before reading new input, so the
 			// stick takes effect one frame late.
 			characterController.Move(playerOneVector * Time.deltaTime);
@@ -104,8 +104,8 @@ public class PlayerOneConflictControlXbox : MonoBehaviour {
 		}
 
 		// This runs after the block above has cleared PlayerOneOnScreen on the same frame, so it
-		// only matches when no life was left for that block to handle.
-		if (conflictModeCount.cyloPlayerHealth [0] <= 0 && ScoreCount.PlayerOneOnScreen && ScoreCount.PlayerOneLives == 1 && homeCylo != -1) {
+		// matches the ship that has just lost its last life.
+		if (conflictModeCount.cyloPlayerHealth [0] <= 0 && !ScoreCount.PlayerOneOnScreen && ScoreCount.PlayerOneLives == 1 && homeCylo != -1) {
 			ScoreCount.PlayerOneLives = 0;
 			conflictModeCount.cyloPlayersOut [homeCylo , (conflictModeCount.cyloPlayerCount [0 , 3] - 1)] = 0;
 			
