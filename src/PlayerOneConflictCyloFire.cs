@@ -141,7 +141,7 @@ public class PlayerOneConflictCyloFire : MonoBehaviour
         // The Y button steps through modes 1, 2 and 3, but only while the active ship's cyloStats
         // column 0 is above zero and after the title has ended. This counter, the GreenRed copy
         // and cyloPlayerCount[0, 1] are all incremented together.
-        if (Input.GetButtonDown("YButton") && conflictModeCount.cyloStats[conflictModeCount.cyloPlayerCount[0, 0] - 1, 0] > 0 && conflictModeCount.conflictModeTitleEnded == true)
+        if (Input.GetButtonDown("YButton") && conflictModeCount.cyloPlayerCount[0, 0] != 0 && conflictModeCount.cyloStats[conflictModeCount.cyloPlayerCount[0, 0] - 1, 0] > 0 && conflictModeCount.conflictModeTitleEnded == true)
         {
             playerMode++;
             conflictCyloGreenRed.conflictCyloGreenRedPlayerModes[0]++;
