@@ -27,8 +27,8 @@ public GameObject playerOneMicronova;
 public GameObject playerOneHypernova;
 /// <summary>
 /// This flag is static, so it is shared by every instance of this class. It stops a second
-/// Hyperglow object from spawning while one is active. It is cleared only by the energy-out and
-/// health-out checks at the end of Update.
+/// Hyperglow object from spawning while one is active. It is cleared when energy runs out, in
+/// the press or at the end of Update, and by the health-out check at the end of Update.
 /// </summary>
 public static bool playerOneHyperglowActive = false;
 public GameObject playerOneHyperglow;
@@ -530,6 +530,7 @@ private float shieldUsageCount;
                                 // zero check below also holds, and the energy drain is stopped.
                                 if (ScoreCount.PlayerOneEnergy <= 0)
                                 {
+                                    playerOneHyperglowActive = false;
                                     ScoreCount.PlayerOneWeaponBool[10] = false;
                                     ScoreCount.PlayerOneWeaponBool[0] = true;
                                     ScoreCount.PlayerOneEnergyDrain = false;
@@ -978,6 +979,7 @@ private float shieldUsageCount;
                                 // energy.
                                 if (ScoreCount.PlayerOneEnergy <= 0)
                                 {
+                                    playerOneHyperglowActive = false;
                                     ScoreCount.PlayerOneWeaponBool[10] = false;
                                     ScoreCount.PlayerOneWeaponBool[0] = true;
                                     ScoreCount.PlayerOneEnergyDrain = false;
