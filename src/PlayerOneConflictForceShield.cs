@@ -23,8 +23,8 @@ public class PlayerOneConflictForceShield : MonoBehaviour
             shieldChange.sprite = forceShield100;
         }
 
-        // Health is read once here and never updated in this script, so sprite and destruction
-        // only reflect the value at start.
+        // Health is read here and refreshed each frame in Update, so sprite and destruction
+        // follow the current value.
         forceShieldHealth = ScoreCount.PlayerOneShieldCount[0];
 
         // The argument is not used; size is set once and not recalculated if rotation or room
@@ -35,6 +35,7 @@ public class PlayerOneConflictForceShield : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
+        forceShieldHealth = ScoreCount.PlayerOneShieldCount[0];
         ChangeShieldSprite();
 
         //Position Matching
