@@ -284,9 +284,8 @@ public class PlayerSevConflictControl : MonoBehaviour
 
 					ScoreCount.PlayerSevShieldCount[3] -= 1; //reduce buff count
 				}
-				// Runs after the heal above, so when health reaches 100 there a second charge is
-				// used in the same tick.
-				if(ScoreCount.PlayerSevHealth > 95)
+				// Runs only when the heal above did not, so each tick uses one charge.
+				else if(ScoreCount.PlayerSevHealth > 95)
 				{
 					ScoreCount.PlayerSevHealth = 100; //hold health at max
 					
