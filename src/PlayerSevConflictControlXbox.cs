@@ -140,8 +140,8 @@ public class PlayerSevConflictControlXbox : MonoBehaviour {
 			transform.position = new Vector3 (-20f, 1f, 1f);
 		}
 
-		//If sev's on screen, health is 0, and this is the last life, remove the life and clear its spot at the cylo
-		if (conflictModeCount.cyloPlayerHealth[6] <= 0 && ScoreCount.PlayerSevOnScreen && ScoreCount.PlayerSevLives == 1 && homeCylo != -1)
+		//If sev's off screen, health is 0, and this is the last life, remove the life and clear its spot at the cylo
+		if (conflictModeCount.cyloPlayerHealth[6] <= 0 && !ScoreCount.PlayerSevOnScreen && ScoreCount.PlayerSevLives == 1 && homeCylo != -1)
 		{
 			ScoreCount.PlayerSevLives = 0;
 
