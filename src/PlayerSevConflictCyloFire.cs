@@ -129,7 +129,7 @@ public class PlayerSevConflictCyloFire : MonoBehaviour {
 		// Y cycles the mode only while the ship in row tmNum - 1 still has a positive column 0 and
 		// the title has ended.
 		if (Input.GetButtonDown ("YButtonP7")) {
-			if (conflictModeCount.cyloStats[conflictModeCount.cyloPlayerCount[6, 0] - 1, 0] > 0 && conflictModeCount.conflictModeTitleEnded){
+			if (conflictModeCount.cyloPlayerCount[6, 0] != 0 && conflictModeCount.cyloStats[conflictModeCount.cyloPlayerCount[6, 0] - 1, 0] > 0 && conflictModeCount.conflictModeTitleEnded){
 				// playerMode, the shared entry in conflictCyloGreenRedPlayerModes and
 				// cyloPlayerCount[6, 1] advance together so other scripts see the same mode. Each
 				// is wrapped by the same rule below.
