@@ -505,6 +505,7 @@ public class PlayerSevConflictFireRight : MonoBehaviour
                             // was already zero.
                             if (ScoreCount.PlayerSevEnergy <= 0)
                             {
+                                playerSevHyperglowActive = false;
                                 ScoreCount.PlayerSevWeaponBool[10] = false;
                                 ScoreCount.PlayerSevWeaponBool[0] = true;
                                 ScoreCount.PlayerSevEnergyDrain = false;
@@ -955,6 +956,7 @@ public class PlayerSevConflictFireRight : MonoBehaviour
                             }
                             if (ScoreCount.PlayerSevEnergy <= 0)
                             {
+                                playerSevHyperglowActive = false;
                                 ScoreCount.PlayerSevWeaponBool[10] = false;
                                 ScoreCount.PlayerSevWeaponBool[0] = true;
                                 ScoreCount.PlayerSevEnergyDrain = false;
