@@ -42,6 +42,7 @@ public class PlayerShards : MonoBehaviour
 		/// conflict-mode damage in OtherShipDetermine.
 		/// </summary>
 		private float laserSize = 1;
+		private bool conflictHit;
 
 		/// <summary>
 		/// Sets laserSize from the prefab name and attaches health, energy and shield sprites
@@ -87,6 +88,9 @@ public class PlayerShards : MonoBehaviour
 			// on the root also counts. If several transforms carry player tags, each one adds its
 			// own set of sprites, and plNum/tmNum end up with the last match.
 			Transform[] transforms = GetComponentsInChildren<Transform>();
+			playerShardXpos = transform.position.x;
+			playerShardYpos = transform.position.y;
+			playerShardZpos = transform.position.z;
 			
 			for (int i = 0; i < transforms.Length; i++) 
 			{			
@@ -96,9 +100,9 @@ public class PlayerShards : MonoBehaviour
 					// to 10, and column 0 holds the team number.
 					plNum = 1; tmNum = conflictModeCount.cyloPlayerCount[0,0];
 				
-					// The position fields are still 0 here because Update has not run yet, so each
-					// sprite spawns at the world origin. Assigning transform.parent afterwards
-					// keeps that world position rather than snapping it to the shard.
+					// The position fields hold the shard's spawn position here, so each
+					// sprite spawns on the shard. Assigning transform.parent afterwards
+					// keeps that world position.
 					if(ScoreCount.PlayerOneHealth < 10)
 					{
 						GameObject PlayerOneVLowHealthSprite = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3 (playerShardXpos, playerShardYpos, playerShardZpos), Quaternion.identity) as GameObject;
@@ -616,6 +620,11 @@ public class PlayerShards : MonoBehaviour
 		/// </summary>
 		void OtherShipDetermine (int othSp)
 		{
+			if (conflictHit)
+			{
+				return;
+			}
+
 			if (othSp < 40)
 			{
 				// A player ship takes damage only if it is on a different team and column 1 of its
@@ -623,6 +632,7 @@ public class PlayerShards : MonoBehaviour
 				if(conflictModeCount.cyloPlayerCount[othSp,0] != tmNum && conflictModeCount.cyloPlayerCount[othSp,1] == 3)
 				{					
 					conflictModeCount.cyloPlayerHealth[othSp] -= teamFireDamage * 2 * laserSize;
+					conflictHit = true;
 					Destroy (gameObject);
 				}
 			}
@@ -639,6 +649,7 @@ public class PlayerShards : MonoBehaviour
 					// of that row is the health being reduced.
 					othSp -= 1;
 					conflictModeCount.cyloStats[othSp,0] -= teamFireDamage * 2 * laserSize;
+					conflictHit = true;
 					Destroy (gameObject);
 				}
 			}
@@ -647,7 +658,7 @@ public class PlayerShards : MonoBehaviour
 		/// <summary>
 		/// Every mode block below is checked in turn, with no early return. Destroy only takes
 		/// effect at the end of the frame, so a single contact can apply damage from several
-		/// enabled modes and from several matching child transforms.
+		/// enabled modes and, outside conflict mode, from several matching child transforms.
 		/// </summary>
 		public void OnTriggerEnter (Collider other) 
 		{
