@@ -330,7 +330,7 @@ public class PlayerSixConflictControl : MonoBehaviour
 			
 		}
 		
-		if(ScoreCount.PlayerSixHealth > 95f){
+		else if(ScoreCount.PlayerSixHealth > 95f){
 		
 		ScoreCount.PlayerSixHealth = 100f;
 		
