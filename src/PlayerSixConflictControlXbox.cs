@@ -83,7 +83,7 @@ public class PlayerSixConflictControlXbox : MonoBehaviour {
 		// Game Play
 
 		if (conflictModeCount.cyloPlayerCount[5,1] == 3 &&
-		    name == "PlayerSixConflictShip")//Comparing the gameObject the current script is attached to prevents other
+		    name == "PlayerSixConflictShip" && ScoreCount.PlayerSixOnScreen)//Comparing the gameObject the current script is attached to prevents other
 		{										//player ships from controlling player six's ship.
 			// Moves with the vector read in the previous frame, so input takes effect one frame
 			// late; the clamp below then pulls any overshoot back.
@@ -152,11 +152,11 @@ public class PlayerSixConflictControlXbox : MonoBehaviour {
 			transform.position = new Vector3 (-20.0f, 1.0f, 1.0f);
 		}
 		
-		// Runs after the death block above in the same frame, so PlayerSixOnScreen is still true
-		// only if that block did not fire; it fires only when lives were above zero, which lives
+		// Runs after the death block above in the same frame, which has just cleared
+		// PlayerSixOnScreen; it fires only when lives were above zero, which lives
 		// == 1 satisfies, so both blocks run together on the last death.
 		if (conflictModeCount.cyloPlayerHealth [5] <= 0 &&
-		    ScoreCount.PlayerSixOnScreen &&
+		    !ScoreCount.PlayerSixOnScreen &&
 		    ScoreCount.PlayerSixLives == 1 &&
 		    homeCylo != -1) {
 			
