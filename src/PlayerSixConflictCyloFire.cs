@@ -167,7 +167,7 @@ public class PlayerSixConflictCyloFire : MonoBehaviour
         }
 
         // switches between laser and drone mode / essentially mode switcher
-        if (Input.GetButtonDown("YButtonP6") && conflictModeCount.cyloStats[conflictModeCount.cyloPlayerCount[5, 0] - 1, 0] > 0f && conflictModeCount.conflictModeTitleEnded) 
+        if (Input.GetButtonDown("YButtonP6") && conflictModeCount.cyloPlayerCount[5, 0] != 0 && conflictModeCount.cyloStats[conflictModeCount.cyloPlayerCount[5, 0] - 1, 0] > 0f && conflictModeCount.conflictModeTitleEnded) 
         {
             // Three mode counters advance together: the local mode, the shared green/red table and
             // column 1 of this player's row. Each one wraps on its own when it reaches 4.
