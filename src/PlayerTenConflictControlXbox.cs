@@ -147,7 +147,7 @@ public class PlayerTenConflictControlXbox : MonoBehaviour
         }
 
         //Remove player ten from its cylo when its last life is lost.
-        if (conflictModeCount.cyloPlayerHealth[9] <= 0.0f && ScoreCount.PlayerTenOnScreen
+        if (conflictModeCount.cyloPlayerHealth[9] <= 0.0f && !ScoreCount.PlayerTenOnScreen
             && ScoreCount.PlayerTenLives == 1 && homeCylo != -1)
         {
             ScoreCount.PlayerTenLives = 0;
