@@ -132,6 +132,10 @@ public class PlayerTenConflictCyloFire : MonoBehaviour {
 			}	
 		}
 
+		thisTurretXpos = transform.position.x;
+		thisTurretYpos = transform.position.y;
+		thisTurretZpos = transform.position.z;
+
 		// playerSource[0] is this object's own transform, because GetComponentsInChildren includes
 		// the parent. The target is the first child, so at least one child transform must exist.
 		thisTargetXpos = playerSource[1].gameObject.transform.position.x;
