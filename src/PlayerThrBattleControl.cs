@@ -290,17 +290,17 @@ public class PlayerThrBattleControl : MonoBehaviour
 					ScoreCount.PlayerThrShieldCount[3] -= 1;
 				}
 				
-				// This follows the first branch, so a heal from 95 to 100 passes here too and
-				// spends a second charge in the same tick.
-				if (ScoreCount.PlayerThrHealth > 95.0f)
+				// This runs only when the first branch did not, so a tick spends at most one
+				// charge.
+				else if (ScoreCount.PlayerThrHealth > 95.0f)
 				{
 					ScoreCount.PlayerThrHealth = 100f;
 					healthAbsorberTimer = 2.0f;
 					ScoreCount.PlayerThrShieldCount[3] -= 1;
 				}
 				
-				// This tests only for exactly 0, so a count taken below zero by the double spend
-				// keeps the absorber on.
+				// This tests only for exactly 0; each tick spends at most one charge, so the count
+				// reaches 0 on its way down.
 				if (ScoreCount.PlayerThrShieldCount[3] == 0)
 				{
 					ScoreCount.PlayerThrShieldBool[3] = false;
