@@ -57,7 +57,7 @@ public class PlayerThrBattleControlXbox : MonoBehaviour
 		posXLimit = (windowW / windowH) / (0.5805f) + 0.4f;
 		
 		// for bodge fix and debugging cancelation purposes
-		if (ScoreCount.debugControls == false && !ScoreCount.debugPause && !ScoreCount.battleModeEnded)
+		if (ScoreCount.debugControls == false && !ScoreCount.debugPause && !ScoreCount.battleModeEnded && ScoreCount.PlayerThrOnScreen)
 		{
 			// Moves using the vector read on the previous frame, so stick input takes effect one
 			// frame late.
