@@ -476,8 +476,7 @@ public class PlayerThrBattleFireRight : MonoBehaviour
 								BattleModeCount.playerThrBattleItems [10] = 1;
 								
 								// Only the first press spawns the glow. Later presses skip this
-								// until the static flag is cleared by the energy-out reset near
-								// the end of Update.
+								// until the static flag is cleared when energy runs out.
 								if ( !playerThrHyperglowActive)
 								{
 									playerThrHyperglow = Instantiate (Resources.Load("Prefabs/2D/Weaponry/hyperGlowPlayerThr"), 
@@ -527,6 +526,7 @@ public class PlayerThrBattleFireRight : MonoBehaviour
 							// basic laser.
 							if (ScoreCount.PlayerThrEnergy <= 0)
 							{
+								playerThrHyperglowActive = false;
 								ScoreCount.PlayerThrWeaponBool[10] = false;
 								ScoreCount.PlayerThrWeaponBool[0] = true;
 								ScoreCount.PlayerThrEnergyDrain = false;
@@ -1089,6 +1089,7 @@ public class PlayerThrBattleFireRight : MonoBehaviour
 							}
 							if (ScoreCount.PlayerThrEnergy <= 0)
 							{
+								playerThrHyperglowActive = false;
 								ScoreCount.PlayerThrWeaponBool[10] = false;
 								ScoreCount.PlayerThrWeaponBool[0] = true;
 								ScoreCount.PlayerThrEnergyDrain = false;
