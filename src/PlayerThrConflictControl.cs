@@ -253,7 +253,7 @@ public class PlayerThrConflictControl : MonoBehaviour {
 					ScoreCount.PlayerThrShieldCount [3] -= 1;
 				}
 				
-				if (ScoreCount.PlayerThrHealth > (100.0f - 5.0f)) {
+				else if (ScoreCount.PlayerThrHealth > (100.0f - 5.0f)) {
 					ScoreCount.PlayerThrHealth = 100.0f;
 					healthAbsorberTimer = 2.0f;
 					ScoreCount.PlayerThrShieldCount [3] -= 1;
