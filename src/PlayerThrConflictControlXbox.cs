@@ -146,7 +146,7 @@ public class PlayerThrConflictControlXbox : MonoBehaviour
 		// On the last life the player is cleared from the home base's roster, indexed by column 3
 		// of the count minus one.
 		if(conflictModeCount.cyloPlayerHealth[2] <= 0 
-		   && ScoreCount.PlayerThrOnScreen && ScoreCount.PlayerThrLives == 1 && homeCylo != -1)
+		   && !ScoreCount.PlayerThrOnScreen && ScoreCount.PlayerThrLives == 1 && homeCylo != -1)
 		{
 			ScoreCount.PlayerThrLives = 0;
 
