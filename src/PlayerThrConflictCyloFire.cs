@@ -150,11 +150,11 @@ public class PlayerThrConflictCyloFire : MonoBehaviour
 		// only to mode 3.
 		if(Input.GetButtonDown("YButtonP3") && conflictModeCount.cyloStats[conflictModeCount.cyloPlayerCount[2, 0] - 1, 0] > 0 && conflictModeCount.conflictModeTitleEnded)
 		{
-			// Three counters move together: the local playerMode, the shared display entry [0],
+			// Three counters move together: the local playerMode, the shared display entry [2],
 			// and cyloPlayerCount[2,1]. Each of them wraps from 4 separately below, so all three
 			// must stay in step.
 			playerMode += 1;
-			conflictCyloGreenRed.conflictCyloGreenRedPlayerModes[0] += 1;
+			conflictCyloGreenRed.conflictCyloGreenRedPlayerModes[2] += 1;
 			conflictModeCount.cyloPlayerCount[2,1] += 1;
 			
 			if(playerMode == 4)
@@ -178,8 +178,8 @@ public class PlayerThrConflictCyloFire : MonoBehaviour
 				}
 			}
 			
-			// This wraps entry [2] of conflictCyloGreenRedPlayerModes, while the increment above
-			// touched entry [0]. The two entries are kept separately.
+			// This wraps entry [2] of conflictCyloGreenRedPlayerModes, the entry incremented
+			// above.
 			if(conflictCyloGreenRed.conflictCyloGreenRedPlayerModes[2] == 4)
 			{
 				if(conflictModeCount.cyloPlayerCount[2, 0] == 1 && conflictModeCount.cyloStats[0, 0] > 0)
