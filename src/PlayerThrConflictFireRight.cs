@@ -162,16 +162,6 @@ public class PlayerThrConflictFireRight : MonoBehaviour
 
 
                 }
-                // This test requires the shield to be up, but it sits inside a block that only
-                // runs when the shield is down. As a result, this branch never fires here.
-                if (ScoreCount.PlayerThrWeaponBool[0] && ScoreCount.PlayerThrShieldBool[1] && conflictModeCount.cyloPlayerCount[2, 1] == 3 && conflictModeCount.cyloPlayerCount[2, 0] == 2 && transform.parent.gameObject.name == "PlayerThrConflictShip")
-                {
-                    basicGreenLaserShortRange = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserCircleP3"), new Vector3(rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
-                    EnergyUsage(30f);
-
-
-
-                }
                 // Each power-up slot n has a flag, PlayerThrWeaponBool[n], and an ammo count,
                 // PlayerThrWeaponCount[n]. Firing a slot costs one unit of ammo. When the count
                 // reaches 0, the slot is switched off and the default slot 0 is switched back on.
@@ -549,6 +539,7 @@ public class PlayerThrConflictFireRight : MonoBehaviour
                         // the check just below switch back to slot 0.
                         if (ScoreCount.PlayerThrEnergy <= 0)
                         {
+                            playerThrHyperglowActive = false;
                             ScoreCount.PlayerThrWeaponBool[10] = false;
                             ScoreCount.PlayerThrWeaponBool[0] = true;
                             ScoreCount.PlayerThrEnergyDrain = false;
@@ -684,8 +675,8 @@ public class PlayerThrConflictFireRight : MonoBehaviour
             if (ScoreCount.PlayerThrShieldBool[1])
             {
 
-                // In the shielded section, the default weapon is chosen by ship colour rather than
-                // by mode. It needs more than 30 energy.
+                // In the shielded section, the coloured ships choose the default weapon by ship
+                // colour and need more than 30 energy. The plain ship uses the mega circle by mode.
                 if (ScoreCount.PlayerThrWeaponBool[0] && ScoreCount.PlayerThrEnergy > 30 && transform.parent.gameObject.name == "PlayerThrConflictShipGreen")
                 {
                     basicGreenLaserShortRange = Instantiate(Resources.Load("Prefabs/2D/Weaponry/basicMegaLaserGreenShortRangeP3"), new Vector3(rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
@@ -700,6 +691,13 @@ public class PlayerThrConflictFireRight : MonoBehaviour
                     EnergyUsage(30f);
                     ShieldUsage(3f);
 
+                }
+
+                if (ScoreCount.PlayerThrWeaponBool[0] && conflictModeCount.cyloPlayerCount[2, 1] == 3 && conflictModeCount.cyloPlayerCount[2, 0] == 2 && transform.parent.gameObject.name == "PlayerThrConflictShip")
+                {
+                    basicGreenLaserShortRange = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserCircleP3"), new Vector3(rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
+                    EnergyUsage(30f);
+                    ShieldUsage(3f);
                 }
 
 
@@ -1080,6 +1078,7 @@ public class PlayerThrConflictFireRight : MonoBehaviour
                             ScoreCount.PlayerThrWeaponBool[0] = true;
                             ScoreCount.PlayerThrEnergyDrain = false;
                             ScoreCount.PlayerThrWeaponCount[10] = 0;
+                            playerThrHyperglowActive = false;
 
                         }
                         if (ScoreCount.PlayerThrWeaponCount[10] == 0)
