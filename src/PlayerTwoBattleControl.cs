@@ -257,8 +257,7 @@ public class PlayerTwoBattleControl : MonoBehaviour
 			if (healthAbsorberTimer <= 0)
 			{
 				// Every 2 s heals 5 up to 100 and spends one absorber charge, e.g. 97 becomes 100;
-				// the 95 test after it sees the updated health, so 91 to 95 spends two charges in
-				// one tick.
+				// the 95 test is an else, so 91 to 95 spends one charge in a tick.
 				if (ScoreCount.PlayerTwoHealth <= 95)
 				{
 					ScoreCount.PlayerTwoHealth += 5f;
@@ -266,7 +265,7 @@ public class PlayerTwoBattleControl : MonoBehaviour
 					ScoreCount.PlayerTwoShieldCount[3] -= 1;
 				}
 				
-				if (ScoreCount.PlayerTwoHealth > 95)
+				else if (ScoreCount.PlayerTwoHealth > 95)
 				{
 					ScoreCount.PlayerTwoHealth = 100;
 					healthAbsorberTimer = 2f;
