@@ -393,7 +393,7 @@ public class PlayerTwoBattleFireRight : MonoBehaviour
 							BattleModeCount.playerTwoBattleItems[10] = 1;
 
 							// The glow spawns once per activation. The static flag is cleared only
-							// in the exhaustion checks at the end of Update.
+							// when energy or health is exhausted.
 							if(!playerTwoHyperglowActive)
 							{
 								playerTwoHyperglow = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperGlowPlayerTwo"), new Vector3(playerTwoRightTurretXpos - 0.2f, playerTwoRightTurretYpos, playerTwoRightTurretZpos), Quaternion.Euler(0,0,0)) as GameObject;
@@ -439,6 +439,7 @@ public class PlayerTwoBattleFireRight : MonoBehaviour
 						// check below also sees zero and resets to the basic laser.
 						if(ScoreCount.PlayerTwoEnergy <= 0)
 						{
+							playerTwoHyperglowActive = false;
 							ScoreCount.PlayerTwoWeaponBool[10] = false;
 							ScoreCount.PlayerTwoWeaponBool[0] = true;
 							ScoreCount.PlayerTwoEnergyDrain = false;
@@ -645,7 +646,8 @@ public class PlayerTwoBattleFireRight : MonoBehaviour
 					{
 						if(ScoreCount.PlayerTwoWeaponCount[3] > 0 && ScoreCount.PlayerTwoEnergy > 15)
 						{
-							EnergyUsage(1.5f);
+							EnergyUsage(15f);
+							ShieldUsage(1.5f);
 							// Three flames fan out at -30, 0 and +30 degrees. The outer two are
 							// offset 0.15 units in y and sit 0.4 ahead instead of 0.525.
 							playerTwoFlame = Instantiate(Resources.Load("Prefabs/2D/Weaponry/flamesPlayerTwo"), new Vector3(playerTwoRightTurretXpos + 0.4f, playerTwoRightTurretYpos - 0.15f, playerTwoRightTurretZpos), Quaternion.Euler(0,0,-30f)) as GameObject;
@@ -913,6 +915,7 @@ public class PlayerTwoBattleFireRight : MonoBehaviour
 						}
 						if(ScoreCount.PlayerTwoEnergy <= 0)
 						{
+							playerTwoHyperglowActive = false;
 							ScoreCount.PlayerTwoWeaponBool[10] = false;
 							ScoreCount.PlayerTwoWeaponBool[0] = true;
 							ScoreCount.PlayerTwoEnergyDrain = false;
