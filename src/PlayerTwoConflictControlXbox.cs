@@ -106,9 +106,9 @@ public class PlayerTwoConflictControlXbox : MonoBehaviour {
             transform.position = new Vector3(-20.0f, 1.0f, 1.0f);
         }
 
-        // This runs after the block above in the same frame. That block has already set
-        // PlayerTwoOnScreen to false, so this condition cannot pass in that frame.
-        if (conflictModeCount.cyloPlayerHealth[1] <= 0.0f && ScoreCount.PlayerTwoOnScreen && ScoreCount.PlayerTwoLives == 1 && homeCylo != -1) {
+        // This runs after the block above in the same frame, once that block has set
+        // PlayerTwoOnScreen to false.
+        if (conflictModeCount.cyloPlayerHealth[1] <= 0.0f && !ScoreCount.PlayerTwoOnScreen && ScoreCount.PlayerTwoLives == 1 && homeCylo != -1) {
             ScoreCount.PlayerTwoLives = 0;
             conflictModeCount.cyloPlayersOut[homeCylo, conflictModeCount.cyloPlayerCount[1, 3] - 1] = 0;
 
