@@ -115,7 +115,7 @@ public class PlayerTwoConflictCyloFire : MonoBehaviour
                 // playerMode 1 fires lasers, and 2 launches drones. Reaching 4 wraps back to 1 if
                 // the ship is alive and to 3 if it is not.
                 playerMode++;
-                conflictCyloGreenRed.conflictCyloGreenRedPlayerModes[0]++;//Advances Green or red icons depending if playermode is 4.
+                conflictCyloGreenRed.conflictCyloGreenRedPlayerModes[1]++;//Advances Green or red icons depending if playermode is 4.
                 conflictModeCount.cyloPlayerCount[1, 1]++;//Advances Skip icon if playermode is 4.
                 if (playerMode == 4)//if playerMode becomes 4.  Go back to 1 or 3 depending if the player is alive or not.
                 {
@@ -126,8 +126,8 @@ public class PlayerTwoConflictCyloFire : MonoBehaviour
                     { playerMode = 3; }
                     if (conflictModeCount.cyloPlayerCount[1, 0] == 2 && conflictModeCount.cyloStats[1, 0] <= 0) { playerMode = 3; }
                 }
-                // This wraps the icon counter at index 1, while the line above increments index 0.
-                // The counter at index 1 only resets here when some other code moves it to 4.
+                // This wraps the icon counter at index 1, which the line above increments.
+                // The counter at index 1 resets here when it reaches 4.
                 if (conflictCyloGreenRed.conflictCyloGreenRedPlayerModes[1 ] == 4)//If playermode green red is 4.  Go back to 1 or 3 depending if the player is alive or not.
                 {
                     if (conflictModeCount.cyloPlayerCount[1, 0] == 1 && conflictModeCount.cyloStats[0, 0] > 0)//If player one or two.  If player health.  Sets to 1 if player life is above 0.
