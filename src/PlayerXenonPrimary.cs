@@ -23,6 +23,7 @@ public class PlayerXenonPrimary: MonoBehaviour {
 	private int plNum;
 	private int tmNum;
 	private float teamFireDamage = 20.0f;
+	private bool conflictHitApplied = false;
 	
 	// Screen bounds
 	float windowW;
@@ -30,6 +31,11 @@ public class PlayerXenonPrimary: MonoBehaviour {
 	float posXLimit;
 	
 	void Start () {
+		// Transform Position
+		playerXenonPrimaryXpos = transform.position.x;
+		playerXenonPrimaryYpos = transform.position.y;
+		playerXenonPrimaryZpos = transform.position.z;
+		
 		// GetComponentsInChildren includes this object's own transform as well as its children.
 		// The array is taken before any overlay is added below, so the new overlays are never
 		// scanned by this loop.
@@ -48,8 +54,8 @@ public class PlayerXenonPrimary: MonoBehaviour {
 				// The overlay checks are separate ifs and not an else-chain. One health overlay,
 				// one energy overlay and one shield overlay can all be added to the same shot.
 				if (ScoreCount.PlayerOneHealth < 10.0f) {
-					// The position fields have not been written yet, because Update has not run.
-					// They still hold their default of zero here.
+					// The position fields were written at the top of Start, so they hold the
+					// shot's spawn position here.
 					GameObject PrimWeapPlayerOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(playerXenonPrimaryXpos, playerXenonPrimaryYpos, playerXenonPrimaryZpos), Quaternion.identity) as GameObject;
 					PrimWeapPlayerOne.transform.parent = transform;}
 				if (ScoreCount.PlayerOneHealth < 25.0f && ScoreCount.PlayerOneHealth >= 10.0f) {
@@ -347,6 +353,7 @@ public class PlayerXenonPrimary: MonoBehaviour {
 			if (conflictModeCount.cyloPlayerCount[othSp,0] != tmNum && conflictModeCount.cyloPlayerCount[othSp,1] == 3) { // Colour Cylo Section
 				// Doubled team-fire damage: 20 * 2 = 40 health removed.
 				conflictModeCount.cyloPlayerHealth[othSp] -= (teamFireDamage*2);
+				conflictHitApplied = true;
 				CreateSecondaryProjectiles(plNum);
 				Destroy (gameObject);
 			}
@@ -361,6 +368,7 @@ public class PlayerXenonPrimary: MonoBehaviour {
 				// 4.
 				othSp -= 1;
 				conflictModeCount.cyloStats[othSp,0] -= (teamFireDamage*2);
+				conflictHitApplied = true;
 				CreateSecondaryProjectiles(plNum);
 				Destroy (gameObject);
 			}
@@ -709,10 +717,10 @@ public class PlayerXenonPrimary: MonoBehaviour {
 
 		// Battle Conflict Mode
 		if (ScoreCount.battleConflictModeActive == true) {
-			// Scans every transform under the struck object. A ship with several matching children
-			// can run OtherShipDetermine more than once in one contact.
+			// Scans every transform under the struck object. The scan stops once
+			// OtherShipDetermine has applied a hit, so one contact damages only once.
 			Transform[] battleOthCylo = other.GetComponentsInChildren<Transform>();
-			for (int i=0;i<battleOthCylo.Length;i++) {
+			for (int i=0;i<battleOthCylo.Length && !conflictHitApplied;i++) {
 				// Every check below reads the parent's name or tag, so transforms with no parent
 				// are skipped to avoid a null reference.
 				if (battleOthCylo[i].transform.parent != null) {
