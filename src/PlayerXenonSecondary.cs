@@ -8,8 +8,8 @@ using UnityEngine;
 public class PlayerXenonSecondary : MonoBehaviour {
 	
 	/// <summary>
-	/// Position cached at the start of each Update, before the move, and reused as the spawn point
-	/// for effects and the explosion.
+	/// Position cached in Start and at the start of each Update, before the move, and reused as the
+	/// spawn point for effects and the explosion.
 	/// </summary>
 	float playerXenonSecondaryXpos;
 	float playerXenonSecondaryYpos;
@@ -43,6 +43,9 @@ public class PlayerXenonSecondary : MonoBehaviour {
 	/// last one's plNum and tmNum.
 	/// </summary>
 	void Start(){
+		playerXenonSecondaryXpos = transform.position.x;
+		playerXenonSecondaryYpos = transform.position.y;
+		playerXenonSecondaryZpos = transform.position.z;
 		//Find all children of the gameObject
 		Transform[] allChildren = GetComponentsInChildren<Transform>();
 		// Each player branch below adds one health effect, one energy effect and one shield
@@ -992,8 +995,8 @@ public class PlayerXenonSecondary : MonoBehaviour {
 		}
 		//Conflict
 		if (ScoreCount.battleConflictModeActive == true){
-			// Conflict mode scans every transform under the hit object, so one contact can match
-			// several children and call OtherShipDetermine more than once.
+			// Conflict mode scans every transform under the hit object. The scan stops at the first
+			// faction match, so one contact damages a faction only once.
 			Transform[] allChildren = other.GetComponentsInChildren<Transform>();
 			foreach (Transform child in allChildren){
 				//Check for player ship
@@ -1038,18 +1041,23 @@ public class PlayerXenonSecondary : MonoBehaviour {
 					// rows 0 to 4.
 					if (child.gameObject.transform.parent.gameObject.transform != null && child.gameObject.transform.parent.gameObject.transform.tag == "Cylo" &&  child.gameObject.transform.parent.gameObject.transform.name == "GreenRedCylo"){
 						OtherShipDetermine(41);
+						break;
 					}
 					if (child.gameObject.transform.parent.gameObject.transform != null && child.gameObject.transform.parent.gameObject.transform.tag == "Cylo" &&  child.gameObject.transform.parent.gameObject.transform.name == "BlueVioletCylo"){
 						OtherShipDetermine(42);
+						break;
 					}
 					if (child.gameObject.transform.parent.gameObject.transform != null && child.gameObject.transform.parent.gameObject.transform.tag == "Cylo" &&  child.gameObject.transform.parent.gameObject.transform.name == "DarkCylo"){
 						OtherShipDetermine(43);
+						break;
 					}
 					if (child.gameObject.transform.parent.gameObject.transform != null && child.gameObject.transform.parent.gameObject.transform.tag == "Cylo" &&  child.gameObject.transform.parent.gameObject.transform.name == "WhiteCylo"){
 						OtherShipDetermine(44);
+						break;
 					}
 					if (child.gameObject.transform.parent.gameObject.transform != null && child.gameObject.transform.parent.gameObject.transform.tag == "Cylo" &&  child.gameObject.transform.parent.gameObject.transform.name == "BrownCylo"){
 						OtherShipDetermine(45);
+						break;
 					}
 				}
 			}
