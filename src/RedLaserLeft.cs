@@ -25,8 +25,8 @@ public class RedLaserLeft : MonoBehaviour {
 		redLaserLeftYpos = transform.position.y;
 		redLaserLeftZpos = transform.position.z;
 
-		// Translates the bullet to the left -x axis by a float amount
-		transform.position += -transform.right * redLaserLeftMovement / 6.25f;
+		// Translates the bullet to the left -x axis, the same distance per 1/60 s at any frame rate
+		transform.position += -transform.right * redLaserLeftMovement / 6.25f * Time.deltaTime * 60f;
 		transform.Rotate(0, 0, 0);
 
 		// Updates RESOLUTION
