@@ -161,8 +161,9 @@ public class ShieldScript : MonoBehaviour {
 		// frame's collisions shows on this frame.
 		ChangeForceShieldSprite();
 
-		if((gameObject.transform.parent == null) || (gameObject.transform.parent.transform.parent)) {
+		if((gameObject.transform.parent == null) || (gameObject.transform.parent.transform.parent == null)) {
 			Destroy(gameObject);
+			return;
 		}
 
 		if(gameObject.transform.parent.transform.parent.tag == "Small" ||
@@ -240,7 +241,7 @@ public class ShieldScript : MonoBehaviour {
 	void OnTriggerEnter (Collider other){
 		//BASIC ENEMIES
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small") {
+		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "basic" && other.gameObject.tag == "playerOne")
 			{
 				Destroy(other.gameObject);
@@ -292,7 +293,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//ACUTE ENEMIES
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small") {
+		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "acute" && other.gameObject.tag == "playerOne")
 			{
 				Destroy(other.gameObject);
@@ -339,7 +340,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//SHARDS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small") {
+		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "shard" && other.gameObject.tag == "playerOne")
 			{
 				Destroy(other.gameObject);
@@ -385,7 +386,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//FLAMES
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small") {
+		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "flames" && other.gameObject.tag == "playerOne")
 			{
 				Destroy(other.gameObject);
@@ -429,7 +430,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//GAMMAS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small") {
+		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "gamma" && other.gameObject.tag == "playerOne")
 			{
 				// A gamma hit removes any shield with 1000 points or fewer at once. The gamma
@@ -471,7 +472,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//XENONS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small") {
+		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "xenonOne" && other.gameObject.tag == "playerOne")
 			{
 				// The four diagonal split projectiles are spawned before the xenon shot and the
@@ -524,7 +525,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//XENONS2
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small") {
+		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "xenonTwo" && other.gameObject.tag == "playerOne")
 			{
 				Destroy(other.gameObject);
@@ -570,7 +571,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//HOMINGS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small") {
+		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "homing" && other.gameObject.tag == "playerOne")
 			{
 				Destroy(other.gameObject);
@@ -614,7 +615,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//HYDROS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small") {
+		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "hydroOne" && other.gameObject.tag == "playerOne")
 			{
 				Destroy(other.gameObject);
@@ -658,7 +659,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//MICRONOVAS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small") {
+		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "micronova" && other.gameObject.tag == "playerOne")
 			{
 				// Damage falls off linearly with the distance from player one, measured at the
@@ -703,7 +704,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//HYPERNOVAS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small") {
+		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "hyperNova" && other.gameObject.tag == "playerOne")
 			{
 				// Uses the same falloff as the micronova with a base of 200. At d = 5 this removes
@@ -745,7 +746,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//HYPERGLOWS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small") {
+		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "hyperGlow" && other.gameObject.tag == "playerOne")
 			{
 				// A hyperglow removes 30 points, and any shield at 30 or fewer is removed at once,
@@ -787,7 +788,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//KAMIKNOVAS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small") {
+		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "kamiknova" && other.gameObject.tag == "playerOne")
 			{
 				// Uses the same falloff with a base of 500. At d = 10 this removes 250 points,
@@ -829,7 +830,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//KAMIKGLOWS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small") {
+		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "kamikGlow" && other.gameObject.tag == "playerOne")
 			{
 				// A kamikglow removes 75 points. Any shield at 75 or below is removed immediately,
@@ -871,7 +872,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//BURSTS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small") {
+		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "bursts" && other.gameObject.tag == "playerOne")
 			{
 				Destroy(other.gameObject);
