@@ -19,7 +19,7 @@ public class ShieldScriptMega : MonoBehaviour {
     public Sprite forceShieldMegaHealth100, forceShieldMegaHealth75, forceShieldMegaHealth50, forceShieldMegaHealth25;
 
     //Shield Sprite Selector
-    static SpriteRenderer forceShieldSelector;
+    SpriteRenderer forceShieldSelector;
 
 	//Shield Timers
 	private int shieldRotation = 1;
@@ -209,7 +209,7 @@ public class ShieldScriptMega : MonoBehaviour {
                 if (forceShieldHealth == 1) { forceShieldHealth = 0; Destroy(this.gameObject); Destroy(this.gameObject); shieldScoreMultiplier = 1.0f; }
             }
 
-            if (other.transform.parent != null && other.transform.parent.gameObject.tag == "basic" && other.gameObject.tag == "playerFor")
+            else if (other.transform.parent != null && other.transform.parent.gameObject.tag == "basic" && other.gameObject.tag == "playerFor")
             {
                 Destroy(other.gameObject);
                 if (forceShieldHealth > 3) { forceShieldHealth -= 3; print("Shield Health: " + forceShieldHealth); }
@@ -478,7 +478,7 @@ public class ShieldScriptMega : MonoBehaviour {
             {
                 // Damage uses the distance to the firing player computed in Update, and the nova
                 // projectile is not destroyed here.
-                if (forceShieldHealth > 1) { forceShieldHealth -= ((int)((20 - saPlayerOneDistance) / 20) * 100); }
+                if (forceShieldHealth > 1) { forceShieldHealth -= Mathf.Max(0, (int)((20 - saPlayerOneDistance) / 20 * 100)); }
                 if (forceShieldHealth <= 1) { forceShieldHealth = 0; Destroy(this.gameObject); Destroy(this.gameObject); }
             }
 
@@ -486,7 +486,7 @@ public class ShieldScriptMega : MonoBehaviour {
 
             if (other.transform.parent != null && other.transform.parent.gameObject.tag == "micronova" && other.gameObject.tag == "playerTwo")
             {
-                if (forceShieldHealth > 1) { forceShieldHealth -= ((int)((20 - saPlayerTwoDistance) / 20) * 100); }
+                if (forceShieldHealth > 1) { forceShieldHealth -= Mathf.Max(0, (int)((20 - saPlayerTwoDistance) / 20 * 100)); }
                 if (forceShieldHealth <= 1) { forceShieldHealth = 0; Destroy(this.gameObject); Destroy(this.gameObject); }
             }
 
@@ -494,7 +494,7 @@ public class ShieldScriptMega : MonoBehaviour {
 
             if (other.transform.parent != null && other.transform.parent.gameObject.tag == "micronova" && other.gameObject.tag == "playerThr")
             {
-                if (forceShieldHealth > 1) { forceShieldHealth -= ((int)((20 - saPlayerThrDistance) / 20) * 100); }
+                if (forceShieldHealth > 1) { forceShieldHealth -= Mathf.Max(0, (int)((20 - saPlayerThrDistance) / 20 * 100)); }
                 if (forceShieldHealth <= 1) { forceShieldHealth = 0; Destroy(this.gameObject); Destroy(this.gameObject); }
             }
 
@@ -502,7 +502,7 @@ public class ShieldScriptMega : MonoBehaviour {
 
             if (other.transform.parent != null && other.transform.parent.gameObject.tag == "micronova" && other.gameObject.tag == "playerFor")
             {
-                if (forceShieldHealth > 1) { forceShieldHealth -= ((int)((20 - saPlayerForDistance) / 20) * 100); }
+                if (forceShieldHealth > 1) { forceShieldHealth -= Mathf.Max(0, (int)((20 - saPlayerForDistance) / 20 * 100)); }
                 if (forceShieldHealth <= 1) { forceShieldHealth = 0; Destroy(this.gameObject); Destroy(this.gameObject); }
             }
 
@@ -510,25 +510,25 @@ public class ShieldScriptMega : MonoBehaviour {
 
             if (other.transform.parent != null && other.transform.parent.gameObject.tag == "hyperNova" && other.gameObject.tag == "playerOne")
             {
-                if (forceShieldHealth > 1) { forceShieldHealth -= ((int)((20 - saPlayerOneDistance) / 20) * 200); }
+                if (forceShieldHealth > 1) { forceShieldHealth -= Mathf.Max(0, (int)((20 - saPlayerOneDistance) / 20 * 200)); }
                 if (forceShieldHealth <= 1) { forceShieldHealth = 0; Destroy(this.gameObject); Destroy(this.gameObject); }
             }
 
             if (other.transform.parent != null && other.transform.parent.gameObject.tag == "hyperNova" && other.gameObject.tag == "playerTwo")
             {
-                if (forceShieldHealth > 1) { forceShieldHealth -= ((int)((20 - saPlayerTwoDistance) / 20) * 200); }
+                if (forceShieldHealth > 1) { forceShieldHealth -= Mathf.Max(0, (int)((20 - saPlayerTwoDistance) / 20 * 200)); }
                 if (forceShieldHealth <= 1) { forceShieldHealth = 0; Destroy(this.gameObject); Destroy(this.gameObject); }
             }
 
             if (other.transform.parent != null && other.transform.parent.gameObject.tag == "hyperNova" && other.gameObject.tag == "playerThr")
             {
-                if (forceShieldHealth > 1) { forceShieldHealth -= ((int)((20 - saPlayerThrDistance) / 20) * 200); }
+                if (forceShieldHealth > 1) { forceShieldHealth -= Mathf.Max(0, (int)((20 - saPlayerThrDistance) / 20 * 200)); }
                 if (forceShieldHealth <= 1) { forceShieldHealth = 0; Destroy(this.gameObject); Destroy(this.gameObject); }
             }
 
             if (other.transform.parent != null && other.transform.parent.gameObject.tag == "hyperNova" && other.gameObject.tag == "playerFor")
             {
-                if (forceShieldHealth > 1) { forceShieldHealth -= ((int)((20 - saPlayerForDistance) / 20) * 200); }
+                if (forceShieldHealth > 1) { forceShieldHealth -= Mathf.Max(0, (int)((20 - saPlayerForDistance) / 20 * 200)); }
                 if (forceShieldHealth <= 1) { forceShieldHealth = 0; Destroy(this.gameObject); Destroy(this.gameObject); }
             }
 
@@ -564,25 +564,25 @@ public class ShieldScriptMega : MonoBehaviour {
 
             if (other.transform.parent != null && other.transform.parent.gameObject.tag == "kamiknova" && other.gameObject.tag == "playerOne")
             {
-                if (forceShieldHealth > 1) { forceShieldHealth -= ((int)((20 - saPlayerOneDistance) / 20) * 500); }
+                if (forceShieldHealth > 1) { forceShieldHealth -= Mathf.Max(0, (int)((20 - saPlayerOneDistance) / 20 * 500)); }
                 if (forceShieldHealth <= 1) { forceShieldHealth = 0; Destroy(this.gameObject); Destroy(this.gameObject); }
             }
 
             if (other.transform.parent != null && other.transform.parent.gameObject.tag == "kamiknova" && other.gameObject.tag == "playerTwo")
             {
-                if (forceShieldHealth > 1) { forceShieldHealth -= ((int)((20 - saPlayerTwoDistance) / 20) * 500); }
+                if (forceShieldHealth > 1) { forceShieldHealth -= Mathf.Max(0, (int)((20 - saPlayerTwoDistance) / 20 * 500)); }
                 if (forceShieldHealth <= 1) { forceShieldHealth = 0; Destroy(this.gameObject); Destroy(this.gameObject); }
             }
 
             if (other.transform.parent != null && other.transform.parent.gameObject.tag == "kamiknova" && other.gameObject.tag == "playerThr")
             {
-                if (forceShieldHealth > 1) { forceShieldHealth -= ((int)((20 - saPlayerThrDistance) / 20) * 500); }
+                if (forceShieldHealth > 1) { forceShieldHealth -= Mathf.Max(0, (int)((20 - saPlayerThrDistance) / 20 * 500)); }
                 if (forceShieldHealth <= 1) { forceShieldHealth = 0; Destroy(this.gameObject); Destroy(this.gameObject); }
             }
 
             if (other.transform.parent != null && other.transform.parent.gameObject.tag == "kamiknova" && other.gameObject.tag == "playerFor")
             {
-                if (forceShieldHealth > 1) { forceShieldHealth -= ((int)((20 - saPlayerForDistance) / 20) * 500); }
+                if (forceShieldHealth > 1) { forceShieldHealth -= Mathf.Max(0, (int)((20 - saPlayerForDistance) / 20 * 500)); }
                 if (forceShieldHealth <= 1) { forceShieldHealth = 0; Destroy(this.gameObject); Destroy(this.gameObject); }
             }
 
