@@ -9,12 +9,14 @@ public class StarSpawn : MonoBehaviour {
     public GameObject whiteStar, shootingStarOne, shootingStarTwo, shootingStarThree, shootingStarFour;
     public int i, twoDthreeD = 3;
     float nextStarSpawn;
+    float shootingStarInterval;
     public float nextShootingStar, starSpawnPeriod = 10f, shootingstarSpawnPeriod = 5f;
     public int starXpos, starYpos, starZpos, shootingStarLeftAXpos, shootingStarTopAYpos, shootingStarRightAXpos, shootingStarBottomAYpos, shootingStarAZpos;
 
 	// Use this for initialization
 	void Start ()
     {
+        shootingStarInterval = shootingstarSpawnPeriod;
         // 50 passes; the sprite mode places three stars per pass, at depths 100, 80 and 60, giving
         // 150.
         for(i = 0; i < 50; i++)
@@ -48,12 +50,16 @@ public class StarSpawn : MonoBehaviour {
 
     void StarMaker()
     {
-        // StarMaker spawns a star on every call, so starSpawnPeriod only gates the log message,
-        // not spawning.
+        // StarMaker spawns a star only once starSpawnPeriod has run down; each spawn rerolls the
+        // period.
         starSpawnPeriod -= Time.deltaTime;
         if (starSpawnPeriod <= 0)
         {
             print("Star Spawn");
+        }
+        if (starSpawnPeriod > 0)
+        {
+            return;
         }
         // New stars start at X 500..532, right of the initial field, and drift left into view.
         starXpos = Random.Range(500, 533);
@@ -78,8 +84,8 @@ public class StarSpawn : MonoBehaviour {
     void ShootingStarMaker()
     {
         shootingstarSpawnPeriod -= Time.deltaTime;
-        // The timer is never reset here, so once it reaches zero a burst of four spawns every
-        // frame.
+        // Once the timer reaches zero a burst of four spawns and the timer restarts at its
+        // initial period.
         if (twoDthreeD == 3 && shootingstarSpawnPeriod <= 0)
         {
             // Fills the corner coordinates read by the four Instantiate calls, so it must run
@@ -99,6 +105,10 @@ public class StarSpawn : MonoBehaviour {
             shootingStarTwo = Instantiate(Resources.Load("Prefabs/Background/ShootingStarSprite"), new Vector3(shootingStarRightAXpos, shootingStarBottomAYpos, shootingStarAZpos), Quaternion.identity) as GameObject;
             shootingStarThree = Instantiate(Resources.Load("Prefabs/Background/ShootingStarSprite"), new Vector3(shootingStarLeftAXpos, shootingStarBottomAYpos, shootingStarAZpos), Quaternion.identity) as GameObject;
             shootingStarFour = Instantiate(Resources.Load("Prefabs/Background/ShootingStarSprite"), new Vector3(shootingStarRightAXpos, shootingStarTopAYpos, shootingStarAZpos), Quaternion.identity) as GameObject;
+        }
+        if (shootingstarSpawnPeriod <= 0)
+        {
+            shootingstarSpawnPeriod = shootingStarInterval;
         }
     }
 
