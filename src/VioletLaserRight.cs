@@ -549,7 +549,7 @@ public class VioletLaserRight : MonoBehaviour
 					 // not stop the loop, so a target with two transforms named "collider" and
 					 // tagged for the same player loses 10 from one contact. Health is not clamped
 					 // here.
-					 if(tr.gameObject.transform.parent.gameObject.transform != null){
+					 if(tr.transform.parent != null){
 					
 						if(tr.transform.gameObject.tag == "playerTwo" && tr.transform.gameObject.name == "collider"){
 							ScoreCount.PlayerTwoHealth = ScoreCount.PlayerTwoHealth-5;
