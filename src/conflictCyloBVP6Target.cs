@@ -24,7 +24,7 @@ public class conflictCyloBVP6Target : MonoBehaviour {
     private void ChangeTargetSprite()
     {
         // Modes outside 1 to 3 leave the current sprite unchanged.
-        if (conflictCyloBlueViolet.conflictCyloBlueVioletPlayerModes[0] == 1) { targetSprite.sprite = targetActive; }
-        if ((conflictCyloBlueViolet.conflictCyloBlueVioletPlayerModes[0] == 2) || (conflictCyloBlueViolet.conflictCyloBlueVioletPlayerModes[0] == 3)) { targetSprite.sprite = targetInactive; }
+        if (conflictModeCount.cyloPlayerCount[5, 1] == 1) { targetSprite.sprite = targetActive; }
+        if ((conflictModeCount.cyloPlayerCount[5, 1] == 2) || (conflictModeCount.cyloPlayerCount[5, 1] == 3)) { targetSprite.sprite = targetInactive; }
     }
 }
