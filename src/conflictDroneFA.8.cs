@@ -211,10 +211,10 @@ public partial class conflictDroneFA : MonoBehaviour {
 			// ssMoveDir 1 starts the loop half a turn around.
 			ssAngle += 180f;
 		}
-		float ssXTmp = novaRadius * Mathf.Cos (ssAngle) + novaCenterXpos;
+		float ssXTmp = novaRadius * Mathf.Cos (ssAngle * Mathf.Deg2Rad) + novaCenterXpos;
 		// y runs at half the radius and twice the frequency of x, which traces a figure-eight
 		// around the centre.
-		float ssYTmp = novaRadius / 2f * Mathf.Cos (ssAngle * 2f + 90f) + novaCenterYpos;
+		float ssYTmp = novaRadius / 2f * Mathf.Cos ((ssAngle * 2f + 90f) * Mathf.Deg2Rad) + novaCenterYpos;
 		transform.position = new Vector3 (ssXTmp, ssYTmp, ssZpos);
 		// When the timer ends, the drone goes back to chasing for at least 2 s.
 		if (changeMovementStyle <= 0) {
