@@ -449,18 +449,16 @@ public partial class conflictDroneFS : MonoBehaviour {
         // is still selected and has points left.
         if (plNum == 1 && ScoreCount.PlayerOneShieldCount[0] > 0 && ScoreCount.PlayerOneShieldBool[0])
         {
-            // The two checks run one after the other on the same count, so the second one sees the
-            // reduced value. A count of 7 gives +5, leaves 2, then adds those 2 and clears the
-            // shield, for +7 in total. A count of 5 gives +5, leaves 0, then adds 0 and clears the
-            // shield selection.
-            if (ScoreCount.PlayerOneShieldCount[0] >= 5)
+            // Only one of the two checks runs per drone. A count of 7 gives +5 and leaves 2 for
+            // the next drone. A count of 5 gives +5, and the shield is cleared.
+            if (ScoreCount.PlayerOneShieldCount[0] > 5)
             {
                 droneFSHealth += 5;
                 ScoreCount.PlayerOneShieldCount[0] -= 5;
             }
-            // Any remainder below five is moved into health. The count is then zeroed and the
+            // A count of five or below is moved into health. The count is then zeroed and the
             // selection dropped, so this player's next drone gets no shield points.
-            if (ScoreCount.PlayerOneShieldCount[0] < 5)
+            else if (ScoreCount.PlayerOneShieldCount[0] <= 5)
             {
                 droneFSHealth += ScoreCount.PlayerOneShieldCount[0];
                 ScoreCount.PlayerOneShieldCount[0] = 0;
@@ -470,12 +468,12 @@ public partial class conflictDroneFS : MonoBehaviour {
 
         if (plNum == 2 && ScoreCount.PlayerTwoShieldCount[0] > 0 && ScoreCount.PlayerTwoShieldBool[0])
         {
-            if (ScoreCount.PlayerTwoShieldCount[0] >= 5)
+            if (ScoreCount.PlayerTwoShieldCount[0] > 5)
             {
                 droneFSHealth += 5;
                 ScoreCount.PlayerTwoShieldCount[0] -= 5;
             }
-            if (ScoreCount.PlayerTwoShieldCount[0] < 5)
+            else if (ScoreCount.PlayerTwoShieldCount[0] <= 5)
             {
                 droneFSHealth += ScoreCount.PlayerTwoShieldCount[0];
                 ScoreCount.PlayerTwoShieldCount[0] = 0;
@@ -485,12 +483,12 @@ public partial class conflictDroneFS : MonoBehaviour {
 
         if (plNum == 3 && ScoreCount.PlayerThrShieldCount[0] > 0 && ScoreCount.PlayerThrShieldBool[0])
         {
-            if (ScoreCount.PlayerThrShieldCount[0] >= 5)
+            if (ScoreCount.PlayerThrShieldCount[0] > 5)
             {
                 droneFSHealth += 5;
                 ScoreCount.PlayerThrShieldCount[0] -= 5;
             }
-            if (ScoreCount.PlayerThrShieldCount[0] < 5)
+            else if (ScoreCount.PlayerThrShieldCount[0] <= 5)
             {
                 droneFSHealth += ScoreCount.PlayerThrShieldCount[0];
                 ScoreCount.PlayerThrShieldCount[0] = 0;
@@ -500,12 +498,12 @@ public partial class conflictDroneFS : MonoBehaviour {
 
         if (plNum == 4 && ScoreCount.PlayerForShieldCount[0] > 0 && ScoreCount.PlayerForShieldBool[0])
         {
-            if (ScoreCount.PlayerForShieldCount[0] >= 5)
+            if (ScoreCount.PlayerForShieldCount[0] > 5)
             {
                 droneFSHealth += 5;
                 ScoreCount.PlayerForShieldCount[0] -= 5;
             }
-            if (ScoreCount.PlayerForShieldCount[0] < 5)
+            else if (ScoreCount.PlayerForShieldCount[0] <= 5)
             {
                 droneFSHealth += ScoreCount.PlayerForShieldCount[0];
                 ScoreCount.PlayerForShieldCount[0] = 0;
@@ -515,12 +513,12 @@ public partial class conflictDroneFS : MonoBehaviour {
 
         if (plNum == 5 && ScoreCount.PlayerFivShieldCount[0] > 0 && ScoreCount.PlayerFivShieldBool[0])
         {
-            if (ScoreCount.PlayerFivShieldCount[0] >= 5)
+            if (ScoreCount.PlayerFivShieldCount[0] > 5)
             {
                 droneFSHealth += 5;
                 ScoreCount.PlayerFivShieldCount[0] -= 5;
             }
-            if (ScoreCount.PlayerFivShieldCount[0] < 5)
+            else if (ScoreCount.PlayerFivShieldCount[0] <= 5)
             {
                 droneFSHealth += ScoreCount.PlayerFivShieldCount[0];
                 ScoreCount.PlayerFivShieldCount[0] = 0;
@@ -530,12 +528,12 @@ public partial class conflictDroneFS : MonoBehaviour {
 
         if (plNum == 6 && ScoreCount.PlayerSixShieldCount[0] > 0 && ScoreCount.PlayerSixShieldBool[0])
         {
-            if (ScoreCount.PlayerSixShieldCount[0] >= 5)
+            if (ScoreCount.PlayerSixShieldCount[0] > 5)
             {
                 droneFSHealth += 5;
                 ScoreCount.PlayerSixShieldCount[0] -= 5;
             }
-            if (ScoreCount.PlayerSixShieldCount[0] < 5)
+            else if (ScoreCount.PlayerSixShieldCount[0] <= 5)
             {
                 droneFSHealth += ScoreCount.PlayerSixShieldCount[0];
                 ScoreCount.PlayerSixShieldCount[0] = 0;
@@ -545,12 +543,12 @@ public partial class conflictDroneFS : MonoBehaviour {
 
         if (plNum == 7 && ScoreCount.PlayerSevShieldCount[0] > 0 && ScoreCount.PlayerSevShieldBool[0])
         {
-            if (ScoreCount.PlayerSevShieldCount[0] >= 5)
+            if (ScoreCount.PlayerSevShieldCount[0] > 5)
             {
                 droneFSHealth += 5;
                 ScoreCount.PlayerSevShieldCount[0] -= 5;
             }
-            if (ScoreCount.PlayerSevShieldCount[0] < 5)
+            else if (ScoreCount.PlayerSevShieldCount[0] <= 5)
             {
                 droneFSHealth += ScoreCount.PlayerSevShieldCount[0];
                 ScoreCount.PlayerSevShieldCount[0] = 0;
@@ -560,12 +558,12 @@ public partial class conflictDroneFS : MonoBehaviour {
 
         if (plNum == 8 && ScoreCount.PlayerEigShieldCount[0] > 0 && ScoreCount.PlayerEigShieldBool[0])
         {
-            if (ScoreCount.PlayerEigShieldCount[0] >= 5)
+            if (ScoreCount.PlayerEigShieldCount[0] > 5)
             {
                 droneFSHealth += 5;
                 ScoreCount.PlayerEigShieldCount[0] -= 5;
             }
-            if (ScoreCount.PlayerEigShieldCount[0] < 5)
+            else if (ScoreCount.PlayerEigShieldCount[0] <= 5)
             {
                 droneFSHealth += ScoreCount.PlayerEigShieldCount[0];
                 ScoreCount.PlayerEigShieldCount[0] = 0;
@@ -575,12 +573,12 @@ public partial class conflictDroneFS : MonoBehaviour {
 
         if (plNum == 9 && ScoreCount.PlayerNinShieldCount[0] > 0 && ScoreCount.PlayerNinShieldBool[0])
         {
-            if (ScoreCount.PlayerNinShieldCount[0] >= 5)
+            if (ScoreCount.PlayerNinShieldCount[0] > 5)
             {
                 droneFSHealth += 5;
                 ScoreCount.PlayerNinShieldCount[0] -= 5;
             }
-            if (ScoreCount.PlayerNinShieldCount[0] < 5)
+            else if (ScoreCount.PlayerNinShieldCount[0] <= 5)
             {
                 droneFSHealth += ScoreCount.PlayerNinShieldCount[0];
                 ScoreCount.PlayerNinShieldCount[0] = 0;
@@ -590,12 +588,12 @@ public partial class conflictDroneFS : MonoBehaviour {
 
         if (plNum == 10 && ScoreCount.PlayerTenShieldCount[0] > 0 && ScoreCount.PlayerTenShieldBool[0])
         {
-            if (ScoreCount.PlayerTenShieldCount[0] >= 5)
+            if (ScoreCount.PlayerTenShieldCount[0] > 5)
             {
                 droneFSHealth += 5;
                 ScoreCount.PlayerTenShieldCount[0] -= 5;
             }
-            if (ScoreCount.PlayerTenShieldCount[0] < 5)
+            else if (ScoreCount.PlayerTenShieldCount[0] <= 5)
             {
                 droneFSHealth += ScoreCount.PlayerTenShieldCount[0];
                 ScoreCount.PlayerTenShieldCount[0] = 0;
