@@ -397,7 +397,7 @@ private void FireLeft() {
             }
             if ( plNum == 10 ) {
                 for ( int i = 0; i < 5; i++ ) {
-                    GameObject bulletClone = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricyPlayerTen"), new Vector3(ssXpos-0.2f, ssYpos, ssZpos), Quaternion.Euler(0, 0, 180)) as GameObject;
+                    GameObject bulletClone = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerTen"), new Vector3(ssXpos-0.2f, ssYpos, ssZpos), Quaternion.Euler(0, 0, 180)) as GameObject;
                 }
                 nextFirePeriod = ssFireRate;
             }
