@@ -4,11 +4,11 @@ public partial class conflictDroneSA : MonoBehaviour
 {
     void StruckByBasicLaser(Collider other, int damage, int disintegrate)
     {
-        // After this subtraction, line 12 tests the remaining health against the same damage. For
+        // After this subtraction, line 12 tests the remaining health against zero. For
         // example, health 10 and damage 4 leaves 6, which survives; health 7 and damage 4 leaves
-        // 3, which is at most 4 and kills the drone.
-        if (droneSAHealth > damage) { droneSAHealth -= damage; }
-        if (droneSAHealth <= damage)
+        // 3, which also survives; health 4 and damage 4 leaves 0 and kills the drone.
+        if (droneSAHealth > 0) { droneSAHealth -= damage; }
+        if (droneSAHealth <= 0)
         {
             droneSAHealth = 0;
             GameObject go = (GameObject)Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/largeExplosionHot"), new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity);
@@ -192,10 +192,10 @@ public partial class conflictDroneSA : MonoBehaviour
         float theta = 360 - theta_scale;
         // A 180 offset places drones with opposite ssMoveDir on opposite phases of the loop.
         if (ssMoveDir == 1) { theta += 180; }
-        float x = novaRadius * Mathf.Cos(theta) + novaCenterXpos;
+        float x = novaRadius * Mathf.Cos(theta * Mathf.Deg2Rad) + novaCenterXpos;
         // Y uses twice the angle at half the radius, so it traces a vertical cycle twice for each
         // horizontal one.
-        float y = (novaRadius / 2) * Mathf.Cos(theta*2 + 90) + novaCenterYpos;
+        float y = (novaRadius / 2) * Mathf.Cos((theta*2 + 90) * Mathf.Deg2Rad) + novaCenterYpos;
         transform.position = new Vector3(x, y, ssZpos);
 
         if (changeMovementStyle <= 0) { changeNotMovementStyle = 2.0f; saMovementStyle = 21; }
@@ -209,10 +209,10 @@ public partial class conflictDroneSA : MonoBehaviour
         {
             float theta_scale = (changeMovementStyle*100);
             float theta = 360 - theta_scale;
-            ssXpos = novaRadius * 2 * Mathf.Cos(theta) + novaCenterXpos;
+            ssXpos = novaRadius * 2 * Mathf.Cos(theta * Mathf.Deg2Rad) + novaCenterXpos;
             // The orbit uses double the captured radius, so shrinking novaRadius by 1/8 per second
             // tightens the path by 0.25 units per second.
-            ssYpos = novaRadius * 2 * Mathf.Cos(theta + 90) + novaCenterYpos;
+            ssYpos = novaRadius * 2 * Mathf.Cos((theta + 90) * Mathf.Deg2Rad) + novaCenterYpos;
             transform.position = new Vector3(ssXpos, ssYpos, ssZpos);
             novaRadius -= (Time.deltaTime/8);
 
