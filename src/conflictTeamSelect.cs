@@ -581,7 +581,7 @@ public class conflictTeamSelect : MonoBehaviour
 			}
 			// Reaching 0 from below means the player left blue. Their blue slot is freed with -1,
 			// the blue selector, using the rank they still hold.
-			if (plOneTm == 0)
+			if (plOneTm == 0 && BlueCyloTeamRanks[plOneTmRank - 1] == 1)
 			{
 				CyloTmRankRemove(1, plOneTm, plOneTmRank, -1);
 			}
@@ -608,7 +608,7 @@ public class conflictTeamSelect : MonoBehaviour
 			{
 				GreenCyloTeam[1] = 0;
 			}
-			if (plTwoTm == 0)
+			if (plTwoTm == 0 && BlueCyloTeamRanks[plTwoTmRank - 1] == 2)
 			{
 				CyloTmRankRemove(2, plTwoTm, plTwoTmRank, -1);
 			}
@@ -633,7 +633,7 @@ public class conflictTeamSelect : MonoBehaviour
 			{
 				GreenCyloTeam[2] = 0;
 			}
-			if (plThrTm == 0)
+			if (plThrTm == 0 && BlueCyloTeamRanks[plThrTmRank - 1] == 3)
 			{
 				CyloTmRankRemove(3, plThrTm, plThrTmRank, -1);
 			}
@@ -658,7 +658,7 @@ public class conflictTeamSelect : MonoBehaviour
 			{
 				GreenCyloTeam[3] = 0;
 			}
-			if (plForTm == 0)
+			if (plForTm == 0 && BlueCyloTeamRanks[plForTmRank - 1] == 4)
 			{
 				CyloTmRankRemove(4, plForTm, plForTmRank, -1);
 			}
@@ -683,7 +683,7 @@ public class conflictTeamSelect : MonoBehaviour
 			{
 				GreenCyloTeam[4] = 0;
 			}
-			if (plFivTm == 0)
+			if (plFivTm == 0 && BlueCyloTeamRanks[plFivTmRank - 1] == 5)
 			{
 				CyloTmRankRemove(5, plFivTm, plFivTmRank, -1);
 			}
@@ -708,7 +708,7 @@ public class conflictTeamSelect : MonoBehaviour
 			{
 				GreenCyloTeam[5] = 0;
 			}
-			if (plSixTm == 0)
+			if (plSixTm == 0 && BlueCyloTeamRanks[plSixTmRank - 1] == 6)
 			{
 				CyloTmRankRemove(6, plSixTm, plSixTmRank, -1);
 			}
@@ -733,7 +733,7 @@ public class conflictTeamSelect : MonoBehaviour
 			{
 				GreenCyloTeam[6] = 0;
 			}
-			if (plSevTm == 0)
+			if (plSevTm == 0 && BlueCyloTeamRanks[plSevTmRank - 1] == 7)
 			{
 				CyloTmRankRemove(7, plSevTm, plSevTmRank, -1);
 			}
@@ -758,7 +758,7 @@ public class conflictTeamSelect : MonoBehaviour
 			{
 				GreenCyloTeam[7] = 0;
 			}
-			if (plEigTm == 0)
+			if (plEigTm == 0 && BlueCyloTeamRanks[plEigTmRank - 1] == 8)
 			{
 				CyloTmRankRemove(8, plEigTm, plEigTmRank, -1);
 			}
@@ -783,7 +783,7 @@ public class conflictTeamSelect : MonoBehaviour
 			{
 				GreenCyloTeam[8] = 0;
 			}
-			if (plNinTm == 0)
+			if (plNinTm == 0 && BlueCyloTeamRanks[plNinTmRank - 1] == 9)
 			{
 				CyloTmRankRemove(9, plNinTm, plNinTmRank, -1);
 			}
@@ -808,7 +808,7 @@ public class conflictTeamSelect : MonoBehaviour
 			{
 				GreenCyloTeam[9] = 0;
 			}
-			if (plTenTm == 0)
+			if (plTenTm == 0 && BlueCyloTeamRanks[plTenTmRank - 1] == 10)
 			{
 				CyloTmRankRemove(10, plTenTm, plTenTmRank, -1);
 			}
@@ -840,7 +840,7 @@ public class conflictTeamSelect : MonoBehaviour
 			}
 			// Reaching 0 from above means the player left green, so their green slot is freed with
 			// the selector 1.
-			if (plOneTm == 0)
+			if (plOneTm == 0 && GreenCyloTeamRanks[plOneTmRank - 1] == 1)
 			{
 				CyloTmRankRemove(1, plOneTm, plOneTmRank, 1);
 			}
@@ -865,7 +865,7 @@ public class conflictTeamSelect : MonoBehaviour
 			{
 				BlueCyloTeam[1] = 0;
 			}
-			if (plTwoTm == 0)
+			if (plTwoTm == 0 && GreenCyloTeamRanks[plTwoTmRank - 1] == 2)
 			{
 				CyloTmRankRemove(2, plTwoTm, plTwoTmRank, 1);
 			}
@@ -890,7 +890,7 @@ public class conflictTeamSelect : MonoBehaviour
 			{
 				BlueCyloTeam[2] = 0;
 			}
-			if (plThrTm == 0)
+			if (plThrTm == 0 && GreenCyloTeamRanks[plThrTmRank - 1] == 3)
 			{
 				CyloTmRankRemove(3, plThrTm, plThrTmRank, 1);
 			}
@@ -915,7 +915,7 @@ public class conflictTeamSelect : MonoBehaviour
 			{
 				BlueCyloTeam[3] = 0;
 			}
-			if (plForTm == 0)
+			if (plForTm == 0 && GreenCyloTeamRanks[plForTmRank - 1] == 4)
 			{
 				CyloTmRankRemove(4, plForTm, plForTmRank, 1);
 			}
@@ -940,7 +940,7 @@ public class conflictTeamSelect : MonoBehaviour
 			{
 				BlueCyloTeam[4] = 0;
 			}
-			if (plFivTm == 0)
+			if (plFivTm == 0 && GreenCyloTeamRanks[plFivTmRank - 1] == 5)
 			{
 				CyloTmRankRemove(5, plFivTm, plFivTmRank, 1);
 			}
@@ -965,7 +965,7 @@ public class conflictTeamSelect : MonoBehaviour
 			{
 				BlueCyloTeam[5] = 0;
 			}
-			if (plSixTm == 0)
+			if (plSixTm == 0 && GreenCyloTeamRanks[plSixTmRank - 1] == 6)
 			{
 				CyloTmRankRemove(6, plSixTm, plSixTmRank, 1);
 			}
@@ -990,7 +990,7 @@ public class conflictTeamSelect : MonoBehaviour
 			{
 				BlueCyloTeam[6] = 0;
 			}
-			if (plSevTm == 0)
+			if (plSevTm == 0 && GreenCyloTeamRanks[plSevTmRank - 1] == 7)
 			{
 				CyloTmRankRemove(7, plSevTm, plSevTmRank, 1);
 			}
@@ -1015,7 +1015,7 @@ public class conflictTeamSelect : MonoBehaviour
 			{
 				BlueCyloTeam[7] = 0;
 			}
-			if (plEigTm == 0)
+			if (plEigTm == 0 && GreenCyloTeamRanks[plEigTmRank - 1] == 8)
 			{
 				CyloTmRankRemove(8, plEigTm, plEigTmRank, 1);
 			}
@@ -1040,7 +1040,7 @@ public class conflictTeamSelect : MonoBehaviour
 			{
 				BlueCyloTeam[8] = 0;
 			}
-			if (plNinTm == 0)
+			if (plNinTm == 0 && GreenCyloTeamRanks[plNinTmRank - 1] == 9)
 			{
 				CyloTmRankRemove(9, plNinTm, plNinTmRank, 1);
 			}
@@ -1065,7 +1065,7 @@ public class conflictTeamSelect : MonoBehaviour
 			{
 				BlueCyloTeam[9] = 0;
 			}
-			if (plTenTm == 0)
+			if (plTenTm == 0 && GreenCyloTeamRanks[plTenTmRank - 1] == 10)
 			{
 				CyloTmRankRemove(10, plTenTm, plTenTmRank, 1);
 			}
