@@ -662,6 +662,11 @@ public partial class debugAdvanced : MonoBehaviour
                 GameObject nc5 = Instantiate(Resources.Load("Prefabs/2D/MegaShips/FA/yelred"),
                 new Vector3(randomXpos, randomYpos, 1f), Quaternion.identity) as GameObject;
             }
+        } if (shipType == 3 && shipClass == 15 && shipSpeed == 4) {
+            for (int i = 0; i < shipCount; i++) {
+                GameObject nc5 = Instantiate(Resources.Load("Prefabs/2D/MegaShips/FA/silver"),
+                new Vector3(randomXpos, randomYpos, 1f), Quaternion.identity) as GameObject;
+            }
         }
 
 
