@@ -50,9 +50,9 @@ public class debugDisplayPlayerForShieldIcon : MonoBehaviour {
     }
 
     void ChangeDebugDisplayPlayerForShieldSprite () {
-        // Only flags 0 to 2 are checked, so with only flag 3 set, the else branch runs and shows
+        // Flags 0 to 3 are checked, so with only flag 3 set, the else branch runs and shows
         // the Absorb icon.
-        if (ScoreCount.PlayerForShieldBool [0] == false && ScoreCount.PlayerForShieldBool [1] == false && ScoreCount.PlayerForShieldBool [2] == false) {
+        if (ScoreCount.PlayerForShieldBool [0] == false && ScoreCount.PlayerForShieldBool [1] == false && ScoreCount.PlayerForShieldBool [2] == false && ScoreCount.PlayerForShieldBool [3] == false) {
             debugDisplayPlayerForShieldSelect.sprite = debugDisplayPlayerForShieldNone;
         }
         else {
