@@ -46,10 +46,17 @@ public class debugDisplayPlayerForShieldOnes : MonoBehaviour {
     }
 
     /// <summary>
-    /// The shield index is fixed at Start, so switching to another shield later still shows the
-    /// first one's charge.
+    /// The shield index is picked again each frame, so switching to another shield shows its
+    /// charge.
     /// </summary>
     void Update () {
+        for (int i = 0; i < ScoreCount.PlayerForShieldBool.Length; i++) {
+            if (ScoreCount.PlayerForShieldBool [i]) {
+                this.debugDisplayPlayerForShieldOnesValueSelect = i;
+                break;
+            }
+        }
+
         this.debugDisplayPlayerForShieldOnesValue = ScoreCount.PlayerForShieldCount [this.debugDisplayPlayerForShieldOnesValueSelect] % 10;
         this.debugDisplayPlayerForShieldTensValue = ScoreCount.PlayerForShieldCount [this.debugDisplayPlayerForShieldOnesValueSelect] % 100 - this.debugDisplayPlayerForShieldOnesValue;
 
