@@ -28,8 +28,8 @@ public class debugDisplayPlayerForShieldTens : MonoBehaviour {
     int debugDisplayPlayerForShieldTensValueSelect;
 
     void Start() {
-        // The index of the first set flag is kept for all later frames. With no flag set, index 0
-        // is used.
+        // The index of the first set flag is found again every frame in Update. With no flag set,
+        // index 0 is used.
         for (int i = 0; i < ScoreCount.PlayerForShieldBool.Length; i++) {
             if (ScoreCount.PlayerForShieldBool [i]) {
                 this.debugDisplayPlayerForShieldTensValueSelect = i;
@@ -47,6 +47,13 @@ public class debugDisplayPlayerForShieldTens : MonoBehaviour {
     }
 
     void Update() {
+        for (int i = 0; i < ScoreCount.PlayerForShieldBool.Length; i++) {
+            if (ScoreCount.PlayerForShieldBool [i]) {
+                this.debugDisplayPlayerForShieldTensValueSelect = i;
+                break;
+            }
+        }
+
         // Subtracting the ones digit leaves an exact multiple of ten. For a charge of 147, 47
         // minus 7 gives 40, and hundreds are dropped.
         this.debugDisplayPlayerForShieldOnesValue = ScoreCount.PlayerForShieldCount [this.debugDisplayPlayerForShieldTensValueSelect] % 10;
