@@ -56,9 +56,9 @@ public class debugDisplayPlayerOneShieldIcon : MonoBehaviour {
 
 	void ChangeDebugDisplayPlayerOneShieldSprite()
 	{
-		// Only indexes 0 to 2 decide "no shield", so with index 3 alone set the None sprite is
-		// shown, not Absorb.
-		if (ScoreCount.PlayerOneShieldBool[0] == false && ScoreCount.PlayerOneShieldBool[1] == false && ScoreCount.PlayerOneShieldBool[2] == false)
+		// Indexes 0 to 3 decide "no shield", so with index 3 alone set the Absorb sprite is
+		// shown.
+		if (ScoreCount.PlayerOneShieldBool[0] == false && ScoreCount.PlayerOneShieldBool[1] == false && ScoreCount.PlayerOneShieldBool[2] == false && ScoreCount.PlayerOneShieldBool[3] == false)
 		{
 			debugDisplayPlayerOneShieldSelect.sprite = debugDisplayPlayerOneShieldNone;
 		}
