@@ -26,8 +26,8 @@ public class debugDisplayPlayerOneShieldOnes : MonoBehaviour {
 	int debugDisplayPlayerOneShieldOnesValueSelect;
 	// Use this for initialization
 	void Start () {
-		// Locks in the shield index at start; Update keeps reading this index even if a different
-		// shield becomes active later.
+		// Picks the shield index at start; Update looks it up again each frame so a different
+		// shield becoming active later is followed.
 		for (int i = 0; i < ScoreCount.PlayerOneShieldBool.Length; i++)
 		{
 			if (ScoreCount.PlayerOneShieldBool[i] == true)
@@ -48,7 +48,15 @@ public class debugDisplayPlayerOneShieldOnes : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		// Index 0 is used if no shield was flagged at Start, since an int field defaults to zero.
+		for (int i = 0; i < ScoreCount.PlayerOneShieldBool.Length; i++)
+		{
+			if (ScoreCount.PlayerOneShieldBool[i] == true)
+			{
+				debugDisplayPlayerOneShieldOnesValueSelect = i;
+				break;
+			}
+		}
+		// The last selected index is kept if no shield is flagged; index 0 if none ever was, since an int field defaults to zero.
 		debugDisplayPlayerOneShieldOnesValue = ScoreCount.PlayerOneShieldCount[debugDisplayPlayerOneShieldOnesValueSelect]%10;
 		debugDisplayPlayerOneShieldTensValue = ScoreCount.PlayerOneShieldCount[debugDisplayPlayerOneShieldOnesValueSelect] % 100 - debugDisplayPlayerOneShieldOnesValue;
 		ChangeDebugDisplayPlayerOneShieldOnesSprite ();
