@@ -108,6 +108,7 @@ namespace UnityEngine
 	{
 		public const float PI = (float)Math.PI;
 		public const float Rad2Deg = 57.29578f;
+		public const float Deg2Rad = PI / 180f;
 
 		public static float Pow(float f, float p) => (float)Math.Pow(f, p);
 		public static float Sqrt(float f) => (float)Math.Sqrt(f);
