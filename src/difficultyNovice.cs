@@ -1303,8 +1303,8 @@ public class difficultyNovice : MonoBehaviour
 					}
 				}//novice wave 4 campaign Complete
 				
-				// Wave 5: slots 1, 2, 3, 5, 6, 8, 9 and 10 spawn. Slots 4 and 7 have no block
-				// here, and slots 11 to 20 only advance their timers.
+				// Wave 5: slots 1, 2, 3, 5, 6, 8, 9 and 10 spawn. Slots 4, 7 and 11 to 20 only
+				// advance their timers, so wave 6 starts them near the clock.
 				if (ScoreCount.gameWave ==5)
 		 		{
 				// Gap of 25 to 30 s.
@@ -1343,6 +1343,13 @@ public class difficultyNovice : MonoBehaviour
 					d0slot003Reset = 0.15F;
 					}
 				//---------
+				d0slot004SpawnTimerPeriod = 5.000f;
+				if (difficultyTimer > d0slot004SpawnTimer && d0slot004Reset <= 0)
+					{
+					d0slot004SpawnTimer += d0slot004SpawnTimerPeriod;
+					d0slot004Reset = 0.15F;
+					}
+				//---------
 				d0slot005SpawnTimerPeriod = Random.Range (2.000f, 6.000f);
 				if (difficultyTimer > d0slot005SpawnTimer && d0slot005Reset <= 0)
 					{
@@ -1365,6 +1372,13 @@ public class difficultyNovice : MonoBehaviour
 				 	d0slot006 = Instantiate (Resources.Load ("Prefabs/2D/SmallShips/FA/dark"), 
 				                     	new Vector3 (d0slot006Xpos, d0slot006Ypos, 1.0f), Quaternion.Euler (0, 0, 0)) as GameObject;
 					d0slot006Reset = 0.15F;
+					}
+				//---------
+				d0slot007SpawnTimerPeriod = 5.000f;
+				if (difficultyTimer > d0slot007SpawnTimer && d0slot007Reset <= 0)
+					{
+					d0slot007SpawnTimer += d0slot007SpawnTimerPeriod;
+					d0slot007Reset = 0.15F;
 					}
 				//---------
 				d0slot008SpawnTimerPeriod = Random.Range (4.000f, 15.000f);
