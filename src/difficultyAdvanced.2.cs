@@ -1175,7 +1175,13 @@ public partial class difficultyAdvanced : MonoBehaviour
                     d2slot010 = (GameObject)Instantiate (Resources.Load ("Prefabs/2D/SmallShips/SS/brown"), new Vector3 (d2slot010Xpos, d2slot010Ypos, 1), Quaternion.Euler (0, 0, 0));
                     d2slot010Reset = 0.15f;
                 }
-                // Slot 11 has no entry in wave 6, so its threshold does not move during this wave.
+                // Slot 11 is idle in wave 6, so wave 7 starts it near the clock.
+                d2slot011SpawnTimerPeriod = 5;
+                if (difficultyTimer > d2slot011SpawnTimer && d2slot011Reset <= 0)
+                {
+                    d2slot011SpawnTimer += d2slot011SpawnTimerPeriod;
+                    d2slot011Reset = 0.15f;
+                }
                 d2slot012SpawnTimerPeriod = Random.Range(15f, 17f);
                 if (difficultyTimer > d2slot012SpawnTimer && d2slot012Reset <= 0)
                 {
