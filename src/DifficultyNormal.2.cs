@@ -2510,5 +2510,23 @@ public partial class difficultyNormal : MonoBehaviour
             } else {
                 d1slot020Reset = 0;
         }
+		
+		if (colonyUCACometReset > -0.05f) {
+                colonyUCACometReset -= Time.deltaTime;
+            } else {
+                colonyUCACometReset = 0;
+        }
+		
+		if (colonyUCASolarFlareReset > -0.05f) {
+                colonyUCASolarFlareReset -= Time.deltaTime;
+            } else {
+                colonyUCASolarFlareReset = 0;
+        }
+		
+		if (colonyUCALifeReset > -0.05f) {
+                colonyUCALifeReset -= Time.deltaTime;
+            } else {
+                colonyUCALifeReset = 0;
+        }
     }
 }
