@@ -104,13 +104,12 @@ public class colonyPauseMenu : MonoBehaviour {
 				}
 			}
 
-			// Quit highlighted: the white Resume and the yellow Quit go to x 0. The yellow Quit is
-			// also raised by 0.78 on y.
+			// Quit highlighted: the white Resume and the yellow Quit go to x 0.
 			if (colonyPauseSelect == 2) {
 				colonyResumeWhite.transform.position = new Vector3((0 * 60), colonyResumeY, colonyResumeZ);
 				colonyResumeYellow.transform.position = new Vector3((2 * 60), colonyResumeY, colonyResumeZ);
 				colonyQuitWhite.transform.position = new Vector3((2 * 60), colonyQuitY, colonyQuitZ);
-				colonyQuitYellow.transform.position = new Vector3((0 * 60), colonyQuitY+0.78f, colonyQuitZ);	
+				colonyQuitYellow.transform.position = new Vector3((0 * 60), colonyQuitY, colonyQuitZ);	
 
 				colonyPauseTimer = colonyPauseTimeBetweenInputs;
 
@@ -145,10 +144,14 @@ public class colonyPauseMenu : MonoBehaviour {
 			Destroy(gameObject);
 		}
 
-		// Start unpauses no matter which option is selected. It does not destroy the labels.
+		// Start unpauses no matter which option is selected, and destroys the labels.
 		if (Input.GetButtonDown("Start")) {
 			ScoreCount.colonyModePaused = false;
 			Time.timeScale = 1.0f;
+			Destroy(colonyResumeWhite);
+			Destroy(colonyResumeYellow);
+			Destroy(colonyQuitWhite);
+			Destroy(colonyQuitYellow);
 			print("pause disabled");
 		}
 	}
