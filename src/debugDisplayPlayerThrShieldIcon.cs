@@ -65,8 +65,8 @@ public class debugDisplayPlayerThrShieldIcon : MonoBehaviour {
 
     void ChangeDebugDisplayPlayerThrShieldSprite()
 	{
-        // The "none" icon is used only when flags 0, 1 and 2 are all false.
-        if (!ScoreCount.PlayerThrShieldBool[0] && !ScoreCount.PlayerThrShieldBool[1] && !ScoreCount.PlayerThrShieldBool[2])
+        // The "none" icon is used only when flags 0 to 3 are all false.
+        if (!ScoreCount.PlayerThrShieldBool[0] && !ScoreCount.PlayerThrShieldBool[1] && !ScoreCount.PlayerThrShieldBool[2] && !ScoreCount.PlayerThrShieldBool[3])
         {
             debugDisplayPlayerThrShieldSelect.sprite = debugDisplayPlayerThrShieldNone;
         }

@@ -61,9 +61,9 @@ public class debugDisplayPlayerTwoShieldIcon : MonoBehaviour {
 
 	void ChangeDebugDisplayPlayerTwoShieldSprite() {
 
-		// Only indices 0 to 2 are tested here, so a player with only flag 3 set gets the absorb
+		// Indices 0 to 3 are tested here, so a player with only flag 3 set gets the absorb
 		// sprite through the loop below, not the "none" sprite.
-		if (!ScoreCount.PlayerTwoShieldBool[0] && !ScoreCount.PlayerTwoShieldBool[1] && !ScoreCount.PlayerTwoShieldBool[2]) {
+		if (!ScoreCount.PlayerTwoShieldBool[0] && !ScoreCount.PlayerTwoShieldBool[1] && !ScoreCount.PlayerTwoShieldBool[2] && !ScoreCount.PlayerTwoShieldBool[3]) {
 			debugDisplayPlayerTwoShieldSelect.sprite = debugDisplayPlayerTwoShieldNone;
 		} else
 		
