@@ -28,7 +28,7 @@ public class debugDisplayPlayerOneShieldTens : MonoBehaviour {
 	int debugDisplayPlayerOneShieldTensValueSelect;
 	// Use this for initialization
 	void Start () {
-		// The shield index is picked only once here; Update never re-scans the flags.
+		// The shield index is picked here, and Update picks it again each frame.
 		for (int i = 0; i < ScoreCount.PlayerOneShieldBool.Length; i++)
 		{
 			if (ScoreCount.PlayerOneShieldBool[i] == true)
@@ -48,6 +48,14 @@ public class debugDisplayPlayerOneShieldTens : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
+		for (int i = 0; i < ScoreCount.PlayerOneShieldBool.Length; i++)
+		{
+			if (ScoreCount.PlayerOneShieldBool[i] == true)
+			{
+				debugDisplayPlayerOneShieldTensValueSelect = i;
+				break;
+			}
+		}
 		// Counts of 100 or more wrap: 137 % 100 is 37, so this shows 3.
 		debugDisplayPlayerOneShieldOnesValue = ScoreCount.PlayerOneShieldCount[debugDisplayPlayerOneShieldTensValueSelect]%10;
 		debugDisplayPlayerOneShieldTensValue = ScoreCount.PlayerOneShieldCount[debugDisplayPlayerOneShieldTensValueSelect] % 100 - debugDisplayPlayerOneShieldOnesValue;

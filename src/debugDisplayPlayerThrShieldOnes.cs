@@ -53,10 +53,16 @@ public class debugDisplayPlayerThrShieldOnes : MonoBehaviour {
 	
 
 	/// <summary>
-	/// Recomputed every frame from the slot chosen in Start; the slot is not re-chosen if another
-	/// becomes active later, and stays 0 if none was active at Start.
+	/// Recomputed every frame from the first active slot, chosen again each frame; it stays 0 if
+	/// none was ever active.
 	/// </summary>
 	void Update () {
+		for (int i=0; i < ScoreCount.PlayerThrShieldBool.Length; i++){
+			if (ScoreCount.PlayerThrShieldBool[i]){
+				debugDisplayPlayerThrShieldOnesValueSelect = i;
+				break;
+			}
+		}
 		
 		debugDisplayPlayerThrShieldOnesValue = ScoreCount.PlayerThrShieldCount[debugDisplayPlayerThrShieldOnesValueSelect] % 10;
 		debugDisplayPlayerThrShieldTensValue = ScoreCount.PlayerThrShieldCount[debugDisplayPlayerThrShieldOnesValueSelect] % 100 - debugDisplayPlayerThrShieldOnesValue;

@@ -30,8 +30,7 @@ public class debugDisplayPlayerThrShieldTens : MonoBehaviour {
 	
 	void Start(){
 		
-		// The first active slot wins because of the break; the slot is fixed for the object's
-		// lifetime.
+		// The first active slot wins because of the break; Update picks it again each frame.
 		for (int i=0; i < ScoreCount.PlayerThrShieldBool.Length; i++){
 			
 			if (ScoreCount.PlayerThrShieldBool[i]){
@@ -53,6 +52,12 @@ public class debugDisplayPlayerThrShieldTens : MonoBehaviour {
 	
 	void Update () {
 
+		for (int i=0; i < ScoreCount.PlayerThrShieldBool.Length; i++){
+			if (ScoreCount.PlayerThrShieldBool[i]){
+				debugDisplayPlayerThrShieldTensValueSelect = i;
+				break;
+			}
+		}
 		debugDisplayPlayerThrShieldOnesValue = ScoreCount.PlayerThrShieldCount[debugDisplayPlayerThrShieldTensValueSelect] % 10;
 		debugDisplayPlayerThrShieldTensValue = ScoreCount.PlayerThrShieldCount[debugDisplayPlayerThrShieldTensValueSelect] % 100 - debugDisplayPlayerThrShieldOnesValue;
 				

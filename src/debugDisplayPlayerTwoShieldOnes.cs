@@ -34,8 +34,8 @@ public class debugDisplayPlayerTwoShieldOnes : MonoBehaviour {
 
 	void Start () {
 
-		// The shield index is chosen once in Start; Update keeps reading that same index even if
-		// the player later switches shields.
+		// The shield index is chosen in Start; Update chooses it again each frame, so a later
+		// switch of shields is followed.
 		for (int i = 0; i < ScoreCount.PlayerTwoShieldBool.Length; i ++)
 			if (ScoreCount.PlayerTwoShieldBool[i] == true) {
 				debugDisplayPlayerTwoShieldOnesValueSelect = i;
@@ -57,8 +57,13 @@ public class debugDisplayPlayerTwoShieldOnes : MonoBehaviour {
 	
 	void Update() {
 
-		// Reads the count at the index fixed in Start, defaulting to 0 if no shield was active
-		// then.
+		for (int i = 0; i < ScoreCount.PlayerTwoShieldBool.Length; i ++)
+			if (ScoreCount.PlayerTwoShieldBool[i] == true) {
+				debugDisplayPlayerTwoShieldOnesValueSelect = i;
+				break;
+			}
+		// Reads the count at the index of the first active shield, keeping the last one if no
+		// shield is active.
 		debugDisplayPlayerTwoShieldOnesValue = ScoreCount.PlayerTwoShieldCount[debugDisplayPlayerTwoShieldOnesValueSelect] % 10;
 		debugDisplayPlayerTwoShieldTensValue = ScoreCount.PlayerTwoShieldCount[debugDisplayPlayerTwoShieldOnesValueSelect] % 100 - debugDisplayPlayerTwoShieldOnesValue;
 

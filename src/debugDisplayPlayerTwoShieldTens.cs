@@ -33,8 +33,8 @@ public class debugDisplayPlayerTwoShieldTens : MonoBehaviour {
 
 	void Start () {
 
-		// The shield index is fixed here at start; later shield changes do not move this display
-		// to another slot.
+		// The shield index is picked here at start, and Update picks it again each frame, so a
+		// later shield change moves this display to that slot.
 		for (int i = 0; i < ScoreCount.PlayerTwoShieldBool.Length; i ++)
 			if (ScoreCount.PlayerTwoShieldBool[i] == true) {
 				debugDisplayPlayerTwoShieldTensValueSelect = i;
@@ -56,6 +56,11 @@ public class debugDisplayPlayerTwoShieldTens : MonoBehaviour {
 	
 	void Update() {
 
+		for (int i = 0; i < ScoreCount.PlayerTwoShieldBool.Length; i ++)
+			if (ScoreCount.PlayerTwoShieldBool[i] == true) {
+				debugDisplayPlayerTwoShieldTensValueSelect = i;
+				break;
+			}
 		// Counts of 100 or more wrap: 123 gives ones 3 and tens 20, so only the last two digits
 		// ever show.
 		debugDisplayPlayerTwoShieldOnesValue = ScoreCount.PlayerTwoShieldCount[debugDisplayPlayerTwoShieldTensValueSelect] % 10;
