@@ -153,6 +153,15 @@ public class BattleConflictTests : GameTest
 		Engine.Frame();
 		Assert.False(menu);
 
+		// Start pauses again, and Start resumes too: the menu's labels go with it.
+		Frames(15);
+		Press("Start");
+		Engine.Frame();
+		Press("Start");
+		Engine.Frame();
+		Assert.False(ScoreCount.battleModePaused);
+		Assert.False(Spawned("resume(W)(Clone)") || Spawned("quit(Y)(Clone)"));
+
 		Frames(15);
 		BattleModeCount.playerOneBattleKills = 4;
 		BattleModeCount.activePlayerBattleCount = 2;
