@@ -134,6 +134,16 @@ public class BattleConflictTests : GameTest
 	}
 
 	[Fact]
+	public void BattleArenaReleasesTheCometOnceTheBonusClockPassesItsDueTime()
+	{
+		Make<BattleModeAsteroids>();
+		Engine.Frame();
+		ScoreCount.colonyUCACometTimer = 800f;
+		Frames(20);
+		Assert.True(Spawned("uca_comet(Clone)"));
+	}
+
+	[Fact]
 	public void BattlePauseResumesOnResumeAndQuitResetsBattleAndConflictToTheMenu()
 	{
 		ScoreCount.battleArenaModeActive = true;
