@@ -57,10 +57,10 @@ public class essAcuteOnes : MonoBehaviour {
 			essOnesValueW = ScoreCount.colonyWarfareEntityPowerUps[essSize,essClass,essSpeed,1]%10;
 			ChangeSprite(essOnesValueW);
 		}
-		// The debug digit is refreshed here but not passed to ChangeSprite, so in this branch the
-		// sprite keeps its previous value.
+		// The debug digit is computed and drawn here.
 		if(ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
 			essOnesValueC = ScoreCount.debugEntityPowerUps[essSize,essClass,essSpeed,1]%10;
+			ChangeSprite(essOnesValueC);
 		}
 		// On pages 203 and 204 the digit is cleared to blank. Passing 0 lets the zero checks run,
 		// but none of them match these page codes.
