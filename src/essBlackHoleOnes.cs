@@ -94,12 +94,12 @@ public class essBlackHoleOnes : MonoBehaviour
             spriteRenderer = GetComponent<SpriteRenderer>();
             ChangeSprite(essOnesValueW);
         }
-        // This debug branch computes the digit but never calls ChangeSprite, so the shown sprite
-        // only changes here when the display mode is 203 or 204.
+        // The debug digit is computed and drawn here.
         if (ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
         {
             essOnesValueC = ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 5] % 10;
             spriteRenderer = GetComponent<SpriteRenderer>();
+            ChangeSprite(essOnesValueC);
         }
         // In modes 203 and 204, passing -1 gives the blank sprite.
         if (ScoreCount.mainMenuDisplayScores == 203 || ScoreCount.mainMenuDisplayScores == 204)
