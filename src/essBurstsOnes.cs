@@ -96,12 +96,12 @@ public class essBurstsOnes : MonoBehaviour
             spriteRenderer = GetComponent<SpriteRenderer>();
             ChangeSprite(essOnesValueW);
         }
-        // The debug branch refreshes the value but never calls ChangeSprite, so in that mode the
-        // sprite changes only through the 203/204 check below.
+        // The debug digit is computed and drawn here.
         if (ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
         {
             essOnesValueC = ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 12] % 10;
             spriteRenderer = GetComponent<SpriteRenderer>();
+            ChangeSprite(essOnesValueC);
         }
         // Modes 203 and 204 force the blank image. ChangeSprite(-1) hits both the mode check and
         // the -1 check.
