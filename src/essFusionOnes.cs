@@ -105,13 +105,13 @@ public class essFusionOnes : MonoBehaviour
             ChangeSprite(essOnesValueW);
         }
 
-        // This branch computes the debug value but does not call ChangeSprite, so the sprite is
-        // left unchanged here.
+        // The debug digit is computed and drawn here.
         if (ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true)
         {
             essOnesValueC = ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 13] % 10;
 
             spriteRenderer = GetComponent<SpriteRenderer>();
+            ChangeSprite(essOnesValueC);
         }
 
 
