@@ -73,10 +73,10 @@ public class essGammaOnes : MonoBehaviour
         }
         if (ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
         {
-            // The debug value is computed here but ChangeSprite is not called in this branch, so
-            // in debug mode the sprite is not updated from it.
+            // The debug digit is computed and drawn here.
             essOnesValueC = ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 4] % 10;
             spriteRenderer = GetComponent<SpriteRenderer>();
+            ChangeSprite(essOnesValueC);
         }
         // Codes 203 and 204 blank the digit by passing -1, which no real remainder produces for a
         // count that is not negative.
