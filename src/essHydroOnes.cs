@@ -86,12 +86,12 @@ public class essHydroOnes : MonoBehaviour {
 			spriteRenderer = GetComponent<SpriteRenderer>();
 			ChangeSprite(essOnesValueW);
 		}
-		// The debug branch computes a digit but never calls ChangeSprite, so in debug mode this
-		// digit's sprite is not refreshed.
+		// The debug digit is computed and drawn here.
 		if(ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
 			essOnesValueC = ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 8] % 10;
 			
 			spriteRenderer = GetComponent<SpriteRenderer>();
+			ChangeSprite(essOnesValueC);
 			
 		}
 		// Modes 203 and 204 pass -1 so the ones digit is cleared to the blank sprite.
