@@ -136,6 +136,7 @@ public class essHyperNovaOnes : MonoBehaviour
             essOnesValueC=ScoreCount.debugEntityPowerUps[essSize,essClass,essSpeed,10] % 10;
             
             spriteRenderer = GetComponent<SpriteRenderer>();
+            ChangeSprite(essOnesValueC);
         }
 
         //Final - Make Sure HyperNova One's Are Grey on these screens.
