@@ -93,13 +93,13 @@ public class essKamikNovaOnes : MonoBehaviour
       spriteRenderer = GetComponent<SpriteRenderer>();
       ChangeSprite(essOnesValueW);
     }
-    // The debug digit is computed here but ChangeSprite is not called for it, so on debug screens
-    // the sprite keeps its last value.
+    // The debug digit is computed and drawn here.
     if (ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
     {
       essOnesValueC = ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 11] % 10;
 
       spriteRenderer = GetComponent<SpriteRenderer>();
+      ChangeSprite(essOnesValueC);
     }
     // Screens 203 and 204 show the blank sprite; -1 stands for no digit.
     if (ScoreCount.mainMenuDisplayScores == 203 || ScoreCount.mainMenuDisplayScores == 204)
