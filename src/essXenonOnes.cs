@@ -109,13 +109,13 @@ public class essXenonOnes : MonoBehaviour
 
         }
 
-        // In the debug view the value is computed but ChangeSprite is not called here, so the
-        // sprite is not refreshed by this branch.
+        // The debug digit is computed and drawn here.
         if (ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
         {
             essOnesValueC = ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 6] % 10;
 
             spriteRenderer = GetComponent<SpriteRenderer>();
+            ChangeSprite(essOnesValueC);
         }
 
         // Views 203 and 204 pass -1, which matches no digit, so the blank sprite stays.
