@@ -114,6 +114,7 @@ public class essFlamesOnes : MonoBehaviour
 		{ // unlock not previously bought, so allow to be used in debug mode
 			essOnesValueC = ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 3] % 10;
 			spriteRenderer = GetComponent<SpriteRenderer>();
+			ChangeSprite(essOnesValueC);
 		}
 
 		// Modes 203 and 204 override whatever was drawn above and blank the digit by passing -1.
