@@ -109,7 +109,7 @@ public class ESSSMovement : MonoBehaviour {
 			if (ssHealth > 1)
 			ssHealth -= 1;
 			
-			if (ssHealth == 1)
+			if (ssHealth <= 1)
 			{
 				ssHealth = 0;
 				
@@ -671,7 +671,7 @@ public class ESSSMovement : MonoBehaviour {
 			if (ssHealth > 1)
 			ssHealth -= 1;
 			
-			if (ssHealth == 1)
+			if (ssHealth <= 1)
 			{
 				ssHealth = 0;
 				
