@@ -1091,7 +1091,7 @@ public class ESFSMotion : MonoBehaviour
          new Vector3(fsXpos,fsYpos,fsZpos),Quaternion.identity) as GameObject;
         if (gameObject.tag=="ESFSDark" )
         {
-        if (fsHealth>0) fsHealth-=(20-fsPlayerDistanceInt)/20 *200;
+        if (fsHealth>0) fsHealth-=Mathf.Max(0,(20-fsPlayerDistanceInt)*200/20);
         if (fsHealth<=0)
         {
          smallExplosion = Instantiate(Resources.Load("Prefabs/Miscellaneous/SmallExplosion"),
@@ -1106,7 +1106,7 @@ public class ESFSMotion : MonoBehaviour
         }
         if (gameObject.tag=="ESFSBlue" )
         {
-        if (fsHealth>0) fsHealth-=(20-fsPlayerDistanceInt)/20 *200;
+        if (fsHealth>0) fsHealth-=Mathf.Max(0,(20-fsPlayerDistanceInt)*200/20);
         if (fsHealth<=0)
         {
          for (int i=0;i<1;i++){ScoreCount.Thousands+=3000; ScoreCount.Hundreds+=500;}
@@ -1120,7 +1120,7 @@ public class ESFSMotion : MonoBehaviour
         }
         if (gameObject.tag=="ESFSBrown" )
         {
-        if (fsHealth>0) fsHealth-=(20-fsPlayerDistanceInt)/20 *200;;
+        if (fsHealth>0) fsHealth-=Mathf.Max(0,(20-fsPlayerDistanceInt)*200/20);;
         if (fsHealth<=0)
         {
          for (int i=0;i<1;i++){ScoreCount.Thousands+=5000;ScoreCount.Hundreds+=200;ScoreCount.Tens+=50;}
@@ -1134,7 +1134,7 @@ public class ESFSMotion : MonoBehaviour
         }
         if (gameObject.tag=="ESFSYellowRed" )
         {
-        if (fsHealth>0) fsHealth-=(20-fsPlayerDistanceInt)/20 *200;
+        if (fsHealth>0) fsHealth-=Mathf.Max(0,(20-fsPlayerDistanceInt)*200/20);
         if (fsHealth<=0)
         {
          for (int i=0;i<1;i++){ScoreCount.Thousands+=1000;ScoreCount.Hundreds+=200;ScoreCount.Tens+=70; ScoreCount.Ones+=5;}
@@ -1148,7 +1148,7 @@ public class ESFSMotion : MonoBehaviour
         }
         if (gameObject.tag=="ESFSWhite" )
         {
-        if (fsHealth>0) fsHealth-=(20-fsPlayerDistanceInt)/20 *200;
+        if (fsHealth>0) fsHealth-=Mathf.Max(0,(20-fsPlayerDistanceInt)*200/20);
         if (fsHealth<=0)
         {
          for (int i=0;i<1;i++){ScoreCount.Hundreds+=500;ScoreCount.Tens+=20;ScoreCount.Ones+=5;}
@@ -1162,7 +1162,7 @@ public class ESFSMotion : MonoBehaviour
         }
         if (gameObject.tag=="ESFSXenon" )
         {
-        if (fsHealth>0) fsHealth-=(20-fsPlayerDistanceInt)/20 *200;
+        if (fsHealth>0) fsHealth-=Mathf.Max(0,(20-fsPlayerDistanceInt)*200/20);
         if (fsHealth<=0)
         {
          for (int i=0;i<1;i++){ScoreCount.Thousands+=3000;ScoreCount.Hundreds+=100;ScoreCount.Hundreds+=50;}
@@ -1177,7 +1177,7 @@ public class ESFSMotion : MonoBehaviour
 
         if (gameObject.tag=="ESFSIcicle" )
         {
-        if (fsHealth>0) fsHealth-=(20-fsPlayerDistanceInt)/20 *200;
+        if (fsHealth>0) fsHealth-=Mathf.Max(0,(20-fsPlayerDistanceInt)*200/20);
         if (fsHealth<=0)
         {
          for (int i=0;i<1;i++){ScoreCount.Thousands+=3000;ScoreCount.Hundreds+=100;ScoreCount.Tens+=50;}
@@ -1309,7 +1309,7 @@ public class ESFSMotion : MonoBehaviour
          new Vector3(fsXpos,fsYpos,fsZpos),Quaternion.identity) as GameObject;
         if (gameObject.tag=="ESFSDark" )
         {
-        if (fsHealth>0) fsHealth-=(20-fsPlayerDistanceInt)/20 *500;
+        if (fsHealth>0) fsHealth-=Mathf.Max(0,(20-fsPlayerDistanceInt)*500/20);
         if (fsHealth<=0)
         {
          smallExplosion = Instantiate(Resources.Load("Prefabs/Miscellaneous/SmallExplosion"),
@@ -1324,7 +1324,7 @@ public class ESFSMotion : MonoBehaviour
         }
         if (gameObject.tag=="ESFSBlue" )
         {
-        if (fsHealth>0) fsHealth-=(20-fsPlayerDistanceInt)/20 *500;
+        if (fsHealth>0) fsHealth-=Mathf.Max(0,(20-fsPlayerDistanceInt)*500/20);
         if (fsHealth<=0)
         {
          for (int i=0;i<1;i++){ScoreCount.Thousands+=5000;}
@@ -1338,7 +1338,7 @@ public class ESFSMotion : MonoBehaviour
         }
         if (gameObject.tag=="ESFSBrown" )
         {
-        if (fsHealth>0) fsHealth-=(20-fsPlayerDistanceInt)/20 *500;
+        if (fsHealth>0) fsHealth-=Mathf.Max(0,(20-fsPlayerDistanceInt)*500/20);
         if (fsHealth<=0)
         {
          for (int i=0;i<1;i++){ScoreCount.Thousands+=7000;ScoreCount.Hundreds+=500;}
@@ -1352,7 +1352,7 @@ public class ESFSMotion : MonoBehaviour
         }
         if (gameObject.tag=="ESFSYellowRed" )
         {
-        if (fsHealth>0) fsHealth-=(20-fsPlayerDistanceInt)/20 *500;
+        if (fsHealth>0) fsHealth-=Mathf.Max(0,(20-fsPlayerDistanceInt)*500/20);
         if (fsHealth<=0)
         {
          for (int i=0;i<1;i++){ScoreCount.Thousands+=1000;ScoreCount.Hundreds+=700;ScoreCount.Tens+=50;}
@@ -1366,7 +1366,7 @@ public class ESFSMotion : MonoBehaviour
         }
         if (gameObject.tag=="ESFSWhite" )
         {
-        if (fsHealth>0) fsHealth-=(20-fsPlayerDistanceInt)/20 *500;
+        if (fsHealth>0) fsHealth-=Mathf.Max(0,(20-fsPlayerDistanceInt)*500/20);
         if (fsHealth<=0)
         {
          for (int i=0;i<1;i++){ScoreCount.Hundreds+=700;ScoreCount.Tens+=50;}
@@ -1380,7 +1380,7 @@ public class ESFSMotion : MonoBehaviour
         }
         if (gameObject.tag=="ESFSXenon" )
         {
-        if (fsHealth>0) fsHealth-=(20-fsPlayerDistanceInt)/20 *500;
+        if (fsHealth>0) fsHealth-=Mathf.Max(0,(20-fsPlayerDistanceInt)*500/20);
         if (fsHealth<=0)
         {
          for (int i=0;i<1;i++){ScoreCount.Thousands+=4000;ScoreCount.Hundreds+=500;}
@@ -1395,7 +1395,7 @@ public class ESFSMotion : MonoBehaviour
 
         if (gameObject.tag=="ESFSIcicle" )
         {
-        if (fsHealth>0) fsHealth-=(20-fsPlayerDistanceInt)/20 *500;
+        if (fsHealth>0) fsHealth-=Mathf.Max(0,(20-fsPlayerDistanceInt)*500/20);
         if (fsHealth<=0)
         {
          for (int i=0;i<1;i++){ScoreCount.Thousands+=4000;ScoreCount.Hundreds+=500;}
