@@ -55,10 +55,10 @@ public class ESFSMovement : MonoBehaviour {
 		if (fsXpos < -50) {
 			Destroy (gameObject);
 		}
-		// This is the length of the vector (fsXpos + PlayerControl.playerXpos, fsYpos +
+		// This is the length of the vector (fsXpos - PlayerControl.playerXpos, fsYpos -
 		// PlayerControl.playerYpos), read from the static player fields; z plays no part. Example:
 		// fsXpos 3 and fsYpos 4 with both player fields at 0 gives sqrt(9 + 16) = 5.
-		fsPlayerDistance = Mathf.Sqrt (Mathf.Pow ((fsXpos + PlayerControl.playerXpos), 2) + Mathf.Pow ((fsYpos + PlayerControl.playerYpos), 2));
+		fsPlayerDistance = Mathf.Sqrt (Mathf.Pow ((fsXpos - PlayerControl.playerXpos), 2) + Mathf.Pow ((fsYpos - PlayerControl.playerYpos), 2));
 		fsPlayerDistanceInt = (int)fsPlayerDistance;
 	}
 
@@ -1208,10 +1208,9 @@ public class ESFSMovement : MonoBehaviour {
 			smallExplosion = Instantiate (Resources.Load ("Prefabs/Miscellaneous/SmallExplosion") as GameObject, new Vector3 (fsXpos, fsYpos, fsZpos), Quaternion.identity) as GameObject;
 			if (tag == "ESFSDark") {
 				if (fsHealth > 0) {
-					// The distance is the one from the latest Update. With int division, (20 - d)
-					// / 20 is 1 only when d is 0, so the hit subtracts 100. For d = 10 it is (10 /
-					// 20) * 100 = 0 * 100 = 0.
-					fsHealth -= ((20 - (fsPlayerDistanceInt)) / 20) * 100;
+					// The distance is the one from the latest Update. The hit subtracts 100 at d = 0,
+					// 50 at d = 10 and nothing from d = 20 on.
+					fsHealth -= (Mathf.Max(0, 20 - fsPlayerDistanceInt) * 100) / 20;
 				}
 				if (fsHealth <= 0) {
 					smallExplosion = Instantiate (Resources.Load ("Prefabs/Miscellaneous/SmallExplosion") as GameObject, new Vector3 (fsXpos, fsYpos, fsZpos), Quaternion.identity) as GameObject;
@@ -1231,7 +1230,7 @@ public class ESFSMovement : MonoBehaviour {
 			}
 			if (tag == "ESFSBlue") {
 				if (fsHealth > 0) {
-					fsHealth -= ((20 - (fsPlayerDistanceInt)) / 20) * 100;
+					fsHealth -= (Mathf.Max(0, 20 - fsPlayerDistanceInt) * 100) / 20;
 				}
 				if (fsHealth <= 0) {
 					for (int i = 0; i < 1; i++) {
@@ -1250,7 +1249,7 @@ public class ESFSMovement : MonoBehaviour {
 			}
 			if (tag == "ESFSBrown") {
 				if (fsHealth > 0) {
-					fsHealth -= ((20 - (fsPlayerDistanceInt)) / 20) * 100;
+					fsHealth -= (Mathf.Max(0, 20 - fsPlayerDistanceInt) * 100) / 20;
 				}
 				if (fsHealth <= 0) {
 					for (int i = 0; i < 1; i++) {
@@ -1268,7 +1267,7 @@ public class ESFSMovement : MonoBehaviour {
 			}
 			if (tag == "ESFSYellowRed") {
 				if (fsHealth > 0) {
-					fsHealth -= ((20 - (fsPlayerDistanceInt)) / 20) * 100;
+					fsHealth -= (Mathf.Max(0, 20 - fsPlayerDistanceInt) * 100) / 20;
 				}
 				if (fsHealth <= 0) {
 					for (int i = 0; i < 1; i++) {
@@ -1286,7 +1285,7 @@ public class ESFSMovement : MonoBehaviour {
 			}
 			if (tag == "ESFSWhite") {
 				if (fsHealth > 0) {
-					fsHealth -= ((20 - (fsPlayerDistanceInt)) / 20) * 100;
+					fsHealth -= (Mathf.Max(0, 20 - fsPlayerDistanceInt) * 100) / 20;
 				}
 				if (fsHealth <= 0) {
 					for (int i = 0; i < 1; i++) {
@@ -1304,7 +1303,7 @@ public class ESFSMovement : MonoBehaviour {
 			}
 			if (tag == "ESFSXenon") {
 				if (fsHealth > 0) {
-					fsHealth -= ((20 - (fsPlayerDistanceInt)) / 20) * 100;
+					fsHealth -= (Mathf.Max(0, 20 - fsPlayerDistanceInt) * 100) / 20;
 				}
 				if (fsHealth <= 0) {
 					for (int i = 0; i < 1; i++) {
@@ -1323,7 +1322,7 @@ public class ESFSMovement : MonoBehaviour {
 			}
 			if (tag == "ESFSIcicle") {
 				if (fsHealth > 0) {
-					fsHealth -= ((20 - (fsPlayerDistanceInt)) / 20) * 100;
+					fsHealth -= (Mathf.Max(0, 20 - fsPlayerDistanceInt) * 100) / 20;
 				}
 				if (fsHealth <= 0) {
 					for (int i = 0; i < 1; i++) {
@@ -1347,7 +1346,7 @@ public class ESFSMovement : MonoBehaviour {
 				if (fsHealth > 0) {
 					// This uses the same distance formula as Micronova scaled by 200, so d = 0
 					// subtracts 200.
-					fsHealth -= ((20 - (fsPlayerDistanceInt)) / 20) * 200;
+					fsHealth -= (Mathf.Max(0, 20 - fsPlayerDistanceInt) * 200) / 20;
 				}
 				if (fsHealth <= 0) {
 					smallExplosion = Instantiate (Resources.Load ("Prefabs/Miscellaneous/SmallExplosion") as GameObject, new Vector3 (fsXpos, fsYpos, fsZpos), Quaternion.identity) as GameObject;
@@ -1367,7 +1366,7 @@ public class ESFSMovement : MonoBehaviour {
 			}
 			if (tag == "ESFSBlue") {
 				if (fsHealth > 0) {
-					fsHealth -= ((20 - (fsPlayerDistanceInt)) / 20) * 200;
+					fsHealth -= (Mathf.Max(0, 20 - fsPlayerDistanceInt) * 200) / 20;
 				}
 				if (fsHealth <= 0) {
 					for (int i = 0; i < 1; i++) {
@@ -1385,7 +1384,7 @@ public class ESFSMovement : MonoBehaviour {
 			}
 			if (tag == "ESFSBrown") {
 				if (fsHealth > 0) {
-					fsHealth -= ((20 - (fsPlayerDistanceInt)) / 20) * 200;
+					fsHealth -= (Mathf.Max(0, 20 - fsPlayerDistanceInt) * 200) / 20;
 				}
 				if (fsHealth <= 0) {
 					for (int i = 0; i < 1; i++) {
@@ -1403,7 +1402,7 @@ public class ESFSMovement : MonoBehaviour {
 			}
 			if (tag == "ESFSYellowRed") {
 				if (fsHealth > 0) {
-					fsHealth -= ((20 - (fsPlayerDistanceInt)) / 20) * 200;
+					fsHealth -= (Mathf.Max(0, 20 - fsPlayerDistanceInt) * 200) / 20;
 				}
 				if (fsHealth <= 0) {
 					for (int i = 0; i < 1; i++) {
@@ -1422,7 +1421,7 @@ public class ESFSMovement : MonoBehaviour {
 			}
 			if (tag == "ESFSWhite") {
 				if (fsHealth > 0) {
-					fsHealth -= ((20 - (fsPlayerDistanceInt)) / 20) * 200;
+					fsHealth -= (Mathf.Max(0, 20 - fsPlayerDistanceInt) * 200) / 20;
 				}
 				if (fsHealth <= 0) {
 					for (int i = 0; i < 1; i++) {
@@ -1440,7 +1439,7 @@ public class ESFSMovement : MonoBehaviour {
 			}
 			if (tag == "ESFSXenon") {
 				if (fsHealth > 0) {
-					fsHealth -= ((20 - (fsPlayerDistanceInt)) / 20) * 200;
+					fsHealth -= (Mathf.Max(0, 20 - fsPlayerDistanceInt) * 200) / 20;
 				}
 				if (fsHealth <= 0) {
 					for (int i = 0; i < 1; i++) {
@@ -1458,7 +1457,7 @@ public class ESFSMovement : MonoBehaviour {
 			}
 			if (tag == "ESFSIcicle") {
 				if (fsHealth > 0) {
-					fsHealth -= ((20 - (fsPlayerDistanceInt)) / 20) * 200;
+					fsHealth -= (Mathf.Max(0, 20 - fsPlayerDistanceInt) * 200) / 20;
 				}
 				if (fsHealth <= 0) {
 					for (int i = 0; i < 1; i++) {
@@ -1616,7 +1615,7 @@ public class ESFSMovement : MonoBehaviour {
 			if (tag == "ESFSDark") {
 				if (fsHealth > 0) {
 					// This uses the same distance formula scaled by 500, so d = 0 subtracts 500.
-					fsHealth -= ((20 - (fsPlayerDistanceInt)) / 20) * 500;
+					fsHealth -= (Mathf.Max(0, 20 - fsPlayerDistanceInt) * 500) / 20;
 				}
 				if (fsHealth <= 0) {
 					smallExplosion = Instantiate (Resources.Load ("Prefabs/Miscellaneous/SmallExplosion") as GameObject, new Vector3 (fsXpos, fsYpos, fsZpos), Quaternion.identity) as GameObject;
@@ -1635,7 +1634,7 @@ public class ESFSMovement : MonoBehaviour {
 			}
 			if (tag == "ESFSBlue") {
 				if (fsHealth > 0) {
-					fsHealth -= ((20 - (fsPlayerDistanceInt)) / 20) * 500;
+					fsHealth -= (Mathf.Max(0, 20 - fsPlayerDistanceInt) * 500) / 20;
 				}
 				if (fsHealth <= 0) {
 					for (int i = 0; i < 1; i++) {
@@ -1652,7 +1651,7 @@ public class ESFSMovement : MonoBehaviour {
 			}
 			if (tag == "ESFSBrown") {
 				if (fsHealth > 0) {
-					fsHealth -= ((20 - (fsPlayerDistanceInt)) / 20) * 500;
+					fsHealth -= (Mathf.Max(0, 20 - fsPlayerDistanceInt) * 500) / 20;
 				}
 				if (fsHealth <= 0) {
 					for (int i = 0; i < 1; i++) {
@@ -1669,7 +1668,7 @@ public class ESFSMovement : MonoBehaviour {
 			}
 			if (tag == "ESFSYellowRed") {
 				if (fsHealth > 0) {
-					fsHealth -= ((20 - (fsPlayerDistanceInt)) / 20) * 500;
+					fsHealth -= (Mathf.Max(0, 20 - fsPlayerDistanceInt) * 500) / 20;
 				}
 				if (fsHealth <= 0) {
 					for (int i = 0; i < 1; i++) {
@@ -1687,7 +1686,7 @@ public class ESFSMovement : MonoBehaviour {
 			}
 			if (tag == "ESFSWhite") {
 				if (fsHealth > 0) {
-					fsHealth -= ((20 - (fsPlayerDistanceInt)) / 20) * 500;
+					fsHealth -= (Mathf.Max(0, 20 - fsPlayerDistanceInt) * 500) / 20;
 				}
 				if (fsHealth <= 0) {
 					for (int i = 0; i < 1; i++) {
@@ -1704,7 +1703,7 @@ public class ESFSMovement : MonoBehaviour {
 			}
 			if (tag == "ESFSXenon") {
 				if (fsHealth > 0) {
-					fsHealth -= ((20 - (fsPlayerDistanceInt)) / 20) * 500;
+					fsHealth -= (Mathf.Max(0, 20 - fsPlayerDistanceInt) * 500) / 20;
 				}
 				if (fsHealth <= 0) {
 					for (int i = 0; i < 1; i++) {
@@ -1721,7 +1720,7 @@ public class ESFSMovement : MonoBehaviour {
 			}
 			if (tag == "ESFSIcicle") {
 				if (fsHealth > 0) {
-					fsHealth -= ((20 - (fsPlayerDistanceInt)) / 20) * 500;
+					fsHealth -= (Mathf.Max(0, 20 - fsPlayerDistanceInt) * 500) / 20;
 				}
 				if (fsHealth <= 0) {
 					for (int i = 0; i < 1; i++) {
