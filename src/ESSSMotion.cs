@@ -59,7 +59,7 @@ public class ESSSMotion : MonoBehaviour {
 			Destroy(this.gameObject);
 		}
 		
-		ss2DPlayerDistance = Mathf.Sqrt(Mathf.Pow((ss2DXpos + PlayerControl.playerXpos),2) + Mathf.Pow((ss2DYpos + PlayerControl.playerYpos),2));
+		ss2DPlayerDistance = Mathf.Sqrt(Mathf.Pow((ss2DXpos - PlayerControl.playerXpos),2) + Mathf.Pow((ss2DYpos - PlayerControl.playerYpos),2));
 		
 		// The cast truncates toward zero, so 3.9 becomes 3.
 		ss2DPlayerDistanceInt = (int)ss2DPlayerDistance;
