@@ -86,6 +86,23 @@ public class CombatTests : GameTest
 	}
 
 	[Fact]
+	public void BlueEnemyShipTakesThreeGreenLasersAndScoresOnlyAtTheKill()
+	{
+		GameObject ship = Node("ESFABlue(Clone)", "ESFABlue", null, typeof(BoxCollider), typeof(ESFAMovement));
+		int shots = 0;
+		while (ship && shots < 5)
+		{
+			Assert.Equal(0, ScoreCount.Hundreds);
+			Node("greenLaser", "GreenLaser", null, typeof(BoxCollider));
+			Engine.Frame();
+			shots++;
+		}
+		Assert.Equal(3, shots);
+		Assert.Equal((700, 50), (ScoreCount.Hundreds, ScoreCount.Tens));
+		AssertNoScriptErrors();
+	}
+
+	[Fact]
 	public void EnemyShotTakesTheShieldFirstThenHealthOnlyWhileHealthSwitchIsOn()
 	{
 		PlayerShip("playerTwo");
