@@ -103,6 +103,17 @@ public class CombatTests : GameTest
 	}
 
 	[Fact]
+	public void EnemyForceShieldStaysOnItsShipUntilFourBasicShotsBreakIt()
+	{
+		GameObject hull = Node("Blue", "Blue", Node("Small", "Small"));
+		GameObject shield = Node("enemySmallForceShield(Clone)", "Untagged", hull, typeof(SpriteRenderer), typeof(BoxCollider), typeof(ShieldScript));
+		Frames(3);
+		Assert.True(shield);
+		Assert.Equal(4, ShootDown<GreenLaserRight>(shield, "basicLaserGreenRight(Clone)", "playerOne"));
+		AssertNoScriptErrors();
+	}
+
+	[Fact]
 	public void EnemyShotTakesTheShieldFirstThenHealthOnlyWhileHealthSwitchIsOn()
 	{
 		PlayerShip("playerTwo");
