@@ -747,6 +747,7 @@ public class EnemyCyloFACollider : MonoBehaviour
                         faScoreMultiplier = 1.75f;
                         largeExplosionHot = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/largeExplosionHot"), new Vector3(faCyloCollisionXpos, faCyloCollisionYpos, faCyloCollisionZpos), Quaternion.identity) as GameObject;
                         RuleofDeath();
+                        break;
 
                     }
                 }
@@ -1992,6 +1993,7 @@ public class EnemyCyloFACollider : MonoBehaviour
             {
                 moveToXpos = Mathf.MoveTowards(moveToXpos, faCyloCollisionXpos, 6f * Time.deltaTime);
                 moveToYpos = Mathf.MoveTowards(moveToYpos, faCyloCollisionYpos, 6f * Time.deltaTime);
+                allChildCore[homingChild].position = new Vector3(moveToXpos, moveToYpos, allChildCore[homingChild].position.z);
             }
         }
     }
