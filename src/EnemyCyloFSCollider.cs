@@ -552,6 +552,7 @@ public class EnemyCyloFSCollider : MonoBehaviour {
 						fsScoreMultiplier = 1.75f;
 						largeExplosionHot = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/largeExplosionHot"), new Vector3(fsCyloCollisionXpos, fsCyloCollisionYpos, fsCyloCollisionZpos), Quaternion.identity) as GameObject;
 						RuleofDeath();
+						break;
 					}
 				}
 			}
