@@ -1862,6 +1862,7 @@ public class EnemyCyloSACollider : MonoBehaviour
 
             _x = Mathf.MoveTowards(_x, saCyloCollisionXpos, 6f * Time.deltaTime);
             _y = Mathf.MoveTowards(_y, saCyloCollisionYpos, 6f * Time.deltaTime);
+            ssLocateHomingChild[homingChild].position = new Vector3(_x, _y, ssLocateHomingChild[homingChild].position.z);
         }
     }
 
