@@ -2092,6 +2092,7 @@ public class EnemyCyloSSCollider : MonoBehaviour
 				targetXpos = Mathf.MoveTowards(targetXpos, destinationX, travelSpeed * Time.deltaTime);
 					
 				targetYpos = Mathf.MoveTowards(targetYpos, destinationY, travelSpeed * Time.deltaTime);
+				HydroForChildren[homingChild].position = new Vector3(targetXpos, targetYpos, HydroForChildren[homingChild].position.z);
 		}
 	}
 	
