@@ -501,6 +501,7 @@ public class EnemyFACollider : MonoBehaviour {
 						faScoreMultiplier = 1.75f;
 						largeExplosionHot = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/largeExplosionHot"),new Vector3(faCollisionXpos,faCollisionYpos,faCollisionZpos), Quaternion.identity) as GameObject;
 						RuleofDeath();					
+						break;
 					}	
 				}
 			}
@@ -757,8 +758,8 @@ public class EnemyFACollider : MonoBehaviour {
 	/// the teardown of the ship hierarchy.
 	/// </summary>
 	void RuleofDeath(){
-		// The choice is 0 to 5, so drop row 6 is never used.
-		int choice = Random.Range(0,6);
+		// The choice is 0 to 6, one of the seven drop rows.
+		int choice = Random.Range(0,7);
 		
 		if(faDrops[choice,3]!=0){
 			// The int Random.Range excludes the max, so the chance is 1 in (n-1). For example, n =
@@ -1317,6 +1318,7 @@ public class EnemyFACollider : MonoBehaviour {
 		
 			xOrientationHoming = Mathf.MoveTowards(xOrientationHoming,faCollisionXpos,6*Time.deltaTime);
 			yOrientationHoming = Mathf.MoveTowards(yOrientationHoming,faCollisionYpos,6*Time.deltaTime);
+			findChildEnemies[homingChild].position = new Vector3(xOrientationHoming,yOrientationHoming,findChildEnemies[homingChild].position.z);
 		}
 	}
 	
