@@ -568,6 +568,7 @@ public class EnemySACollider : MonoBehaviour {
 						largeExplosionHot = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/largeExplosionHot"),
 						    new Vector3(saCollisionXpos, saCollisionYpos, saCollisionZpos), Quaternion.identity) as GameObject;
 						RuleofDeath();
+						break;
 					}
 				}
 			}
