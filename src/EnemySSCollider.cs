@@ -2022,9 +2022,10 @@ public class EnemySSCollider : MonoBehaviour {
             float posHomeX = chds[homingChild].gameObject.transform.position.x;
             float posHomeY = chds[homingChild].gameObject.transform.position.y;
 
-            // MoveTowards writes only to these locals and does not touch the child's transform.
+            // MoveTowards works on these locals, which are then written back to the child's transform.
             posHomeX = Mathf.MoveTowards(posHomeX, ssCollisionXpos, 6 * Time.deltaTime);
             posHomeY = Mathf.MoveTowards(posHomeY, ssCollisionYpos, 6 * Time.deltaTime);
+            chds[homingChild].position = new Vector3(posHomeX, posHomeY, chds[homingChild].position.z);
         }
     }
 
