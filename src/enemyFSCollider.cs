@@ -202,7 +202,7 @@ public class enemyFSCollider : MonoBehaviour {
 		fsCollisionYpos = transform.position.y;
 		fsCollisionZpos = transform.position.z; //For use in Explosion instantiation vector on collision
 
-		fsCollisionPlayerDistance = Mathf.Sqrt ((Mathf.Pow( (fsCollisionXpos + PlayerControl.playerXpos), 2) + Mathf.Pow ((fsCollisionYpos + PlayerControl.playerYpos), 2)));
+		fsCollisionPlayerDistance = Mathf.Sqrt ((Mathf.Pow( (fsCollisionXpos - PlayerControl.playerXpos), 2) + Mathf.Pow ((fsCollisionYpos - PlayerControl.playerYpos), 2)));
 		fsCollisionPlayerDistanceInt = (int)fsCollisionPlayerDistance;
 
 		// When the table health is 2 or less, the timer is not reset. It then stays at or below
@@ -702,6 +702,7 @@ public class enemyFSCollider : MonoBehaviour {
 						fsScoreMultiplier = 1.75f;
 						largeExplosionHot = Instantiate (Resources.Load ("Prefabs/2D/Miscellaneous/largeExplosionHot"), new Vector3 (fsCollisionXpos, fsCollisionYpos, fsCollisionZpos), Quaternion.identity) as GameObject;
 						RuleofDeath ();
+						break;
 					}
 					}
 				}
@@ -739,7 +740,7 @@ public class enemyFSCollider : MonoBehaviour {
 			fsPowerUp = 12;
 			if (fsHealth > 1) 
 			{
-				fsHealth -= (20 - fsCollisionPlayerDistanceInt) / 20 * 100;
+				fsHealth -= Mathf.Max(0, (20 - fsCollisionPlayerDistanceInt) * 100 / 20);
 			}
 
 
@@ -761,7 +762,7 @@ public class enemyFSCollider : MonoBehaviour {
 			fsPowerUp = 13;
 			if (fsHealth > 1)
 			{
-				fsHealth -= (20 - fsCollisionPlayerDistanceInt) / 20 * 200;
+				fsHealth -= Mathf.Max(0, (20 - fsCollisionPlayerDistanceInt) * 200 / 20);
 			}
 
 
@@ -811,7 +812,7 @@ public class enemyFSCollider : MonoBehaviour {
 
 				if (fsHealth > 1)
 				{
-					fsHealth -= (20 - fsCollisionPlayerDistanceInt) / 20 * 500;
+					fsHealth -= Mathf.Max(0, (20 - fsCollisionPlayerDistanceInt) * 500 / 20);
 				}
 
 			if (fsHealth <= 1)
@@ -1047,8 +1048,8 @@ public class enemyFSCollider : MonoBehaviour {
 	/// </summary>
 	void RuleofDeath()
 	{
-		// The int Range excludes 6, so only drop rows 0 to 5 are ever chosen.
-		int dropSelect = Random.Range (0, 6);
+		// The int Range excludes 7, so drop rows 0 to 6 are chosen.
+		int dropSelect = Random.Range (0, 7);
 		if (fsDrops [dropSelect, 3] != 0) {
 			// Gives a value from 1 to divisor minus 1, so the drop happens with chance 1 in
 			// (divisor - 1). A divisor of 5 gives 1 in 4. A divisor of 1 or 2 always drops. A
@@ -1835,6 +1836,7 @@ public class enemyFSCollider : MonoBehaviour {
 			float leftPositionY = targetFleet [homingChild].gameObject.transform.position.y;
 			leftPositionX = Mathf.MoveTowards (leftPositionX, fsCollisionXpos, 6 * Time.deltaTime);
 			leftPositionY = Mathf.MoveTowards (leftPositionY, fsCollisionYpos, 6 * Time.deltaTime);
+			targetFleet [homingChild].position = new Vector3 (leftPositionX, leftPositionY, targetFleet [homingChild].position.z);
 		}
 	}
 
