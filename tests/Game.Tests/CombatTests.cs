@@ -114,6 +114,19 @@ public class CombatTests : GameTest
 	}
 
 	[Fact]
+	public void NovaKillsEnemyShipFiveFromThePlayer()
+	{
+		PlayerControl.playerXpos = 12f; // the player's ship, as PlayerControl writes it
+		GameObject ship = Node("Blue(Clone)", "SS");
+		Node("Blue", "Blue", Node("Small", "Small", ship), typeof(BoxCollider), typeof(EnemySSCollider));
+		ship.transform.position = new Vector3(17f, 0f, 0f);
+		Node("nova", "playerOne", Node("micronova(Clone)", "micronova"), typeof(BoxCollider)).transform.position = ship.transform.position;
+		Engine.Frame();
+		AssertNoScriptErrors();
+		Assert.False(ship);
+	}
+
+	[Fact]
 	public void EnemyShotTakesTheShieldFirstThenHealthOnlyWhileHealthSwitchIsOn()
 	{
 		PlayerShip("playerTwo");
