@@ -127,6 +127,23 @@ public class CombatTests : GameTest
 	}
 
 	[Fact]
+	public void HydroFourKillsEnemyShipCarryingTwoHomingPartsOnce()
+	{
+		Make<ScoreCount>();
+		Make<SaveLoad>();
+		ScoreCount.colonyCampaignActive = true;
+		GameObject ship = Node("Blue(Clone)", "SS");
+		GameObject hull = Node("Blue", "Blue", Node("Small", "Small", ship), typeof(BoxCollider), typeof(EnemySSCollider));
+		Node("homingLaserPlayerOne(Clone)", "hydroFor", hull);
+		Node("homingLaserPlayerOne(Clone)", "hydroFor", hull);
+		Node("wave", "playerOne", Node("hydroFor(Clone)", "hydroFor"), typeof(BoxCollider));
+		Engine.Frame();
+		AssertNoScriptErrors();
+		Assert.False(ship);
+		Assert.Equal(1, ScoreCount.colonyCampaignStatistics[0, 1, 0]);
+	}
+
+	[Fact]
 	public void EnemyShotTakesTheShieldFirstThenHealthOnlyWhileHealthSwitchIsOn()
 	{
 		PlayerShip("playerTwo");
