@@ -63,7 +63,7 @@ public class PlayerTwoConflictControlXbox : MonoBehaviour {
         negXLimit = (windowW / windowH) / -0.5805f - 0.4f;
         posXLimit = (windowW / windowH) / 0.5805f + 0.4f;
 
-        if (conflictModeCount.cyloPlayerCount[1, 1] == 3 && this.name == "PlayerTwoConflictShip") {
+        if (conflictModeCount.cyloPlayerCount[1, 1] == 3 && this.name == "PlayerTwoConflictShip" && ScoreCount.PlayerTwoOnScreen) {
             // The move uses the velocity read on the previous frame, so stick input takes effect
             // one frame late.
             characterController.Move(playerTwoVector * Time.deltaTime);
