@@ -79,7 +79,7 @@ public class PlayerThrConflictControlXbox : MonoBehaviour
 		
 		// Only state 3 in column 1 of the player count gives the gamepad control, and only on the
 		// object with this exact name.
-		if(conflictModeCount.cyloPlayerCount[2,1] == 3 && gameObject.name == "PlayerThrConflictShip")
+		if(conflictModeCount.cyloPlayerCount[2,1] == 3 && gameObject.name == "PlayerThrConflictShip" && ScoreCount.PlayerThrOnScreen)
 		{
 			// The move uses last frame's stick input, so the ship responds one frame after the
 			// joystick is read.
