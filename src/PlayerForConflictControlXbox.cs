@@ -70,7 +70,7 @@ public class PlayerForConflictControlXbox : MonoBehaviour
 		posXLimit = windowW/windowH/0.5805f + 0.4f;
 
 		//movement
-		if(conflictModeCount.cyloPlayerCount[3,1] == 3 && this.name == "PlayerForConflictShip"){
+		if(conflictModeCount.cyloPlayerCount[3,1] == 3 && this.name == "PlayerForConflictShip" && ScoreCount.PlayerForOnScreen){
 			// Moves with last frame's vector before reading the stick, so input takes effect one
 			// frame later.
 			characterController.Move (playerForVector * Time.deltaTime);
