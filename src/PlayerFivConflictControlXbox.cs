@@ -76,7 +76,7 @@ public class PlayerFivConflictControlXbox : MonoBehaviour {
 
     // Only the object named "PlayerFivConflictShip" takes stick input, and only while slot 1 of
     // row 4 equals 3; any other value sends the ship home instead.
-    if (conflictModeCount.cyloPlayerCount[4, 1] == 3 && this.name == "PlayerFivConflictShip") {
+    if (conflictModeCount.cyloPlayerCount[4, 1] == 3 && this.name == "PlayerFivConflictShip" && ScoreCount.PlayerFivOnScreen == true) {
 
       // Move uses the velocity read on the previous frame, so stick input takes effect one frame
       // later.
