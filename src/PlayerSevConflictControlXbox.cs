@@ -81,7 +81,7 @@ public class PlayerSevConflictControlXbox : MonoBehaviour {
 		posXLimit = (windowW / windowH / 0.5805f) + 0.4f;
 
 		//Control player ship if this gameobject is the player ship
-		if (conflictModeCount.cyloPlayerCount[6, 1] == 3 && (this.name == "PlayerSevConflictShip"))
+		if (conflictModeCount.cyloPlayerCount[6, 1] == 3 && (this.name == "PlayerSevConflictShip") && ScoreCount.PlayerSevOnScreen)
 		{
 			//Move player ship using joystick input
 			characterController.Move (playerSevVector * Time.deltaTime);
