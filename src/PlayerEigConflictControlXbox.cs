@@ -80,7 +80,7 @@ public class PlayerEigConflictControlXbox : MonoBehaviour
 				
 				// Column 1 set to 3 means the ship is under direct control. Any other value makes
 				// it follow the base instead.
-				if(conflictModeCount.cyloPlayerCount[7,1] == 3 && name == "PlayerEigConflictShip")
+				if(conflictModeCount.cyloPlayerCount[7,1] == 3 && name == "PlayerEigConflictShip" && ScoreCount.PlayerEigOnScreen)
 				{
 						// This move uses the input vector from the previous frame, because the
 						// vector is only refreshed after the call.
