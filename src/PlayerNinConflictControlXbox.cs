@@ -77,7 +77,7 @@ public class PlayerNinConflictControlXbox : MonoBehaviour
 
         // Only state 3 gives the pad control, and the name check limits this to the ship object
         // itself.
-        if (conflictModeCount.cyloPlayerCount[8, 1] == 3 && name == "PlayerNinConflictShip")
+        if (conflictModeCount.cyloPlayerCount[8, 1] == 3 && name == "PlayerNinConflictShip" && ScoreCount.PlayerNinOnScreen == true)
         {
 
             // Movement applies the vector read on the previous frame, so input takes effect one
