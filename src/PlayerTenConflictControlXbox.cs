@@ -87,7 +87,7 @@ public class PlayerTenConflictControlXbox : MonoBehaviour
         posXLimit = windowW / windowH / 0.5805f + 0.4f;
 
         //Check to see if player ten can move.
-        if (conflictModeCount.cyloPlayerCount[9, 1] == 3 && name == "PlayerTenConflictShip")
+        if (conflictModeCount.cyloPlayerCount[9, 1] == 3 && name == "PlayerTenConflictShip" && ScoreCount.PlayerTenOnScreen)
         {
             // Move applies the vector read in the previous frame, so input takes effect one frame
             // late.
