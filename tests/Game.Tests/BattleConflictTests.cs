@@ -333,4 +333,29 @@ public class BattleConflictTests : GameTest
 		Assert.False(drone);
 		AssertNoScriptErrors();
 	}
+
+	[Fact]
+	public void ConflictShipAbsorberEndsOnItsLastChargeAndAShipDeadInFreeFlightStaysParkedOffScreen()
+	{
+		conflictModeCount.cyloPlayerCount[2, 0] = 1;
+		conflictModeCount.cyloPlayerCount[2, 3] = 1;
+		GameObject ship = Node("PlayerThrConflictShip", "playerShip", null, typeof(SpriteRenderer), typeof(Animator),
+			typeof(CharacterController), typeof(PlayerThrConflictControl), typeof(PlayerThrConflictControlXbox));
+		ScoreCount.PlayerThrHealth = 95f;
+		ScoreCount.PlayerThrShieldBool[3] = true;
+		ScoreCount.PlayerThrShieldCount[3] = 1;
+		Frames(360);
+		Assert.Equal(100f, ScoreCount.PlayerThrHealth);
+		Assert.Equal(0, ScoreCount.PlayerThrShieldCount[3]);
+		Assert.False(ScoreCount.PlayerThrShieldBool[3]);
+
+		// Player three flies the ship (mode 3) and dies: it is parked at x = -20 until the revival.
+		conflictModeCount.cyloPlayerCount[2, 1] = 3;
+		conflictModeCount.cyloPlayerHealth[2] = 0f;
+		Frames(30);
+		Assert.Equal(-20f, ship.transform.position.x);
+		Frames(70);
+		Assert.Equal(new[] { 2f, 100f }, new[] { ScoreCount.PlayerThrLives, conflictModeCount.cyloPlayerHealth[2] });
+		AssertNoScriptErrors();
+	}
 }
