@@ -110,7 +110,7 @@ public class PlayerTwoConflictCyloFire : MonoBehaviour
 		{
             // Modes only cycle while player two's current ship has health above zero and the title
             // has ended.
-            if (conflictModeCount.cyloStats[conflictModeCount.cyloPlayerCount[1, 0] - 1, 0] > 0 && conflictModeCount.conflictModeTitleEnded)
+            if (conflictModeCount.cyloPlayerCount[1, 0] != 0 && conflictModeCount.cyloStats[conflictModeCount.cyloPlayerCount[1, 0] - 1, 0] > 0 && conflictModeCount.conflictModeTitleEnded)
             {
                 // playerMode 1 fires lasers, and 2 launches drones. Reaching 4 wraps back to 1 if
                 // the ship is alive and to 3 if it is not.
