@@ -148,7 +148,7 @@ public class PlayerThrConflictCyloFire : MonoBehaviour
 		// The mode can only be cycled while the ship's value in cyloStats column 0 is above zero
 		// and the title has ended. The same value decides whether the wrap goes back to mode 1 or
 		// only to mode 3.
-		if(Input.GetButtonDown("YButtonP3") && conflictModeCount.cyloStats[conflictModeCount.cyloPlayerCount[2, 0] - 1, 0] > 0 && conflictModeCount.conflictModeTitleEnded)
+		if(Input.GetButtonDown("YButtonP3") && conflictModeCount.cyloPlayerCount[2, 0] != 0 && conflictModeCount.cyloStats[conflictModeCount.cyloPlayerCount[2, 0] - 1, 0] > 0 && conflictModeCount.conflictModeTitleEnded)
 		{
 			// Three counters move together: the local playerMode, the shared display entry [2],
 			// and cyloPlayerCount[2,1]. Each of them wraps from 4 separately below, so all three
