@@ -132,10 +132,10 @@ public class PlayerForConflictCyloFire : MonoBehaviour {
         { 
         }
 
-		// The mode index is 1-based into cyloStats here with no guard, so it relies on
-		// cyloPlayerCount[3, 0] being nonzero. Each press steps the local mode, the shared mode
+		// The mode index is 1-based into cyloStats here, so cyloPlayerCount[3, 0] is checked to be
+		// nonzero first. Each press steps the local mode, the shared mode
 		// entry and the shared count together.
-		if(Input.GetButtonDown("YButtonP4") && conflictModeCount.cyloStats[conflictModeCount.cyloPlayerCount [3, 0] - 1, 0] > 0 && conflictModeCount.conflictModeTitleEnded == true)
+		if(Input.GetButtonDown("YButtonP4") && conflictModeCount.cyloPlayerCount [3, 0] != 0 && conflictModeCount.cyloStats[conflictModeCount.cyloPlayerCount [3, 0] - 1, 0] > 0 && conflictModeCount.conflictModeTitleEnded == true)
 		{
             playerMode++;
             conflictCyloGreenRed.conflictCyloGreenRedPlayerModes[3]++;
