@@ -124,7 +124,7 @@ public class PlayerFivConflictCyloFire : MonoBehaviour {
         }
         // Mode changes are only allowed once the title has ended and the assigned ship's stat in
         // column 0 is above zero.
-        if (Input.GetButtonDown("YButtonP5") && conflictModeCount.cyloStats[conflictModeCount.cyloPlayerCount[4, 0] - 1, 0] > 0 && conflictModeCount.conflictModeTitleEnded)
+        if (Input.GetButtonDown("YButtonP5") && conflictModeCount.cyloPlayerCount[4, 0] != 0 && conflictModeCount.cyloStats[conflictModeCount.cyloPlayerCount[4, 0] - 1, 0] > 0 && conflictModeCount.conflictModeTitleEnded)
         {
             playerMode = playerMode + 1;
             // The shared counters are advanced together with the local mode. Each one is wrapped
