@@ -167,7 +167,7 @@ public class PlayerNinConflictCyloFire : MonoBehaviour
         // Three counters step together here: playerMode, the shared green/red mode entry and
         // column 1 of row 8. Each wraps on its own check below, so they must move in step. Cycling
         // needs the assigned ship's column 0 stat above zero.
-        if (Input.GetButtonDown("YButtonP9") && conflictModeCount.cyloStats[conflictModeCount.cyloPlayerCount[8, 0] - 1, 0] > 0 && conflictModeCount.conflictModeTitleEnded)
+        if (Input.GetButtonDown("YButtonP9") && conflictModeCount.cyloPlayerCount[8, 0] != 0 && conflictModeCount.cyloStats[conflictModeCount.cyloPlayerCount[8, 0] - 1, 0] > 0 && conflictModeCount.conflictModeTitleEnded)
         {
             playerMode++;
             conflictCyloGreenRed.conflictCyloGreenRedPlayerModes[0]++;
