@@ -163,7 +163,7 @@ public class PlayerTenConflictCyloFire : MonoBehaviour {
 
 
 		//Player Modes (No customness yet)
-		if (Input.GetButtonDown ("YButtonPX") && conflictModeCount.cyloStats [(conflictModeCount.cyloPlayerCount [9, 0] - 1), 0] > 0f && conflictModeCount.conflictModeTitleEnded) {
+		if (Input.GetButtonDown ("YButtonPX") && conflictModeCount.cyloPlayerCount [9, 0] != 0 && conflictModeCount.cyloStats [(conflictModeCount.cyloPlayerCount [9, 0] - 1), 0] > 0f && conflictModeCount.conflictModeTitleEnded) {
 			playerMode++;
 			// The local mode and both shared mode counters advance together. Each one wraps
 			// separately below, back to 1 when the player is alive or to 3 when the player is
