@@ -118,6 +118,9 @@ public class PlayerOneConflictCyloFire : MonoBehaviour
                 transform.position = new Vector3(conflictModeCount.cyloStats[tmNum - 1, 1] + 0.40f, conflictModeCount.cyloStats[tmNum - 1, 2], conflictModeCount.cyloStats[tmNum - 1, 3]);
             }
         }
+        thisTurretXpos = transform.position.x;
+        thisTurretYpos = transform.position.y;
+        thisTurretZpos = transform.position.z;
 
         // Aim angle from the child to the turret, in degrees. Projectiles spawn at this angle plus
         // 180 so they fly from the turret toward the child.
