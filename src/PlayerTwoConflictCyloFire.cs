@@ -85,10 +85,13 @@ public class PlayerTwoConflictCyloFire : MonoBehaviour
             if (conflictModeCount.cyloPlayerCount[1, 3] == 4) { transform.position = new Vector3(conflictModeCount.cyloStats[tmNum - 1, 1] + .2f, conflictModeCount.cyloStats[tmNum - 1, 2], conflictModeCount.cyloStats[tmNum - 1, 3]); }
             if (conflictModeCount.cyloPlayerCount[1, 3] == 5) { transform.position = new Vector3(conflictModeCount.cyloStats[tmNum - 1, 1] + .4f, conflictModeCount.cyloStats[tmNum - 1, 2], conflictModeCount.cyloStats[tmNum - 1, 3]); }
         }
+        thisTurretXpos = transform.position.x;
+        thisTurretYpos = transform.position.y;
+        thisTurretZpos = transform.position.z;
 		thisTargetXpos = playerSource[1].gameObject.transform.position.x;
 		thisTargetYpos = playerSource[1].gameObject.transform.position.y;
-		// The turret and target positions were read before the move above, so the aim angle uses
-		// last frame's turret position.
+		// The turret and target positions are both read after the move above, so the aim angle uses
+		// this frame's turret position.
 		thisTargetTurretXDistance = thisTurretXpos - thisTargetXpos;
 		thisTargetTurretYDistance = thisTurretYpos - thisTargetYpos;
 		// Atan2 of turret minus target gives the direction from the target to the turret. Every
