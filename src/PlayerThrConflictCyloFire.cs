@@ -120,6 +120,9 @@ public class PlayerThrConflictCyloFire : MonoBehaviour
 				transform.position = new Vector3(conflictModeCount.cyloStats[tmNum - 1, 1] + .40f, conflictModeCount.cyloStats[tmNum - 1, 2] , conflictModeCount.cyloStats[tmNum - 1, 3]);
 			}
 		}
+		thisTurretXpos = transform.position.x;
+		thisTurretYpos = transform.position.y;
+		thisTurretZpos = transform.position.z;
 
 		thisTargetXpos = playerSource[1].gameObject.transform.position.x;
 		thisTargetYpos = playerSource[1].gameObject.transform.position.y;
