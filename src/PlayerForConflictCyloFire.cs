@@ -76,8 +76,8 @@ public class PlayerForConflictCyloFire : MonoBehaviour {
 			Destroy(gameObject);
 		}
 		tmNum = conflictModeCount.cyloPlayerCount[3, 0];
-		// The position is read before the ship offset below is applied, so aiming and spawn points
-		// use the previous frame's position.
+		// The position is read again after the ship offset below is applied, so aiming and spawn
+		// points use this frame's position.
 		thisTurretXpos = transform.position.x;
 		thisTurretYpos = transform.position.y;
 		thisTurretZpos = transform.position.z;
@@ -113,6 +113,9 @@ public class PlayerForConflictCyloFire : MonoBehaviour {
 			transform.position = new Vector3(conflictModeCount.cyloStats[tmNum - 1, 1] + 0.4f, conflictModeCount.cyloStats[tmNum - 1, 2], conflictModeCount.cyloStats[tmNum - 1, 3]);
 		}
 		}
+		thisTurretXpos = transform.position.x;
+		thisTurretYpos = transform.position.y;
+		thisTurretZpos = transform.position.z;
 
 		thisTargetXpos = playerSource[1].gameObject.transform.position.x;
 		thisTargetYpos = playerSource[1].gameObject.transform.position.y;
