@@ -103,6 +103,9 @@ public class PlayerFivConflictCyloFire : MonoBehaviour {
                 transform.position = new Vector3(conflictModeCount.cyloStats[tmNum - 1, 1] + 0.4F, conflictModeCount.cyloStats[tmNum - 1, 2], conflictModeCount.cyloStats[tmNum - 1, 3]);
             }
         }
+        thisTurretXpos = transform.position.x;
+        thisTurretYpos = transform.position.y;
+        thisTurretZpos = transform.position.z;
         thisTargetXpos = playerSource[1].gameObject.transform.position.x;
         thisTargetYpos = playerSource[1].gameObject.transform.position.y;
         // The vector runs from the aim reference to the turret. Spawns add 180 degrees to this
