@@ -141,6 +141,9 @@ public class PlayerSixConflictCyloFire : MonoBehaviour
                 transform.position = new Vector3(conflictModeCount.cyloStats[tmNum - 1, 1] + 0.4f, conflictModeCount.cyloStats[tmNum - 1, 2], conflictModeCount.cyloStats[tmNum - 1, 3]);
             }
         }
+        thisTurretXpos = transform.position.x;
+        thisTurretYpos = transform.position.y;
+        thisTurretZpos = transform.position.z;
 
         // angle from the child target to the turret / used as the firing angle
         thisTargetXpos = playerSource[1].gameObject.transform.position.x;
