@@ -105,6 +105,9 @@ public class PlayerSevConflictCyloFire : MonoBehaviour {
 				transform.position = new Vector3(conflictModeCount.cyloStats[tmNum - 1, 1] + 0.4f, conflictModeCount.cyloStats[tmNum - 1, 2], conflictModeCount.cyloStats[tmNum - 1, 3]);
 			}
 		}
+		thisTurretXpos = transform.position.x;
+		thisTurretYpos = transform.position.y;
+		thisTurretZpos = transform.position.z;
 		
 		thisTargetXpos = playerSource[1].gameObject.transform.position.x;
 		thisTargetYpos = playerSource[1].gameObject.transform.position.y;
