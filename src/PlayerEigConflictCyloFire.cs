@@ -147,6 +147,9 @@ public class PlayerEigConflictCyloFire : MonoBehaviour {
 				                                 conflictModeCount.cyloStats[(tmNum-1), 3]);
 			}
 		}
+		thisTurretXpos = transform.position.x;
+		thisTurretYpos = transform.position.y;
+		thisTurretZpos = transform.position.z;
 		
 		
 		// Sets the distances between the child target to the parent turret
