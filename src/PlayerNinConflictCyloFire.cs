@@ -134,6 +134,9 @@ public class PlayerNinConflictCyloFire : MonoBehaviour
 
             }
         }
+        thisTurretXpos = transform.position.x;
+        thisTurretYpos = transform.position.y;
+        thisTurretZpos = transform.position.z;
 
         thisTargetXpos = playerSource[1].gameObject.transform.position.x;
         thisTargetYpos = playerSource[1].gameObject.transform.position.y;
