@@ -267,6 +267,11 @@ public class BattleConflictTests : GameTest
 		Press("YButton");
 		Assert.Equal(2, conflictModeCount.cyloPlayerCount[0, 1]);
 		Assert.Equal("targetP1Inactive", aim.GetComponent<SpriteRenderer>().sprite.name);
+		// Player six's marker on the blue base follows player six's mode, not another player's.
+		conflictCyloBVP6Target six = Wired(Make<conflictCyloBVP6Target>("targetP6", typeof(SpriteRenderer)));
+		conflictModeCount.cyloPlayerCount[5, 1] = 2;
+		Engine.Frame();
+		Assert.Equal("targetInactive", six.GetComponent<SpriteRenderer>().sprite.name);
 		Assert.Equal("PlOneCTagPY", SpriteOf(hud, 1));
 		Press("LeftLaser");
 		Assert.True(Spawned("conflictDroneSSP1(Clone)"));
