@@ -290,6 +290,24 @@ public class BattleConflictTests : GameTest
 		AssertNoScriptErrors();
 	}
 
+	[Fact]
+	public void ConflictForceShieldShowsTheShieldLeftAndGoesWhenItRunsOut()
+	{
+		ScoreCount.PlayerOneShieldBool[0] = true;
+		ScoreCount.PlayerOneShieldCount[0] = 100;
+		PlayerOneConflictForceShield shield = Wired(Make<PlayerOneConflictForceShield>("forceShield", typeof(SpriteRenderer)));
+		GameObject go = shield.gameObject;
+		Engine.Frame();
+		ScoreCount.PlayerOneShieldCount[0] = 20;
+		Engine.Frame();
+		Assert.Equal("forceShield25", go.GetComponent<SpriteRenderer>().sprite.name);
+		ScoreCount.PlayerOneShieldCount[0] = 0;
+		Engine.Frame();
+		Assert.False(go);
+		Assert.False(ScoreCount.PlayerOneShieldBool[0]);
+		AssertNoScriptErrors();
+	}
+
 	static GameObject Drone()
 	{
 		GameObject drone = Node("conflictDroneSSP1(Clone)", "Untagged", null, typeof(BoxCollider));
