@@ -361,20 +361,19 @@ public class PlayerAcute : MonoBehaviour {
 
 				}
 
-		// The score is read from this laser's own root transform, at index 0, not from the object
-		// that was hit. Only players one to four earn the 50 points.
+		// The score goes to the shooter that Start read from the tagged child. Only players one to
+		// four earn the 50 points.
 		if (other.tag == "ADS_Green") {
-			Transform[] trs = GetComponentsInChildren<Transform>();
-			if (trs[0].gameObject.tag == "playerOne") {
+			if (plNum == 1) {
 				ScoreCount.PlayerOneScore += 50;
 			}
-			if (trs[0].gameObject.tag == "playerTwo") {
+			if (plNum == 2) {
 				ScoreCount.PlayerTwoScore += 50;
 			}
-			if (trs[0].gameObject.tag == "playerThr") {
+			if (plNum == 3) {
 				ScoreCount.PlayerThrScore += 50;
 			}
-			if (trs[0].gameObject.tag == "playerFor") {
+			if (plNum == 4) {
 				ScoreCount.PlayerForScore += 50;
 			}
 		}
