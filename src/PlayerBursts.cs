@@ -64,9 +64,8 @@ public class PlayerBursts : MonoBehaviour {
 				// Row index is plNum - 1. The same offset is used for the other nine players.
 				tmNum = conflictModeCount.cyloPlayerCount[0, 0];
 				
-				// Health bands: below 10 is very low, 10 to 24 is low, above 25 is normal. Exactly
-				// 25 matches none of them. Only one band can match, so at most one health visual
-				// is added.
+				// Health bands: below 10 is very low, 10 to 24 is low, 25 and above is normal.
+				// Exactly one band matches, so one health visual is added.
 				if (ScoreCount.PlayerOneHealth < 10)
 				{
 					// The spawn position comes from the cached fields. Start sets those to the
@@ -82,7 +81,7 @@ public class PlayerBursts : MonoBehaviour {
 					playerBurstsLow.transform.parent = this.transform;
 				}
 				
-				if (ScoreCount.PlayerOneHealth > 25)
+				if (ScoreCount.PlayerOneHealth >= 25)
 				{
 					GameObject playerBurstsx = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerBurstsXpos, playerBurstsYpos, playerBurstsZpos), Quaternion.identity) as GameObject;
 					playerBurstsx.transform.parent = this.transform;
@@ -137,7 +136,7 @@ public class PlayerBursts : MonoBehaviour {
 					playerBurstsLow.transform.parent = this.transform;
 				}
 			
-				if (ScoreCount.PlayerTwoHealth > 25)
+				if (ScoreCount.PlayerTwoHealth >= 25)
 				{
 					GameObject playerBurstsx = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerBurstsXpos, playerBurstsYpos, playerBurstsZpos), Quaternion.identity) as GameObject;
 					playerBurstsx.transform.parent = this.transform;
@@ -186,7 +185,7 @@ public class PlayerBursts : MonoBehaviour {
 					playerBurstsLow.transform.parent = this.transform;
 				}
 			
-				if (ScoreCount.PlayerThrHealth > 25)
+				if (ScoreCount.PlayerThrHealth >= 25)
 				{
 					GameObject playerBurstsx = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerBurstsXpos, playerBurstsYpos, playerBurstsZpos), Quaternion.identity) as GameObject;
 					playerBurstsx.transform.parent = this.transform;
@@ -235,7 +234,7 @@ public class PlayerBursts : MonoBehaviour {
 					playerBurstsLow.transform.parent = this.transform;
 				}
 			
-				if (ScoreCount.PlayerForHealth > 25)
+				if (ScoreCount.PlayerForHealth >= 25)
 				{
 					GameObject playerBurstsx = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerBurstsXpos, playerBurstsYpos, playerBurstsZpos), Quaternion.identity) as GameObject;
 					playerBurstsx.transform.parent = this.transform;
@@ -284,7 +283,7 @@ public class PlayerBursts : MonoBehaviour {
 					playerBurstsLow.transform.parent = this.transform;
 				}
 			
-				if (ScoreCount.PlayerFivHealth > 25)
+				if (ScoreCount.PlayerFivHealth >= 25)
 				{
 					GameObject playerBurstsx = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerBurstsXpos, playerBurstsYpos, playerBurstsZpos), Quaternion.identity) as GameObject;
 					playerBurstsx.transform.parent = this.transform;
@@ -333,7 +332,7 @@ public class PlayerBursts : MonoBehaviour {
 					playerBurstsLow.transform.parent = this.transform;
 				}
 			
-				if (ScoreCount.PlayerSixHealth > 25)
+				if (ScoreCount.PlayerSixHealth >= 25)
 				{
 					GameObject playerBurstsx = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerBurstsXpos, playerBurstsYpos, playerBurstsZpos), Quaternion.identity) as GameObject;
 					playerBurstsx.transform.parent = this.transform;
@@ -382,7 +381,7 @@ public class PlayerBursts : MonoBehaviour {
 					playerBurstsLow.transform.parent = this.transform;
 				}
 			
-				if (ScoreCount.PlayerSevHealth > 25)
+				if (ScoreCount.PlayerSevHealth >= 25)
 				{
 					GameObject playerBurstsx = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerBurstsXpos, playerBurstsYpos, playerBurstsZpos), Quaternion.identity) as GameObject;
 					playerBurstsx.transform.parent = this.transform;
@@ -431,7 +430,7 @@ public class PlayerBursts : MonoBehaviour {
 					playerBurstsLow.transform.parent = this.transform;
 				}
 			
-				if (ScoreCount.PlayerEigHealth > 25)
+				if (ScoreCount.PlayerEigHealth >= 25)
 				{
 					GameObject playerBurstsx = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerBurstsXpos, playerBurstsYpos, playerBurstsZpos), Quaternion.identity) as GameObject;
 					playerBurstsx.transform.parent = this.transform;
@@ -480,7 +479,7 @@ public class PlayerBursts : MonoBehaviour {
 					playerBurstsLow.transform.parent = this.transform;
 				}
 			
-				if (ScoreCount.PlayerNinHealth > 25)
+				if (ScoreCount.PlayerNinHealth >= 25)
 				{
 					GameObject playerBurstsx = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerBurstsXpos, playerBurstsYpos, playerBurstsZpos), Quaternion.identity) as GameObject;
 					playerBurstsx.transform.parent = this.transform;
@@ -529,7 +528,7 @@ public class PlayerBursts : MonoBehaviour {
 					playerBurstsLow.transform.parent = this.transform;
 				}
 			
-				if (ScoreCount.PlayerTenHealth > 25)
+				if (ScoreCount.PlayerTenHealth >= 25)
 				{
 					GameObject playerBurstsx = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerBurstsXpos, playerBurstsYpos, playerBurstsZpos), Quaternion.identity) as GameObject;
 					playerBurstsx.transform.parent = this.transform;
