@@ -77,7 +77,7 @@ public class PlayerFlames : MonoBehaviour
                 playerFlamesYposInit = playerFlamesYpos - ScoreCount.PlayerOneYpos;
                 playerFlamesZposInit = playerFlamesZpos - ScoreCount.PlayerOneZpos;
                 // Health selects exactly one flame by range: below 10 is very low, from 10 up to
-                // but not including 25 is low, and above 25 is normal.
+                // but not including 25 is low, and 25 and above is normal.
                 if (ScoreCount.PlayerOneHealth < 10)
                 {
                    
@@ -94,7 +94,7 @@ public class PlayerFlames : MonoBehaviour
                     healthFlame.transform.parent = transform;
                    
                 }
-                if (ScoreCount.PlayerOneHealth > 25)
+                if (ScoreCount.PlayerOneHealth >= 25)
                 {
                     GameObject healthFlame = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
                   
@@ -159,7 +159,7 @@ public class PlayerFlames : MonoBehaviour
                     healthFlame.transform.parent = transform;
                     
                 }
-                if (ScoreCount.PlayerTwoHealth > 25)
+                if (ScoreCount.PlayerTwoHealth >= 25)
                 {
                     GameObject healthFlame = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
                    
@@ -219,7 +219,7 @@ public class PlayerFlames : MonoBehaviour
                     healthFlame.transform.parent = transform;
                    
                 }
-                if (ScoreCount.PlayerThrHealth > 25)
+                if (ScoreCount.PlayerThrHealth >= 25)
                 {
                     GameObject healthFlame = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
                    
@@ -279,7 +279,7 @@ public class PlayerFlames : MonoBehaviour
                     healthFlame.transform.parent = transform;
                     
                 }
-                if (ScoreCount.PlayerForHealth > 25)
+                if (ScoreCount.PlayerForHealth >= 25)
                 {
                     GameObject healthFlame = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
                     
@@ -340,7 +340,7 @@ public class PlayerFlames : MonoBehaviour
                     healthFlame.transform.parent = transform;
                     
                 }
-                if (ScoreCount.PlayerFivHealth > 25)
+                if (ScoreCount.PlayerFivHealth >= 25)
                 {
                     GameObject healthFlame = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
                     
@@ -398,7 +398,7 @@ public class PlayerFlames : MonoBehaviour
                     healthFlame.transform.parent = transform;
                    
                 }
-                if (ScoreCount.PlayerSixHealth > 25)
+                if (ScoreCount.PlayerSixHealth >= 25)
                 {
                     GameObject healthFlame = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
                     
@@ -458,7 +458,7 @@ public class PlayerFlames : MonoBehaviour
                     healthFlame.transform.parent = transform;
                     
                 }
-                if (ScoreCount.PlayerSevHealth > 25)
+                if (ScoreCount.PlayerSevHealth >= 25)
                 {
                     GameObject healthFlame = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
                    
@@ -518,7 +518,7 @@ public class PlayerFlames : MonoBehaviour
                     healthFlame.transform.parent = transform;
                    
                 }
-                if (ScoreCount.PlayerEigHealth > 25)
+                if (ScoreCount.PlayerEigHealth >= 25)
                 {
                     GameObject healthFlame = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
                     
@@ -578,7 +578,7 @@ public class PlayerFlames : MonoBehaviour
                     healthFlame.transform.parent = transform;
                     
                 }
-                if (ScoreCount.PlayerNinHealth > 25)
+                if (ScoreCount.PlayerNinHealth >= 25)
                 {
                     GameObject healthFlame = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
                     
@@ -638,7 +638,7 @@ public class PlayerFlames : MonoBehaviour
                     healthFlame.transform.parent = transform;
                     
                 }
-                if (ScoreCount.PlayerTenHealth > 25)
+                if (ScoreCount.PlayerTenHealth >= 25)
                 {
                     GameObject healthFlame = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerFlamesXpos, playerFlamesYpos, playerFlamesZpos), Quaternion.identity) as GameObject;
                     
