@@ -75,8 +75,8 @@ public class PlayerHomingField : MonoBehaviour {
 			playerSourceX = ScoreCount.PlayerOneXpos;
 			playerSourceY = ScoreCount.PlayerOneYpos;
 			playerSourceZ = ScoreCount.PlayerOneZpos;
-			// The health bands are <10, 10 up to <25, and >25. A value of exactly 25 matches none
-			// of them, so no health effect is attached.
+			// The health bands are <10, 10 up to <25, and >=25, so exactly one health effect is
+			// attached.
 			if(ScoreCount.PlayerOneHealth < 10f)
 			{
 				GameObject lowHealthFieldDamageNext = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"),
@@ -93,7 +93,7 @@ public class PlayerHomingField : MonoBehaviour {
 				                                                 Quaternion.identity) as GameObject;
 				lowHealthFieldDamageNext.transform.parent = transform;
 			}
-			if(ScoreCount.PlayerOneHealth > 25f)
+			if(ScoreCount.PlayerOneHealth >= 25f)
 			{
 				GameObject lowHealthFieldDamageNext = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),
 				                                                 new Vector3(playerHomingFieldXpos, playerHomingFieldYpos, playerHomingFieldZpos),
@@ -155,7 +155,7 @@ public class PlayerHomingField : MonoBehaviour {
 				                                                 Quaternion.identity) as GameObject;
 				lowHealthFieldDamageNext.transform.parent = transform;
 			}
-			if(ScoreCount.PlayerTwoHealth > 25f)
+			if(ScoreCount.PlayerTwoHealth >= 25f)
 			{
 				GameObject lowHealthFieldDamageNext = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),
 				                                                 new Vector3(playerHomingFieldXpos, playerHomingFieldYpos, playerHomingFieldZpos),
@@ -211,7 +211,7 @@ public class PlayerHomingField : MonoBehaviour {
 				                                                 Quaternion.identity) as GameObject;
 				lowHealthFieldDamageNext.transform.parent = transform;
 			}
-			if(ScoreCount.PlayerThrHealth > 25f)
+			if(ScoreCount.PlayerThrHealth >= 25f)
 			{
 				GameObject lowHealthFieldDamageNext = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),
 				                                                 new Vector3(playerHomingFieldXpos, playerHomingFieldYpos, playerHomingFieldZpos),
@@ -267,7 +267,7 @@ public class PlayerHomingField : MonoBehaviour {
 				                                                 Quaternion.identity) as GameObject;
 				lowHealthFieldDamageNext.transform.parent = transform;
 			}
-			if(ScoreCount.PlayerForHealth > 25f)
+			if(ScoreCount.PlayerForHealth >= 25f)
 			{
 				GameObject lowHealthFieldDamageNext = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),
 				                                                 new Vector3(playerHomingFieldXpos, playerHomingFieldYpos, playerHomingFieldZpos),
