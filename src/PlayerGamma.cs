@@ -43,6 +43,10 @@ public class PlayerGamma : MonoBehaviour {
 	//Use this for initialization
 	void Start () {
 
+		playerGammaXpos = transform.position.x;
+		playerGammaYpos = transform.position.y;
+		playerGammaZpos = transform.position.z;
+
 		// GetComponentsInChildren includes this object itself, and the array is captured before
 		// the loop, so the effects spawned inside it are never visited. Each player tag found
 		// overwrites plNum and tmNum. If several are present the last one visited wins, and its
@@ -65,14 +69,14 @@ public class PlayerGamma : MonoBehaviour {
 				}
 
 				// Health bands: below 10 is very low, 10 up to but not including 25 is low, and
-				// above 25 is normal. For example, 24.9 picks the low effect and 9.9 the very low
+				// 25 and above is normal. For example, 24.9 picks the low effect and 9.9 the very low
 				// one. Each effect is parented to this projectile, so it follows it and is
 				// destroyed with it.
 				if(ScoreCount.PlayerOneHealth < 25 && ScoreCount.PlayerOneHealth >= 10) {
 					((GameObject)Instantiate(Resources.Load ("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerGammaXpos, playerGammaYpos, playerGammaZpos), Quaternion.identity)).transform.parent = transform;
 				}
 
-				if(ScoreCount.PlayerOneHealth > 25) {
+				if(ScoreCount.PlayerOneHealth >= 25) {
 					((GameObject)Instantiate(Resources.Load ("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerGammaXpos, playerGammaYpos, playerGammaZpos), Quaternion.identity)).transform.parent = transform;
 				}
 
@@ -115,7 +119,7 @@ public class PlayerGamma : MonoBehaviour {
 					((GameObject)Instantiate(Resources.Load ("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerGammaXpos, playerGammaYpos, playerGammaZpos), Quaternion.identity)).transform.parent = transform;
 				}
 
-				if(ScoreCount.PlayerTwoHealth > 25) {
+				if(ScoreCount.PlayerTwoHealth >= 25) {
 					((GameObject)Instantiate(Resources.Load ("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerGammaXpos, playerGammaYpos, playerGammaZpos), Quaternion.identity)).transform.parent = transform;
 				}
 
@@ -154,7 +158,7 @@ public class PlayerGamma : MonoBehaviour {
 					((GameObject)Instantiate(Resources.Load ("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerGammaXpos, playerGammaYpos, playerGammaZpos), Quaternion.identity)).transform.parent = transform;
 				}
 
-				if(ScoreCount.PlayerThrHealth > 25) {
+				if(ScoreCount.PlayerThrHealth >= 25) {
 					((GameObject)Instantiate(Resources.Load ("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerGammaXpos, playerGammaYpos, playerGammaZpos), Quaternion.identity)).transform.parent = transform;
 				}
 
@@ -193,7 +197,7 @@ public class PlayerGamma : MonoBehaviour {
 					((GameObject)Instantiate(Resources.Load ("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerGammaXpos, playerGammaYpos, playerGammaZpos), Quaternion.identity)).transform.parent = transform;
 				}
 
-				if(ScoreCount.PlayerForHealth > 25) {
+				if(ScoreCount.PlayerForHealth >= 25) {
 					((GameObject)Instantiate(Resources.Load ("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerGammaXpos, playerGammaYpos, playerGammaZpos), Quaternion.identity)).transform.parent = transform;
 				}
 
@@ -232,7 +236,7 @@ public class PlayerGamma : MonoBehaviour {
 					((GameObject)Instantiate(Resources.Load ("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerGammaXpos, playerGammaYpos, playerGammaZpos), Quaternion.identity)).transform.parent = transform;
 				}
 
-				if(ScoreCount.PlayerFivHealth > 25) {
+				if(ScoreCount.PlayerFivHealth >= 25) {
 					((GameObject)Instantiate(Resources.Load ("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerGammaXpos, playerGammaYpos, playerGammaZpos), Quaternion.identity)).transform.parent = transform;
 				}
 
@@ -271,7 +275,7 @@ public class PlayerGamma : MonoBehaviour {
 					((GameObject)Instantiate(Resources.Load ("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerGammaXpos, playerGammaYpos, playerGammaZpos), Quaternion.identity)).transform.parent = transform;
 				}
 
-				if(ScoreCount.PlayerSixHealth > 25) {
+				if(ScoreCount.PlayerSixHealth >= 25) {
 					((GameObject)Instantiate(Resources.Load ("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerGammaXpos, playerGammaYpos, playerGammaZpos), Quaternion.identity)).transform.parent = transform;
 				}
 				
@@ -310,7 +314,7 @@ public class PlayerGamma : MonoBehaviour {
 					((GameObject)Instantiate(Resources.Load ("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerGammaXpos, playerGammaYpos, playerGammaZpos), Quaternion.identity)).transform.parent = transform;
 				}
 
-				if(ScoreCount.PlayerSevHealth > 25) {
+				if(ScoreCount.PlayerSevHealth >= 25) {
 					((GameObject)Instantiate(Resources.Load ("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerGammaXpos, playerGammaYpos, playerGammaZpos), Quaternion.identity)).transform.parent = transform;
 				}
 				
@@ -349,7 +353,7 @@ public class PlayerGamma : MonoBehaviour {
 					((GameObject)Instantiate(Resources.Load ("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerGammaXpos, playerGammaYpos, playerGammaZpos), Quaternion.identity)).transform.parent = transform;
 				}
 
-				if(ScoreCount.PlayerEigHealth > 25) {
+				if(ScoreCount.PlayerEigHealth >= 25) {
 					((GameObject)Instantiate(Resources.Load ("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerGammaXpos, playerGammaYpos, playerGammaZpos), Quaternion.identity)).transform.parent = transform;
 				}
 				
@@ -388,7 +392,7 @@ public class PlayerGamma : MonoBehaviour {
 					((GameObject)Instantiate(Resources.Load ("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerGammaXpos, playerGammaYpos, playerGammaZpos), Quaternion.identity)).transform.parent = transform;
 				}
 
-				if(ScoreCount.PlayerNinHealth > 25) {
+				if(ScoreCount.PlayerNinHealth >= 25) {
 					((GameObject)Instantiate(Resources.Load ("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerGammaXpos, playerGammaYpos, playerGammaZpos), Quaternion.identity)).transform.parent = transform;
 				}
 				
@@ -427,7 +431,7 @@ public class PlayerGamma : MonoBehaviour {
 					((GameObject)Instantiate(Resources.Load ("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerGammaXpos, playerGammaYpos, playerGammaZpos), Quaternion.identity)).transform.parent = transform;
 				}
 
-				if(ScoreCount.PlayerTenHealth > 25) {
+				if(ScoreCount.PlayerTenHealth >= 25) {
 					((GameObject)Instantiate(Resources.Load ("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerGammaXpos, playerGammaYpos, playerGammaZpos), Quaternion.identity)).transform.parent = transform;
 				}
 				
@@ -525,9 +529,9 @@ public class PlayerGamma : MonoBehaviour {
 
 		if(other.tag == "ADS_Green") {
 
-			// Index 0 of GetComponentsInChildren is this object's own transform, so the tag
-			// checked is the projectile's own tag.
-			Transform child = GetComponentsInChildren<Transform>()[0];
+			// Every transform is checked, this projectile's root included, so a tagged child
+			// decides who scores.
+			foreach(Transform child in GetComponentsInChildren<Transform>()) {
 
 				//START - Each are for letting the players know how many enemy spawns were destroyed
 
@@ -545,6 +549,7 @@ public class PlayerGamma : MonoBehaviour {
 				if(child.gameObject.tag == "playerFor") {
 					ScoreCount.PlayerForScore += 75;
 				}
+			}
 
 				//FINISH - Each are for letting the players know how many enemy spawns were destroyed
 		}
