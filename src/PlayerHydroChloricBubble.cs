@@ -66,8 +66,7 @@ public class PlayerHydroChloricBubble : MonoBehaviour {
 				plNum = 1;
 				tmNum = conflictModeCount.cyloPlayerCount[0, 0];
 				// Health bands: below 10 gives very-low, 10 up to but not including 25 gives low,
-				// above 25 gives normal. A health of exactly 25 falls in none of the bands, so no
-				// health indicator is spawned.
+				// 25 and above gives normal. Exactly one health indicator is spawned.
 				if (ScoreCount.PlayerOneHealth<10.0f) {
 					GameObject playerVLowHealth = Instantiate (Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(playerHydroChloricBubbleXpos, playerHydroChloricBubbleYpos, playerHydroChloricBubbleZpos), Quaternion.identity) as GameObject;
 					// Parenting makes the indicator travel with the bubble and be destroyed with
@@ -78,7 +77,7 @@ public class PlayerHydroChloricBubble : MonoBehaviour {
 					GameObject playerLowHealth = Instantiate (Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerHydroChloricBubbleXpos, playerHydroChloricBubbleYpos, playerHydroChloricBubbleZpos), Quaternion.identity) as GameObject;
 					playerLowHealth.transform.parent = gameObject.transform;
 				}
-				if (ScoreCount.PlayerOneHealth>25.0f) {
+				if (ScoreCount.PlayerOneHealth>=25.0f) {
 					GameObject playerNormalHealth = Instantiate (Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerHydroChloricBubbleXpos, playerHydroChloricBubbleYpos, playerHydroChloricBubbleZpos), Quaternion.identity) as GameObject;
 					playerNormalHealth.transform.parent = gameObject.transform;
 				}
@@ -114,7 +113,7 @@ public class PlayerHydroChloricBubble : MonoBehaviour {
 					GameObject playerLowHealth = Instantiate (Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerHydroChloricBubbleXpos, playerHydroChloricBubbleYpos, playerHydroChloricBubbleZpos), Quaternion.identity) as GameObject;
 					playerLowHealth.transform.parent = gameObject.transform;
 				}
-				if (ScoreCount.PlayerTwoHealth>25.0f) {
+				if (ScoreCount.PlayerTwoHealth>=25.0f) {
 					GameObject playerNormalHealth = Instantiate (Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerHydroChloricBubbleXpos, playerHydroChloricBubbleYpos, playerHydroChloricBubbleZpos), Quaternion.identity) as GameObject;
 					playerNormalHealth.transform.parent = gameObject.transform;
 				}
@@ -146,7 +145,7 @@ public class PlayerHydroChloricBubble : MonoBehaviour {
 					GameObject playerLowHealth = Instantiate (Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerHydroChloricBubbleXpos, playerHydroChloricBubbleYpos, playerHydroChloricBubbleZpos), Quaternion.identity) as GameObject;
 					playerLowHealth.transform.parent = gameObject.transform;
 				}
-				if (ScoreCount.PlayerThrHealth>25.0f) {
+				if (ScoreCount.PlayerThrHealth>=25.0f) {
 					GameObject playerNormalHealth = Instantiate (Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerHydroChloricBubbleXpos, playerHydroChloricBubbleYpos, playerHydroChloricBubbleZpos), Quaternion.identity) as GameObject;
 					playerNormalHealth.transform.parent = gameObject.transform;
 				}
@@ -178,7 +177,7 @@ public class PlayerHydroChloricBubble : MonoBehaviour {
 					GameObject playerLowHealth = Instantiate (Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerHydroChloricBubbleXpos, playerHydroChloricBubbleYpos, playerHydroChloricBubbleZpos), Quaternion.identity) as GameObject;
 					playerLowHealth.transform.parent = gameObject.transform;
 				}
-				if (ScoreCount.PlayerForHealth>25.0f) {
+				if (ScoreCount.PlayerForHealth>=25.0f) {
 					GameObject playerNormalHealth = Instantiate (Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerHydroChloricBubbleXpos, playerHydroChloricBubbleYpos, playerHydroChloricBubbleZpos), Quaternion.identity) as GameObject;
 					playerNormalHealth.transform.parent = gameObject.transform;
 				}
@@ -210,7 +209,7 @@ public class PlayerHydroChloricBubble : MonoBehaviour {
 					GameObject playerLowHealth = Instantiate (Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerHydroChloricBubbleXpos, playerHydroChloricBubbleYpos, playerHydroChloricBubbleZpos), Quaternion.identity) as GameObject;
 					playerLowHealth.transform.parent = gameObject.transform;
 				}
-				if (ScoreCount.PlayerFivHealth>25.0f) {
+				if (ScoreCount.PlayerFivHealth>=25.0f) {
 					GameObject playerNormalHealth = Instantiate (Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerHydroChloricBubbleXpos, playerHydroChloricBubbleYpos, playerHydroChloricBubbleZpos), Quaternion.identity) as GameObject;
 					playerNormalHealth.transform.parent = gameObject.transform;
 				}
@@ -242,7 +241,7 @@ public class PlayerHydroChloricBubble : MonoBehaviour {
 					GameObject playerLowHealth = Instantiate (Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerHydroChloricBubbleXpos, playerHydroChloricBubbleYpos, playerHydroChloricBubbleZpos), Quaternion.identity) as GameObject;
 					playerLowHealth.transform.parent = gameObject.transform;
 				}
-				if (ScoreCount.PlayerSixHealth>25.0f) {
+				if (ScoreCount.PlayerSixHealth>=25.0f) {
 					GameObject playerNormalHealth = Instantiate (Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerHydroChloricBubbleXpos, playerHydroChloricBubbleYpos, playerHydroChloricBubbleZpos), Quaternion.identity) as GameObject;
 					playerNormalHealth.transform.parent = gameObject.transform;
 				}
@@ -274,7 +273,7 @@ public class PlayerHydroChloricBubble : MonoBehaviour {
 					GameObject playerLowHealth = Instantiate (Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerHydroChloricBubbleXpos, playerHydroChloricBubbleYpos, playerHydroChloricBubbleZpos), Quaternion.identity) as GameObject;
 					playerLowHealth.transform.parent = gameObject.transform;
 				}
-				if (ScoreCount.PlayerSevHealth>25.0f) {
+				if (ScoreCount.PlayerSevHealth>=25.0f) {
 					GameObject playerNormalHealth = Instantiate (Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerHydroChloricBubbleXpos, playerHydroChloricBubbleYpos, playerHydroChloricBubbleZpos), Quaternion.identity) as GameObject;
 					playerNormalHealth.transform.parent = gameObject.transform;
 				}
@@ -306,7 +305,7 @@ public class PlayerHydroChloricBubble : MonoBehaviour {
 					GameObject playerLowHealth = Instantiate (Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerHydroChloricBubbleXpos, playerHydroChloricBubbleYpos, playerHydroChloricBubbleZpos), Quaternion.identity) as GameObject;
 					playerLowHealth.transform.parent = gameObject.transform;
 				}
-				if (ScoreCount.PlayerEigHealth>25.0f) {
+				if (ScoreCount.PlayerEigHealth>=25.0f) {
 					GameObject playerNormalHealth = Instantiate (Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerHydroChloricBubbleXpos, playerHydroChloricBubbleYpos, playerHydroChloricBubbleZpos), Quaternion.identity) as GameObject;
 					playerNormalHealth.transform.parent = gameObject.transform;
 				}
@@ -338,7 +337,7 @@ public class PlayerHydroChloricBubble : MonoBehaviour {
 					GameObject playerLowHealth = Instantiate (Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerHydroChloricBubbleXpos, playerHydroChloricBubbleYpos, playerHydroChloricBubbleZpos), Quaternion.identity) as GameObject;
 					playerLowHealth.transform.parent = gameObject.transform;
 				}
-				if (ScoreCount.PlayerNinHealth>25.0f) {
+				if (ScoreCount.PlayerNinHealth>=25.0f) {
 					GameObject playerNormalHealth = Instantiate (Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerHydroChloricBubbleXpos, playerHydroChloricBubbleYpos, playerHydroChloricBubbleZpos), Quaternion.identity) as GameObject;
 					playerNormalHealth.transform.parent = gameObject.transform;
 				}
@@ -370,7 +369,7 @@ public class PlayerHydroChloricBubble : MonoBehaviour {
 					GameObject playerLowHealth = Instantiate (Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerHydroChloricBubbleXpos, playerHydroChloricBubbleYpos, playerHydroChloricBubbleZpos), Quaternion.identity) as GameObject;
 					playerLowHealth.transform.parent = gameObject.transform;
 				}
-				if (ScoreCount.PlayerTenHealth>25.0f) {
+				if (ScoreCount.PlayerTenHealth>=25.0f) {
 					GameObject playerNormalHealth = Instantiate (Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerHydroChloricBubbleXpos, playerHydroChloricBubbleYpos, playerHydroChloricBubbleZpos), Quaternion.identity) as GameObject;
 					playerNormalHealth.transform.parent = gameObject.transform;
 				}
@@ -463,19 +462,17 @@ public class PlayerHydroChloricBubble : MonoBehaviour {
 		}
 		// Only the green ADS tag awards points, and only for players one to four.
 		if (other.tag == "ADS_Green") {
-			Transform[] allChildren = GetComponentsInChildren<Transform> ();
-			// allChildren[0] is this object's own transform, so only the bubble's own tag is
-			// checked here, unlike the child search in Start.
-			if (allChildren[0].gameObject.tag == "playerOne") {
+			// plNum is the shooter found by the child search in Start.
+			if (plNum==1) {
 				ScoreCount.PlayerOneScore+=50;
 			}
-			if (allChildren[0].gameObject.tag == "playerTwo") {
+			if (plNum==2) {
 				ScoreCount.PlayerTwoScore+=50;
 			}
-			if (allChildren[0].gameObject.tag == "playerThr") {
+			if (plNum==3) {
 				ScoreCount.PlayerThrScore+=50;
 			}
-			if (allChildren[0].gameObject.tag == "playerFor") {
+			if (plNum==4) {
 				ScoreCount.PlayerForScore+=50;
 			}
 		}
