@@ -63,7 +63,7 @@ public class PlayerHyperNova : MonoBehaviour {
 				// Row index is player number minus one.
 				tmNum = conflictModeCount.cyloPlayerCount[0, 0];
 				// Health bands: below 10 uses the very-low visual, 10 up to but not including 25
-				// uses the low visual, and above 25 uses the normal visual.
+				// uses the low visual, and 25 and above uses the normal visual.
 				if(ScoreCount.PlayerOneHealth < 10f){
 					// Load in Particles
 					(Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos), Quaternion.identity) as GameObject).transform.parent = transform;
@@ -72,7 +72,7 @@ public class PlayerHyperNova : MonoBehaviour {
 					// Load in Particles
 					(Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos), Quaternion.identity) as GameObject).transform.parent = transform;
 				}
-				if(ScoreCount.PlayerOneHealth > 25f){
+				if(ScoreCount.PlayerOneHealth >= 25f){
 					// Load in Particles
 					(Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos), Quaternion.identity) as GameObject).transform.parent = transform;
 				}
@@ -115,7 +115,7 @@ public class PlayerHyperNova : MonoBehaviour {
 					// Load in Particles
 					(Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos), Quaternion.identity) as GameObject).transform.parent = transform;
 				}
-				if(ScoreCount.PlayerTwoHealth > 25f){
+				if(ScoreCount.PlayerTwoHealth >= 25f){
 					// Load in Particles
 					(Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos), Quaternion.identity) as GameObject).transform.parent = transform;
 				}
@@ -147,7 +147,7 @@ public class PlayerHyperNova : MonoBehaviour {
 					// Load in Particles
 					(Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos), Quaternion.identity) as GameObject).transform.parent = transform;
 				}
-				if(ScoreCount.PlayerThrHealth > 25f){
+				if(ScoreCount.PlayerThrHealth >= 25f){
 					// Load in Particles
 					(Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos), Quaternion.identity) as GameObject).transform.parent = transform;
 				}
@@ -178,7 +178,7 @@ public class PlayerHyperNova : MonoBehaviour {
 					// Load in Particles
 					(Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos), Quaternion.identity) as GameObject).transform.parent = transform;
 				}
-				if(ScoreCount.PlayerForHealth > 25f){
+				if(ScoreCount.PlayerForHealth >= 25f){
 					// Load in Particles
 					(Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos), Quaternion.identity) as GameObject).transform.parent = transform;
 				}
@@ -209,7 +209,7 @@ public class PlayerHyperNova : MonoBehaviour {
 					// Load in Particles
 					(Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos), Quaternion.identity) as GameObject).transform.parent = transform;
 				}
-				if(ScoreCount.PlayerFivHealth > 25f){
+				if(ScoreCount.PlayerFivHealth >= 25f){
 					// Load in Particles
 					(Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos), Quaternion.identity) as GameObject).transform.parent = transform;
 				}
@@ -240,7 +240,7 @@ public class PlayerHyperNova : MonoBehaviour {
 					// Load in Particles
 					(Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos), Quaternion.identity) as GameObject).transform.parent = transform;
 				}
-				if(ScoreCount.PlayerSixHealth > 25f){
+				if(ScoreCount.PlayerSixHealth >= 25f){
 					// Load in Particles
 					(Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos), Quaternion.identity) as GameObject).transform.parent = transform;
 				}
@@ -271,7 +271,7 @@ public class PlayerHyperNova : MonoBehaviour {
 					// Load in Particles
 					(Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos), Quaternion.identity) as GameObject).transform.parent = transform;
 				}
-				if(ScoreCount.PlayerSevHealth > 25f){
+				if(ScoreCount.PlayerSevHealth >= 25f){
 					// Load in Particles
 					(Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos), Quaternion.identity) as GameObject).transform.parent = transform;
 				}
@@ -302,7 +302,7 @@ public class PlayerHyperNova : MonoBehaviour {
 					// Load in Particles
 					(Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos), Quaternion.identity) as GameObject).transform.parent = transform;
 				}
-				if(ScoreCount.PlayerEigHealth > 25f){
+				if(ScoreCount.PlayerEigHealth >= 25f){
 					// Load in Particles
 					(Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos), Quaternion.identity) as GameObject).transform.parent = transform;
 				}
@@ -333,7 +333,7 @@ public class PlayerHyperNova : MonoBehaviour {
 					// Load in Particles
 					(Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos), Quaternion.identity) as GameObject).transform.parent = transform;
 				}
-				if(ScoreCount.PlayerNinHealth > 25f){
+				if(ScoreCount.PlayerNinHealth >= 25f){
 					// Load in Particles
 					(Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos), Quaternion.identity) as GameObject).transform.parent = transform;
 				}
@@ -364,7 +364,7 @@ public class PlayerHyperNova : MonoBehaviour {
 					// Load in Particles
 					(Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos), Quaternion.identity) as GameObject).transform.parent = transform;
 				}
-				if(ScoreCount.PlayerTenHealth > 25f){
+				if(ScoreCount.PlayerTenHealth >= 25f){
 					// Load in Particles
 					(Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos), Quaternion.identity) as GameObject).transform.parent = transform;
 				}
@@ -455,22 +455,19 @@ public class PlayerHyperNova : MonoBehaviour {
 			smallExplosion.transform.position = new Vector3(playerHypernovaXpos, playerHypernovaYpos, playerHypernovaZpos);
 			smallExplosion.transform.rotation = Quaternion.identity;
 		}
-		// ADS_Green gives 75 points, but only when the blast's own root carries the tag of player
-		// one, two, three or four.
+		// ADS_Green gives 75 points to the shooter that Start read from the tagged child, when it
+		// is player one, two, three or four.
 		if(other.tag == "ADS_Green"){
-			// children[0] is this object's own transform, so these checks read the blast's own tag
-			// and not a child's.
-			Transform [] children = GetComponentsInChildren<Transform>();  
-			if(children[0].gameObject.tag == "playerOne"){
+			if(plNum == 1){
 				ScoreCount.PlayerOneScore += 75;
 			}
-			if(children[0].gameObject.tag == "playerTwo"){
+			if(plNum == 2){
 				ScoreCount.PlayerTwoScore += 75;
 			}
-			if(children[0].gameObject.tag == "playerThr"){
+			if(plNum == 3){
 				ScoreCount.PlayerThrScore += 75;
 			}
-			if(children[0].gameObject.tag == "playerFor"){
+			if(plNum == 4){
 				ScoreCount.PlayerForScore += 75;
 			}
 		}
