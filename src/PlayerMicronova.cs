@@ -60,7 +60,7 @@ public class PlayerMicronova : MonoBehaviour
 				tmNum = conflictModeCount.cyloPlayerCount [0, 0];
 				
 				// Health bands pick the overlay prefab: below 10 is very low, 10 up to but not
-				// including 25 is low, and above 25 is normal.
+				// including 25 is low, and 25 and above is normal.
 				if (ScoreCount.PlayerOneHealth < 10.0f) 
 				{
 					GameObject shipHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"),new Vector3(playerMicronovaXpos,playerMicronovaYpos,playerMicronovaZpos),Quaternion.identity) as GameObject;
@@ -75,7 +75,7 @@ public class PlayerMicronova : MonoBehaviour
 					shipHealth.transform.parent = transform;
 				}
 				
-				if (ScoreCount.PlayerOneHealth > 25.0f) 
+				if (ScoreCount.PlayerOneHealth >= 25.0f) 
 				{
 					GameObject shipHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),new Vector3(playerMicronovaXpos,playerMicronovaYpos,playerMicronovaZpos),Quaternion.identity) as GameObject;
 					shipHealth.transform.parent = transform;
@@ -134,7 +134,7 @@ public class PlayerMicronova : MonoBehaviour
 					shipHealth.transform.parent = transform;
 				}
 				
-				if (ScoreCount.PlayerTwoHealth > 25.0f) 
+				if (ScoreCount.PlayerTwoHealth >= 25.0f) 
 				{
 					GameObject shipHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),new Vector3(playerMicronovaXpos,playerMicronovaYpos,playerMicronovaZpos),Quaternion.identity) as GameObject;
 					shipHealth.transform.parent = transform;
@@ -186,7 +186,7 @@ public class PlayerMicronova : MonoBehaviour
 					shipHealth.transform.parent = transform;
 				}
 				
-				if (ScoreCount.PlayerThrHealth > 25.0f) 
+				if (ScoreCount.PlayerThrHealth >= 25.0f) 
 				{
 					GameObject shipHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),new Vector3(playerMicronovaXpos,playerMicronovaYpos,playerMicronovaZpos),Quaternion.identity) as GameObject;
 					shipHealth.transform.parent = transform;
@@ -238,7 +238,7 @@ public class PlayerMicronova : MonoBehaviour
 					shipHealth.transform.parent = transform;
 				}
 				
-				if (ScoreCount.PlayerForHealth > 25.0f) 
+				if (ScoreCount.PlayerForHealth >= 25.0f) 
 				{
 					GameObject shipHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),new Vector3(playerMicronovaXpos,playerMicronovaYpos,playerMicronovaZpos),Quaternion.identity) as GameObject;
 					shipHealth.transform.parent = transform;
@@ -290,7 +290,7 @@ public class PlayerMicronova : MonoBehaviour
 					shipHealth.transform.parent = transform;
 				}
 				
-				if (ScoreCount.PlayerFivHealth > 25.0f) 
+				if (ScoreCount.PlayerFivHealth >= 25.0f) 
 				{
 					GameObject shipHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),new Vector3(playerMicronovaXpos,playerMicronovaYpos,playerMicronovaZpos),Quaternion.identity) as GameObject;
 					shipHealth.transform.parent = transform;
@@ -341,7 +341,7 @@ public class PlayerMicronova : MonoBehaviour
 					shipHealth.transform.parent = transform;
 				}
 				
-				if (ScoreCount.PlayerSixHealth > 25.0f) 
+				if (ScoreCount.PlayerSixHealth >= 25.0f) 
 				{
 					GameObject shipHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),new Vector3(playerMicronovaXpos,playerMicronovaYpos,playerMicronovaZpos),Quaternion.identity) as GameObject;
 					shipHealth.transform.parent = transform;
@@ -392,7 +392,7 @@ public class PlayerMicronova : MonoBehaviour
 					shipHealth.transform.parent = transform;
 				}
 				
-				if (ScoreCount.PlayerSevHealth > 25.0f) 
+				if (ScoreCount.PlayerSevHealth >= 25.0f) 
 				{
 					GameObject shipHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),new Vector3(playerMicronovaXpos,playerMicronovaYpos,playerMicronovaZpos),Quaternion.identity) as GameObject;
 					shipHealth.transform.parent = transform;
@@ -443,7 +443,7 @@ public class PlayerMicronova : MonoBehaviour
 					shipHealth.transform.parent = transform;
 				}
 				
-				if (ScoreCount.PlayerEigHealth > 25.0f) 
+				if (ScoreCount.PlayerEigHealth >= 25.0f) 
 				{
 					GameObject shipHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),new Vector3(playerMicronovaXpos,playerMicronovaYpos,playerMicronovaZpos),Quaternion.identity) as GameObject;
 					shipHealth.transform.parent = transform;
@@ -494,7 +494,7 @@ public class PlayerMicronova : MonoBehaviour
 					shipHealth.transform.parent = transform;
 				}
 				
-				if (ScoreCount.PlayerNinHealth > 25.0f) 
+				if (ScoreCount.PlayerNinHealth >= 25.0f) 
 				{
 					GameObject shipHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),new Vector3(playerMicronovaXpos,playerMicronovaYpos,playerMicronovaZpos),Quaternion.identity) as GameObject;
 					shipHealth.transform.parent = transform;
@@ -545,7 +545,7 @@ public class PlayerMicronova : MonoBehaviour
 					shipHealth.transform.parent = transform;
 				}
 				
-				if (ScoreCount.PlayerTenHealth > 25.0f) 
+				if (ScoreCount.PlayerTenHealth >= 25.0f) 
 				{
 					GameObject shipHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),new Vector3(playerMicronovaXpos,playerMicronovaYpos,playerMicronovaZpos),Quaternion.identity) as GameObject;
 					shipHealth.transform.parent = transform;
@@ -670,26 +670,25 @@ public class PlayerMicronova : MonoBehaviour
 		// Only the green power-up awards points: 75 to the firing player.
 		if(other.tag == "ADS_Green")
 		{
-			// Element 0 of GetComponentsInChildren is this object's own transform, so the score
-			// goes by the blast's own tag. Only tags for players one to four are scored.
-			Transform[] animationchildren = GetComponentsInChildren<Transform>();
+			// The score goes to the firing player set in Start. Only players one to four are
+			// scored.
 			
-			if (animationchildren[0].gameObject.tag == "playerOne") 
+			if (plNum == 1) 
 			{
 				ScoreCount.PlayerOneScore += 75;
 			}
 			
-			if (animationchildren[0].gameObject.tag == "playerTwo") 
+			if (plNum == 2) 
 			{
 				ScoreCount.PlayerTwoScore+=75;
 			}
 			
-			if (animationchildren[0].gameObject.tag == "playerThr") 
+			if (plNum == 3) 
 			{
 				ScoreCount.PlayerThrScore += 75;
 			}
 			
-			if (animationchildren[0].gameObject.tag == "playerFor") 
+			if (plNum == 4) 
 			{
 				ScoreCount.PlayerForScore += 75;
 			}
