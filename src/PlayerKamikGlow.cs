@@ -9,8 +9,7 @@ using UnityEngine;
 public class PlayerKamikGlow : MonoBehaviour
 {
     /// <summary>
-    /// Updated at the start of each Update and used for every spawn. All three stay 0 until the
-    /// first Update.
+    /// Set in Start, then updated at the start of each Update, and used for every spawn.
     /// </summary>
     private float playerkamikGlowSmallXpos;
     private float playerkamikGlowSmallYpos;
@@ -57,6 +56,9 @@ public class PlayerKamikGlow : MonoBehaviour
     // Use this for initialization
     void Start ()
     {
+        playerkamikGlowSmallXpos = gameObject.transform.position.x;
+        playerkamikGlowSmallYpos = gameObject.transform.position.y;
+        playerkamikGlowSmallZpos = gameObject.transform.position.z;
         // GetComponentsInChildren includes this object's own transform, so a player tag on the
         // root counts as well as one on any child. Every matching tag in the list runs its block.
         // A hierarchy holding two player tags would keep the last one's number and spawn both sets
@@ -75,8 +77,8 @@ public class PlayerKamikGlow : MonoBehaviour
                 // Row 0 belongs to player one; each later player uses the row one below its
                 // number.
                 tmNum = conflictModeCount.cyloPlayerCount[0, 0];
-                // Start runs before the first Update, so the three position fields still hold
-                // their default of 0 when these indicators are spawned. Assigning transform.parent
+                // The three position fields were set at the top of Start, so these indicators
+                // are spawned on the glow itself. Assigning transform.parent
                 // keeps each child's world position. The health bands are exclusive and cover
                 // every value: below 10 is very low, 10 up to but not including 25 is low, and 25
                 // and above is normal. Exactly one health indicator is spawned.
@@ -934,25 +936,22 @@ public class PlayerKamikGlow : MonoBehaviour
             }
         if ( other.tag == "ADS_Green" )
         {
-            // Index 0 of GetComponentsInChildren is this object's own transform. The 50-point
-            // award therefore follows the root's tag, not the child tag that set
-            // kamikGlowPlayerNum in Start. Only players one to four can score here; any other tag
-            // gets nothing.
-            Transform[] playerScoreList = GetComponentsInChildren<Transform>();
+            // The 50-point award follows kamikGlowPlayerNum, set in Start from the child tag.
+            // Only players one to four can score here; any other player gets nothing.
 
-                if (playerScoreList[0].gameObject.tag == "playerOne")
+                if (kamikGlowPlayerNum == 1)
                 {
                     ScoreCount.PlayerOneScore += 50;
                 }
-                if (playerScoreList[0].gameObject.tag == "playerTwo")
+                if (kamikGlowPlayerNum == 2)
                 {
                     ScoreCount.PlayerTwoScore += 50;
                 }
-                if (playerScoreList[0].gameObject.tag == "playerThr")
+                if (kamikGlowPlayerNum == 3)
                 {
                     ScoreCount.PlayerThrScore += 50;
                 }
-                if (playerScoreList[0].gameObject.tag == "playerFor")
+                if (kamikGlowPlayerNum == 4)
                 {
                     ScoreCount.PlayerForScore += 50;
                 }
