@@ -19,6 +19,9 @@ public class playerHoming : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
+		playerHomingXpos = transform.position.x;
+		playerHomingYpos = transform.position.y;
+		playerHomingZpos = transform.position.z;
 		homingTargetXpos = transform.position.x;
 		homingTargetYpos = transform.position.y;
 		homingTargetZpos = transform.position.z;
@@ -36,9 +39,8 @@ public class playerHoming : MonoBehaviour {
 				// The health bands are below 10, 10 to 24, and 25 or more. Exactly one of the
 				// three health effects is spawned for any value.
 				if(ScoreCount.PlayerOneHealth < 10){
-					// The position fields are still at their default of zero here, because only
-					// Update assigns them. Each effect is therefore created at the world origin
-					// and then parented to the marker.
+					// The position fields were set at the top of Start, so each effect is created
+					// at the marker and then parented to it.
 					GameObject plHealthvLow = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(playerHomingXpos, playerHomingYpos, playerHomingZpos), Quaternion.identity) as GameObject; 
 					plHealthvLow.transform.parent = transform;
 				}
