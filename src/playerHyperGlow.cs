@@ -53,6 +53,10 @@ public class playerHyperGlow : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 	
+		playerHyperGlowSmallXpos = transform.position.x;
+		playerHyperGlowSmallYpos = transform.position.y;
+		playerHyperGlowSmallZpos = transform.position.z;
+		
 		// This will tell which ship a script on this object should be assigned to.
 		// Script will only work on the main player Ship, not any child players. (The collider being the most important part that needs TO work).
 		// The Hypernova Glow will change depending on the total ship health.
@@ -94,7 +98,7 @@ public class playerHyperGlow : MonoBehaviour {
 					playerLowHealthImprovements.transform.parent = this.transform;
 				}
 				
-				if(ScoreCount.PlayerOneHealth > 25f)
+				if(ScoreCount.PlayerOneHealth >= 25f)
 				{
 					GameObject playerNormalHealthImprovements = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),  new Vector3(playerHyperGlowSmallXpos, playerHyperGlowSmallYpos, playerHyperGlowSmallZpos), Quaternion.identity) as GameObject;
 					playerNormalHealthImprovements.transform.parent = this.transform;
@@ -152,7 +156,7 @@ public class playerHyperGlow : MonoBehaviour {
 					playerLowHealthImprovements.transform.parent = this.transform;
 				}
 				
-				if(ScoreCount.PlayerTwoHealth > 25f)
+				if(ScoreCount.PlayerTwoHealth >= 25f)
 				{
 					GameObject playerNormalHealthImprovements = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),  new Vector3(playerHyperGlowSmallXpos, playerHyperGlowSmallYpos, playerHyperGlowSmallZpos), Quaternion.identity) as GameObject;
 					playerNormalHealthImprovements.transform.parent = this.transform;
@@ -210,7 +214,7 @@ public class playerHyperGlow : MonoBehaviour {
 					playerLowHealthImprovements.transform.parent = this.transform;
 				}
 				
-				if(ScoreCount.PlayerThrHealth > 25f)
+				if(ScoreCount.PlayerThrHealth >= 25f)
 				{
 					GameObject playerNormalHealthImprovements = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),  new Vector3(playerHyperGlowSmallXpos, playerHyperGlowSmallYpos, playerHyperGlowSmallZpos), Quaternion.identity) as GameObject;
 					playerNormalHealthImprovements.transform.parent = this.transform;
@@ -268,7 +272,7 @@ public class playerHyperGlow : MonoBehaviour {
 					playerLowHealthImprovements.transform.parent = this.transform;
 				}
 				
-				if(ScoreCount.PlayerForHealth > 25f)
+				if(ScoreCount.PlayerForHealth >= 25f)
 				{
 					GameObject playerNormalHealthImprovements = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),  new Vector3(playerHyperGlowSmallXpos, playerHyperGlowSmallYpos, playerHyperGlowSmallZpos), Quaternion.identity) as GameObject;
 					playerNormalHealthImprovements.transform.parent = this.transform;
@@ -329,7 +333,7 @@ public class playerHyperGlow : MonoBehaviour {
 					playerLowHealthImprovements.transform.parent = this.transform;
 				}
 				
-				if(ScoreCount.PlayerFivHealth > 25f)
+				if(ScoreCount.PlayerFivHealth >= 25f)
 				{
 					GameObject playerNormalHealthImprovements = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),  new Vector3(playerHyperGlowSmallXpos, playerHyperGlowSmallYpos, playerHyperGlowSmallZpos), Quaternion.identity) as GameObject;
 					playerNormalHealthImprovements.transform.parent = this.transform;
@@ -388,7 +392,7 @@ public class playerHyperGlow : MonoBehaviour {
 					playerLowHealthImprovements.transform.parent = this.transform;
 				}
 				
-				if(ScoreCount.PlayerSixHealth > 25f)
+				if(ScoreCount.PlayerSixHealth >= 25f)
 				{
 					GameObject playerNormalHealthImprovements = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),  new Vector3(playerHyperGlowSmallXpos, playerHyperGlowSmallYpos, playerHyperGlowSmallZpos), Quaternion.identity) as GameObject;
 					playerNormalHealthImprovements.transform.parent = this.transform;
@@ -447,7 +451,7 @@ public class playerHyperGlow : MonoBehaviour {
 					playerLowHealthImprovements.transform.parent = this.transform;
 				}
 				
-				if(ScoreCount.PlayerSevHealth > 25f)
+				if(ScoreCount.PlayerSevHealth >= 25f)
 				{
 					GameObject playerNormalHealthImprovements = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),  new Vector3(playerHyperGlowSmallXpos, playerHyperGlowSmallYpos, playerHyperGlowSmallZpos), Quaternion.identity) as GameObject;
 					playerNormalHealthImprovements.transform.parent = this.transform;
@@ -506,7 +510,7 @@ public class playerHyperGlow : MonoBehaviour {
 					playerLowHealthImprovements.transform.parent = this.transform;
 				}
 				
-				if(ScoreCount.PlayerEigHealth > 25f)
+				if(ScoreCount.PlayerEigHealth >= 25f)
 				{
 					GameObject playerNormalHealthImprovements = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),  new Vector3(playerHyperGlowSmallXpos, playerHyperGlowSmallYpos, playerHyperGlowSmallZpos), Quaternion.identity) as GameObject;
 					playerNormalHealthImprovements.transform.parent = this.transform;
@@ -565,7 +569,7 @@ public class playerHyperGlow : MonoBehaviour {
 					playerLowHealthImprovements.transform.parent = this.transform;
 				}
 				
-				if(ScoreCount.PlayerNinHealth > 25f)
+				if(ScoreCount.PlayerNinHealth >= 25f)
 				{
 					GameObject playerNormalHealthImprovements = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),  new Vector3(playerHyperGlowSmallXpos, playerHyperGlowSmallYpos, playerHyperGlowSmallZpos), Quaternion.identity) as GameObject;
 					playerNormalHealthImprovements.transform.parent = this.transform;
@@ -624,7 +628,7 @@ public class playerHyperGlow : MonoBehaviour {
 					playerLowHealthImprovements.transform.parent = this.transform;
 				}
 				
-				if(ScoreCount.PlayerTenHealth > 25f)
+				if(ScoreCount.PlayerTenHealth >= 25f)
 				{
 					GameObject playerNormalHealthImprovements = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"),  new Vector3(playerHyperGlowSmallXpos, playerHyperGlowSmallYpos, playerHyperGlowSmallZpos), Quaternion.identity) as GameObject;
 					playerNormalHealthImprovements.transform.parent = this.transform;
@@ -1092,27 +1096,24 @@ public class playerHyperGlow : MonoBehaviour {
 		
 		if(other.tag == "ADS_Green")
 		{
-			Transform[] allTop = GetComponentsInChildren<Transform>();
-			
-			// GetComponentsInChildren returns this object's own transform first, so index 0 is the
-			// glow itself. Its tag decides whose score gains the 50 points. Only the first four
-			// players are handled.
-			if(allTop[0].gameObject.tag == "playerOne")
+			// plNum, set in Start from the tagged child, decides whose score gains the 50 points.
+			// Only the first four players are handled.
+			if(plNum == 1)
 			{
 				ScoreCount.PlayerOneScore += 50;
 			}
 			
-			if(allTop[0].gameObject.tag == "playerTwo")
+			if(plNum == 2)
 			{
 				ScoreCount.PlayerTwoScore += 50;
 			}
 			
-			if(allTop[0].gameObject.tag == "playerThr")
+			if(plNum == 3)
 			{
 				ScoreCount.PlayerThrScore += 50;
 			}
 			
-			if(allTop[0].gameObject.tag == "playerFor")
+			if(plNum == 4)
 			{
 				ScoreCount.PlayerForScore += 50;
 			}
