@@ -191,6 +191,16 @@ public class CombatTests : GameTest
 		Assert.Equal(25 * shots, ScoreCount.PlayerForScore);
 		Assert.Equal(0, ScoreCount.PlayerOneScore);
 		Assert.True(Spawned("largeExplosionHot"));
+
+		// A bursts shot (the owner's tag on its child collider) kills one: its 25 at the bursts' 1.5 and the
+		// shot's 50-point battery bonus.
+		Node("ads_green", "ADS_Green", green = Node("ads_green(Clone)", "Untagged"), typeof(BoxCollider), typeof(ADS_Green));
+		GameObject bursts = Node("burstsPlayerFor(Clone)", "bursts", null, typeof(AudioSource), typeof(BoxCollider), typeof(PlayerBursts));
+		Node("collider", "playerFor", bursts, typeof(BoxCollider));
+		int score = ScoreCount.PlayerForScore;
+		Engine.Frame();
+		Assert.False(green);
+		Assert.Equal(score + (int)(25 * 1.5f) + 50, ScoreCount.PlayerForScore);
 		AssertNoScriptErrors();
 	}
 
