@@ -205,6 +205,18 @@ public class CombatTests : GameTest
 	}
 
 	[Fact]
+	public void DroneFlamesBurnOutAfterTwoAndAHalfSeconds()
+	{
+		GameObject flames = Node("flamesDrone(Clone)", "flames", null, typeof(AudioSource), typeof(BoxCollider), typeof(PlayerFlamesDrone));
+		Node("collider", "playerOne", flames, typeof(BoxCollider));
+		Frames(140); // 2.33 s
+		Assert.True(flames);
+		Frames(20);
+		Assert.False(flames);
+		AssertNoScriptErrors();
+	}
+
+	[Fact]
 	public void ItemBoxesGiveTheTouchingPlayerHealthLifeWeaponAndShield()
 	{
 		PlayerShip("playerThr");
