@@ -222,8 +222,8 @@ public class PlayerForBattleControl : MonoBehaviour {
 			}
 		}
 		
-		// Slot 3 absorber: every 2 s heals 5 (capped at 100) and spends one cell. Both heal
-		// branches can run in one tick when health crosses 95, costing two cells.
+		// Slot 3 absorber: every 2 s heals 5 (capped at 100) and spends one cell. Only one heal
+		// branch runs in a tick.
 		if (ScoreCount.PlayerForShieldBool[3]){
 			healthAbsorberTimer -= Time.deltaTime;
 			if (healthAbsorberTimer <= 0f){
@@ -232,7 +232,7 @@ public class PlayerForBattleControl : MonoBehaviour {
 					healthAbsorberTimer = 2f;
 					ScoreCount.PlayerForShieldCount[3] -= 1;
 				}
-				if (ScoreCount.PlayerForHealth > 95f){
+				else if (ScoreCount.PlayerForHealth > 95f){
 					ScoreCount.PlayerForHealth = 100f;
 					healthAbsorberTimer = 2f;
 					ScoreCount.PlayerForShieldCount[3] -= 1;
