@@ -190,9 +190,8 @@ public class PlayerOneColonyControl : MonoBehaviour {
 				healthAbsorberTimer = 2f;
 				ScoreCount.PlayerOneShieldCount[3] -= 1;
 				}
-				// Checked after the first branch, so 95 healed to 100 also hits this branch and
-				// spends a second charge that tick.
-				if(ScoreCount.PlayerOneHealth > 95) {
+				// Checked only when the first branch did not run, so a tick spends one charge.
+				else if(ScoreCount.PlayerOneHealth > 95) {
 				ScoreCount.PlayerOneHealth = 100;
 					healthAbsorberTimer = 2f;
 					ScoreCount.PlayerOneShieldCount[3] -= 1;
