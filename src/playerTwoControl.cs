@@ -303,7 +303,7 @@ public class playerTwoControl : MonoBehaviour {
                     healthAbsorberTimer = 2;
                     ScoreCount.PlayerTwoShieldCount[3] -= 1;
                 }
-                if (ScoreCount.PlayerTwoHealth > 95) {
+                else if (ScoreCount.PlayerTwoHealth > 95) {
                     ScoreCount.PlayerTwoHealth = 100;
                     healthAbsorberTimer = 2;
                     ScoreCount.PlayerTwoShieldCount[3] -= 1;
