@@ -342,8 +342,8 @@ public class playerThrControl : MonoBehaviour {
 
             if (healthAbsorberTimer <= 0.0f)
             {
-                // At 95 exactly this raises health to 100, and the next check then also runs and
-                // spends a second charge in the same tick.
+                // At 95 exactly this raises health to 100; the next check is an else, so the tick
+                // spends one charge.
                 if (ScoreCount.PlayerThrHealth <= 95.0f)
                 {
                     ScoreCount.PlayerThrHealth += 5.0f;
@@ -351,7 +351,7 @@ public class playerThrControl : MonoBehaviour {
                     ScoreCount.PlayerThrShieldCount[3] -= 1;
                 }
 
-                if (ScoreCount.PlayerThrHealth > 95.0f)
+                else if (ScoreCount.PlayerThrHealth > 95.0f)
                 {
                     ScoreCount.PlayerThrHealth = 100.0f;
                     healthAbsorberTimer = 2.0f;
