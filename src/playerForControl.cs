@@ -329,9 +329,8 @@ public class playerForControl : MonoBehaviour {
                     healthAbsorberTimer = 2;
                     ScoreCount.PlayerForShieldCount[3] -= 1;
                 }
-                // This runs after the add above, so health that reaches 96 or more in the same
-                // tick snaps to 100 and a second charge is taken in that tick.
-                if (ScoreCount.PlayerForHealth > 95)
+                // This runs only when the add above did not, so a tick takes one charge.
+                else if (ScoreCount.PlayerForHealth > 95)
                 {
                     ScoreCount.PlayerForHealth = 100;
                     healthAbsorberTimer = 2;
