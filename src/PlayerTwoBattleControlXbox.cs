@@ -47,7 +47,7 @@ public class PlayerTwoBattleControlXbox : MonoBehaviour
 		negXLimit = (windowW/windowH / -0.5805f) - 0.4f;
 		posXLimit = (windowW/windowH / 0.5805f) + 0.4f;
 		
-		if (!ScoreCount.debugControls && !ScoreCount.debugPause && !ScoreCount.battleModeEnded)
+		if (!ScoreCount.debugControls && !ScoreCount.debugPause && !ScoreCount.battleModeEnded && ScoreCount.PlayerTwoOnScreen)
 		{
 			// Moves by the previous frame's stick vector, then reads the new one, so input acts
 			// one frame late.
