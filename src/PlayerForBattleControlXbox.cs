@@ -48,7 +48,7 @@ public class PlayerForBattleControlXbox : MonoBehaviour {
 		posXLimit = windowW / windowH / 0.5805f + 0.4f;
 		
 		// XBOX 360 CONTROLLERS
-		if (!ScoreCount.debugControls && !ScoreCount.debugPause && !ScoreCount.battleModeEnded){
+		if (!ScoreCount.debugControls && !ScoreCount.debugPause && !ScoreCount.battleModeEnded && ScoreCount.PlayerForOnScreen){
 			// Moves by last frame's vector before reading the stick, so input applies one frame
 			// late; the position is clamped after moving.
 			characterController.Move(playerForVector * Time.deltaTime);
