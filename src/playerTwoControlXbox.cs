@@ -56,7 +56,7 @@ public class playerTwoControlXbox : MonoBehaviour {
         negXLimit = ((windowW / windowH) / -0.5805f - .4f);
         posXLimit = ((windowW / windowH) / 0.5805f + .4f);
 
-        if (!ScoreCount.debugControls && !ScoreCount.debugPause) {
+        if (!ScoreCount.debugControls && !ScoreCount.debugPause && ScoreCount.PlayerTwoOnScreen) {
 
             // Moves with last frame's vector before reading the stick, so input takes effect one
             // frame late.
