@@ -51,7 +51,7 @@ public class playerThrControlXbox : MonoBehaviour {
         negXLimit = (windowW / windowH) / (-0.5805f) - 0.4f;
         posXLimit = (windowW / windowH) / (0.5805f) + 0.4f;
 
-        if (!ScoreCount.debugControls && !ScoreCount.debugPause)
+        if (!ScoreCount.debugControls && !ScoreCount.debugPause && ScoreCount.PlayerThrOnScreen)
         {
             // Uses the velocity read in the previous frame, so movement lags the stick by one
             // frame.
