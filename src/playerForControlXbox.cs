@@ -57,7 +57,7 @@ public class playerForControlXbox : MonoBehaviour {
         posXLimit = ((windowW / windowH) / 0.5805f) + 0.4f;
 
 
-        if (ScoreCount.debugControls == false && ScoreCount.debugPause == false)
+        if (ScoreCount.debugControls == false && ScoreCount.debugPause == false && ScoreCount.PlayerForOnScreen == true)
         {
             // The move uses the vector from the previous frame, so joystick input takes effect one
             // frame late.
