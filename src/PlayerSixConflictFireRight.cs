@@ -125,11 +125,6 @@ public class PlayerSixConflictFireRight : MonoBehaviour {
 					EnergyUsage(30f);
 				}
 
-				if(ScoreCount.PlayerSixWeaponBool[0] == true && ScoreCount.PlayerSixShieldBool[1] == true && conflictModeCount.cyloPlayerCount[5,1] == 3 && conflictModeCount.cyloPlayerCount[5,0] == 2 && transform.parent.gameObject.name =="PlayerSixConflictShip"){
-					basicGreenLaserShortRange = Instantiate (Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserCircleP6"), new Vector3 (rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
-					EnergyUsage(30f);
-				}
-
 				// Each active slot fires in turn. When its count hits zero, it clears itself and
 				// re-enables slot 0, so the player falls back to the basic weapon.
 				if(ScoreCount.PlayerSixWeaponBool[0] == false){
@@ -328,6 +323,7 @@ public class PlayerSixConflictFireRight : MonoBehaviour {
 						// count is forced to 0, so the count check below also returns control to
 						// slot 0.
 						if(ScoreCount.PlayerSixEnergy <= 0){
+							playerSixHyperglowActive = false;
 							ScoreCount.PlayerSixWeaponBool[10] = false;
 							ScoreCount.PlayerSixWeaponBool[0] = true;
 							ScoreCount.PlayerSixEnergyDrain = false;
@@ -416,6 +412,12 @@ public class PlayerSixConflictFireRight : MonoBehaviour {
 
 				if(ScoreCount.PlayerSixWeaponBool[0] == true && ScoreCount.PlayerSixEnergy > 30  && transform.parent.gameObject.name =="PlayerSixConflictShipBlue"){
 					basicGreenLaserShortRange = Instantiate (Resources.Load("Prefabs/2D/Weaponry/basicMegaLaserVioletShortRangeP6"), new Vector3 (rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
+					EnergyUsage(30f);
+					ShieldUsage(3f);
+				}
+
+				if(ScoreCount.PlayerSixWeaponBool[0] == true && ScoreCount.PlayerSixShieldBool[1] == true && conflictModeCount.cyloPlayerCount[5,1] == 3 && conflictModeCount.cyloPlayerCount[5,0] == 2 && transform.parent.gameObject.name =="PlayerSixConflictShip"){
+					basicGreenLaserShortRange = Instantiate (Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserCircleP6"), new Vector3 (rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
 					EnergyUsage(30f);
 					ShieldUsage(3f);
 				}
@@ -614,6 +616,7 @@ public class PlayerSixConflictFireRight : MonoBehaviour {
 							if(ScoreCount.extraDebugUnlocked) ScoreCount.debugPowerUpsUsed[10] = true; 
 						}					
 						if(ScoreCount.PlayerSixEnergy <= 0){
+							playerSixHyperglowActive = false;
 							ScoreCount.PlayerSixWeaponBool[10] = false;
 							ScoreCount.PlayerSixWeaponBool[0] = true;
 							ScoreCount.PlayerSixEnergyDrain = false;
