@@ -202,8 +202,8 @@ public class PlayerTenConflictFireRight : MonoBehaviour
             if (!ScoreCount.PlayerTenShieldBool[1])
             {
                 #region powerUpBasicRight
-                // The inner shield test repeats the outer one, so the shielded branch at 208 can
-                // never run inside this block.
+                // The inner shield test repeats the outer one; the mega circle fires from the
+                // shielded block below.
                 if (ScoreCount.PlayerTenWeaponBool[0] &&
                     !ScoreCount.PlayerTenShieldBool[1] &&
                     conflictModeCount.cyloPlayerCount[9,1]==3 &&
@@ -219,22 +219,6 @@ public class PlayerTenConflictFireRight : MonoBehaviour
                                 rightTurretZpos), Quaternion.identity) as GameObject;
                     // The circle laser charges 30 energy with no energy precondition, unlike the
                     // mega short-range version below, which requires more than 30.
-                    EnergyUsage(30f);
-                }
-                
-                if (ScoreCount.PlayerTenWeaponBool[0] &&
-                    ScoreCount.PlayerTenShieldBool[1] &&
-                    conflictModeCount.cyloPlayerCount[9,1]==3 &&
-                    conflictModeCount.cyloPlayerCount[9,0]==2 &&
-                    gameObject.transform.parent.gameObject.name == "PlayerTenConflictShip"
-                    )
-                {
-                    basicGreenLaserShortRange =
-                        Instantiate(
-                            Resources.Load(
-                                "Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserCirclePX"),
-                            new Vector3(rightTurretXpos, rightTurretYpos,
-                                rightTurretZpos), Quaternion.identity) as GameObject;
                     EnergyUsage(30f);
                 }
                 #endregion
@@ -640,6 +624,7 @@ public class PlayerTenConflictFireRight : MonoBehaviour
                         // check below then repeats the switch back to weapon 0.
                         if (ScoreCount.PlayerTenEnergy <= 0)
                         {
+                            playerTenHyperglowActive = false;
                             ScoreCount.PlayerTenWeaponBool[10] = false;
                             ScoreCount.PlayerTenWeaponBool[0] = true;
                             ScoreCount.PlayerTenEnergyDrain = false;
@@ -782,8 +767,8 @@ public class PlayerTenConflictFireRight : MonoBehaviour
             {
                 #region powerUpBasicMegaRight
                 // Which mega short-range prefab is used follows the parent ship's name: green for
-                // the Green ship and violet for the Blue ship. Any other parent fires nothing
-                // here.
+                // the Green ship and violet for the Blue ship. The plain ship fires the mega
+                // circle by mode.
                 if (ScoreCount.PlayerTenWeaponBool[0] && ScoreCount.PlayerTenEnergy > 30 &&
                     gameObject.transform.parent.gameObject.name == "PlayerTenConflictShipGreen")
                 {
@@ -804,6 +789,23 @@ public class PlayerTenConflictFireRight : MonoBehaviour
                         Instantiate(
                             Resources.Load(
                                 "Prefabs/2D/Weaponry/basicMegaLaserVioletShortRangePX"),
+                            new Vector3(rightTurretXpos, rightTurretYpos,
+                                rightTurretZpos), Quaternion.identity) as GameObject;
+                    EnergyUsage(30f);
+                    ShieldUsage(3f);
+                }
+                
+                if (ScoreCount.PlayerTenWeaponBool[0] &&
+                    ScoreCount.PlayerTenShieldBool[1] &&
+                    conflictModeCount.cyloPlayerCount[9,1]==3 &&
+                    conflictModeCount.cyloPlayerCount[9,0]==2 &&
+                    gameObject.transform.parent.gameObject.name == "PlayerTenConflictShip"
+                    )
+                {
+                    basicGreenLaserShortRange =
+                        Instantiate(
+                            Resources.Load(
+                                "Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserCirclePX"),
                             new Vector3(rightTurretXpos, rightTurretYpos,
                                 rightTurretZpos), Quaternion.identity) as GameObject;
                     EnergyUsage(30f);
@@ -1215,6 +1217,7 @@ public class PlayerTenConflictFireRight : MonoBehaviour
 
                         if (ScoreCount.PlayerTenEnergy <= 0)
                         {
+                            playerTenHyperglowActive = false;
                             ScoreCount.PlayerTenWeaponBool[10] = false;
                             ScoreCount.PlayerTenWeaponBool[0] = true;
                             ScoreCount.PlayerTenEnergyDrain = false;
