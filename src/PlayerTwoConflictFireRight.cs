@@ -164,14 +164,6 @@ public class PlayerTwoConflictFireRight : MonoBehaviour {
 							}
 						}
 
-						if(ScoreCount.PlayerTwoWeaponBool[0] && ScoreCount.PlayerTwoShieldBool[1] && conflictModeCount.cyloPlayerCount[1,1]==3 && conflictModeCount.cyloPlayerCount[1,0]==2 && this.transform.parent.gameObject.name == "PlayerTwoConflictShip")
-						{
-							{
-								basicGreenLaserShortRange = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserCircleP2"), new Vector3(rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
-								EnergyUsage(30);
-							}
-						}
-
 						// Weapon slot 0 is the base weapon. Every power-up slot below hands
 						// control back to it by setting WeaponBool[0] true once its count reaches
 						// zero.
@@ -485,6 +477,7 @@ public class PlayerTwoConflictFireRight : MonoBehaviour {
 								// same frame.
 								if(ScoreCount.PlayerTwoEnergy <= 0)
 								{
+									playerTwoHyperglowActive = false;
 									ScoreCount.PlayerTwoWeaponBool[10] = false;
 									ScoreCount.PlayerTwoWeaponBool[0] = true;
 									ScoreCount.PlayerTwoEnergyDrain = false;
@@ -604,8 +597,8 @@ public class PlayerTwoConflictFireRight : MonoBehaviour {
 					if(ScoreCount.PlayerTwoShieldBool[1])
 					{
 						// With lateral shields up, the base weapon fires a colour-specific short
-						// range mega laser chosen by parent ship name. Other parent names fire
-						// nothing here.
+						// range mega laser chosen by parent ship name. The plain ship fires the
+						// mega circle by mode.
 						if(ScoreCount.PlayerTwoWeaponBool[0] && ScoreCount.PlayerTwoEnergy > 30f && this.transform.parent.gameObject.name == "PlayerTwoConflictShipGreen")
 						{
 							basicGreenLaserShortRange = Instantiate(Resources.Load("Prefabs/2D/Weaponry/basicMegaLaserGreenShortRangeP2"), new Vector3(rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
@@ -620,6 +613,15 @@ public class PlayerTwoConflictFireRight : MonoBehaviour {
 							basicGreenLaserShortRange = Instantiate(Resources.Load("Prefabs/2D/Weaponry/basicMegaLaserVioletShortRangeP2"), new Vector3(rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
 							EnergyUsage(30f);
 							ShieldUsage(3f);
+						}
+
+						if(ScoreCount.PlayerTwoWeaponBool[0] && ScoreCount.PlayerTwoShieldBool[1] && conflictModeCount.cyloPlayerCount[1,1]==3 && conflictModeCount.cyloPlayerCount[1,0]==2 && this.transform.parent.gameObject.name == "PlayerTwoConflictShip")
+						{
+							{
+								basicGreenLaserShortRange = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserCircleP2"), new Vector3(rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
+								EnergyUsage(30);
+								ShieldUsage(3f);
+							}
 						}
 
 						if(!ScoreCount.PlayerTwoWeaponBool[0])
@@ -921,6 +923,7 @@ public class PlayerTwoConflictFireRight : MonoBehaviour {
 								
 								if(ScoreCount.PlayerTwoEnergy <= 0)
 								{
+									playerTwoHyperglowActive = false;
 									ScoreCount.PlayerTwoWeaponBool[10] = false;
 									ScoreCount.PlayerTwoWeaponBool[0] = true;
 									ScoreCount.PlayerTwoEnergyDrain = false;
