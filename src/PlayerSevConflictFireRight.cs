@@ -172,16 +172,6 @@ public class PlayerSevConflictFireRight : MonoBehaviour
                             new Vector3(rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
                         EnergyUsage(30.0f);
                     }
-                    // Inside the no-shield branch, the shield flag cannot be true here, so this
-                    // mega circle shot does not fire from this path.
-                    if (ScoreCount.PlayerSevWeaponBool[0] == true && ScoreCount.PlayerSevShieldBool[1] == true
-                        && conflictModeCount.cyloPlayerCount[6, 1] == 3 && conflictModeCount.cyloPlayerCount[6, 0] == 2 &&
-                        transform.parent.gameObject.name == ("PlayerSevConflictShip"))
-                    {
-                        basicGreenLaserShortRange = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserCircleP7"),
-                            new Vector3(rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
-                        EnergyUsage(30.0f);
-                    }
                     // Slot 0 means the basic weapon is selected, and any other slot means a
                     // power-up. Each power-up follows the same pattern. It fires only if ammo is
                     // above zero and energy is strictly above that weapon's cost. It then spends
@@ -621,8 +611,8 @@ public class PlayerSevConflictFireRight : MonoBehaviour
                 // the basic laser adds 3 and acute adds 1.
                 if (ScoreCount.PlayerSevShieldBool[1] == true)
                 {
-                    // Only the Green and Blue ship names fire the basic weapon here. A ship named
-                    // PlayerSevConflictShip fires nothing from slot 0 while shielded.
+                    // The Green and Blue ship names fire the basic weapon here. A ship named
+                    // PlayerSevConflictShip fires the mega circle by mode.
                     if (ScoreCount.PlayerSevWeaponBool[0] == true && ScoreCount.PlayerSevEnergy > 30 &&
                     transform.parent.gameObject.name == ("PlayerSevConflictShipGreen"))
                     {
@@ -635,6 +625,15 @@ public class PlayerSevConflictFireRight : MonoBehaviour
                         transform.parent.gameObject.name == ("PlayerSevConflictShipBlue"))
                     {
                         basicGreenLaserShortRange = Instantiate(Resources.Load("Prefabs/2D/Weaponry/basicMegaLaserVioletShortRangeP7"),
+                            new Vector3(rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
+                        EnergyUsage(30.0f);
+                        ShieldUsage(3.0f);
+                    }
+                    if (ScoreCount.PlayerSevWeaponBool[0] == true && ScoreCount.PlayerSevShieldBool[1] == true
+                        && conflictModeCount.cyloPlayerCount[6, 1] == 3 && conflictModeCount.cyloPlayerCount[6, 0] == 2 &&
+                        transform.parent.gameObject.name == ("PlayerSevConflictShip"))
+                    {
+                        basicGreenLaserShortRange = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserCircleP7"),
                             new Vector3(rightTurretXpos, rightTurretYpos, rightTurretZpos), Quaternion.identity) as GameObject;
                         EnergyUsage(30.0f);
                         ShieldUsage(3.0f);
