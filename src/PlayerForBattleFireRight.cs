@@ -388,6 +388,7 @@ public class PlayerForBattleFireRight : MonoBehaviour {
 						// Setting the count to 0 makes the check below switch back to the basic
 						// short-range laser.
 						if (ScoreCount.PlayerForEnergy <= 0){
+							playerForHyperglowActive = false;
 							ScoreCount.PlayerForWeaponBool[10] = false;
 							ScoreCount.PlayerForWeaponBool[0] = true;
 							ScoreCount.PlayerForEnergyDrain = false;
@@ -811,6 +812,7 @@ public class PlayerForBattleFireRight : MonoBehaviour {
 						// Same energy-out exit as the unshielded Hyperglow. The count is set to
 						// zero so the next check falls back to slot 0.
 						if (ScoreCount.PlayerForEnergy <= 0){
+							playerForHyperglowActive = false;
 							ScoreCount.PlayerForWeaponBool[10] = false;
 							ScoreCount.PlayerForWeaponBool[0] = true;
 							ScoreCount.PlayerForEnergyDrain = false;
