@@ -361,6 +361,7 @@ public class playerTwoFireRight : MonoBehaviour {
 						// When energy is gone, the Hyperglow slot is emptied and slot 0 restored,
 						// so the count check that follows sees zero.
 						if (ScoreCount.PlayerTwoEnergy <= 00){
+							playerTwoHyperglowActive = false;
 							ScoreCount.PlayerTwoWeaponBool[10] = false;
 							ScoreCount.PlayerTwoWeaponBool[0] = true;
 							ScoreCount.PlayerTwoEnergyDrain = false;
@@ -726,6 +727,7 @@ public class playerTwoFireRight : MonoBehaviour {
 							}
 						}
 						if (ScoreCount.PlayerTwoEnergy <= 0){
+							playerTwoHyperglowActive = false;
 							ScoreCount.PlayerTwoWeaponBool[10] = false;
 							ScoreCount.PlayerTwoWeaponBool[0] = true;
 							ScoreCount.PlayerTwoEnergyDrain = false;
