@@ -356,6 +356,7 @@ public class playerFireRight : MonoBehaviour {
 							// Zeroing the count makes the check just below also put the selection
 							// back to slot 0.
 							if (ScoreCount.PlayerOneEnergy <= 0) {															//energy depletion turns off drain
+								playerOneHyperglowActive = false;
 								ScoreCount.PlayerOneWeaponBool [10] = false;
 								ScoreCount.PlayerOneWeaponBool [0] = true;
 								ScoreCount.PlayerOneEnergyDrain = false;
@@ -709,6 +710,7 @@ public class playerFireRight : MonoBehaviour {
 									ScoreCount.debugPowerUpsUsed [10] = true;
 							}
 							if (ScoreCount.PlayerOneEnergy <= 0) {															//energy depletion turns off drain
+								playerOneHyperglowActive = false;
 								ScoreCount.PlayerOneWeaponBool [10] = false;
 								ScoreCount.PlayerOneWeaponBool [0] = true;
 								ScoreCount.PlayerOneEnergyDrain = false;
