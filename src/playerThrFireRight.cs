@@ -491,6 +491,7 @@ public class playerThrFireRight : MonoBehaviour
                         // the weapon as spent.
                         if (ScoreCount.PlayerThrEnergy <= 0)
                         {
+                            playerThrHyperglowActive = false;
                             ScoreCount.PlayerThrWeaponBool [10] = false;
                             ScoreCount.PlayerThrWeaponBool [0] = true;
                             ScoreCount.PlayerThrEnergyDrain = false;
@@ -962,6 +963,7 @@ public class playerThrFireRight : MonoBehaviour
 
                         if (ScoreCount.PlayerThrEnergy <= 0)
                         {
+                            playerThrHyperglowActive = false;
                             ScoreCount.PlayerThrWeaponBool [10] = false;
                             ScoreCount.PlayerThrWeaponBool [0] = true;
                             ScoreCount.PlayerThrEnergyDrain = false;
