@@ -62,19 +62,19 @@ public class PlayerControl : MonoBehaviour
 
 			// Each key only moves while the ship is inside its bound, so a single step can
 			// overshoot a bound by up to one speed increment.
-			if (transform.position.x > -9.0f && Input.GetKey ("a"))
+			if (playerOneMoving && transform.position.x > -9.0f && Input.GetKey ("a"))
 			{
 				transform.position += -transform.right * speed;
 			}
-			if (transform.position.x < 11.0f && Input.GetKey ("d"))
+			if (playerOneMoving && transform.position.x < 11.0f && Input.GetKey ("d"))
 			{
 				transform.position += transform.right * speed;
 			}
-			if (transform.position.y > -4.0f && Input.GetKey ("s"))
+			if (playerOneMoving && transform.position.y > -4.0f && Input.GetKey ("s"))
 			{
 				transform.position += -transform.up * speed;
 			}
-			if (transform.position.y < 7.0f && Input.GetKey ("w"))
+			if (playerOneMoving && transform.position.y < 7.0f && Input.GetKey ("w"))
 			{
 				transform.position += transform.up * speed;
 			}
@@ -354,7 +354,7 @@ public class PlayerControl : MonoBehaviour
 			{
 				changePlayerOneSmallState (playerOneSmallSideIdle);
 			}
-			// Bumper flips are ignored while either pause flag is set.
+			// Bumper flips and key moves are ignored while either pause flag is set.
 			if (ScoreCount.colonyModePaused || ScoreCount.debugPause)
 			{
 				playerOneMoving = false;
