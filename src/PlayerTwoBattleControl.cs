@@ -62,7 +62,7 @@ public class PlayerTwoBattleControl : MonoBehaviour
 			ScoreCount.PlayerTwoHealthSwitch = true;
 		}
 		
-		if (transform.position.x > -9 && Input.GetKey (KeyCode.A))
+		if (playerTwoMoving && transform.position.x > -9 && Input.GetKey (KeyCode.A))
 		{
 			// Speed is added per frame without Time.deltaTime, so distance covered depends on
 			// frame rate; the bounds test runs before the step, so the ship can end up one step
@@ -70,17 +70,17 @@ public class PlayerTwoBattleControl : MonoBehaviour
 			transform.position += -transform.right * speed;
 		}
 		
-		if (transform.position.x < 11 && Input.GetKey (KeyCode.D))
+		if (playerTwoMoving && transform.position.x < 11 && Input.GetKey (KeyCode.D))
 		{
 			transform.position += transform.right * speed;
 		}
 
-		if (transform.position.y > -4 && Input.GetKey (KeyCode.S))
+		if (playerTwoMoving && transform.position.y > -4 && Input.GetKey (KeyCode.S))
 		{
 			transform.position += -transform.up * speed;
 		}
 		
-		if (transform.position.y < 7 && Input.GetKey (KeyCode.W))
+		if (playerTwoMoving && transform.position.y < 7 && Input.GetKey (KeyCode.W))
 		{
 			transform.position += transform.up * speed;
 		}
@@ -344,13 +344,13 @@ public class PlayerTwoBattleControl : MonoBehaviour
 			playerTwoSmallAnimator.SetLayerWeight(6,0);
 		}
 
-		// Bumper facing changes are ignored while either pause flag is set.
-		if (ScoreCount.colonyModePaused || ScoreCount.debugPause)
+		// Bumper facing changes and key moves are ignored while a pause flag is set.
+		if (ScoreCount.colonyModePaused || ScoreCount.debugPause || ScoreCount.battleModePaused)
 		{
 			playerTwoMoving = false;
 		}
 
-		if (!ScoreCount.colonyModePaused && !ScoreCount.debugPause)
+		if (!ScoreCount.colonyModePaused && !ScoreCount.debugPause && !ScoreCount.battleModePaused)
 		{
 			playerTwoMoving = true;
 		}
