@@ -90,23 +90,23 @@ public class PlayerThrBattleControl : MonoBehaviour
 
 		// player control - keyboard inputs
 		// player control - Horizontal (A und D keys)
-		if (transform.position.x > -9 && Input.GetKey(KeyCode.A))			// limit along x-axis (left side)
+		if (playerThrMoving && transform.position.x > -9 && Input.GetKey(KeyCode.A))			// limit along x-axis (left side)
 		{
 			// Speed is added once per frame with no deltaTime, so the step per frame is the full
 			// speed value and distance depends on frame rate.
 			transform.position += -transform.right * speed;
 		}
-		if (transform.position.x < 11 && Input.GetKey(KeyCode.D))			// limit along x-axis (right side)
+		if (playerThrMoving && transform.position.x < 11 && Input.GetKey(KeyCode.D))			// limit along x-axis (right side)
 		{
 			transform.position += transform.right * speed;
 		}
 		
 		// player control - Vertical (W und S keys)
-		if (transform.position.y > -4 && Input.GetKey(KeyCode.S))			// limit along y-axis (bottom)
+		if (playerThrMoving && transform.position.y > -4 && Input.GetKey(KeyCode.S))			// limit along y-axis (bottom)
 		{
 			transform.position += -transform.up * speed;
 		}
-		if (transform.position.y < 7 && Input.GetKey(KeyCode.W))			// limit along y-axis (top)
+		if (playerThrMoving && transform.position.y < 7 && Input.GetKey(KeyCode.W))			// limit along y-axis (top)
 		{
 			transform.position += transform.up * speed;
 		}
@@ -382,12 +382,12 @@ public class PlayerThrBattleControl : MonoBehaviour
 		}
 
 		// pause the player ships movement
-		if (ScoreCount.colonyModePaused || ScoreCount.debugPause)
+		if (ScoreCount.colonyModePaused || ScoreCount.debugPause || ScoreCount.battleModePaused)
 		{
 			playerThrMoving = false;
 		}
 
-		if (!ScoreCount.colonyModePaused && !ScoreCount.debugPause)
+		if (!ScoreCount.colonyModePaused && !ScoreCount.debugPause && !ScoreCount.battleModePaused)
 		{
 			playerThrMoving = true;
 		}
