@@ -80,7 +80,7 @@ public class PlayerForBattleControl : MonoBehaviour {
 		}
 
 		// If Player 4 is Right of the X Boundry -9.0x and Presses left [A], then ...
-		if (transform.position.x > -9f &&  Input.GetKey(KeyCode.A)){
+		if (playerForMoving && transform.position.x > -9f &&  Input.GetKey(KeyCode.A)){
 			// speed is added per frame without Time.deltaTime, so movement distance depends on
 			// frame rate; the bound is checked before the step, so the ship can overshoot it by
 			// one step.
@@ -88,21 +88,21 @@ public class PlayerForBattleControl : MonoBehaviour {
 		}
 		
 		// If Player 4 is Left of the X Boundry 11.0x and Presses right [D], then ...
-		if (transform.position.x < 11f && Input.GetKey(KeyCode.D)){
+		if (playerForMoving && transform.position.x < 11f && Input.GetKey(KeyCode.D)){
 			transform.position += transform.right * speed; // Moves Right; rotation dependent
 		}
 		
 		// If Player 4 is Above the Y Boundry -4.0y and Presses down [S], then ...
-		if (transform.position.y > -4f && Input.GetKey(KeyCode.S)){
+		if (playerForMoving && transform.position.y > -4f && Input.GetKey(KeyCode.S)){
 			transform.position += -transform.up * speed; // Moves Down: rotation dependent
 		}
 		
 		// If Player 4 is Below the Y Boundry 7.0y and Presses up [W], then ...
-		if (transform.position.y < 7f && Input.GetKey(KeyCode.W)){
+		if (playerForMoving && transform.position.y < 7f && Input.GetKey(KeyCode.W)){
 			transform.position += transform.up * speed; // Moves Up: rotation dependent
 		}
 		
-		// Bumpers are ignored while paused; movement keys above are not gated by this flag.
+		// Bumpers and the movement keys above are ignored while paused.
 		if (playerForMoving){
 			// Player 4 Side Specific States
 
@@ -307,11 +307,11 @@ public class PlayerForBattleControl : MonoBehaviour {
 		}
 		
 		// Sets the player for moving criteria
-		if (ScoreCount.colonyModePaused || ScoreCount.debugPause){
+		if (ScoreCount.colonyModePaused || ScoreCount.debugPause || ScoreCount.battleModePaused){
 			playerForMoving = false;
 		}
 		
-		if (!ScoreCount.colonyModePaused && !ScoreCount.debugPause){
+		if (!ScoreCount.colonyModePaused && !ScoreCount.debugPause && !ScoreCount.battleModePaused){
 			playerForMoving = true;
 		}
 	
