@@ -146,6 +146,7 @@ public class ColonyTests : GameTest
 		ScoreCount.PlayerOneHealth = 0;
 		Frames(30);
 		Assert.False(ScoreCount.PlayerOneOnScreen);
+		Assert.Equal(-20f, ship.transform.position.x);
 		Assert.Equal(1, Count("largeExplosionHot(Clone)"));
 		Frames(90);
 		Assert.Equal(2, ScoreCount.PlayerOneLives);
