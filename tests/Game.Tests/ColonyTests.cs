@@ -184,6 +184,28 @@ public class ColonyTests : GameTest
 	}
 
 	[Theory]
+	[InlineData(typeof(PlayerControl), "One")]
+	[InlineData(typeof(playerTwoControl), "Two")]
+	[InlineData(typeof(playerThrControl), "Thr")]
+	[InlineData(typeof(playerForControl), "For")]
+	public void Job12_TheAbsorberShieldSpendsOneChargePerHealAndWearsOut(Type control, string player)
+	{
+		bool[] shield = (bool[])Field("Player{0}ShieldBool", player).GetValue(null);
+		int[] count = (int[])Field("Player{0}ShieldCount", player).GetValue(null);
+		Array.Clear(shield);
+		shield[3] = true;
+		count[3] = 1;
+		Field("Player{0}Health", player).SetValue(null, 92f);
+		Make<SpriteRenderer>("ship", typeof(Animator)).gameObject.AddComponent(control);
+
+		Frames(90);
+		Assert.Equal(97f, Field("Player{0}Health", player).GetValue(null));
+		Assert.Equal(0, count[3]);
+		Assert.False(shield[3]);
+		AssertNoScriptErrors();
+	}
+
+	[Theory]
 	[InlineData(typeof(playerFireRight), "One", "")]
 	[InlineData(typeof(playerTwoFireRight), "Two", "P2")]
 	[InlineData(typeof(playerThrFireRight), "Thr", "P3")]
