@@ -34,6 +34,7 @@ public class GreenLaserLeft : MonoBehaviour {
 	/// value equals this number takes no damage.
 	/// </summary>
 	private int tmNum;
+	private bool conflictHit;
 	
 	/// <summary>
 	/// Left boundary in world units, recomputed every frame from the screen's aspect ratio.
@@ -47,6 +48,9 @@ public class GreenLaserLeft : MonoBehaviour {
 	/// indicator that match that player's current ScoreCount values.
 	/// </summary>
 	void Start () {
+		greenLaserLeftXpos = transform.position.x;
+		greenLaserLeftYpos = transform.position.y;
+		greenLaserLeftZpos = transform.position.z;
 		// The array includes this object's own transform and is filled before any indicator is
 		// parented. Indicators added inside the loop are therefore never revisited. If several
 		// children carry player tags, each one spawns its own set, and the last one in the array
@@ -843,6 +847,7 @@ public class GreenLaserLeft : MonoBehaviour {
 		if (ScoreCount.battleConflictModeActive == true) {
 			Transform[] t = other.GetComponentsInChildren<Transform>();				
 			foreach (Transform destroyTr in t) {
+				if (conflictHit) break;
 				// The checks below read the parent's name and tag, so a transform without a parent
 				// must be skipped first.
 				if (destroyTr.transform.parent != null) {
@@ -953,6 +958,7 @@ public class GreenLaserLeft : MonoBehaviour {
 			if (conflictModeCount.cyloPlayerCount[othSp,0] != tmNum) {							
 				// Players are indexed by their code, so code 0 reduces cyloPlayerHealth[0].
 				conflictModeCount.cyloPlayerHealth[othSp] -= 5;						
+				conflictHit = true;
 				Destroy(gameObject);
 			}
 		}					
@@ -968,6 +974,7 @@ public class GreenLaserLeft : MonoBehaviour {
 				// Column 0 of cyloStats is the value reduced by each hit, in the same 5-point
 				// steps as player health.
 				conflictModeCount.cyloStats[othSp,0] -= 5;						
+				conflictHit = true;
 				Destroy(gameObject);
 			}						
 		}		
