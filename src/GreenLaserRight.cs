@@ -39,6 +39,7 @@ private float windowH;
 /// Team compared in OtherShipDetermine. It is read from the owner's row there before each check.
 /// </summary>
 private int tmNum;
+private bool conflictHit;
 
     /// <summary>
     /// Start identifies the owner from a player tag found on this object or any child. For that
@@ -48,6 +49,9 @@ private int tmNum;
     void Start()
     {
      windowW = Screen.width;     
+     greenLaserRightXpos = transform.position.x;
+     greenLaserRightYpos = transform.position.y;
+     greenLaserRightZpos = transform.position.z;
      // Random.Range with ints excludes the upper bound, so this gives 1 to 149. Subtracting 75
      // gives -74 to 74, and halving gives -37 to 37 degrees, used as the explosion's z tilt.
      expSmallRotation = (Random.Range(1, 150) - 75) * .5f;
@@ -67,8 +71,7 @@ private int tmNum;
 
                       if(ScoreCount.PlayerOneHealth < 10)
                       {
-     // Update has not run yet, so the position fields still hold whatever was assigned before
-     // Start, not the current transform position.
+     // The position fields were set from the transform at the top of Start.
      GameObject othWarLaserVLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(greenLaserRightXpos, greenLaserRightYpos, greenLaserRightZpos), Quaternion.identity) as GameObject;       
                        
                        // Parenting makes the overlay move with the laser and be destroyed along
@@ -1269,7 +1272,7 @@ private int tmNum;
 
     // In conflict mode the struck object's hierarchy is searched for a ship marker. A player ship
     // is recognised by its tag plus its parent's name, and a Cylo by its parent's tag plus name.
-    for(int pSIdentC = 0;pSIdentC < pSI.Length;pSIdentC++)   
+    for(int pSIdentC = 0;pSIdentC < pSI.Length && !conflictHit;pSIdentC++)   
     {
     // Diagnostic output for every scanned transform. It runs on every conflict-mode hit.
     print ("playerSource [pSIdentC].transform.name: " + pSI [pSIdentC].transform.name);
@@ -1383,6 +1386,7 @@ private int tmNum;
       if(conflictModeCount.cyloPlayerCount[othSp, 0] != tmNum)
       {
       conflictModeCount.cyloPlayerHealth[othSp] -= 5;
+      conflictHit = true;
       Destroy(gameObject);
       }
     }
@@ -1399,6 +1403,7 @@ private int tmNum;
         othSp -= 1;
       // Column 0 of the Cylo stats row is reduced by 5 per hit.
       conflictModeCount.cyloStats[othSp , 0] -= 5;
+      conflictHit = true;
       Destroy(gameObject);
       }
    }
