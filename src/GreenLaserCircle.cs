@@ -43,6 +43,9 @@ public class GreenLaserCircle : MonoBehaviour
 	void Start () 
 	
 	{
+	greenLaserCircleXpos = transform.position.x;
+	greenLaserCircleYpos = transform.position.y;
+	greenLaserCircleZpos = transform.position.z;
 	// GetComponentsInChildren includes this object's own Transform at index 0, so tran[1] is the
 	// first Transform below it. The prefab must have at least one child, or indexing tran[1]
 	// throws. That child's tag alone decides which player owns the ring.
