@@ -31,6 +31,9 @@ public class VioletLaserLeft : MonoBehaviour {
 
     void Start()
     {
+        violetLaserLeftXpos = transform.position.x;
+        violetLaserLeftYpos = transform.position.y;
+        violetLaserLeftZpos = transform.position.z;
         // GetComponentsInChildren returns this object's own Transform as well as every descendant,
         // so the owner tag may sit on the root or on any child. If no transform carries one of the
         // ten player tags, plNum stays 0, no shooter block in OnTriggerEnter matches, and the shot
@@ -48,9 +51,8 @@ public class VioletLaserLeft : MonoBehaviour {
                 // above 25 gives playerNormalHealth. For example, 9 gives very low, 10 gives low
                 // and 26 gives normal.
                 if(ScoreCount.PlayerOneHealth < 10){
-                    // Start runs before the first Update, so the three position fields still hold
-                    // their serialized or spawner-set values here, not the laser's current
-                    // position. Setting the parent afterwards keeps this world position, so the
+                    // The three position fields hold the laser's position, set at the top of
+                    // Start. Setting the parent afterwards keeps this world position, so the
                     // effect's offset from the laser is fixed from this moment for the rest of the
                     // flight.
                     GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
