@@ -49,6 +49,9 @@ public class VioletLaserRight : MonoBehaviour
 	void Start()
 	{
 		windowW = Screen.width;
+		violetLaserRightXpos = transform.position.x;
+		violetLaserRightYpos = transform.position.y;
+		violetLaserRightZpos = transform.position.z;
 		
 		// The int overload of Random.Range excludes its upper bound, giving 1 to 149. Subtracting
 		// 75 and halving maps that to -37 to 37 degrees in 0.5 steps: 1 gives -37, 76 gives 0.5,
@@ -71,8 +74,8 @@ public class VioletLaserRight : MonoBehaviour
 			
 				// Each indicator is placed at the stored coordinates and then parented to the
 				// laser. Setting Transform.parent keeps the world position, so the indicator's
-				// offset from the laser is fixed by what these fields hold now. Update has not run
-				// yet, so they hold whatever was assigned before Start, or zero. Health bands:
+				// offset from the laser is fixed by what these fields hold now, the laser's position
+				// set at the top of Start. Health bands:
 				// below 10 gives the very-low indicator, 10 up to 24 the low one, above 25 the
 				// normal one. The values are read once at launch; indicators do not change if
 				// health changes during flight.
