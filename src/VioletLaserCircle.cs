@@ -40,6 +40,9 @@ public class VioletLaserCircle: MonoBehaviour {
 	float teamFireDamage = 12.5f;
 
     void Start () {
+		violetLaserCircleXpos = transform.position.x;
+		violetLaserCircleYpos = transform.position.y;
+		violetLaserCircleZpos = transform.position.z;
 		
 		// This array is taken before any layer is added, so the new layers never shift which child
 		// sits at index 1.
@@ -56,10 +59,7 @@ public class VioletLaserCircle: MonoBehaviour {
             // health 25 gets the normal one. Health is read once here, so the layers do not change
             // if the shooter's health changes during the ring's life.
             if (ScoreCount.PlayerOneHealth < 10f) {
-			    // Start runs before the first Update, so these three coordinates hold whatever was
-			    // put in the fields before Start, from the spawner or the inspector, or 0 if
-			    // nothing was set. They are not yet this ring's own position, because Update has
-			    // not copied it.
+			    // These three coordinates hold the ring's own position, set at the top of Start.
 			    GameObject violetLaserCircleInner = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserCircleXpos, violetLaserCircleYpos, violetLaserCircleZpos), Quaternion.identity) as GameObject;
                 // Assigning transform.parent keeps the layer's world position. The layer stays
                 // where it spawned relative to the ring, then moves, spins and is destroyed
