@@ -37,6 +37,8 @@ public class ConflictModeBasicLaserRight : MonoBehaviour {
 
 	private int tmNum;
 
+	private bool laserHit;
+
 	private float laserSize;
 
 	private float posXLimit;
@@ -966,6 +968,8 @@ public class ConflictModeBasicLaserRight : MonoBehaviour {
 			// mega shot; it stays 0 if the prefab name matched neither list in Start.
 			conflictModeCount.cyloPlayerHealth [othSp] = conflictModeCount.cyloPlayerHealth [othSp] - (5f*laserSize);
 
+			laserHit = true;
+
 			Destroy (gameObject);
 
 		}
@@ -985,6 +989,8 @@ public class ConflictModeBasicLaserRight : MonoBehaviour {
 				othSp = othSp - 1;
 
 				conflictModeCount.cyloStats [othSp, 0] = conflictModeCount.cyloStats [othSp, 0] - (5f*laserSize);
+
+				laserHit = true;
 
 				Destroy (gameObject);
 
@@ -1008,7 +1014,7 @@ public class ConflictModeBasicLaserRight : MonoBehaviour {
 			// ship sit on a child and its parent rather than on the collider itself.
 			Transform[] comp = other.GetComponentsInChildren<Transform> ();
 
-			for (int i = 0; i < comp.Length; i++) { 
+			for (int i = 0; i < comp.Length && !laserHit; i++) { 
 
 				// Objects at the root have no parent, and the checks below read the parent's name
 				// and tag, so they are skipped here.
@@ -1086,9 +1092,8 @@ public class ConflictModeBasicLaserRight : MonoBehaviour {
 
 						if (comp [i].gameObject.transform.parent.gameObject.transform.tag == "Cylo" && comp [i].gameObject.transform.parent.gameObject.transform.name == "GreenRedCylo") {
 
-							// Destroy only takes effect at the end of the frame, so the loop can
-							// go on and apply damage again if several children match in the same
-							// collision.
+							// Destroy only takes effect at the end of the frame, so the loop stops
+							// on laserHit instead, and several matching children deal damage once.
 							OtherShipDetermine (41);
 
 						}
