@@ -33,6 +33,7 @@ public class ConflictModeBasicLaserCircle  : MonoBehaviour {
 
 	private Transform[] laserSprite;
 	private int plNum, tmNum;
+	private bool contactHit;
 
 	private float posXLimit;
 	private float windowW;
@@ -418,6 +419,7 @@ public class ConflictModeBasicLaserCircle  : MonoBehaviour {
 			// Damage needs a different team in column 0 and a state of 3 in column 1. The amount
 			// is 5 for a normal ring and 8.75 for a mega ring.
 			conflictModeCount.cyloPlayerHealth [othSp] -= 5.0f * laserSize;
+			contactHit = true;
 		}
 		if (othSp > 40) { //Other Enemy Cylonian vehicle
 			othSp -= 40;
@@ -427,6 +429,7 @@ public class ConflictModeBasicLaserCircle  : MonoBehaviour {
 				// Converts to the 0-based row of cyloStats. Column 0 of that row takes the damage.
 				othSp -= 1;
 				conflictModeCount.cyloStats[othSp , 0] -= 5.0f * laserSize;
+				contactHit = true;
 			}
 		}
 	}
@@ -438,10 +441,12 @@ public class ConflictModeBasicLaserCircle  : MonoBehaviour {
 	/// </summary>
 	void  OnTriggerEnter ( Collider other  ){
 		if(ScoreCount.battleConflictModeActive){
+				contactHit = false;
 				Transform[] playerTag = other.GetComponentsInChildren<Transform>();
-				// Every child transform of the hit collider is checked. A ship with several
-				// children that match the checks below takes damage once for each match.
+				// Every child transform of the hit collider is checked until one match deals
+				// damage, so a ship with several matching children takes damage once per contact.
 				foreach (Transform player in playerTag) {
+					if (contactHit) break;
 					// Every check below reads the parent's name or tag, so children without a
 					// parent are skipped here.
 					if((player.transform.parent != null)){
