@@ -34,6 +34,7 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 	/// compares it against ship teams and crystal numbers.
 	/// </summary>
 	int tmNum;
+	bool conflictHit;
 	
 	/// <summary>
 	/// Works out which player fired the bomb from the tags of its own transforms, and stores the
@@ -370,6 +371,7 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 						// and only when column 1 of the target's row holds 3. Any other value in
 						// that column lets the bomb pass through untouched and alive.
 						conflictModeCount.cyloPlayerHealth[othSp] -= (teamFireDamage * 2);
+						conflictHit = true;
 						Destroy(this.gameObject);
 					}
 				}
@@ -385,6 +387,7 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 					// 0] loses 50.
 					othSp -= 1;
 					conflictModeCount.cyloStats[othSp, 0] -= (teamFireDamage * 2);
+					conflictHit = true;
 					Destroy(this.gameObject);
 				}
 			}
@@ -961,7 +964,7 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 			// are done in OtherShipDetermine, so a match here only removes the bomb when that
 			// method applies damage.
 			Transform[] transformsCollider = other.GetComponentsInChildren<Transform>();
-			for(int eye = 0; eye < transformsCollider.Length; eye++){
+			for(int eye = 0; eye < transformsCollider.Length && !conflictHit; eye++){
 				// The parent must exist because every test below reads the parent's name or tag. A
 				// root transform of the struck object is skipped.
 				if(transformsCollider[eye].transform.parent != null){
