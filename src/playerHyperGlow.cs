@@ -79,6 +79,7 @@ public class playerHyperGlow : MonoBehaviour {
 				// collision handling. Both must be set together.
 				hyperGlowPlayerNum = 1;
 				plNum = 1;
+				tmNum = conflictModeCount.cyloPlayerCount[0, 0];
 				
 				//Change Improvements Based On Ship Health.
 				
@@ -141,6 +142,7 @@ public class playerHyperGlow : MonoBehaviour {
 				
 				hyperGlowPlayerNum = 2;
 				plNum = 2;
+				tmNum = conflictModeCount.cyloPlayerCount[1, 0];
 				
 				//Change Improvements Based On Ship Health.
 				
@@ -199,6 +201,7 @@ public class playerHyperGlow : MonoBehaviour {
 				
 				hyperGlowPlayerNum = 3;
 				plNum = 3;
+				tmNum = conflictModeCount.cyloPlayerCount[2, 0];
 				
 				//Change Improvements Based On Ship Health.
 				
@@ -257,6 +260,7 @@ public class playerHyperGlow : MonoBehaviour {
 				
 				hyperGlowPlayerNum = 4;
 				plNum = 4;
+				tmNum = conflictModeCount.cyloPlayerCount[3, 0];
 				
 				//Change Improvements Based On Ship Health.
 				
@@ -315,8 +319,7 @@ public class playerHyperGlow : MonoBehaviour {
 				
 				hyperGlowPlayerNum = 5;
 				plNum = 5;
-				// Only players five to ten read a team. The team is taken from column 0 of row n-1
-				// (player five uses row 4). For players one to four, tmNum stays 0.
+				// The team is taken from column 0 of row n-1 (player five uses row 4).
 				tmNum = conflictModeCount.cyloPlayerCount[4, 0];
 				
 				//Change Improvements Based On Ship Health.
