@@ -308,6 +308,30 @@ public class BattleConflictTests : GameTest
 		AssertNoScriptErrors();
 	}
 
+	[Fact]
+	public void ConflictShotsSpareTheirTeamsBaseAndHitAnEnemyBaseOncePerShot()
+	{
+		ScoreCount.battleConflictModeActive = true;
+		GameObject green = Node("GreenRedCylo", "Cylo", null, typeof(BoxCollider));
+		GameObject blue = Node("BlueVioletCylo", "Cylo", null, typeof(BoxCollider));
+		blue.transform.position = new Vector3(2f, 0f, 1f);
+		foreach (GameObject cylo in new[] { green, blue })
+			for (int i = 0; i < 3; i++)
+				Node("part", "Untagged", cylo);
+
+		// Player one is on green (team 1): the basic laser passes its own base; a shard hurts blue's once, for 25.
+		GameObject laser = Node("basicLaserGreenRight", "playerOne", null, typeof(AudioSource), typeof(BoxCollider), typeof(GreenLaserRight));
+		Engine.Frame();
+		Assert.True(laser);
+		Assert.Equal(2000f, conflictModeCount.cyloStats[0, 0]);
+		GameObject shard = Node("shardPlayerOne(Clone)", "playerOne", null, typeof(AudioSource), typeof(BoxCollider), typeof(PlayerShards));
+		shard.transform.position = blue.transform.position - new Vector3(1.75f, 0f, 0f);
+		Engine.Frame();
+		Assert.False(shard);
+		Assert.Equal(1975f, conflictModeCount.cyloStats[1, 0]);
+		AssertNoScriptErrors();
+	}
+
 	static GameObject Drone()
 	{
 		GameObject drone = Node("conflictDroneSSP1(Clone)", "Untagged", null, typeof(BoxCollider));
