@@ -284,7 +284,7 @@ public class EnemyCyloSAMotion : MonoBehaviour {
 
 			else if(destQ == 1)
 			{
-				destX = (posXLimit - avgX) / 2f;
+				destX = (posXLimit + avgX) / 2f;
 				destY = ((posYLimit - avgY) / 2f) + 0.75f;
 				cyloXpos = Mathf.MoveTowards(cyloXpos, destX, (cyloSAMovement * Time.deltaTime));
 				cyloYpos = Mathf.MoveTowards(cyloYpos, destY, (cyloSAMovement * Time.deltaTime));
@@ -293,7 +293,7 @@ public class EnemyCyloSAMotion : MonoBehaviour {
 
 			else if(destQ == 2)
 			{
-				destX = (posXLimit - avgX) / 2f;
+				destX = (posXLimit + avgX) / 2f;
 				destY = ((posYLimit - avgY) / 2f) - 0.5f;
 				cyloXpos = Mathf.MoveTowards(cyloXpos, destX, (cyloSAMovement * Time.deltaTime));
 				cyloYpos = Mathf.MoveTowards(cyloYpos, destY, (cyloSAMovement * Time.deltaTime));
