@@ -195,9 +195,9 @@ public class EnemyCyloFAMotion : MonoBehaviour {
 
 		if (cyloXpos <= posXLimit){
 			if (destQ == 0){
-				// Quadrants 0 and 3 share this left-side X target. Example: posXLimit 2.2, avgX 0
-				// gives 0 - 2.2 - 0.55 = -2.75.
-				destX = avgX - posXLimit - ((posXLimit - avgX) / 4f);
+				// Quadrants 0 and 3 share this left-side X target. Example: negXLimit -2.2, avgX 0
+				// gives -1.1.
+				destX = (negXLimit + avgX) / 2f;
 				// Quadrants 0 and 1 aim above the players' mean Y and 2 and 3 below it, by the
 				// same half-gap with +0.75 or -1.
 				destY = ((posYLimit - avgY) / 2f) + 0.75f;
@@ -230,7 +230,7 @@ public class EnemyCyloFAMotion : MonoBehaviour {
 			}
 
 			else if (destQ == 3){
-				destX = avgX - posXLimit - ((posXLimit - avgX) / 4f);
+				destX = (negXLimit + avgX) / 2f;
 				destY = ((posYLimit - avgY) / 2f) - 1f;
 				
 				cyloXpos = Mathf.MoveTowards(cyloXpos, destX, cyloFAMovement * Time.deltaTime);
