@@ -119,55 +119,51 @@ public class EnemyCyloSSFire : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Sets targetPlayer to the first player, checked in order one to four, whose computed distance
-	/// is below 100, and returns at once. When no player passes, targetPlayer keeps its previous
+	/// Sets targetPlayer to the closest on-screen player, checked in order one to four, whose computed
+	/// distance is below 100. When no player passes, targetPlayer keeps its previous
 	/// value, which is 0 before the first pick. DeterminePlayerAngle then leaves the angle
 	/// unchanged, and the homing shots spawn nothing.
 	/// </summary>
 	void DetermineClosestPlayer ()
 	{
+		float d = 100.0f;
 		for (int i = 0; i < 4; i++)
 		{
-			float d = 100.0f;
 			float dist;
 			if (i == 0)
 			{
 				dist = Mathf.Sqrt(Mathf.Pow((ssXpos - ScoreCount.PlayerOneXpos),2) + Mathf.Pow((ssYpos - ScoreCount.PlayerOneYpos),2));
-				if (dist < d)
+				if (dist < d && ScoreCount.PlayerOneOnScreen)
 				{
 					d = dist;
 					targetPlayer = 1;
-					return;
 				}
 			}
 			if (i == 1)
 			{
 				dist = Mathf.Sqrt(Mathf.Pow((ssXpos - ScoreCount.PlayerTwoXpos),2) + Mathf.Pow((ssYpos - ScoreCount.PlayerTwoYpos),2));
-				if (dist < d)
+				if (dist < d && ScoreCount.PlayerTwoOnScreen)
 				{
 					d = dist;
 					targetPlayer = 2;
-					return;
 				}
 			}
 			if (i == 2)
 			{
 				dist = Mathf.Sqrt(Mathf.Pow((ssXpos - ScoreCount.PlayerThrXpos),2) + Mathf.Pow((ssYpos - ScoreCount.PlayerThrYpos),2));
-				if (dist < d)
+				if (dist < d && ScoreCount.PlayerThrOnScreen)
 				{
 					d = dist;
 					targetPlayer = 3;
-					return;
 				}
 			}
 			if (i == 3)
 			{
 				dist = Mathf.Sqrt(Mathf.Pow((ssXpos - ScoreCount.PlayerForXpos),2) + Mathf.Pow((ssYpos - ScoreCount.PlayerForYpos),2));
-				if (dist < d)
+				if (dist < d && ScoreCount.PlayerForOnScreen)
 				{
 					d = dist;
 					targetPlayer = 4;
-					return;
 				}
 			}
 		}
