@@ -92,59 +92,48 @@ public class EnemyCyloFSFire : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Picks the first player, in order 1 to 4, whose computed distance is under 100, and leaves
-	/// the loop at once. A later player is looked at only if every earlier one is 100 or more away.
+	/// Picks the closest on-screen player, in order 1 to 4, whose distance is under 100.
 	/// If none qualifies, targetPlayer keeps its previous value, which starts at 0.
 	/// </summary>
 	void DetermineClosestPlayer(){
 		
+		// This starts at 100 and then holds the closest distance found so far.
+		float storeD = 100;
 		for(int i = 0; i < 4; i++){
-			
-			// The threshold is reset on each pass, so each player is tested against 100 rather
-			// than against the players before it.
-			float storeD = 100;
 			
 			if(i == 0){
 				
-				float d = Mathf.Sqrt(Mathf.Pow((fsXpos+ScoreCount.PlayerOneXpos),2) + Mathf.Pow((fsYpos+ScoreCount.PlayerOneYpos),2));
-				if (d < storeD){
+				float d = Mathf.Sqrt(Mathf.Pow((fsXpos-ScoreCount.PlayerOneXpos),2) + Mathf.Pow((fsYpos-ScoreCount.PlayerOneYpos),2));
+				if (d < storeD && ScoreCount.PlayerOneOnScreen){
 					storeD = d;
 					targetPlayer = 1;
-				
-					break;
 				}
 			}
 			
 			if(i == 1){
 				
-				float d = Mathf.Sqrt(Mathf.Pow((fsXpos+ScoreCount.PlayerTwoXpos),2) + Mathf.Pow((fsYpos+ScoreCount.PlayerTwoYpos),2));
-				if (d < storeD){
+				float d = Mathf.Sqrt(Mathf.Pow((fsXpos-ScoreCount.PlayerTwoXpos),2) + Mathf.Pow((fsYpos-ScoreCount.PlayerTwoYpos),2));
+				if (d < storeD && ScoreCount.PlayerTwoOnScreen){
 					storeD = d;
 					targetPlayer = 2;
-				
-					break;
 				}
 			}
 			
 			if(i == 2){
 				
-				float d = Mathf.Sqrt(Mathf.Pow((fsXpos+ScoreCount.PlayerThrXpos),2) + Mathf.Pow((fsYpos+ScoreCount.PlayerThrYpos),2));
-				if (d < storeD){
+				float d = Mathf.Sqrt(Mathf.Pow((fsXpos-ScoreCount.PlayerThrXpos),2) + Mathf.Pow((fsYpos-ScoreCount.PlayerThrYpos),2));
+				if (d < storeD && ScoreCount.PlayerThrOnScreen){
 					storeD = d;
 					targetPlayer = 3;
-				
-					break;
 				}
 			}
 			
 			if(i == 3){
 				
-				float d = Mathf.Sqrt(Mathf.Pow((fsXpos+ScoreCount.PlayerForXpos),2) + Mathf.Pow((fsYpos+ScoreCount.PlayerForYpos),2));
-				if (d < storeD){
+				float d = Mathf.Sqrt(Mathf.Pow((fsXpos-ScoreCount.PlayerForXpos),2) + Mathf.Pow((fsYpos-ScoreCount.PlayerForYpos),2));
+				if (d < storeD && ScoreCount.PlayerForOnScreen){
 					storeD = d;
 					targetPlayer = 4;
-				
-					break;
 				}
 			}
 		}	
