@@ -97,50 +97,45 @@ public class EnemyFSFireLeft : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Checks players 1 to 4 in order and keeps the first whose value is under 100, stopping there.
-	/// The threshold starts over at 100 for each player, so an earlier player wins over a closer
-	/// later one. If no player qualifies, targetPlayer keeps its previous value. That is 0 before
+	/// Checks players 1 to 4 in order and keeps the nearest on-screen one whose distance is under
+	/// 100. If no player qualifies, targetPlayer keeps its previous value. That is 0 before
 	/// the first match, and 0 fires no homing shot.
 	/// </summary>
 	void DetermineClosestPlayer () {
 		//initial targetHighRange as 100
+		float  targetHighRange = 100;
 		for (int i = 0; i < 4; i++) {
-			float  targetHighRange = 100;
 
 			if (i == 0) {
 				//calculate player one distance		
 				float playerOneDist = (Mathf.Sqrt (Mathf.Pow ((esfsXpos - ScoreCount.PlayerOneXpos), 2) + Mathf.Pow ((esfsYpos - ScoreCount.PlayerOneYpos), 2)));
-				if (playerOneDist < targetHighRange) {
+				if (playerOneDist < targetHighRange && ScoreCount.PlayerOneOnScreen == true) {
 					targetHighRange = playerOneDist;
 					targetPlayer = 1;
-					break;
 				}
 			}
 			if (i == 1) {
 				//calculate player two distance
 				float playerTwoDist = (Mathf.Sqrt (Mathf.Pow ((esfsXpos - ScoreCount.PlayerTwoXpos), 2) + Mathf.Pow ((esfsYpos - ScoreCount.PlayerTwoYpos), 2)));
-				if (playerTwoDist < targetHighRange) {
+				if (playerTwoDist < targetHighRange && ScoreCount.PlayerTwoOnScreen == true) {
 					targetHighRange = playerTwoDist;
 					targetPlayer = 2;
-					break;
 				}
 			}
 			if (i == 2) {
 				//calculate player three distance
 				float playerThrDist = (Mathf.Sqrt (Mathf.Pow ((esfsXpos - ScoreCount.PlayerThrXpos), 2) + Mathf.Pow ((esfsYpos - ScoreCount.PlayerThrYpos), 2)));
-				if (playerThrDist < targetHighRange) {
+				if (playerThrDist < targetHighRange && ScoreCount.PlayerThrOnScreen == true) {
 					targetHighRange = playerThrDist;
 					targetPlayer = 3;
-				break;
 				}
 			}
 			if (i == 3) {
 				//calculate player four distance
 				float playerForDist = (Mathf.Sqrt (Mathf.Pow ((esfsXpos - ScoreCount.PlayerForXpos), 2) + Mathf.Pow ((esfsYpos - ScoreCount.PlayerForYpos), 2)));
-				if (playerForDist < targetHighRange) {
+				if (playerForDist < targetHighRange && ScoreCount.PlayerForOnScreen == true) {
 					targetHighRange = playerForDist;
 					targetPlayer = 4;
-				break;
 				}
 			}
 		}
