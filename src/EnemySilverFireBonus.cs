@@ -58,9 +58,7 @@ public class EnemySilverFireBonus : MonoBehaviour {
 			float tempClosestDistanceCompare;
 			
 			if(i == 0){
-				// Coordinates are added, not subtracted, so this measures from the mirror of the
-				// player's position through the origin.
-				tempClosestDistanceCompare = Mathf.Sqrt(Mathf.Pow(silverBonusXpos + ScoreCount.PlayerOneXpos,2)+Mathf.Pow(silverBonusYpos + ScoreCount.PlayerOneYpos,2));
+				tempClosestDistanceCompare = Mathf.Sqrt(Mathf.Pow(silverBonusXpos - ScoreCount.PlayerOneXpos,2)+Mathf.Pow(silverBonusYpos - ScoreCount.PlayerOneYpos,2));
 				
 					if(tempClosestDistanceCompare < tempClosestDistance && ScoreCount.PlayerOneOnScreen){
 						targetPlayer = 1;
@@ -69,7 +67,7 @@ public class EnemySilverFireBonus : MonoBehaviour {
 			}
 			
 			if(i == 1){
-				tempClosestDistanceCompare = Mathf.Sqrt(Mathf.Pow(silverBonusXpos + ScoreCount.PlayerTwoXpos,2)+Mathf.Pow(silverBonusYpos + ScoreCount.PlayerTwoYpos,2));
+				tempClosestDistanceCompare = Mathf.Sqrt(Mathf.Pow(silverBonusXpos - ScoreCount.PlayerTwoXpos,2)+Mathf.Pow(silverBonusYpos - ScoreCount.PlayerTwoYpos,2));
 				
 					if(tempClosestDistanceCompare < tempClosestDistance && ScoreCount.PlayerTwoOnScreen){
 						targetPlayer = 2;
@@ -78,7 +76,7 @@ public class EnemySilverFireBonus : MonoBehaviour {
 			}
 			
 			if(i == 2){
-				tempClosestDistanceCompare = Mathf.Sqrt(Mathf.Pow(silverBonusXpos + ScoreCount.PlayerThrXpos,2)+Mathf.Pow(silverBonusYpos + ScoreCount.PlayerThrYpos,2));
+				tempClosestDistanceCompare = Mathf.Sqrt(Mathf.Pow(silverBonusXpos - ScoreCount.PlayerThrXpos,2)+Mathf.Pow(silverBonusYpos - ScoreCount.PlayerThrYpos,2));
 				
 					if(tempClosestDistanceCompare < tempClosestDistance && ScoreCount.PlayerThrOnScreen){
 						targetPlayer = 3;
@@ -87,7 +85,7 @@ public class EnemySilverFireBonus : MonoBehaviour {
 			}
 			
 			if(i == 3){
-				tempClosestDistanceCompare = Mathf.Sqrt(Mathf.Pow(silverBonusXpos + ScoreCount.PlayerForXpos,2)+Mathf.Pow(silverBonusYpos + ScoreCount.PlayerForYpos,2));
+				tempClosestDistanceCompare = Mathf.Sqrt(Mathf.Pow(silverBonusXpos - ScoreCount.PlayerForXpos,2)+Mathf.Pow(silverBonusYpos - ScoreCount.PlayerForYpos,2));
 				
 					if(tempClosestDistanceCompare < tempClosestDistance && ScoreCount.PlayerForOnScreen){
 						targetPlayer = 4;
