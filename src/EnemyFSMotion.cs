@@ -96,8 +96,10 @@ public class EnemyFSMotion : MonoBehaviour {
 		fsPlayerDistanceInt = (int)fsPlayerDistance;
 
 		if (isKamikShip){ //For kamik ships
-			// The kamikaze timer keeps counting during pause, since it is not gated by fsMoving.
-			fsKamikTimer -= Time.deltaTime;
+			// The kamikaze timer holds during pause, since it is gated by fsMoving.
+			if (fsMoving){
+				fsKamikTimer -= Time.deltaTime;
+			}
 			// The nova spawns once, 1.75 seconds before expiry, and is parented so it follows the
 			// ship and is destroyed with it.
 			if (fsKamikTimer <= 1.75f){
