@@ -127,7 +127,9 @@ public class EnemyCyloFSMotion : MonoBehaviour {
 		if ( isKamikShip == true ) {
 			// The timer starts at 8.75 and the nova fires at 1.75 or below, which is about 7
 			// seconds after the first Update.
-			ssKamikTimer -= Time.deltaTime;
+			if ( fsMoving == true ) {
+				ssKamikTimer -= Time.deltaTime;
+			}
 			// activate "kamik-nova" shield effect after seconds
 			if ( ssKamikTimer <= 1.75f && kamikNovaActive == false ) {
 				if ( ssSize == 1 ) {
