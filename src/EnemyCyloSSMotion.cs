@@ -143,8 +143,11 @@ public class EnemyCyloSSMotion : MonoBehaviour
         // Controlling the conditions for the Kamik kamikNova object activation
         if (isKamikShip == true)
         {
-            // The countdown keeps running while paused, because only movement reads ssMoving.
-            ssKamikTimer = ssKamikTimer - Time.deltaTime;
+            // The countdown holds while paused, because it reads ssMoving too.
+            if (ssMoving)
+            {
+                ssKamikTimer = ssKamikTimer - Time.deltaTime;
+            }
 
             // kamikNovaActive latches, so the nova is spawned at most once per ship. The flag is
             // also set for sizes 0 and 3, which spawn nothing. This still arms the proximity
