@@ -1618,8 +1618,8 @@ public class EnemyFAMotion : MonoBehaviour
 			if (novaCenterSet == true && faPlayerOneDistance < 2.0f){ // Nova bomb distance from player.
 				float radValue = novaMovementTimer * 100.0f;
 				float tempValue = 360.0f - radValue;
-				faXpos = (novaRadius * Mathf.Cos(tempValue)) + novaCenterXpos;
-				faYpos = (novaRadius * Mathf.Cos(tempValue + 90.0f)) + novaCenterYpos;
+				faXpos = (novaRadius * Mathf.Cos(tempValue * Mathf.Deg2Rad)) + novaCenterXpos;
+				faYpos = (novaRadius * Mathf.Cos((tempValue + 90.0f) * Mathf.Deg2Rad)) + novaCenterYpos;
 				transform.position = new Vector3(faXpos, faYpos, faZpos);
 				// The kamik orbit shrinks by 1/8 unit per second. Starting at the 2.0 limit, the
 				// radius would reach zero after 16 seconds.
@@ -1657,8 +1657,8 @@ public class EnemyFAMotion : MonoBehaviour
 			
 			float radValue = novaMovementTimer * 100.0f;
 			float tempValue = 360.0f - radValue;
-			faXpos = (novaRadius * Mathf.Cos(tempValue)) + novaCenterXpos;
-			faYpos = (novaRadius * Mathf.Cos(tempValue + 90.0f)) + novaCenterYpos;
+			faXpos = (novaRadius * Mathf.Cos(tempValue * Mathf.Deg2Rad)) + novaCenterXpos;
+			faYpos = (novaRadius * Mathf.Cos((tempValue + 90.0f) * Mathf.Deg2Rad)) + novaCenterYpos;
 			transform.position = new Vector3(faXpos, faYpos, faZpos);
 			novaRadius -= Time.deltaTime/8;
 
@@ -1682,8 +1682,8 @@ public class EnemyFAMotion : MonoBehaviour
 			
 			float radValue = novaMovementTimer * 100.0f;
 			float tempValue = 360.0f - radValue;
-			faXpos = (novaRadius * Mathf.Cos(tempValue)) + novaCenterXpos;
-			faYpos = (novaRadius * Mathf.Cos(tempValue + 90.0f)) + novaCenterYpos;
+			faXpos = (novaRadius * Mathf.Cos(tempValue * Mathf.Deg2Rad)) + novaCenterXpos;
+			faYpos = (novaRadius * Mathf.Cos((tempValue + 90.0f) * Mathf.Deg2Rad)) + novaCenterYpos;
 			transform.position = new Vector3(faXpos, faYpos, faZpos);
 			novaRadius -= Time.deltaTime/8;
 
@@ -1707,8 +1707,8 @@ public class EnemyFAMotion : MonoBehaviour
 			
 			float radValue = novaMovementTimer * 100.0f;
 			float tempValue = 360.0f - radValue;
-			faXpos = (novaRadius * Mathf.Cos(tempValue)) + novaCenterXpos;
-			faYpos = (novaRadius * Mathf.Cos(tempValue + 90.0f)) + novaCenterYpos;
+			faXpos = (novaRadius * Mathf.Cos(tempValue * Mathf.Deg2Rad)) + novaCenterXpos;
+			faYpos = (novaRadius * Mathf.Cos((tempValue + 90.0f) * Mathf.Deg2Rad)) + novaCenterYpos;
 			transform.position = new Vector3(faXpos, faYpos, faZpos);
 			novaRadius -= Time.deltaTime/8;
 
@@ -1739,8 +1739,8 @@ public class EnemyFAMotion : MonoBehaviour
 			
 			float radValue = novaMovementTimer * 100.0f;
 			float tempValue = 360.0f - radValue;
-			faXpos = (novaRadius * Mathf.Cos(tempValue)) + novaCenterXpos;
-			faYpos = (novaRadius * Mathf.Cos(tempValue + 90.0f)) + novaCenterYpos;
+			faXpos = (novaRadius * Mathf.Cos(tempValue * Mathf.Deg2Rad)) + novaCenterXpos;
+			faYpos = (novaRadius * Mathf.Cos((tempValue + 90.0f) * Mathf.Deg2Rad)) + novaCenterYpos;
 			transform.position = new Vector3(faXpos, faYpos, faZpos);
 
 			// The mega nova spawns on the first orbit frame regardless of distance, because this
@@ -1767,8 +1767,8 @@ public class EnemyFAMotion : MonoBehaviour
 			
 			float radValue = novaMovementTimer * 100.0f;
 			float tempValue = 360.0f - radValue;
-			faXpos = (novaRadius * Mathf.Cos(tempValue)) + novaCenterXpos;
-			faYpos = (novaRadius * Mathf.Cos(tempValue + 90.0f)) + novaCenterYpos;
+			faXpos = (novaRadius * Mathf.Cos(tempValue * Mathf.Deg2Rad)) + novaCenterXpos;
+			faYpos = (novaRadius * Mathf.Cos((tempValue + 90.0f) * Mathf.Deg2Rad)) + novaCenterYpos;
 			transform.position = new Vector3(faXpos, faYpos, faZpos);
 			
 			if (kamikNovaActive == false){
@@ -1791,8 +1791,8 @@ public class EnemyFAMotion : MonoBehaviour
 			
 			float radValue = novaMovementTimer * 100.0f;
 			float tempValue = 360.0f - radValue;
-			faXpos = (novaRadius * Mathf.Cos(tempValue)) + novaCenterXpos;
-			faYpos = (novaRadius * Mathf.Cos(tempValue + 90.0f)) + novaCenterYpos;
+			faXpos = (novaRadius * Mathf.Cos(tempValue * Mathf.Deg2Rad)) + novaCenterXpos;
+			faYpos = (novaRadius * Mathf.Cos((tempValue + 90.0f) * Mathf.Deg2Rad)) + novaCenterYpos;
 			transform.position = new Vector3(faXpos, faYpos, faZpos);
 			
 			if (kamikNovaActive == false){
@@ -1815,8 +1815,8 @@ public class EnemyFAMotion : MonoBehaviour
 			
 			float radValue = novaMovementTimer * 100.0f;
 			float tempValue = 360.0f - radValue;
-			faXpos = (novaRadius * Mathf.Cos(tempValue)) + novaCenterXpos;
-			faYpos = (novaRadius * Mathf.Cos(tempValue + 90.0f)) + novaCenterYpos;
+			faXpos = (novaRadius * Mathf.Cos(tempValue * Mathf.Deg2Rad)) + novaCenterXpos;
+			faYpos = (novaRadius * Mathf.Cos((tempValue + 90.0f) * Mathf.Deg2Rad)) + novaCenterYpos;
 			transform.position = new Vector3(faXpos, faYpos, faZpos);
 			
 			if (kamikNovaActive == false){
