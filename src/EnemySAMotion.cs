@@ -201,7 +201,7 @@ public class EnemySAMotion : MonoBehaviour
 			saPlayerForDistance=Mathf.Sqrt((Mathf.Pow(saXpos-ScoreCount.PlayerForXpos,2.0f)+Mathf.Pow(saYpos-ScoreCount.PlayerForYpos,2.0f)));
 		}
 		
-		// At 1/16 speed, the orbit angle in NovaLoops (timer*100) advances 6.25 radians per real
+		// At 1/16 speed, the orbit angle in NovaLoops (timer*100) advances 6.25 degrees per real
 		// second.
 		novaMovementTimer-=Time.deltaTime/16f;
 
@@ -1674,14 +1674,12 @@ public class EnemySAMotion : MonoBehaviour
 			{
 				setNovaOrbit(1);
 			}
-			// The angle rises from 0 when the timer is 3.6 to 360 when it reaches 0. Mathf.Cos
-			// takes radians, so this is many turns, and the +90 below is an offset of 90 radians.
+			// The angle rises from 0 when the timer is 3.6 to 360 when it reaches 0, in degrees,
+			// so this is one turn, and the +90 below is a quarter-turn offset.
 			float timeTimer=novaMovementTimer*100;
 			float timeFix=360-timeTimer;
-			// x and y both use cosine with an angle offset, so the path depends on that offset
-			// rather than being a plain sin/cos circle.
-			saXpos=novaRadius*Mathf.Cos((timeFix))+novaCenterXpos;
-			saYpos=novaRadius*Mathf.Cos((timeFix+90))+novaCenterYpos;
+			saXpos=novaRadius*Mathf.Cos((timeFix)*Mathf.Deg2Rad)+novaCenterXpos;
+			saYpos=novaRadius*Mathf.Cos((timeFix+90)*Mathf.Deg2Rad)+novaCenterYpos;
 			transform.position=new Vector3(saXpos,saYpos,saZpos);
 			// When the orbit timer runs out, the enemy returns to chase with a 2-second period
 			// before it can orbit again.
@@ -1699,8 +1697,8 @@ public class EnemySAMotion : MonoBehaviour
 			}
 			float timeTimer=novaMovementTimer*100;
 			float timeFix=360-timeTimer;
-			saXpos=novaRadius*Mathf.Cos((timeFix))+(novaCenterXpos);
-			saYpos=novaRadius*Mathf.Cos((timeFix+90))+(novaCenterYpos);
+			saXpos=novaRadius*Mathf.Cos((timeFix)*Mathf.Deg2Rad)+(novaCenterXpos);
+			saYpos=novaRadius*Mathf.Cos((timeFix+90)*Mathf.Deg2Rad)+(novaCenterYpos);
 			transform.position=new Vector3(saXpos,saYpos,saZpos);
 			if(novaMovementTimer<=0f)
 			{
@@ -1716,8 +1714,8 @@ public class EnemySAMotion : MonoBehaviour
 			}
 			float timeTimer=novaMovementTimer*100;
 			float timeFix=360-timeTimer;
-			saXpos=novaRadius*Mathf.Cos((timeFix))+(novaCenterXpos);
-			saYpos=novaRadius*Mathf.Cos((timeFix+90))+(novaCenterYpos);
+			saXpos=novaRadius*Mathf.Cos((timeFix)*Mathf.Deg2Rad)+(novaCenterXpos);
+			saYpos=novaRadius*Mathf.Cos((timeFix+90)*Mathf.Deg2Rad)+(novaCenterYpos);
 			transform.position=new Vector3(saXpos,saYpos,saZpos);
 			if(novaMovementTimer<=0f)
 			{
@@ -1733,8 +1731,8 @@ public class EnemySAMotion : MonoBehaviour
 			}
 			float timeTimer=novaMovementTimer*100;
 			float timeFix=360-timeTimer;
-			saXpos=novaRadius*Mathf.Cos((timeFix))+(novaCenterXpos);
-			saYpos=novaRadius*Mathf.Cos((timeFix+90))+(novaCenterYpos);
+			saXpos=novaRadius*Mathf.Cos((timeFix)*Mathf.Deg2Rad)+(novaCenterXpos);
+			saYpos=novaRadius*Mathf.Cos((timeFix+90)*Mathf.Deg2Rad)+(novaCenterYpos);
 			transform.position=new Vector3(saXpos,saYpos,saZpos);
 			if(novaMovementTimer<=0f)
 			{
@@ -1757,8 +1755,8 @@ public class EnemySAMotion : MonoBehaviour
 			}
 			float timeTimer=novaMovementTimer*100;
 			float timeFix=360-timeTimer;
-			saXpos=novaRadius*Mathf.Cos((timeFix))+(novaCenterXpos);
-			saYpos=novaRadius*Mathf.Cos((timeFix+90))+(novaCenterYpos);
+			saXpos=novaRadius*Mathf.Cos((timeFix)*Mathf.Deg2Rad)+(novaCenterXpos);
+			saYpos=novaRadius*Mathf.Cos((timeFix+90)*Mathf.Deg2Rad)+(novaCenterYpos);
 			transform.position=new Vector3(saXpos,saYpos,saZpos);
 			if(novaMovementTimer<=0f)
 			{
@@ -1774,8 +1772,8 @@ public class EnemySAMotion : MonoBehaviour
 			}
 			float timeTimer=novaMovementTimer*100;
 			float timeFix=360-timeTimer;
-			saXpos=novaRadius*Mathf.Cos((timeFix))+(novaCenterXpos);
-			saYpos=novaRadius*Mathf.Cos((timeFix+90))+(novaCenterYpos);
+			saXpos=novaRadius*Mathf.Cos((timeFix)*Mathf.Deg2Rad)+(novaCenterXpos);
+			saYpos=novaRadius*Mathf.Cos((timeFix+90)*Mathf.Deg2Rad)+(novaCenterYpos);
 			transform.position=new Vector3(saXpos,saYpos,saZpos);
 			if(novaMovementTimer<=0f)
 			{
@@ -1791,8 +1789,8 @@ public class EnemySAMotion : MonoBehaviour
 			}
 			float timeTimer=novaMovementTimer*100;
 			float timeFix=360-timeTimer;
-			saXpos=novaRadius*Mathf.Cos((timeFix))+(novaCenterXpos);
-			saYpos=novaRadius*Mathf.Cos((timeFix+90))+(novaCenterYpos);
+			saXpos=novaRadius*Mathf.Cos((timeFix)*Mathf.Deg2Rad)+(novaCenterXpos);
+			saYpos=novaRadius*Mathf.Cos((timeFix+90)*Mathf.Deg2Rad)+(novaCenterYpos);
 			transform.position=new Vector3(saXpos,saYpos,saZpos);
 			if(novaMovementTimer<=0f)
 			{
@@ -1808,8 +1806,8 @@ public class EnemySAMotion : MonoBehaviour
 			}
 			float timeTimer=novaMovementTimer*100;
 			float timeFix=360-timeTimer;
-			saXpos=novaRadius*Mathf.Cos((timeFix))+(novaCenterXpos);
-			saYpos=novaRadius*Mathf.Cos((timeFix+90))+(novaCenterYpos);
+			saXpos=novaRadius*Mathf.Cos((timeFix)*Mathf.Deg2Rad)+(novaCenterXpos);
+			saYpos=novaRadius*Mathf.Cos((timeFix+90)*Mathf.Deg2Rad)+(novaCenterYpos);
 			transform.position=new Vector3(saXpos,saYpos,saZpos);
 			if(novaMovementTimer<=0f)
 			{
@@ -1875,8 +1873,8 @@ public class EnemySAMotion : MonoBehaviour
 			{
 				float timeTimer=novaMovementTimer*100;
 				float timeFix=360-timeTimer;
-				saXpos=novaRadius*Mathf.Cos((timeFix))+(novaCenterXpos);
-				saYpos=novaRadius*Mathf.Cos((timeFix+90))+(novaCenterYpos);
+				saXpos=novaRadius*Mathf.Cos((timeFix)*Mathf.Deg2Rad)+(novaCenterXpos);
+				saYpos=novaRadius*Mathf.Cos((timeFix+90)*Mathf.Deg2Rad)+(novaCenterYpos);
 				transform.position=new Vector3(saXpos,saYpos,saZpos);
 				// The radius shrinks by 1/8 unit per second. For example, a start radius of 2
 				// reaches 0 after 16 seconds, after which it goes negative and the spiral grows on
@@ -1915,8 +1913,8 @@ public class EnemySAMotion : MonoBehaviour
 			{
 				float timeTimer=novaMovementTimer*100;
 				float timeFix=360-timeTimer;
-				saXpos=novaRadius*Mathf.Cos((timeFix))+(novaCenterXpos);
-				saYpos=novaRadius*Mathf.Cos((timeFix+90))+(novaCenterYpos);
+				saXpos=novaRadius*Mathf.Cos((timeFix)*Mathf.Deg2Rad)+(novaCenterXpos);
+				saYpos=novaRadius*Mathf.Cos((timeFix+90)*Mathf.Deg2Rad)+(novaCenterYpos);
 				transform.position=new Vector3(saXpos,saYpos,saZpos);
 				novaRadius-=Time.deltaTime/8;
 				if(kamikNovaActive==false)
@@ -1946,8 +1944,8 @@ public class EnemySAMotion : MonoBehaviour
 			{
 				float timeTimer=novaMovementTimer*100;
 				float timeFix=360-timeTimer;
-				saXpos=novaRadius*Mathf.Cos((timeFix))+(novaCenterXpos);
-				saYpos=novaRadius*Mathf.Cos((timeFix+90))+(novaCenterYpos);
+				saXpos=novaRadius*Mathf.Cos((timeFix)*Mathf.Deg2Rad)+(novaCenterXpos);
+				saYpos=novaRadius*Mathf.Cos((timeFix+90)*Mathf.Deg2Rad)+(novaCenterYpos);
 				transform.position=new Vector3(saXpos,saYpos,saZpos);
 				novaRadius-=Time.deltaTime/8;
 				if(kamikNovaActive==false)
@@ -1977,8 +1975,8 @@ public class EnemySAMotion : MonoBehaviour
 			{
 				float timeTimer=novaMovementTimer*100;
 				float timeFix=360-timeTimer;
-				saXpos=novaRadius*Mathf.Cos((timeFix))+(novaCenterXpos);
-				saYpos=novaRadius*Mathf.Cos((timeFix+90))+(novaCenterYpos);
+				saXpos=novaRadius*Mathf.Cos((timeFix)*Mathf.Deg2Rad)+(novaCenterXpos);
+				saYpos=novaRadius*Mathf.Cos((timeFix+90)*Mathf.Deg2Rad)+(novaCenterYpos);
 				transform.position=new Vector3(saXpos,saYpos,saZpos);
 				novaRadius-=Time.deltaTime/8;
 				if(kamikNovaActive==false)
@@ -2015,8 +2013,8 @@ public class EnemySAMotion : MonoBehaviour
 			{
 				float timeTimer=novaMovementTimer*100;
 				float timeFix=360-timeTimer;
-				saXpos=novaRadius*Mathf.Cos((timeFix))+(novaCenterXpos);
-				saYpos=novaRadius*Mathf.Cos((timeFix+90))+(novaCenterYpos);
+				saXpos=novaRadius*Mathf.Cos((timeFix)*Mathf.Deg2Rad)+(novaCenterXpos);
+				saYpos=novaRadius*Mathf.Cos((timeFix+90)*Mathf.Deg2Rad)+(novaCenterYpos);
 				transform.position=new Vector3(saXpos,saYpos,saZpos);
 				novaRadius-=Time.deltaTime/8;
 				if(kamikNovaActive==false)
@@ -2046,8 +2044,8 @@ public class EnemySAMotion : MonoBehaviour
 			{
 				float timeTimer=novaMovementTimer*100;
 				float timeFix=360-timeTimer;
-				saXpos=novaRadius*Mathf.Cos((timeFix))+(novaCenterXpos);
-				saYpos=novaRadius*Mathf.Cos((timeFix+90))+(novaCenterYpos);
+				saXpos=novaRadius*Mathf.Cos((timeFix)*Mathf.Deg2Rad)+(novaCenterXpos);
+				saYpos=novaRadius*Mathf.Cos((timeFix+90)*Mathf.Deg2Rad)+(novaCenterYpos);
 				transform.position=new Vector3(saXpos,saYpos,saZpos);
 				novaRadius-=Time.deltaTime/8;
 				if(kamikNovaActive==false)
@@ -2077,8 +2075,8 @@ public class EnemySAMotion : MonoBehaviour
 			{
 				float timeTimer=novaMovementTimer*100;
 				float timeFix=360-timeTimer;
-				saXpos=novaRadius*Mathf.Cos((timeFix))+(novaCenterXpos);
-				saYpos=novaRadius*Mathf.Cos((timeFix+90))+(novaCenterYpos);
+				saXpos=novaRadius*Mathf.Cos((timeFix)*Mathf.Deg2Rad)+(novaCenterXpos);
+				saYpos=novaRadius*Mathf.Cos((timeFix+90)*Mathf.Deg2Rad)+(novaCenterYpos);
 				transform.position=new Vector3(saXpos,saYpos,saZpos);
 				novaRadius-=Time.deltaTime/8;
 				if(kamikNovaActive==false)
@@ -2108,8 +2106,8 @@ public class EnemySAMotion : MonoBehaviour
 			{
 				float timeTimer=novaMovementTimer*100;
 				float timeFix=360-timeTimer;
-				saXpos=novaRadius*Mathf.Cos((timeFix))+(novaCenterXpos);
-				saYpos=novaRadius*Mathf.Cos((timeFix+90))+(novaCenterYpos);
+				saXpos=novaRadius*Mathf.Cos((timeFix)*Mathf.Deg2Rad)+(novaCenterXpos);
+				saYpos=novaRadius*Mathf.Cos((timeFix+90)*Mathf.Deg2Rad)+(novaCenterYpos);
 				transform.position=new Vector3(saXpos,saYpos,saZpos);
 				novaRadius-=Time.deltaTime/8;
 				if(kamikNovaActive==false)
