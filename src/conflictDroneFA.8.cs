@@ -230,8 +230,8 @@ public partial class conflictDroneFA : MonoBehaviour {
 		if (novaCenterSet == true && saCyloDistance < 2f) {
 			float ssTime = changeMovementStyle * 100;
 			float ssAngle = 360f - ssTime;
-			ssXpos = novaRadius * 2f * Mathf.Cos (ssAngle) + novaCenterXpos;
-			ssYpos = novaRadius * 2f * Mathf.Cos (ssAngle + 90) + novaCenterYpos;
+			ssXpos = novaRadius * 2f * Mathf.Cos (ssAngle * Mathf.Deg2Rad) + novaCenterXpos;
+			ssYpos = novaRadius * 2f * Mathf.Cos ((ssAngle + 90) * Mathf.Deg2Rad) + novaCenterYpos;
 			transform.position = new Vector3 (ssXpos, ssYpos, ssZpos);
 			// The radius shrinks by 1/8 per second, so the orbit spirals inward.
 			novaRadius -= Time.deltaTime / 8f;
