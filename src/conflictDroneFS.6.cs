@@ -4,14 +4,14 @@ public partial class conflictDroneFS : MonoBehaviour
 {
 	private void StruckByBasicLaser(Collider other, int damage, int disintegrate)
 	{				
-		// A hit that leaves health at or below the damage value also kills, e.g. health 15, damage
-		// 10 leaves 5, so the drone dies.
-		if(droneFSHealth > damage)
+		// A hit that leaves health at or below zero kills, e.g. health 15, damage 10 leaves 5, so
+		// the drone lives.
+		if(droneFSHealth > 0)
 		{
 			droneFSHealth = droneFSHealth - damage;
 		}
 		//check ship Health
-		if(droneFSHealth <= damage)
+		if(droneFSHealth <= 0)
 		{
 			droneFSHealth = 0;
 			//spawn explode
