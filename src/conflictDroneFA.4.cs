@@ -615,7 +615,7 @@ public partial class conflictDroneFA : MonoBehaviour {
 			if (plNum == 10) {
 				for (int i = 0; i < 5; i++) {
 				// This path must match the asset name exactly as written, including its spelling.
-				GameObject BFlakA = (GameObject) Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricyPlayerTen"), new Vector3(ssXpos - 0.2f, ssYpos, ssZpos), Quaternion.Euler(0, 0, 180));
+				GameObject BFlakA = (GameObject) Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerTen"), new Vector3(ssXpos - 0.2f, ssYpos, ssZpos), Quaternion.Euler(0, 0, 180));
 				}
 				nextFirePeriod = ssFireRate;
 			}
