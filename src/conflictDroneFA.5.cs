@@ -543,10 +543,7 @@ public partial class conflictDroneFA : MonoBehaviour
             {
                 for(int i = 0; i < 5; i++)
                 {
-                    // The player 10 acid path is spelled "hydroChloricyPlayerTen", unlike the
-                    // other nine. The asset name must match this string for player 10 to spawn
-                    // anything.
-                    GameObject chlorinePTen = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricyPlayerTen"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f,0f,0f)) as GameObject;
+                    GameObject chlorinePTen = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerTen"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f,0f,0f)) as GameObject;
                 }
 
                 nextFirePeriod = ssFireRate;
