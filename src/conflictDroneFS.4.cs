@@ -383,7 +383,7 @@ public partial class conflictDroneFS : MonoBehaviour {
 			}	
 			if (plNum == 10){
 				for (int hydroC = 0; hydroC < 5; hydroC++) {
-					GameObject hydroCP = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricyPlayerTen"), new Vector3(ssXpos - 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
+					GameObject hydroCP = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerTen"), new Vector3(ssXpos - 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
 				}
 				nextFirePeriod = ssFireRate;
 			}	
