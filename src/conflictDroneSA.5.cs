@@ -387,10 +387,7 @@ public partial class conflictDroneSA : MonoBehaviour {
 			}
 			if (plNum == 10) {
 				for (int i = 0; i < 5; i++) {
-					// The resource path for player ten here is spelled differently from the other
-					// nine in this family. Renaming the prefabs means keeping this string in step
-					// with the asset name as it stands.
-					GameObject clone = (GameObject)Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricyPlayerTen"), new Vector3(ssXpos + 0.2F, ssYpos, ssZpos), Quaternion.Euler(0, 0, 0));
+					GameObject clone = (GameObject)Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerTen"), new Vector3(ssXpos + 0.2F, ssYpos, ssZpos), Quaternion.Euler(0, 0, 0));
 				}
 				nextFirePeriod = ssFireRate;
 			}
