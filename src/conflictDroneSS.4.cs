@@ -487,12 +487,7 @@ public partial class conflictDroneSS : MonoBehaviour {
 										if (plNum == 10){
 											for (int i=0; i < 5; i++){
 												GameObject playerTenhydroChloricDroneLeft;
-												// Player 10's path is spelled
-												// "hydroChloricyPlayerTen", not
-												// "hydroChloricPlayerTen" like players 1 to 9, so
-												// the asset for this slot has to carry that exact
-												// name for Resources.Load to find it.
-												playerTenhydroChloricDroneLeft = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/hydroChloricyPlayerTen"), new Vector3 (ssXpos-0.2f, ssYpos, ssZpos), Quaternion.Euler (0.0f, 0.0f, 180.0f)) as GameObject; 
+												playerTenhydroChloricDroneLeft = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/hydroChloricPlayerTen"), new Vector3 (ssXpos-0.2f, ssYpos, ssZpos), Quaternion.Euler (0.0f, 0.0f, 180.0f)) as GameObject; 
 											}													
 											nextFirePeriod = ssFireRate;
 										}								
