@@ -468,10 +468,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			{
 				for (int num4 = 0; num4 < 5; num4++)
 				{
-					// The player 10 path spells its prefab name differently from the other nine
-					// ("hydroChloricy"). Load resolves only the exact string, so renaming the
-					// asset must match this spelling.
-					GameObject gameObject80 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricyPlayerTen"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+					GameObject gameObject80 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerTen"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
 				}
 				nextFirePeriod = ssFireRate;
 			}
