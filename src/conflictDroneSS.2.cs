@@ -337,32 +337,31 @@ public partial class conflictDroneSS : MonoBehaviour {
 			droneSSPlNum.sprite = droneSSNumTen;
 		}
 		
-		// Both inner checks run in sequence, so a count of 5 to 9 is drained completely in one
-		// spawn. Stored 7 gives +5 health, leaving 2, and the second check then adds those 2 for
-		// +7 in all. Stored 5 gives +5, then +0, and the flag is cleared. Stored 12 gives only +5,
+		// Only one inner check runs, so a drone takes at most 5. Stored 7 gives +5 health, leaving
+		// 2 for the next drone. Stored 5 gives +5, and the flag is cleared. Stored 12 gives only +5,
 		// leaving 7, and the flag stays set. Stored 3 gives +3, and the flag is cleared.
 		if (plNum == 1 && ScoreCount.PlayerOneShieldCount[0] > 0 && ScoreCount.PlayerOneShieldBool[0] == true) {
-			if (ScoreCount.PlayerOneShieldCount[0] >= 5) {
+			if (ScoreCount.PlayerOneShieldCount[0] > 5) {
 				droneSSHealth += 5;
 				ScoreCount.PlayerOneShieldCount[0] -= 5;
 			}
-			// This check reads the count again after the 5-point step above, and is not a plain
-			// else. That is what drains a remainder below 5 in the same spawn.
-			if (ScoreCount.PlayerOneShieldCount[0] < 5) {
+			// This check runs only when the 5-point step above did not, so a remainder is left
+			// for the next spawn.
+			else if (ScoreCount.PlayerOneShieldCount[0] <= 5) {
 				droneSSHealth += ScoreCount.PlayerOneShieldCount[0];
 				ScoreCount.PlayerOneShieldCount[0] = 0;
 				ScoreCount.PlayerOneShieldBool[0] = false;
 			}
 		}
 		
-		// Players 2 to 10 follow the same rule as player 1: take 5, then drain any remainder below
-		// 5. Each player uses their own stored count and flag.
+		// Players 2 to 10 follow the same rule as player 1: take 5, or drain a count of 5 or
+		// below. Each player uses their own stored count and flag.
 		if (plNum == 2 && ScoreCount.PlayerTwoShieldCount[0] > 0 && ScoreCount.PlayerTwoShieldBool[0] == true) {
-			if (ScoreCount.PlayerTwoShieldCount[0] >= 5) {
+			if (ScoreCount.PlayerTwoShieldCount[0] > 5) {
 				droneSSHealth += 5;
 				ScoreCount.PlayerTwoShieldCount[0] -= 5;
 			}
-			if (ScoreCount.PlayerTwoShieldCount[0] < 5) {
+			else if (ScoreCount.PlayerTwoShieldCount[0] <= 5) {
 				droneSSHealth += ScoreCount.PlayerTwoShieldCount[0];
 				ScoreCount.PlayerTwoShieldCount[0] = 0;
 				ScoreCount.PlayerTwoShieldBool[0] = false;
@@ -370,11 +369,11 @@ public partial class conflictDroneSS : MonoBehaviour {
 		}
 		
 		if (plNum == 3 && ScoreCount.PlayerThrShieldCount[0] > 0 && ScoreCount.PlayerThrShieldBool[0] == true) {
-			if (ScoreCount.PlayerThrShieldCount[0] >= 5) {
+			if (ScoreCount.PlayerThrShieldCount[0] > 5) {
 				droneSSHealth += 5;
 				ScoreCount.PlayerThrShieldCount[0] -= 5;
 			}
-			if (ScoreCount.PlayerThrShieldCount[0] < 5) {
+			else if (ScoreCount.PlayerThrShieldCount[0] <= 5) {
 				droneSSHealth += ScoreCount.PlayerThrShieldCount[0];
 				ScoreCount.PlayerThrShieldCount[0] = 0;
 				ScoreCount.PlayerThrShieldBool[0] = false;
@@ -382,11 +381,11 @@ public partial class conflictDroneSS : MonoBehaviour {
 		}
 		
 		if (plNum == 4 && ScoreCount.PlayerForShieldCount[0] > 0 && ScoreCount.PlayerForShieldBool[0] == true) {
-			if (ScoreCount.PlayerForShieldCount[0] >= 5) {
+			if (ScoreCount.PlayerForShieldCount[0] > 5) {
 				droneSSHealth += 5;
 				ScoreCount.PlayerForShieldCount[0] -= 5;
 			}
-			if (ScoreCount.PlayerForShieldCount[0] < 5) {
+			else if (ScoreCount.PlayerForShieldCount[0] <= 5) {
 				droneSSHealth += ScoreCount.PlayerForShieldCount[0];
 				ScoreCount.PlayerForShieldCount[0] = 0;
 				ScoreCount.PlayerForShieldBool[0] = false;
@@ -394,11 +393,11 @@ public partial class conflictDroneSS : MonoBehaviour {
 		}
 		
 		if (plNum == 5 && ScoreCount.PlayerFivShieldCount[0] > 0 && ScoreCount.PlayerFivShieldBool[0] == true) {
-			if (ScoreCount.PlayerFivShieldCount[0] >= 5) {
+			if (ScoreCount.PlayerFivShieldCount[0] > 5) {
 				droneSSHealth += 5;
 				ScoreCount.PlayerFivShieldCount[0] -= 5;
 			}
-			if (ScoreCount.PlayerFivShieldCount[0] < 5) {
+			else if (ScoreCount.PlayerFivShieldCount[0] <= 5) {
 				droneSSHealth += ScoreCount.PlayerFivShieldCount[0];
 				ScoreCount.PlayerFivShieldCount[0] = 0;
 				ScoreCount.PlayerFivShieldBool[0] = false;
@@ -406,11 +405,11 @@ public partial class conflictDroneSS : MonoBehaviour {
 		}
 		
 		if (plNum == 6 && ScoreCount.PlayerSixShieldCount[0] > 0 && ScoreCount.PlayerSixShieldBool[0] == true) {
-			if (ScoreCount.PlayerSixShieldCount[0] >= 5) {
+			if (ScoreCount.PlayerSixShieldCount[0] > 5) {
 				droneSSHealth += 5;
 				ScoreCount.PlayerSixShieldCount[0] -= 5;
 			}
-			if (ScoreCount.PlayerSixShieldCount[0] < 5) {
+			else if (ScoreCount.PlayerSixShieldCount[0] <= 5) {
 				droneSSHealth += ScoreCount.PlayerSixShieldCount[0];
 				ScoreCount.PlayerSixShieldCount[0] = 0;
 				ScoreCount.PlayerSixShieldBool[0] = false;
@@ -418,11 +417,11 @@ public partial class conflictDroneSS : MonoBehaviour {
 		}
 		
 		if (plNum == 7 && ScoreCount.PlayerSevShieldCount[0] > 0 && ScoreCount.PlayerSevShieldBool[0] == true) {
-			if (ScoreCount.PlayerSevShieldCount[0] >= 5) {
+			if (ScoreCount.PlayerSevShieldCount[0] > 5) {
 				droneSSHealth += 5;
 				ScoreCount.PlayerSevShieldCount[0] -= 5;
 			}
-			if (ScoreCount.PlayerSevShieldCount[0] < 5) {
+			else if (ScoreCount.PlayerSevShieldCount[0] <= 5) {
 				droneSSHealth += ScoreCount.PlayerSevShieldCount[0];
 				ScoreCount.PlayerSevShieldCount[0] = 0;
 				ScoreCount.PlayerSevShieldBool[0] = false;
@@ -430,11 +429,11 @@ public partial class conflictDroneSS : MonoBehaviour {
 		}
 		
 		if (plNum == 8 && ScoreCount.PlayerEigShieldCount[0] > 0 && ScoreCount.PlayerEigShieldBool[0] == true) {
-			if (ScoreCount.PlayerEigShieldCount[0] >= 5) {
+			if (ScoreCount.PlayerEigShieldCount[0] > 5) {
 				droneSSHealth += 5;
 				ScoreCount.PlayerEigShieldCount[0] -= 5;
 			}
-			if (ScoreCount.PlayerEigShieldCount[0] < 5) {
+			else if (ScoreCount.PlayerEigShieldCount[0] <= 5) {
 				droneSSHealth += ScoreCount.PlayerEigShieldCount[0];
 				ScoreCount.PlayerEigShieldCount[0] = 0;
 				ScoreCount.PlayerEigShieldBool[0] = false;
@@ -442,11 +441,11 @@ public partial class conflictDroneSS : MonoBehaviour {
 		}
 		
 		if (plNum == 9 && ScoreCount.PlayerNinShieldCount[0] > 0 && ScoreCount.PlayerNinShieldBool[0] == true) {
-			if (ScoreCount.PlayerNinShieldCount[0] >= 5) {
+			if (ScoreCount.PlayerNinShieldCount[0] > 5) {
 				droneSSHealth += 5;
 				ScoreCount.PlayerNinShieldCount[0] -= 5;
 			}
-			if (ScoreCount.PlayerNinShieldCount[0] < 5) {
+			else if (ScoreCount.PlayerNinShieldCount[0] <= 5) {
 				droneSSHealth += ScoreCount.PlayerNinShieldCount[0];
 				ScoreCount.PlayerNinShieldCount[0] = 0;
 				ScoreCount.PlayerNinShieldBool[0] = false;
@@ -454,11 +453,11 @@ public partial class conflictDroneSS : MonoBehaviour {
 		}
 		
 		if (plNum == 10 && ScoreCount.PlayerTenShieldCount[0] > 0 && ScoreCount.PlayerTenShieldBool[0] == true) {
-			if (ScoreCount.PlayerTenShieldCount[0] >= 5) {
+			if (ScoreCount.PlayerTenShieldCount[0] > 5) {
 				droneSSHealth += 5;
 				ScoreCount.PlayerTenShieldCount[0] -= 5;
 			}
-			if (ScoreCount.PlayerTenShieldCount[0] < 5) {
+			else if (ScoreCount.PlayerTenShieldCount[0] <= 5) {
 				droneSSHealth += ScoreCount.PlayerTenShieldCount[0];
 				ScoreCount.PlayerTenShieldCount[0] = 0;
 				ScoreCount.PlayerTenShieldBool[0] = false;
