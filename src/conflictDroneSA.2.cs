@@ -333,115 +333,115 @@ public partial class conflictDroneSA : MonoBehaviour {
 		// Shield points are drawn only when the player both has points left and has the shield
 		// flag on. At most one draw happens per spawn, because only one plNum branch can match.
 		if (plNum == 1 && ScoreCount.PlayerOneShieldCount[0] > 0 && ScoreCount.PlayerOneShieldBool[0] == true) {
-			// When the count is 5 or more, 5 points move from the player's pool into this drone's
+			// When the count is more than 5, 5 points move from the player's pool into this drone's
 			// health.
-			if (ScoreCount.PlayerOneShieldCount[0] >= 5) {
+			if (ScoreCount.PlayerOneShieldCount[0] > 5) {
 				droneSAHealth = droneSAHealth + 5;
 				ScoreCount.PlayerOneShieldCount[0] = ScoreCount.PlayerOneShieldCount[0] - 5;
 			}
-			// This check runs after the one above, so it sees the count already reduced. A count
-			// under 5 is added in full, then the pool is zeroed and the flag cleared. For example,
+			// This check runs only when the one above did not. A count of 5 or under is added in
+			// full, then the pool is zeroed and the flag cleared. For example,
 			// a count of 3 adds 3 health, leaves the pool at 0 and turns the flag off.
-			if (ScoreCount.PlayerOneShieldCount[0] < 5) {
+			else if (ScoreCount.PlayerOneShieldCount[0] <= 5) {
 				droneSAHealth = droneSAHealth + ScoreCount.PlayerOneShieldCount[0];
 				ScoreCount.PlayerOneShieldCount[0] = 0;
 				ScoreCount.PlayerOneShieldBool[0] = false;
 			}
 		}
 		if (plNum == 2 && ScoreCount.PlayerTwoShieldCount[0] > 0 && ScoreCount.PlayerTwoShieldBool[0] == true) {
-			if (ScoreCount.PlayerTwoShieldCount[0] >= 5) {
+			if (ScoreCount.PlayerTwoShieldCount[0] > 5) {
 				droneSAHealth = droneSAHealth + 5;
 				ScoreCount.PlayerTwoShieldCount[0] = ScoreCount.PlayerTwoShieldCount[0] - 5;
 			}
-			if (ScoreCount.PlayerTwoShieldCount[0] < 5) {
+			else if (ScoreCount.PlayerTwoShieldCount[0] <= 5) {
 				droneSAHealth = droneSAHealth + ScoreCount.PlayerTwoShieldCount[0];
 				ScoreCount.PlayerTwoShieldCount[0] = 0;
 				ScoreCount.PlayerTwoShieldBool[0] = false;
 			}
 		}
 		if (plNum == 3 && ScoreCount.PlayerThrShieldCount[0] > 0 && ScoreCount.PlayerThrShieldBool[0] == true) {
-			if (ScoreCount.PlayerThrShieldCount[0] >= 5) {
+			if (ScoreCount.PlayerThrShieldCount[0] > 5) {
 				droneSAHealth = droneSAHealth + 5;
 				ScoreCount.PlayerThrShieldCount[0] = ScoreCount.PlayerThrShieldCount[0] - 5;
 			}
-			if (ScoreCount.PlayerThrShieldCount[0] < 5) {
+			else if (ScoreCount.PlayerThrShieldCount[0] <= 5) {
 				droneSAHealth = droneSAHealth + ScoreCount.PlayerThrShieldCount[0];
 				ScoreCount.PlayerThrShieldCount[0] = 0;
 				ScoreCount.PlayerThrShieldBool[0] = false;
 			}
 		}
 		if (plNum == 4 && ScoreCount.PlayerForShieldCount[0] > 0 && ScoreCount.PlayerForShieldBool[0] == true) {
-			if (ScoreCount.PlayerForShieldCount[0] >= 5) {
+			if (ScoreCount.PlayerForShieldCount[0] > 5) {
 				droneSAHealth = droneSAHealth + 5;
 				ScoreCount.PlayerForShieldCount[0] = ScoreCount.PlayerForShieldCount[0] - 5;
 			}
-			if (ScoreCount.PlayerForShieldCount[0] < 5) {
+			else if (ScoreCount.PlayerForShieldCount[0] <= 5) {
 				droneSAHealth = droneSAHealth + ScoreCount.PlayerForShieldCount[0];
 				ScoreCount.PlayerForShieldCount[0] = 0;
 				ScoreCount.PlayerForShieldBool[0] = false;
 			}
 		}
 		if (plNum == 5 && ScoreCount.PlayerFivShieldCount[0] > 0 && ScoreCount.PlayerFivShieldBool[0] == true) {
-			if (ScoreCount.PlayerFivShieldCount[0] >= 5) {
+			if (ScoreCount.PlayerFivShieldCount[0] > 5) {
 				droneSAHealth = droneSAHealth + 5;
 				ScoreCount.PlayerFivShieldCount[0] = ScoreCount.PlayerFivShieldCount[0] - 5;
 			}
-			if (ScoreCount.PlayerFivShieldCount[0] < 5) {
+			else if (ScoreCount.PlayerFivShieldCount[0] <= 5) {
 				droneSAHealth = droneSAHealth + ScoreCount.PlayerFivShieldCount[0];
 				ScoreCount.PlayerFivShieldCount[0] = 0;
 				ScoreCount.PlayerFivShieldBool[0] = false;
 			}
 		}
 		if (plNum == 6 && ScoreCount.PlayerSixShieldCount[0] > 0 && ScoreCount.PlayerSixShieldBool[0] == true) {
-			if (ScoreCount.PlayerSixShieldCount[0] >= 5) {
+			if (ScoreCount.PlayerSixShieldCount[0] > 5) {
 				droneSAHealth = droneSAHealth + 5;
 				ScoreCount.PlayerSixShieldCount[0] = ScoreCount.PlayerSixShieldCount[0] - 5;
 			}
-			if (ScoreCount.PlayerSixShieldCount[0] < 5) {
+			else if (ScoreCount.PlayerSixShieldCount[0] <= 5) {
 				droneSAHealth = droneSAHealth + ScoreCount.PlayerSixShieldCount[0];
 				ScoreCount.PlayerSixShieldCount[0] = 0;
 				ScoreCount.PlayerSixShieldBool[0] = false;
 			}
 		}
 		if (plNum == 7 && ScoreCount.PlayerSevShieldCount[0] > 0 && ScoreCount.PlayerSevShieldBool[0] == true) {
-			if (ScoreCount.PlayerSevShieldCount[0] >= 5) {
+			if (ScoreCount.PlayerSevShieldCount[0] > 5) {
 				droneSAHealth = droneSAHealth + 5;
 				ScoreCount.PlayerSevShieldCount[0] = ScoreCount.PlayerSevShieldCount[0] - 5;
 			}
-			if (ScoreCount.PlayerSevShieldCount[0] < 5) {
+			else if (ScoreCount.PlayerSevShieldCount[0] <= 5) {
 				droneSAHealth = droneSAHealth + ScoreCount.PlayerSevShieldCount[0];
 				ScoreCount.PlayerSevShieldCount[0] = 0;
 				ScoreCount.PlayerSevShieldBool[0] = false;
 			}
 		}
 		if (plNum == 8 && ScoreCount.PlayerEigShieldCount[0] > 0 && ScoreCount.PlayerEigShieldBool[0] == true) {
-			if (ScoreCount.PlayerEigShieldCount[0] >= 5) {
+			if (ScoreCount.PlayerEigShieldCount[0] > 5) {
 				droneSAHealth = droneSAHealth + 5;
 				ScoreCount.PlayerEigShieldCount[0] = ScoreCount.PlayerEigShieldCount[0] - 5;
 			}
-			if (ScoreCount.PlayerEigShieldCount[0] < 5) {
+			else if (ScoreCount.PlayerEigShieldCount[0] <= 5) {
 				droneSAHealth = droneSAHealth + ScoreCount.PlayerEigShieldCount[0];
 				ScoreCount.PlayerEigShieldCount[0] = 0;
 				ScoreCount.PlayerEigShieldBool[0] = false;
 			}
 		}
 		if (plNum == 9 && ScoreCount.PlayerNinShieldCount[0] > 0 && ScoreCount.PlayerNinShieldBool[0] == true) {
-			if (ScoreCount.PlayerNinShieldCount[0] >= 5) {
+			if (ScoreCount.PlayerNinShieldCount[0] > 5) {
 				droneSAHealth = droneSAHealth + 5;
 				ScoreCount.PlayerNinShieldCount[0] = ScoreCount.PlayerNinShieldCount[0] - 5;
 			}
-			if (ScoreCount.PlayerNinShieldCount[0] < 5) {
+			else if (ScoreCount.PlayerNinShieldCount[0] <= 5) {
 				droneSAHealth = droneSAHealth + ScoreCount.PlayerNinShieldCount[0];
 				ScoreCount.PlayerNinShieldCount[0] = 0;
 				ScoreCount.PlayerNinShieldBool[0] = false;
 			}
 		}
 		if (plNum == 10 && ScoreCount.PlayerTenShieldCount[0] > 0 && ScoreCount.PlayerTenShieldBool[0] == true) {
-			if (ScoreCount.PlayerTenShieldCount[0] >= 5) {
+			if (ScoreCount.PlayerTenShieldCount[0] > 5) {
 				droneSAHealth = droneSAHealth + 5;
 				ScoreCount.PlayerTenShieldCount[0] = ScoreCount.PlayerTenShieldCount[0] - 5;
 			}
-			if (ScoreCount.PlayerTenShieldCount[0] < 5) {
+			else if (ScoreCount.PlayerTenShieldCount[0] <= 5) {
 				droneSAHealth = droneSAHealth + ScoreCount.PlayerTenShieldCount[0];
 				ScoreCount.PlayerTenShieldCount[0] = 0;
 				ScoreCount.PlayerTenShieldBool[0] = false;
