@@ -337,19 +337,17 @@ public partial class conflictDroneFA : MonoBehaviour {
 		if (plNum == 9) { droneFAPlNum.sprite = droneFANumNin; }
 		if (plNum == 10) { droneFAPlNum.sprite = droneFANumTen; }
 
-		// Draws at most one full step of 5 from the pool, then drains any remainder under 5 in the
-		// same pass. For example, a pool of 12 gives +5 and leaves 7. A pool of 7 gives +5, then
-		// the leftover 2 is added, leaving 0 with the flag cleared, for a total of +7. A pool of 3
-		// gives +3 and clears the flag.
+		// Draws one step of 5 from the pool, or drains a pool of 5 or under. For example, a pool
+		// of 12 gives +5 and leaves 7. A pool of 7 gives +5 and leaves 2 for the next drone. A
+		// pool of 3 gives +3 and clears the flag.
 		if (plNum == 1 && ScoreCount.PlayerOneShieldCount[0] > 0 && ScoreCount.PlayerOneShieldBool[0]){
-			if (ScoreCount.PlayerOneShieldCount[0] >= 5){
+			if (ScoreCount.PlayerOneShieldCount[0] > 5){
 				droneFAHealth = droneFAHealth + 5;
 				ScoreCount.PlayerOneShieldCount[0] = ScoreCount.PlayerOneShieldCount[0] - 5;
 			}
 
-			// This check reads the pool after any 5 has already been taken, which is why a pool of
-			// 5 to 9 is emptied in a single spawn.
-			if (ScoreCount.PlayerOneShieldCount[0] < 5){
+			// This check runs only when no 5 was taken above, so a drone never takes more than 5.
+			else if (ScoreCount.PlayerOneShieldCount[0] <= 5){
 				droneFAHealth = droneFAHealth + ScoreCount.PlayerOneShieldCount[0];
 				ScoreCount.PlayerOneShieldCount[0] = 0;
 				ScoreCount.PlayerOneShieldBool[0] = false;
@@ -357,12 +355,12 @@ public partial class conflictDroneFA : MonoBehaviour {
 		}
 
 		if (plNum == 2 && ScoreCount.PlayerTwoShieldCount[0] > 0 && ScoreCount.PlayerTwoShieldBool[0]){
-			if (ScoreCount.PlayerTwoShieldCount[0] >= 5){
+			if (ScoreCount.PlayerTwoShieldCount[0] > 5){
 				droneFAHealth = droneFAHealth + 5;
 				ScoreCount.PlayerTwoShieldCount[0] = ScoreCount.PlayerTwoShieldCount[0] - 5;
 			}
 			
-			if (ScoreCount.PlayerTwoShieldCount[0] < 5){
+			else if (ScoreCount.PlayerTwoShieldCount[0] <= 5){
 				droneFAHealth = droneFAHealth + ScoreCount.PlayerTwoShieldCount[0];
 				ScoreCount.PlayerTwoShieldCount[0] = 0;
 				ScoreCount.PlayerTwoShieldBool[0] = false;
@@ -370,12 +368,12 @@ public partial class conflictDroneFA : MonoBehaviour {
 		}
 
 		if (plNum == 3 && ScoreCount.PlayerThrShieldCount[0] > 0 && ScoreCount.PlayerThrShieldBool[0]){
-			if (ScoreCount.PlayerThrShieldCount[0] >= 5){
+			if (ScoreCount.PlayerThrShieldCount[0] > 5){
 				droneFAHealth = droneFAHealth + 5;
 				ScoreCount.PlayerThrShieldCount[0] = ScoreCount.PlayerThrShieldCount[0] - 5;
 			}
 			
-			if (ScoreCount.PlayerThrShieldCount[0] < 5){
+			else if (ScoreCount.PlayerThrShieldCount[0] <= 5){
 				droneFAHealth = droneFAHealth + ScoreCount.PlayerThrShieldCount[0];
 				ScoreCount.PlayerThrShieldCount[0] = 0;
 				ScoreCount.PlayerThrShieldBool[0] = false;
@@ -383,12 +381,12 @@ public partial class conflictDroneFA : MonoBehaviour {
 		}
 
 		if (plNum == 4 && ScoreCount.PlayerForShieldCount[0] > 0 && ScoreCount.PlayerForShieldBool[0]){
-			if (ScoreCount.PlayerForShieldCount[0] >= 5){
+			if (ScoreCount.PlayerForShieldCount[0] > 5){
 				droneFAHealth = droneFAHealth + 5;
 				ScoreCount.PlayerForShieldCount[0] = ScoreCount.PlayerForShieldCount[0] - 5;
 			}
 			
-			if (ScoreCount.PlayerForShieldCount[0] < 5){
+			else if (ScoreCount.PlayerForShieldCount[0] <= 5){
 				droneFAHealth = droneFAHealth + ScoreCount.PlayerForShieldCount[0];
 				ScoreCount.PlayerForShieldCount[0] = 0;
 				ScoreCount.PlayerForShieldBool[0] = false;
@@ -396,12 +394,12 @@ public partial class conflictDroneFA : MonoBehaviour {
 		}
 
 		if (plNum == 5 && ScoreCount.PlayerFivShieldCount[0] > 0 && ScoreCount.PlayerFivShieldBool[0]){
-			if (ScoreCount.PlayerFivShieldCount[0] >= 5){
+			if (ScoreCount.PlayerFivShieldCount[0] > 5){
 				droneFAHealth = droneFAHealth + 5;
 				ScoreCount.PlayerFivShieldCount[0] = ScoreCount.PlayerFivShieldCount[0] - 5;
 			}
 			
-			if (ScoreCount.PlayerFivShieldCount[0] < 5){
+			else if (ScoreCount.PlayerFivShieldCount[0] <= 5){
 				droneFAHealth = droneFAHealth + ScoreCount.PlayerFivShieldCount[0];
 				ScoreCount.PlayerFivShieldCount[0] = 0;
 				ScoreCount.PlayerFivShieldBool[0] = false;
@@ -409,12 +407,12 @@ public partial class conflictDroneFA : MonoBehaviour {
 		}
 
 		if (plNum == 6 && ScoreCount.PlayerSixShieldCount[0] > 0 && ScoreCount.PlayerSixShieldBool[0]){
-			if (ScoreCount.PlayerSixShieldCount[0] >= 5){
+			if (ScoreCount.PlayerSixShieldCount[0] > 5){
 				droneFAHealth = droneFAHealth + 5;
 				ScoreCount.PlayerSixShieldCount[0] = ScoreCount.PlayerSixShieldCount[0] - 5;
 			}
 			
-			if (ScoreCount.PlayerSixShieldCount[0] < 5){
+			else if (ScoreCount.PlayerSixShieldCount[0] <= 5){
 				droneFAHealth = droneFAHealth + ScoreCount.PlayerSixShieldCount[0];
 				ScoreCount.PlayerSixShieldCount[0] = 0;
 				ScoreCount.PlayerSixShieldBool[0] = false;
@@ -422,12 +420,12 @@ public partial class conflictDroneFA : MonoBehaviour {
 		}
 
 		if (plNum == 7 && ScoreCount.PlayerSevShieldCount[0] > 0 && ScoreCount.PlayerSevShieldBool[0]){
-			if (ScoreCount.PlayerSevShieldCount[0] >= 5){
+			if (ScoreCount.PlayerSevShieldCount[0] > 5){
 				droneFAHealth = droneFAHealth + 5;
 				ScoreCount.PlayerSevShieldCount[0] = ScoreCount.PlayerSevShieldCount[0] - 5;
 			}
 			
-			if (ScoreCount.PlayerSevShieldCount[0] < 5){
+			else if (ScoreCount.PlayerSevShieldCount[0] <= 5){
 				droneFAHealth = droneFAHealth + ScoreCount.PlayerSevShieldCount[0];
 				ScoreCount.PlayerSevShieldCount[0] = 0;
 				ScoreCount.PlayerSevShieldBool[0] = false;
@@ -435,12 +433,12 @@ public partial class conflictDroneFA : MonoBehaviour {
 		}
 
 		if (plNum == 8 && ScoreCount.PlayerEigShieldCount[0] > 0 && ScoreCount.PlayerEigShieldBool[0]){
-			if (ScoreCount.PlayerEigShieldCount[0] >= 5){
+			if (ScoreCount.PlayerEigShieldCount[0] > 5){
 				droneFAHealth = droneFAHealth + 5;
 				ScoreCount.PlayerEigShieldCount[0] = ScoreCount.PlayerEigShieldCount[0] - 5;
 			}
 			
-			if (ScoreCount.PlayerEigShieldCount[0] < 5){
+			else if (ScoreCount.PlayerEigShieldCount[0] <= 5){
 				droneFAHealth = droneFAHealth + ScoreCount.PlayerEigShieldCount[0];
 				ScoreCount.PlayerEigShieldCount[0] = 0;
 				ScoreCount.PlayerEigShieldBool[0] = false;
@@ -448,12 +446,12 @@ public partial class conflictDroneFA : MonoBehaviour {
 		}
 
 		if (plNum == 9 && ScoreCount.PlayerNinShieldCount[0] > 0 && ScoreCount.PlayerNinShieldBool[0]){
-			if (ScoreCount.PlayerNinShieldCount[0] >= 5){
+			if (ScoreCount.PlayerNinShieldCount[0] > 5){
 				droneFAHealth = droneFAHealth + 5;
 				ScoreCount.PlayerNinShieldCount[0] = ScoreCount.PlayerNinShieldCount[0] - 5;
 			}
 			
-			if (ScoreCount.PlayerNinShieldCount[0] < 5){
+			else if (ScoreCount.PlayerNinShieldCount[0] <= 5){
 				droneFAHealth = droneFAHealth + ScoreCount.PlayerNinShieldCount[0];
 				ScoreCount.PlayerNinShieldCount[0] = 0;
 				ScoreCount.PlayerNinShieldBool[0] = false;
@@ -461,12 +459,12 @@ public partial class conflictDroneFA : MonoBehaviour {
 		}
 
 		if (plNum == 10 && ScoreCount.PlayerTenShieldCount[0] > 0 && ScoreCount.PlayerTenShieldBool[0]){
-			if (ScoreCount.PlayerTenShieldCount[0] >= 5){
+			if (ScoreCount.PlayerTenShieldCount[0] > 5){
 				droneFAHealth = droneFAHealth + 5;
 				ScoreCount.PlayerTenShieldCount[0] = ScoreCount.PlayerTenShieldCount[0] - 5;
 			}
 			
-			if (ScoreCount.PlayerTenShieldCount[0] < 5){
+			else if (ScoreCount.PlayerTenShieldCount[0] <= 5){
 				droneFAHealth = droneFAHealth + ScoreCount.PlayerTenShieldCount[0];
 				ScoreCount.PlayerTenShieldCount[0] = 0;
 				ScoreCount.PlayerTenShieldBool[0] = false;
