@@ -372,6 +372,13 @@ public class BattleConflictTests : GameTest
 		BasicLaser(drone, "conflictBasicLaserRightP2(Clone)");
 		Engine.Frame();
 		Assert.Equal(health - 1, DroneHealth(drone));
+		// Two more hits leave 1: the drone lives on until its health is gone.
+		BasicLaser(drone, "conflictBasicLaserRightP2(Clone)");
+		Engine.Frame();
+		BasicLaser(drone, "conflictBasicLaserRightP2(Clone)");
+		Engine.Frame();
+		Assert.True(drone);
+		Assert.Equal(1, DroneHealth(drone));
 		for (int shot = 0; shot < 5 && drone; shot++)
 		{
 			BasicLaser(drone, "conflictBasicLaserRightP2(Clone)");
