@@ -307,6 +307,23 @@ public class ColonyTests : GameTest
 	}
 
 	[Fact]
+	public void Job14_AHomingSSFiresAtTheNearestPlayer()
+	{
+		ScoreCount.PlayerOneXpos = -3;
+		ScoreCount.PlayerTwoXpos = 2;
+		ScoreCount.PlayerOneYpos = ScoreCount.PlayerTwoYpos = 1;
+		ScoreCount.PlayerThrOnScreen = ScoreCount.PlayerForOnScreen = false;
+		GameObject ss = new GameObject("SS") { tag = "SS" };
+		ss.transform.position = new Vector3(3, 1, 1);
+		Child<EnemySSFireLeft>(Node(Node(ss, "Small"), "Yellow"));
+
+		Frames(150);
+		Assert.Equal(1, Count("enemyHomingLaserP2(Clone)"));
+		Assert.Equal(0, Count("enemyHomingLaserP1(Clone)"));
+		AssertNoScriptErrors();
+	}
+
+	[Fact]
 	public void Job20_ThePlayerHudShowsScoreLivesHealthEnergyShieldAndWeapon()
 	{
 		ScoreCount.PlayerOneScore = 1234;
