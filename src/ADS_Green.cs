@@ -45,7 +45,7 @@ public class ADS_Green : MonoBehaviour
 		astCollisionYpos = transform.position.y;
 		astCollisionZpos = transform.position.z;
 
-		astCollisionPlayerDistance = Mathf.Sqrt(Mathf.Pow((astCollisionXpos + PlayerControl.playerXpos), 2) + Mathf.Pow((astCollisionYpos + PlayerControl.playerYpos), 2));
+		astCollisionPlayerDistance = Mathf.Sqrt(Mathf.Pow((astCollisionXpos - PlayerControl.playerXpos), 2) + Mathf.Pow((astCollisionYpos - PlayerControl.playerYpos), 2));
 		// The distance is truncated to a whole number for the nova damage formulas below.
 		astCollisionPlayerDistanceInt = (int)astCollisionPlayerDistance;
 	}
@@ -325,7 +325,7 @@ public class ADS_Green : MonoBehaviour
 							astScoreMultiplier = 1.75f;
 							largeExplosionHot = Instantiate (Resources.Load ("Prefabs/2D/Miscellaneous/largeExplosionHot"), new Vector3 (astCollisionXpos, astCollisionYpos, astCollisionZpos), Quaternion.identity) as GameObject;
 							RuleofDeath(); 
-
+							break;
 						}
 				}
 			}
@@ -346,7 +346,7 @@ public class ADS_Green : MonoBehaviour
 
 		if (other.transform.parent != null && other.transform.parent.gameObject.tag == "micronova" && other.tag != "enemy")
 		{
-			if (astHealth > 1) {astHealth -= ((20 - astCollisionPlayerDistanceInt)/20) * 100;}
+			if (astHealth > 1) {astHealth -= Mathf.Max(0, (20 - astCollisionPlayerDistanceInt) * 100 / 20);}
 			if (astHealth <= 1) 
 			{
 				astHealth = 0;
@@ -359,7 +359,7 @@ public class ADS_Green : MonoBehaviour
 
 		if (other.transform.parent != null && other.transform.parent.gameObject.tag == "hyperNova" && other.tag != "enemy")
 		{
-			if (astHealth > 1) {astHealth -= ((20 - astCollisionPlayerDistanceInt)/20) * 200;}
+			if (astHealth > 1) {astHealth -= Mathf.Max(0, (20 - astCollisionPlayerDistanceInt) * 200 / 20);}
 			if (astHealth <= 1) 
 			{
 				astHealth = 0;
@@ -385,7 +385,7 @@ public class ADS_Green : MonoBehaviour
 
 		if (other.transform.parent != null && other.transform.parent.gameObject.tag == "kamikNova" && other.tag != "enemy")
 		{
-			if (astHealth > 1) {astHealth -= ((20 - astCollisionPlayerDistanceInt)/20) * 500;}
+			if (astHealth > 1) {astHealth -= Mathf.Max(0, (20 - astCollisionPlayerDistanceInt) * 500 / 20);}
 			if (astHealth <= 1) 
 			{
 				astHealth = 0;
