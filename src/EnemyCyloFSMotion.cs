@@ -119,7 +119,7 @@ public class EnemyCyloFSMotion : MonoBehaviour {
 			}
 		
 		// determine distance from player ship
-		ssCyloPlayerDistance = Mathf.Sqrt( Mathf.Pow( ssCyloXpos + PlayerControl.playerXpos, 2 ) + Mathf.Pow( ssCyloYpos + PlayerControl.playerYpos, 2 ) );
+		ssCyloPlayerDistance = Mathf.Sqrt( Mathf.Pow( ssCyloXpos - PlayerControl.playerXpos, 2 ) + Mathf.Pow( ssCyloYpos - PlayerControl.playerYpos, 2 ) );
 		ssCyloPlayerDistanceInt = (int)ssCyloPlayerDistance;
 
 		
