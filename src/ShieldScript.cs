@@ -239,9 +239,12 @@ public class ShieldScript : MonoBehaviour {
 	}
 
 	void OnTriggerEnter (Collider other){
+		// Every damage block below applies to a shield on a Small, Mega or Cylo host.
+		string hostTag = gameObject.transform.parent.transform.parent.tag;
+		bool onHostShip = hostTag == "Small" || hostTag == "Mega" || hostTag == "Cylo";
 		//BASIC ENEMIES
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
+		if(onHostShip) {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "basic" && other.gameObject.tag == "playerOne")
 			{
 				Destroy(other.gameObject);
@@ -293,7 +296,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//ACUTE ENEMIES
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
+		if(onHostShip) {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "acute" && other.gameObject.tag == "playerOne")
 			{
 				Destroy(other.gameObject);
@@ -340,7 +343,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//SHARDS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
+		if(onHostShip) {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "shard" && other.gameObject.tag == "playerOne")
 			{
 				Destroy(other.gameObject);
@@ -386,7 +389,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//FLAMES
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
+		if(onHostShip) {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "flames" && other.gameObject.tag == "playerOne")
 			{
 				Destroy(other.gameObject);
@@ -430,7 +433,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//GAMMAS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
+		if(onHostShip) {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "gamma" && other.gameObject.tag == "playerOne")
 			{
 				// A gamma hit removes any shield with 1000 points or fewer at once. The gamma
@@ -472,7 +475,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//XENONS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
+		if(onHostShip) {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "xenonOne" && other.gameObject.tag == "playerOne")
 			{
 				// The four diagonal split projectiles are spawned before the xenon shot and the
@@ -525,7 +528,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//XENONS2
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
+		if(onHostShip) {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "xenonTwo" && other.gameObject.tag == "playerOne")
 			{
 				Destroy(other.gameObject);
@@ -571,7 +574,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//HOMINGS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
+		if(onHostShip) {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "homing" && other.gameObject.tag == "playerOne")
 			{
 				Destroy(other.gameObject);
@@ -615,7 +618,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//HYDROS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
+		if(onHostShip) {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "hydroOne" && other.gameObject.tag == "playerOne")
 			{
 				Destroy(other.gameObject);
@@ -659,7 +662,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//MICRONOVAS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
+		if(onHostShip) {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "micronova" && other.gameObject.tag == "playerOne")
 			{
 				// Damage falls off linearly with the distance from player one, measured at the
@@ -704,7 +707,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//HYPERNOVAS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
+		if(onHostShip) {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "hyperNova" && other.gameObject.tag == "playerOne")
 			{
 				// Uses the same falloff as the micronova with a base of 200. At d = 5 this removes
@@ -746,7 +749,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//HYPERGLOWS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
+		if(onHostShip) {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "hyperGlow" && other.gameObject.tag == "playerOne")
 			{
 				// A hyperglow removes 30 points, and any shield at 30 or fewer is removed at once,
@@ -788,7 +791,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//KAMIKNOVAS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
+		if(onHostShip) {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "kamiknova" && other.gameObject.tag == "playerOne")
 			{
 				// Uses the same falloff with a base of 500. At d = 10 this removes 250 points,
@@ -830,7 +833,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//KAMIKGLOWS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
+		if(onHostShip) {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "kamikGlow" && other.gameObject.tag == "playerOne")
 			{
 				// A kamikglow removes 75 points. Any shield at 75 or below is removed immediately,
@@ -872,7 +875,7 @@ public class ShieldScript : MonoBehaviour {
 		}
 		//BURSTS
 		//SMALL
-		if(gameObject.transform.parent.transform.parent.tag == "Small" || gameObject.transform.parent.transform.parent.tag == "Mega" || gameObject.transform.parent.transform.parent.tag == "Cylo") {
+		if(onHostShip) {
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "bursts" && other.gameObject.tag == "playerOne")
 			{
 				Destroy(other.gameObject);
