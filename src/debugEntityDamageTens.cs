@@ -45,9 +45,9 @@ public class debugEntityDamageTens : MonoBehaviour
       // damage field for the chosen type.
       if ( ScoreCount.debugEntityClass != 0 )
       {
-         entityDamageOnes = ScoreCount.esDamage [ ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed ] % 10;
+         entityDamageOnes = ScoreCount.esDamage [ ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed ] % 10;
          // For damage 147, ones is 7 and (147 % 100) - 7 = 40, so tens holds 40 rather than 4.
-         entityDamageTens = ( ScoreCount.esDamage [ ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed ] % 100 ) - entityDamageOnes;
+         entityDamageTens = ( ScoreCount.esDamage [ ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed ] % 100 ) - entityDamageOnes;
       }
       
       // With class zero, a type outside 1 to 7 matches no branch, so both digits keep their
