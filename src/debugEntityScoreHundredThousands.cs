@@ -143,16 +143,16 @@ public class debugEntityScoreHundredThousands : MonoBehaviour
                 }
                 break;
             default:
-                // Indexes the table with the raw debug selections. Any index outside the array's
-                // bounds throws IndexOutOfRangeException and stops the rest of Start.
-                entityScoreOnes = ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed] % 10;
-                entityScoreTens = (ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed] % 100) - entityScoreOnes;
-                entityScoreHunds = (ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed] % 1000) - entityScoreTens - entityScoreOnes;
-                entityScoreThous = (ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed] % 10000) - entityScoreHunds - entityScoreTens - entityScoreOnes;
-                entityScoreTenThous = (ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed] % 100000) - entityScoreThous - entityScoreHunds - entityScoreTens - entityScoreOnes;
-                entityScoreHundredThous = (ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed] % 1000000) - entityScoreTenThous - entityScoreThous - entityScoreHunds - entityScoreTens - entityScoreOnes;
-                entityScoreMillions = (ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed] % 10000000) - entityScoreHundredThous - entityScoreTenThous - entityScoreThous - entityScoreHunds - entityScoreTens - entityScoreOnes;
-                entityScoreTenMillions = (ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed] % 100000000) - entityScoreMillions - entityScoreHundredThous - entityScoreTenThous - entityScoreThous - entityScoreHunds - entityScoreTens - entityScoreOnes;
+                // Indexes the table with type and class shifted down by one, as in Update. Any index
+                // outside the array's bounds throws IndexOutOfRangeException and stops the rest of Start.
+                entityScoreOnes = ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed] % 10;
+                entityScoreTens = (ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed] % 100) - entityScoreOnes;
+                entityScoreHunds = (ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed] % 1000) - entityScoreTens - entityScoreOnes;
+                entityScoreThous = (ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed] % 10000) - entityScoreHunds - entityScoreTens - entityScoreOnes;
+                entityScoreTenThous = (ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed] % 100000) - entityScoreThous - entityScoreHunds - entityScoreTens - entityScoreOnes;
+                entityScoreHundredThous = (ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed] % 1000000) - entityScoreTenThous - entityScoreThous - entityScoreHunds - entityScoreTens - entityScoreOnes;
+                entityScoreMillions = (ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed] % 10000000) - entityScoreHundredThous - entityScoreTenThous - entityScoreThous - entityScoreHunds - entityScoreTens - entityScoreOnes;
+                entityScoreTenMillions = (ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed] % 100000000) - entityScoreMillions - entityScoreHundredThous - entityScoreTenThous - entityScoreThous - entityScoreHunds - entityScoreTens - entityScoreOnes;
                 break;
         }
         // Needs a SpriteRenderer on the same GameObject. Without one, the next line and every
