@@ -55,17 +55,17 @@ public class debugEntityScoreTenMillions : MonoBehaviour
         // ten-millions value is used later, and the lower place values feed into its subtraction.
         if (ScoreCount.debugEntityClass != 0)
         {
-            // Here the selectors are used directly as indices, with no −1 shift like the one
-            // Update applies. The values computed in Start are overwritten by the first Update
+            // Here the selectors get the same −1 shift on type and class that Update applies.
+            // The values computed in Start are overwritten by the first Update
             // anyway, before the sprite is changed from code.
-            entityScoreOnes = (ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed]) % 10;
-            entityScoreTens = (ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed]) % 100 - entityScoreOnes;
-            entityScoreHunds = (ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed]) % 1000 - entityScoreTens - entityScoreOnes;
-            entityScoreThous = (ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed]) % 10000 - entityScoreHunds - entityScoreTens - entityScoreOnes;
-            entityScoreTenThous = (ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed]) % 100000 - entityScoreThous - entityScoreHunds - entityScoreTens - entityScoreOnes;
-            entityScoreHundredThous = (ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed]) % 1000000 - entityScoreTenThous - entityScoreThous - entityScoreHunds - entityScoreTens - entityScoreOnes;
-            entityScoreMillions = (ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed]) % 10000000 - entityScoreHundredThous - entityScoreTenThous - entityScoreThous - entityScoreHunds - entityScoreTens - entityScoreOnes;
-            entityScoreTenMillions = (ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed]) % 100000000 - entityScoreMillions - entityScoreHundredThous - entityScoreTenThous - entityScoreThous - entityScoreHunds - entityScoreTens - entityScoreOnes;
+            entityScoreOnes = (ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed]) % 10;
+            entityScoreTens = (ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed]) % 100 - entityScoreOnes;
+            entityScoreHunds = (ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed]) % 1000 - entityScoreTens - entityScoreOnes;
+            entityScoreThous = (ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed]) % 10000 - entityScoreHunds - entityScoreTens - entityScoreOnes;
+            entityScoreTenThous = (ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed]) % 100000 - entityScoreThous - entityScoreHunds - entityScoreTens - entityScoreOnes;
+            entityScoreHundredThous = (ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed]) % 1000000 - entityScoreTenThous - entityScoreThous - entityScoreHunds - entityScoreTens - entityScoreOnes;
+            entityScoreMillions = (ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed]) % 10000000 - entityScoreHundredThous - entityScoreTenThous - entityScoreThous - entityScoreHunds - entityScoreTens - entityScoreOnes;
+            entityScoreTenMillions = (ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed]) % 100000000 - entityScoreMillions - entityScoreHundredThous - entityScoreTenThous - entityScoreThous - entityScoreHunds - entityScoreTens - entityScoreOnes;
         }
 
         if (ScoreCount.debugEntityClass == 0)
