@@ -31,17 +31,17 @@ public class debugEntityScoreTenThousands : MonoBehaviour {
 
 	private void Start () {
 		if (ScoreCount.debugEntityClass != 0) { // NONE entity class is row 0, but should be all 0 anyway
-			// Start indexes esScore with the raw debug values, while Update subtracts one from
-			// type and class, so the two methods read different cells for the same selection.
+			// Start indexes esScore like Update, subtracting one from type and class, so the two
+			// methods read the same cell for the same selection.
 			// Whatever Start computes is only held until the first Update overwrites it.
-			entityScoreOnes = ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed] % 10;
+			entityScoreOnes = ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed] % 10;
 			// Each place value is peeled by taking the score modulo the next power of ten and
 			// subtracting the lower places already found. For example, 123456 % 100 is 56, and 56
 			// minus 6 leaves 50, so the digit is held scaled by its place rather than as 0 to 9.
-			entityScoreTens = ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed] % 100 - entityScoreOnes;
-			entityScoreHunds = ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed] % 1000 - entityScoreTens - entityScoreOnes;
-			entityScoreThous = ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed] % 10000 - entityScoreHunds - entityScoreTens - entityScoreOnes;
-			entityScoreTenThous = ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed] % 100000 - entityScoreThous - entityScoreHunds - entityScoreTens - entityScoreOnes;
+			entityScoreTens = ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed] % 100 - entityScoreOnes;
+			entityScoreHunds = ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed] % 1000 - entityScoreTens - entityScoreOnes;
+			entityScoreThous = ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed] % 10000 - entityScoreHunds - entityScoreTens - entityScoreOnes;
+			entityScoreTenThous = ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed] % 100000 - entityScoreThous - entityScoreHunds - entityScoreTens - entityScoreOnes;
 		}
 		
 		// The checks for types 1 to 7 are separate ifs rather than else-ifs, but they test one
