@@ -30,14 +30,14 @@ public class debugEntityScoreTens : MonoBehaviour {
 
 	private void Start () {
 		if (ScoreCount.debugEntityClass != 0) { // NONE entity class is row 0, but should be all 0 anyway
-			// As in the ten-thousands display, Start indexes esScore with the unshifted debug
-			// values. Update corrects this on the first frame.
-			entityScoreOnes = ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed] % 10;
+			// As in Update, Start shifts the 1-based debug type and class onto the 0-based esScore
+			// dimensions.
+			entityScoreOnes = ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed] % 10;
 			// The tens value is the score modulo 100 minus the ones. For 1234 that is 34 minus 4,
 			// giving 30.
-			entityScoreTens = ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed] % 100 - entityScoreOnes;
-			entityScoreHunds = ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed] % 1000 - entityScoreTens - entityScoreOnes;
-			entityScoreThous = ScoreCount.esScore[ScoreCount.debugEntityType, ScoreCount.debugEntityClass, ScoreCount.debugEntitySpeed] % 10000 - entityScoreHunds - entityScoreTens - entityScoreOnes;
+			entityScoreTens = ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed] % 100 - entityScoreOnes;
+			entityScoreHunds = ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed] % 1000 - entityScoreTens - entityScoreOnes;
+			entityScoreThous = ScoreCount.esScore[ScoreCount.debugEntityType - 1, ScoreCount.debugEntityClass - 1, ScoreCount.debugEntitySpeed] % 10000 - entityScoreHunds - entityScoreTens - entityScoreOnes;
 		}
 		
 		// Type values outside 1 to 7 assign nothing, so the last computed digits stay on screen.
