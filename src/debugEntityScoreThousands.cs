@@ -54,26 +54,26 @@ public class debugEntityScoreThousands : UnityEngine.MonoBehaviour {
       // of the single device scores below.
       if (ScoreCount.debugEntityClass != 0){
 	  
-	  // Here the selector values index the table as they are, while Update subtracts 1 from type
-	  // and class first.
+	  // Here type and class are shifted down by one, as in Update, because the table is indexed
+	  // from zero.
 	  entityScoreOnes = 
-	    ScoreCount.esScore[ScoreCount.debugEntityType,
-		                   ScoreCount.debugEntityClass,
+	    ScoreCount.esScore[ScoreCount.debugEntityType - 1,
+		                   ScoreCount.debugEntityClass - 1,
 						   ScoreCount.debugEntitySpeed] % 10;
 	  entityScoreTens = 
-	    ScoreCount.esScore[ScoreCount.debugEntityType,
-		                   ScoreCount.debugEntityClass,
+	    ScoreCount.esScore[ScoreCount.debugEntityType - 1,
+		                   ScoreCount.debugEntityClass - 1,
 						   ScoreCount.debugEntitySpeed] % 100 - entityScoreOnes;
 	  entityScoreHunds = 
-	    ScoreCount.esScore[ScoreCount.debugEntityType,
-		                   ScoreCount.debugEntityClass,
+	    ScoreCount.esScore[ScoreCount.debugEntityType - 1,
+		                   ScoreCount.debugEntityClass - 1,
 						   ScoreCount.debugEntitySpeed] 
 		% 1000 - entityScoreTens - entityScoreOnes;
 	  // Taking the value mod 10000 and removing the lower places leaves only the thousands place.
 	  // For 4567, 4567 - 500 - 60 - 7 gives 4000.
 	  entityScoreThous = 
-	    ScoreCount.esScore[ScoreCount.debugEntityType,
-		                   ScoreCount.debugEntityClass,
+	    ScoreCount.esScore[ScoreCount.debugEntityType - 1,
+		                   ScoreCount.debugEntityClass - 1,
 						   ScoreCount.debugEntitySpeed] 
 		% 10000 - entityScoreHunds - entityScoreTens - entityScoreOnes;
 	  
