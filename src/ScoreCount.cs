@@ -107,8 +107,7 @@ public class ScoreCount : MonoBehaviour {
 	//
 	// Enemy ships [size 0 Small / 1 Mega / 2 Cylo, class 0-14, speed 0 SS / 1 FS / 2 SA / 3 FA]: the
 	// same value for every class and speed; score and health of Mega and Cylo are 5 and 25 times
-	// Small's (as mega mode's 1/5/25). Class slot 15 is reached only by the debug panel, whose class
-	// goes up to 16.
+	// Small's (as mega mode's 1/5/25).
 	// ---------------------------------------------------------------------------------------------
 	public static int[,,] esScore = BySize(100, 500, 2500);
 	public static int[,,] esHealth = BySize(4, 20, 100);

@@ -151,10 +151,9 @@ public class debugEntitySprite : MonoBehaviour {
 				{
 					if (dcpeTimer == 0)
 					{
-						// The class stops at 16 and the drop class at 15, so they step separately
-						// near the top of the range. Class 16 has no sprite branch, so the preview
-						// keeps the last sprite it showed.
-						if (ScoreCount.debugEntityClass < 16)
+						// The class and the drop class both stop at 15, the last class with a
+						// sprite branch, so they stay in step across the whole range.
+						if (ScoreCount.debugEntityClass < 15)
 						{
 							ScoreCount.debugEntityClass = ScoreCount.debugEntityClass + 1;
 						}
