@@ -138,13 +138,13 @@ public partial class debugPauseMenu : MonoBehaviour {
 
         // player page one
         debugCPanelPlayerSelect = 1;
-        // The player colour label and the number sprite share the dbYFor line with the ship row
-        // further down.
-        debugPlayerListWhite = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/debugTextItems/playerCol(W)"), new Vector3(10f, dbYFor, dbZ), Quaternion.identity) as GameObject;
-        debugPlayerListYellow = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/debugTextItems/playerCol(Y)"), new Vector3(10f, dbYFor, dbZ), Quaternion.identity) as GameObject;
+        // The player colour label and the number sprite share the dbYOne line, the first row of
+        // this page.
+        debugPlayerListWhite = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/debugTextItems/playerCol(W)"), new Vector3(10f, dbYOne, dbZ), Quaternion.identity) as GameObject;
+        debugPlayerListYellow = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/debugTextItems/playerCol(Y)"), new Vector3(10f, dbYOne, dbZ), Quaternion.identity) as GameObject;
         // Only one copy is built for the number sprite, the meters, the counts and the other
         // sprite items. Those items have no white and yellow pair.
-        debugPlayerNumberWhite = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/debugTextItems/playerNumberSprite"), new Vector3(10f, dbYFor, dbZ), Quaternion.identity) as GameObject;
+        debugPlayerNumberWhite = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/debugTextItems/playerNumberSprite"), new Vector3(10f, dbYOne, dbZ), Quaternion.identity) as GameObject;
         // Health and energy each get their own on/off instances in both colours. The two switches
         // can then show different states at the same time.
         debugHealthSwitchOnWhite = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/debugTextItems/on(W)"), new Vector3(10f, dbYTwo, dbZ), Quaternion.identity) as GameObject;
@@ -236,9 +236,9 @@ public partial class debugPauseMenu : MonoBehaviour {
         debugLevelCount = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/debugTextItems/levelCount"), new Vector3(10f, dbYThr, dbZ), Quaternion.identity) as GameObject;
         debugEntityWhite = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/debugTextItems/entity(W)"), new Vector3(10f, dbYFor, dbZ), Quaternion.identity) as GameObject;
         debugEntityYellow = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/debugTextItems/entity(Y)"), new Vector3(10f, dbYFor, dbZ), Quaternion.identity) as GameObject;
-        // Back is placed on dbYFor, the same line as the entity label.
-        debugSpawnPageTwoBackWhite = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/debugTextItems/back(W)"), new Vector3(10f, dbYFor, dbZ), Quaternion.identity) as GameObject;
-        debugSpawnPageTwoBackYellow = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/debugTextItems/back(Y)"), new Vector3(10f, dbYFor, dbZ), Quaternion.identity) as GameObject;
+        // Back is placed on dbYFiv, the line below the entity label.
+        debugSpawnPageTwoBackWhite = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/debugTextItems/back(W)"), new Vector3(10f, dbYFiv, dbZ), Quaternion.identity) as GameObject;
+        debugSpawnPageTwoBackYellow = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/debugTextItems/back(Y)"), new Vector3(10f, dbYFiv, dbZ), Quaternion.identity) as GameObject;
 
         // entity spawn page three
         debugCPanelSpawnPageThrSelect = 1;
