@@ -97,19 +97,19 @@ public partial class debugPauseMenu : MonoBehaviour
 		debugBattlesManyWhite.transform.position = new Vector3(10, dbYThr, dbZ);		//The 'many' text title's white version's position is set to the middle of the screen, slightly above average height, in the z axis
 		debugBattlesManyYellow.transform.position = new Vector3(10, dbYThr, dbZ);		//The 'many' text title's yellow version's position is set to the middle of the screen, slightly above average height, in the z axis
 
-		debugGalaxiesWhite.transform.position = new Vector3(10, dbYThr, dbZ);			//The 'galaxies' text title's white version's position is set to the middle of the screen, slightly above average height
-		debugGalaxiesYellow.transform.position = new Vector3(10, dbYThr, dbZ);			//The 'galaxies' text title's yellow version's position is set to the middle of the screen, slightly above average height, in the z axis
-		debugGalaxiesNoneWhite.transform.position = new Vector3(10, dbYThr, dbZ);		//The 'none' text title's white version's position is set to the middle of the screen, slightly above average height, in the z axis
-		debugGalaxiesNoneYellow.transform.position = new Vector3(10, dbYThr, dbZ);		//The 'none' text title's yellow version's position is set to the middle of the screen, slightly above average height, in the z axis
-		debugGalaxiesFewWhite.transform.position = new Vector3(10, dbYThr, dbZ);		//The 'few' text title's white version's position is set to the middle of the screen, slightly above average height, in the z axis
-		debugGalaxiesFewYellow.transform.position = new Vector3(10, dbYThr, dbZ);		//The 'few' text title's yellow version's position is set to the middle of the screen, slightly above average height, in the z axis
-		debugGalaxiesSomeWhite.transform.position = new Vector3(10, dbYThr, dbZ);		//The 'some' text title's white version's position is set to the middle of the screen, slightly above average height, in the z axis
-		debugGalaxiesSomeYellow.transform.position = new Vector3(10, dbYThr, dbZ);		//The 'some' text title's yellow version's position is set to the middle of the screen, slightly above average height, in the z axis
-		debugGalaxiesManyWhite.transform.position = new Vector3(10, dbYThr, dbZ);		//The 'many' text title's white version's position is set to the middle of the screen, slightly above average height, in the z axis
-		debugGalaxiesManyYellow.transform.position = new Vector3(10, dbYThr, dbZ);		//The 'many' text title's yellow version's position is set to the middle of the screen, slightly above average height, in the z axis
+		debugGalaxiesWhite.transform.position = new Vector3(10, dbYFor, dbZ);			//The 'galaxies' text title's white version's position is set to the middle of the screen, just above the bottom
+		debugGalaxiesYellow.transform.position = new Vector3(10, dbYFor, dbZ);			//The 'galaxies' text title's yellow version's position is set to the middle of the screen, just above the bottom, in the z axis
+		debugGalaxiesNoneWhite.transform.position = new Vector3(10, dbYFor, dbZ);		//The 'none' text title's white version's position is set to the middle of the screen, just above the bottom, in the z axis
+		debugGalaxiesNoneYellow.transform.position = new Vector3(10, dbYFor, dbZ);		//The 'none' text title's yellow version's position is set to the middle of the screen, just above the bottom, in the z axis
+		debugGalaxiesFewWhite.transform.position = new Vector3(10, dbYFor, dbZ);		//The 'few' text title's white version's position is set to the middle of the screen, just above the bottom, in the z axis
+		debugGalaxiesFewYellow.transform.position = new Vector3(10, dbYFor, dbZ);		//The 'few' text title's yellow version's position is set to the middle of the screen, just above the bottom, in the z axis
+		debugGalaxiesSomeWhite.transform.position = new Vector3(10, dbYFor, dbZ);		//The 'some' text title's white version's position is set to the middle of the screen, just above the bottom, in the z axis
+		debugGalaxiesSomeYellow.transform.position = new Vector3(10, dbYFor, dbZ);		//The 'some' text title's yellow version's position is set to the middle of the screen, just above the bottom, in the z axis
+		debugGalaxiesManyWhite.transform.position = new Vector3(10, dbYFor, dbZ);		//The 'many' text title's white version's position is set to the middle of the screen, just above the bottom, in the z axis
+		debugGalaxiesManyYellow.transform.position = new Vector3(10, dbYFor, dbZ);		//The 'many' text title's yellow version's position is set to the middle of the screen, just above the bottom, in the z axis
 
-		// The second background page has no More button, but its Back still uses the fifth row,
-		// leaving the fourth row empty.
+		// The second background page has no More button; Galaxies takes the fourth row and its
+		// Back uses the fifth row.
 		debugBackgroundPageTwoBackWhite.transform.position = new Vector3(10, dbYFiv, dbZ);	//The 'Back' button's title's white version's position is set to the bottom of the screen
 		debugBackgroundPageTwoBackYellow.transform.position = new Vector3(10, dbYFiv, dbZ);	//The 'Back' button's title's yellow version's position is set to the bottom of the screen
 
