@@ -1403,6 +1403,17 @@ public partial class difficultyAdvanced : MonoBehaviour
 											}
 										}
 									}
+
+									if (shipClass == 15)
+									{
+										if (shipSpeed == 4)
+										{
+											for (int x = 0; x < shipCount; x++)
+											{
+												var myMegaShipFA = Instantiate(Resources.Load("Prefabs/2D/MegaShips/FA/silver"), new Vector3(randomXpos, randomYpos, 1), Quaternion.identity) as GameObject; 
+											}
+										}
+									}
 			
 		}
 	}
