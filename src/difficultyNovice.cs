@@ -685,8 +685,8 @@ public class difficultyNovice : MonoBehaviour
 					}
 				}//novice wave 1 campaign Complete
 				
-				// Wave 2: slots 1 to 8, 10 and 11 spawn. Slot 9 is not touched in this wave, and
-				// slots 12 to 20 only advance their timers.
+				// Wave 2: slots 1 to 8, 10 and 11 spawn. Slot 9 and slots 12 to 20 only advance
+				// their timers.
 				if (ScoreCount.gameWave ==2)
 		 		{
 				// A gap of 2 to 6 s keeps small ships coming steadily throughout the wave.
@@ -792,6 +792,13 @@ public class difficultyNovice : MonoBehaviour
 				 	d0slot008 = Instantiate (Resources.Load ("Prefabs/2D/Asteroids/aif_orange"), 
 				                     	new Vector3 (d0slot008Xpos, d0slot008Ypos, 1.0f), Quaternion.Euler (0, 0, 0)) as GameObject;
 					d0slot008Reset = 0.15F;
+					}
+				//---------
+				d0slot009SpawnTimerPeriod = 5.000f;
+				if (difficultyTimer > d0slot009SpawnTimer && d0slot009Reset <= 0)
+					{
+					d0slot009SpawnTimer += d0slot009SpawnTimerPeriod;
+					d0slot009Reset = 0.15F;
 					}
 				//---------
 				d0slot010SpawnTimerPeriod = Random.Range (15.000f, 22.000f);
@@ -2036,8 +2043,12 @@ public class difficultyNovice : MonoBehaviour
 				//---------
 				d0slot004SpawnTimerPeriod = Random.Range (8.000f, 13.000f);
 				// Extra gate: this slot cannot fire before 360 s on difficultyTimer. Its timer
-				// does not advance while it waits, so past 360 s it fires each time the 0.15 s
-				// cooldown clears until the timer reaches the clock.
+				// keeps pace with the clock while it waits, so past 360 s it resumes its normal
+				// gap.
+				if (difficultyTimer <= 360 && difficultyTimer > d0slot004SpawnTimer)
+					{
+					d0slot004SpawnTimer = difficultyTimer;
+					}
 				if (difficultyTimer > d0slot004SpawnTimer && difficultyTimer > 360 && d0slot004Reset <= 0)
 					{
 					d0slot004SpawnTimer += d0slot004SpawnTimerPeriod;
