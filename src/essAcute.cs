@@ -326,10 +326,10 @@ public class essAcute : MonoBehaviour {
 		if (ScoreCount.debugEntityPowerUps[essSize,essClass,essSpeed,1] < 1) {if (ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true && ScoreCount.debugPowerUpsUsed[1] == true) {essAcuteOnesChange.sprite = essAcute0;}}
 		
 		// A nonzero ones digit shows through the digit lines below, whatever the active flag is.
-		// Only a zero ones digit depends on it here.
-		if (essAcuteOnesValue == 0) {if (ScoreCount.colonyCampaignEntityPowerUps[essSize,essClass,essSpeed,1] > 1) {if (ScoreCount.mainMenuDisplayScores == 20313 && ScoreCount.colonyCampaignPowerUpsUsed[1] == true) {essAcuteOnesChange.sprite = essAcute0;}}}
-		if (essAcuteOnesValue == 0) {if (ScoreCount.colonyWarfareEntityPowerUps[essSize,essClass,essSpeed,1] > 1) {if (ScoreCount.mainMenuDisplayScores == 20413 && ScoreCount.colonyWarfarePowerUpsUsed[1] == true) {essAcuteOnesChange.sprite = essAcute0;}}}
-		if (essAcuteOnesValue == 0) {if (ScoreCount.debugEntityPowerUps[essSize,essClass,essSpeed,1] > 1) {if (ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true && ScoreCount.debugPowerUpsUsed[1] == true) {essAcuteOnesChange.sprite = essAcute0;}}}
+		// A zero ones digit inside a larger count shows 0 here, whatever the active flag is.
+		if (essAcuteOnesValue == 0) {if (ScoreCount.colonyCampaignEntityPowerUps[essSize,essClass,essSpeed,1] > 1) {if (ScoreCount.mainMenuDisplayScores == 20313) {essAcuteOnesChange.sprite = essAcute0;}}}
+		if (essAcuteOnesValue == 0) {if (ScoreCount.colonyWarfareEntityPowerUps[essSize,essClass,essSpeed,1] > 1) {if (ScoreCount.mainMenuDisplayScores == 20413) {essAcuteOnesChange.sprite = essAcute0;}}}
+		if (essAcuteOnesValue == 0) {if (ScoreCount.debugEntityPowerUps[essSize,essClass,essSpeed,1] > 1) {if (ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true) {essAcuteOnesChange.sprite = essAcute0;}}}
 		
 		// Runs after the blank and zero steps, so a nonzero ones digit always replaces them.
 		if (essAcuteOnesValue == 1) {essAcuteOnesChange.sprite = essAcute1;}
