@@ -570,15 +570,15 @@ public class essBasic : MonoBehaviour {
 			essBasicOnesChange.sprite = essBasicN;
 		}
 
-		// A ones value of 0 with a tally above 1 is only forced to essBasic0 while the power-up is
-		// in use. Otherwise the sprite left from an earlier frame stays.
-		if (essBasicOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps [essSize, essClass, essSpeed, 0] > 1 && ScoreCount.mainMenuDisplayScores == 20313 && ScoreCount.colonyCampaignPowerUpsUsed [0] == true) {
+		// A ones value of 0 with a tally above 1 is forced to essBasic0, whether or not the
+		// power-up is in use.
+		if (essBasicOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps [essSize, essClass, essSpeed, 0] > 1 && ScoreCount.mainMenuDisplayScores == 20313) {
 			essBasicOnesChange.sprite = essBasic0;
 		}
-		if (essBasicOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps [essSize, essClass, essSpeed, 0] > 1 && ScoreCount.mainMenuDisplayScores == 20413 && ScoreCount.colonyWarfarePowerUpsUsed [0] == true) {
+		if (essBasicOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps [essSize, essClass, essSpeed, 0] > 1 && ScoreCount.mainMenuDisplayScores == 20413) {
 			essBasicOnesChange.sprite = essBasic0;
 		}
-		if (essBasicOnesValue == 0 && ScoreCount.debugEntityPowerUps [essSize, essClass, essSpeed, 0] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked && ScoreCount.debugPowerUpsUsed [0] == true) {
+		if (essBasicOnesValue == 0 && ScoreCount.debugEntityPowerUps [essSize, essClass, essSpeed, 0] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
 			essBasicOnesChange.sprite = essBasic0;
 		}
 		if (essBasicOnesValue == 1) {
