@@ -303,11 +303,10 @@ public class essBlackHole: MonoBehaviour {
 		if ((ScoreCount.colonyCampaignEntityPowerUps[essSize,essClass,essSpeed,5] < 1) && (ScoreCount.mainMenuDisplayScores == 20313) && (ScoreCount.colonyCampaignPowerUpsUsed [5] == true)) {essBlackHoleOnesChange.sprite = essBlackHole0;}
 		if ((ScoreCount.colonyWarfareEntityPowerUps[essSize,essClass,essSpeed,5] < 1) && (ScoreCount.mainMenuDisplayScores == 20413) && (ScoreCount.colonyWarfarePowerUpsUsed [5] == true)) {essBlackHoleOnesChange.sprite = essBlackHole0;}
 		if ((ScoreCount.debugEntityPowerUps[essSize,essClass,essSpeed,5] < 1) && (ScoreCount.mainMenuDisplayScores != 20313) && (ScoreCount.mainMenuDisplayScores != 20413) && (ScoreCount.extraDebugUnlocked) && (ScoreCount.debugPowerUpsUsed [5] == true)) {essBlackHoleOnesChange.sprite = essBlackHole0;}
-		// A zero ones digit on a larger tally is drawn as 0 only when the used flag is set, just
-		// like the zero-tally case above.
-		if ((essBlackHoleOnesValue == 0) && (ScoreCount.colonyCampaignEntityPowerUps[essSize,essClass,essSpeed,5] > 1) && (ScoreCount.mainMenuDisplayScores == 20313) && (ScoreCount.colonyCampaignPowerUpsUsed [5] == true)) {essBlackHoleOnesChange.sprite = essBlackHole0;}
-		if ((essBlackHoleOnesValue == 0) && (ScoreCount.colonyWarfareEntityPowerUps[essSize,essClass,essSpeed,5] > 1) && (ScoreCount.mainMenuDisplayScores == 20413) && (ScoreCount.colonyWarfarePowerUpsUsed [5] == true)) {essBlackHoleOnesChange.sprite = essBlackHole0;}
-		if ((essBlackHoleOnesValue == 0) && (ScoreCount.debugEntityPowerUps[essSize,essClass,essSpeed,5] > 1) && (ScoreCount.mainMenuDisplayScores != 20313) && (ScoreCount.mainMenuDisplayScores != 20413) && (ScoreCount.extraDebugUnlocked) && (ScoreCount.debugPowerUpsUsed [5] == true)) {essBlackHoleOnesChange.sprite = essBlackHole0;}
+		// A zero ones digit on a larger tally is always drawn as 0, whatever the used flag says.
+		if ((essBlackHoleOnesValue == 0) && (ScoreCount.colonyCampaignEntityPowerUps[essSize,essClass,essSpeed,5] > 1) && (ScoreCount.mainMenuDisplayScores == 20313)) {essBlackHoleOnesChange.sprite = essBlackHole0;}
+		if ((essBlackHoleOnesValue == 0) && (ScoreCount.colonyWarfareEntityPowerUps[essSize,essClass,essSpeed,5] > 1) && (ScoreCount.mainMenuDisplayScores == 20413)) {essBlackHoleOnesChange.sprite = essBlackHole0;}
+		if ((essBlackHoleOnesValue == 0) && (ScoreCount.debugEntityPowerUps[essSize,essClass,essSpeed,5] > 1) && (ScoreCount.mainMenuDisplayScores != 20313) && (ScoreCount.mainMenuDisplayScores != 20413) && (ScoreCount.extraDebugUnlocked)) {essBlackHoleOnesChange.sprite = essBlackHole0;}
 		// Nonzero ones digits always map directly, whatever the used flag says.
 		if (essBlackHoleOnesValue == 1) {essBlackHoleOnesChange.sprite = essBlackHole1;}
 		if (essBlackHoleOnesValue == 2) {essBlackHoleOnesChange.sprite = essBlackHole2;}
