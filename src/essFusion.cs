@@ -571,17 +571,16 @@ public class essFusion : MonoBehaviour {
                 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked && ScoreCount.debugPowerUpsUsed[13]) {
             essFusionOnesChange.sprite = essFusion0;
         }
-        // Reaching this requires a count above 1 whose last digit is 0, such as 20. That place is
-        // already written as 0 where it is set when the power-up is in use. This check adds the
-        // same result only under the used flag.
-        if (essFusionOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps[essSize, essClass, essSpeed, 13] > 1 && ScoreCount.mainMenuDisplayScores == 20313 && ScoreCount.colonyCampaignPowerUpsUsed[13]) {
+        // Reaching this requires a count above 1 whose last digit is 0, such as 20. The ones place
+        // then shows 0 whether or not the power-up is in use.
+        if (essFusionOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps[essSize, essClass, essSpeed, 13] > 1 && ScoreCount.mainMenuDisplayScores == 20313) {
             essFusionOnesChange.sprite = essFusion0;
         }
-        if (essFusionOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 13] > 1 && ScoreCount.mainMenuDisplayScores == 20413 && ScoreCount.colonyWarfarePowerUpsUsed[13]) {
+        if (essFusionOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 13] > 1 && ScoreCount.mainMenuDisplayScores == 20413) {
             essFusionOnesChange.sprite = essFusion0;
         }
         if (essFusionOnesValue == 0 && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 13] > 1
-                && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked && ScoreCount.debugPowerUpsUsed[13]) {
+                && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
             essFusionOnesChange.sprite = essFusion0;
         }
         // The ones value is the plain remainder 0-9, so these checks compare against single
