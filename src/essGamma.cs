@@ -546,17 +546,17 @@ public class essGamma : MonoBehaviour
         {
             essGammaOnesChange.sprite = essGammaN;
         }
-        // This zero is also gated on the in-use flag. When the flag is off, a multiple of ten
-        // keeps the 0 sprite already set by Start or by earlier frames.
-        if (essGammaOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps[essSize, essClass, essSpeed, 4] > 1 && ScoreCount.mainMenuDisplayScores == 20313 && ScoreCount.colonyCampaignPowerUpsUsed[4]) // Campaign
+        // This zero does not depend on the in-use flag, so a multiple of ten always shows 0 in the
+        // ones place.
+        if (essGammaOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps[essSize, essClass, essSpeed, 4] > 1 && ScoreCount.mainMenuDisplayScores == 20313) // Campaign
         {
             essGammaOnesChange.sprite = essGamma0;
         }
-        if (essGammaOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 4] > 1 && ScoreCount.mainMenuDisplayScores == 20413 && ScoreCount.colonyWarfarePowerUpsUsed[4]) // Warfare
+        if (essGammaOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 4] > 1 && ScoreCount.mainMenuDisplayScores == 20413) // Warfare
         {
             essGammaOnesChange.sprite = essGamma0;
         }
-        if (essGammaOnesValue == 0 && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 4] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked && ScoreCount.debugPowerUpsUsed[4])
+        if (essGammaOnesValue == 0 && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 4] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
         {
             essGammaOnesChange.sprite = essGamma0;
         }
