@@ -29,13 +29,16 @@ public class essGammaTens : MonoBehaviour
 	int essSpeed;
 	
 	/// <summary>
-	/// Here the three indices are copied without the -1 check that Update uses.
+	/// Here the three indices are copied with the same -1 check that Update uses.
 	/// </summary>
 	void Start ()
 	{
-		essSize = mainMenuScript.colonyStatisticsShip[0];
-		essClass = mainMenuScript.colonyStatisticsShip[1];
-		essSpeed = mainMenuScript.colonyStatisticsShip[2];
+		if (mainMenuScript.colonyStatisticsShip[0] != -1)
+			essSize = mainMenuScript.colonyStatisticsShip[0];
+		if (mainMenuScript.colonyStatisticsShip[1] != -1)
+			essClass = mainMenuScript.colonyStatisticsShip[1];
+		if (mainMenuScript.colonyStatisticsShip[2] != -1)
+			essSpeed = mainMenuScript.colonyStatisticsShip[2];
 		essOnesValue = ScoreCount.colonyCampaignEntityPowerUps [essSize, essClass, essSpeed, 4] % 10;
 		// The tens place keeps its place value: for 347, 347 % 100 = 47, minus the ones digit 7,
 		// gives 40.
