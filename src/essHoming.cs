@@ -717,18 +717,17 @@ public class essHoming : MonoBehaviour {
 								essHomingOnesChange.sprite = essHoming0;
 						}
 						
-						// A count above 1 that ends in zero, such as 20, shows 0 here only while
-						// the power-up is in use. Otherwise the sprite set earlier for this place
-						// stays.
-						if (essHomingOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps [essSize, essClass, essSpeed, 7] > 1 && ScoreCount.mainMenuDisplayScores == 20313 && ScoreCount.colonyCampaignPowerUpsUsed [7]) {
+						// A count above 1 that ends in zero, such as 20, shows 0 here whether or
+						// not the power-up is in use.
+						if (essHomingOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps [essSize, essClass, essSpeed, 7] > 1 && ScoreCount.mainMenuDisplayScores == 20313) {
 								essHomingOnesChange.sprite = essHoming0;
 						}
 						
-						if (essHomingOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps [essSize, essClass, essSpeed, 7] > 1 && ScoreCount.mainMenuDisplayScores == 20413 && ScoreCount.colonyWarfarePowerUpsUsed [7]) {
+						if (essHomingOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps [essSize, essClass, essSpeed, 7] > 1 && ScoreCount.mainMenuDisplayScores == 20413) {
 								essHomingOnesChange.sprite = essHoming0;
 						}
 						
-						if (essHomingOnesValue == 0 && ScoreCount.debugEntityPowerUps [essSize, essClass, essSpeed, 7] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked && ScoreCount.debugPowerUpsUsed [7]) {
+						if (essHomingOnesValue == 0 && ScoreCount.debugEntityPowerUps [essSize, essClass, essSpeed, 7] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
 								essHomingOnesChange.sprite = essHoming0;
 						}
 						
