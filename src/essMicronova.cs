@@ -846,18 +846,18 @@ public class essMicronova : MonoBehaviour
             essMicronovaOnesChange.sprite = essMicronovaN;
         }
 
-        // This shows a trailing zero in the ones place, as in 20, when the power-up is in use.
-        if (essMicronovaOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps[essSize, essClass, essSpeed, 9] > 1 && ScoreCount.mainMenuDisplayScores == 20313 && ScoreCount.colonyCampaignPowerUpsUsed[9])
+        // This shows a trailing zero in the ones place, as in 20.
+        if (essMicronovaOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps[essSize, essClass, essSpeed, 9] > 1 && ScoreCount.mainMenuDisplayScores == 20313)
         {
             essMicronovaOnesChange.sprite = essMicronova0;
         }
 
-        if (essMicronovaOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 9] > 1 && ScoreCount.mainMenuDisplayScores == 20413 && ScoreCount.colonyWarfarePowerUpsUsed[9])
+        if (essMicronovaOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 9] > 1 && ScoreCount.mainMenuDisplayScores == 20413)
         {
             essMicronovaOnesChange.sprite = essMicronova0;
         }
 
-        if (essMicronovaOnesValue == 0 && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 9] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked && ScoreCount.debugPowerUpsUsed[9])
+        if (essMicronovaOnesValue == 0 && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 9] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
         {
             essMicronovaOnesChange.sprite = essMicronova0;
         }
