@@ -716,18 +716,16 @@ public class essShards : MonoBehaviour
         {
             essShardsOnesChange.sprite = essShards0;
         }
-        // A ones digit of 0 inside a larger count, such as 30, draws a zero only while the
-        // power-up is in use. When it is unused, this renderer keeps the sprite set on an earlier
-        // call.
-        if (essShardsOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps[essSize, essClass, essSpeed, 2] > 1 && ScoreCount.mainMenuDisplayScores == 20313 && ScoreCount.colonyCampaignPowerUpsUsed[2] == true)
+        // A ones digit of 0 inside a larger count, such as 30, draws a zero.
+        if (essShardsOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps[essSize, essClass, essSpeed, 2] > 1 && ScoreCount.mainMenuDisplayScores == 20313)
         {
             essShardsOnesChange.sprite = essShards0;
         }
-        if (essShardsOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 2] > 1 && ScoreCount.mainMenuDisplayScores == 20413 && ScoreCount.colonyWarfarePowerUpsUsed[2] == true)
+        if (essShardsOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 2] > 1 && ScoreCount.mainMenuDisplayScores == 20413)
         {
             essShardsOnesChange.sprite = essShards0;
         }
-        if (essShardsOnesValue == 0 && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 2] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true && ScoreCount.debugPowerUpsUsed[2] == true)
+        if (essShardsOnesValue == 0 && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 2] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true)
         {
             essShardsOnesChange.sprite = essShards0;
         }
