@@ -668,17 +668,17 @@ public class essXenon : MonoBehaviour {
         {
             essXenonOnesChange.sprite = essXenonN;
         }
-        // Shows 0 in the ones place for multiples of ten, such as 40, but only while the power-up
-        // is in use. Otherwise the sprite left from an earlier frame remains.
-        if (essXenonOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps[essSize, essClass, essSpeed, 6] > 1 && ScoreCount.mainMenuDisplayScores == 20313 && ScoreCount.colonyCampaignPowerUpsUsed[6])
+        // Shows 0 in the ones place for multiples of ten, such as 40, whether or not the power-up
+        // is in use.
+        if (essXenonOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps[essSize, essClass, essSpeed, 6] > 1 && ScoreCount.mainMenuDisplayScores == 20313)
         {
             essXenonOnesChange.sprite = essXenon0;
         }
-        if (essXenonOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 6] > 1 && ScoreCount.mainMenuDisplayScores == 20413 && ScoreCount.colonyWarfarePowerUpsUsed[6])
+        if (essXenonOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 6] > 1 && ScoreCount.mainMenuDisplayScores == 20413)
         {
             essXenonOnesChange.sprite = essXenon0;
         }
-        if (essXenonOnesValue == 0 && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 6] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked && ScoreCount.debugPowerUpsUsed[6])
+        if (essXenonOnesValue == 0 && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 6] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
         {
             essXenonOnesChange.sprite = essXenon0;
         }
