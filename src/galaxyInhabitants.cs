@@ -108,10 +108,10 @@ public class galaxyInhabitants : MonoBehaviour {
 					galaxyRadiusZ += 0.00925f;			
 					
 					// Extra arms reuse the angle and radius sequence, with the X and Y phases
-					// shifted by a further 90 radians. This gives a rotated copy of the first
+					// shifted by a further 90 radians for each arm. This gives a rotated copy of the first
 					// spiral.
-					galaxyInhabitantSpawnX = galaxyRadius * Mathf.Cos(galaxyCosine + 90) + galaxyXpos;
-					galaxyInhabitantSpawnY = galaxyRadius * Mathf.Cos(galaxyCosine + 180) + galaxyYpos;
+					galaxyInhabitantSpawnX = galaxyRadius * Mathf.Cos(galaxyCosine + 90 * (j + 1)) + galaxyXpos;
+					galaxyInhabitantSpawnY = galaxyRadius * Mathf.Cos(galaxyCosine + 90 * (j + 2)) + galaxyYpos;
 					galaxyInhabitantSpawnZ = galaxyRadiusZ * Mathf.Cos(galaxyCosine + galaxyCosineZ) + galaxyZpos;			
 					
 					var galaxyInhabitant = Instantiate(Resources.Load<GameObject>("Prefabs/2D/Background/galaxyStar"),
