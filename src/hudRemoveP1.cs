@@ -3,7 +3,7 @@ using UnityEngine;
 public class hudRemoveP1 : MonoBehaviour {
 	
 	float playerOneReset;
-	bool playerOneResetBool = true;
+	bool playerOneResetBool = false;
 	
 	void Start () {
 	}
