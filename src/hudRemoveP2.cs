@@ -3,7 +3,7 @@ using UnityEngine;
 public class hudRemoveP2 : MonoBehaviour {
 	
 	float playerTwoReset;
-	bool playerTwoResetBool = true;
+	bool playerTwoResetBool = false;
 	
 	void Start () {
 	}
