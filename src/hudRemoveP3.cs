@@ -3,7 +3,7 @@ using UnityEngine;
 public class hudRemoveP3 : MonoBehaviour {
 	
 	float playerThrReset;
-	bool playerThrResetBool = true;
+	bool playerThrResetBool = false;
 	
 	void Start () {
 	}
