@@ -3,7 +3,7 @@ using UnityEngine;
 public class hudRemoveP4 : MonoBehaviour {
 	
 	float playerForReset;
-	bool playerForResetBool = true;
+	bool playerForResetBool = false;
 	
 	void Start () {
 	}
