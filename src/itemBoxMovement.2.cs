@@ -104,7 +104,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 							
 							// From 75 upward, health is set to exactly 100, so it is never raised
 							// above 100 here.
-							if (ScoreCount.PlayerOneHealth >= 75)
+							else if (ScoreCount.PlayerOneHealth >= 75)
 							{
 								AudioSource.PlayClipAtPoint(jingle, transform.position);
 								ScoreCount.PlayerOneHealth = 100;
@@ -127,7 +127,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								Destroy(gameObject);
 							}
 							
-							if (ScoreCount.PlayerTwoHealth >= 75)
+							else if (ScoreCount.PlayerTwoHealth >= 75)
 							{
 								ScoreCount.PlayerTwoHealth = 100;
 								Destroy(gameObject);
@@ -146,7 +146,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								Destroy(gameObject);
 							}
 							
-							if (ScoreCount.PlayerThrHealth >= 75)
+							else if (ScoreCount.PlayerThrHealth >= 75)
 							{
 								ScoreCount.PlayerThrHealth = 100;
 								Destroy(gameObject);
@@ -164,7 +164,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								Destroy(gameObject);
 							}
 							
-							if (ScoreCount.PlayerForHealth >= 75)
+							else if (ScoreCount.PlayerForHealth >= 75)
 							{
 								ScoreCount.PlayerForHealth = 100;
 								Destroy(gameObject);
@@ -189,7 +189,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								Destroy(gameObject);
 							}
 							
-							if (conflictModeCount.cyloPlayerHealth[0] >= 75)
+							else if (conflictModeCount.cyloPlayerHealth[0] >= 75)
 							{
 								// Adds the gap up to 100, which leaves the value at exactly 100.
 								// Example: 80 + (100 - 80) = 100.
@@ -221,7 +221,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								Destroy(gameObject);
 							}
 							
-							if (conflictModeCount.cyloPlayerHealth[1] >= 75)
+							else if (conflictModeCount.cyloPlayerHealth[1] >= 75)
 							{
 								conflictModeCount.cyloPlayerHealth[1] = conflictModeCount.cyloPlayerHealth[1] + (100 - conflictModeCount.cyloPlayerHealth[1]);
 								// As for player one, a value of 1 credits cyloStats row 0 and a
@@ -249,7 +249,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								Destroy(gameObject);
 							}
 							
-							if (conflictModeCount.cyloPlayerHealth[2] >= 75)
+							else if (conflictModeCount.cyloPlayerHealth[2] >= 75)
 							{
 								conflictModeCount.cyloPlayerHealth[2] = conflictModeCount.cyloPlayerHealth[2] + (100 - conflictModeCount.cyloPlayerHealth[2]);
 								if (conflictModeCount.cyloPlayerCount[2, 0] == 1)
@@ -275,7 +275,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								Destroy(gameObject);
 							}
 							
-							if (conflictModeCount.cyloPlayerHealth[3] >= 75)
+							else if (conflictModeCount.cyloPlayerHealth[3] >= 75)
 							{
 								conflictModeCount.cyloPlayerHealth[3] = conflictModeCount.cyloPlayerHealth[3] + (100 - conflictModeCount.cyloPlayerHealth[3]);
 								if (conflictModeCount.cyloPlayerCount[3, 0] == 1)
@@ -302,7 +302,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								Destroy(gameObject);
 							}
 							
-							if (conflictModeCount.cyloPlayerHealth[4] >= 75)
+							else if (conflictModeCount.cyloPlayerHealth[4] >= 75)
 							{
 								conflictModeCount.cyloPlayerHealth[4] = conflictModeCount.cyloPlayerHealth[4] + (100 - conflictModeCount.cyloPlayerHealth[4]);
 								if (conflictModeCount.cyloPlayerCount[4, 0] == 1)
@@ -328,7 +328,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								Destroy(gameObject);
 							}
 							
-							if (conflictModeCount.cyloPlayerHealth[5] >= 75)
+							else if (conflictModeCount.cyloPlayerHealth[5] >= 75)
 							{
 								conflictModeCount.cyloPlayerHealth[5] = conflictModeCount.cyloPlayerHealth[5] + (100 - conflictModeCount.cyloPlayerHealth[5]);
 								if (conflictModeCount.cyloPlayerCount[5, 0] == 1)
@@ -354,7 +354,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								Destroy(gameObject);
 							}
 							
-							if (conflictModeCount.cyloPlayerHealth[6] >= 75)
+							else if (conflictModeCount.cyloPlayerHealth[6] >= 75)
 							{
 								conflictModeCount.cyloPlayerHealth[6] = conflictModeCount.cyloPlayerHealth[6] + (100 - conflictModeCount.cyloPlayerHealth[6]);
 								if (conflictModeCount.cyloPlayerCount[6, 0] == 1)
@@ -380,7 +380,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								Destroy(gameObject);
 							}
 							
-							if (conflictModeCount.cyloPlayerHealth[7] >= 75)
+							else if (conflictModeCount.cyloPlayerHealth[7] >= 75)
 							{
 								conflictModeCount.cyloPlayerHealth[7] = conflictModeCount.cyloPlayerHealth[7] + (100 - conflictModeCount.cyloPlayerHealth[7]);
 								if (conflictModeCount.cyloPlayerCount[7, 0] == 1)
@@ -406,7 +406,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								Destroy(gameObject);
 							}
 							
-							if (conflictModeCount.cyloPlayerHealth[8] >= 75)
+							else if (conflictModeCount.cyloPlayerHealth[8] >= 75)
 							{
 								conflictModeCount.cyloPlayerHealth[8] = conflictModeCount.cyloPlayerHealth[8] + (100 - conflictModeCount.cyloPlayerHealth[8]);
 								if (conflictModeCount.cyloPlayerCount[8, 0] == 1)
@@ -433,7 +433,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								Destroy(gameObject);
 							}
 							
-							if (conflictModeCount.cyloPlayerHealth[9] >= 75)
+							else if (conflictModeCount.cyloPlayerHealth[9] >= 75)
 							{
 								conflictModeCount.cyloPlayerHealth[9] = conflictModeCount.cyloPlayerHealth[9] + (100 - conflictModeCount.cyloPlayerHealth[9]);
 								if (conflictModeCount.cyloPlayerCount[9, 0] == 1)
