@@ -104,8 +104,8 @@ public partial class mainMenuScript : MonoBehaviour {
         colonyWarfareDropsSelectOnYellow.transform.position = new Vector3(120, colonyWarfareDropsY, colonyWarfareDropsZ);
         colonyWarfareDropsSelectOffWhite.transform.position = new Vector3(120, colonyWarfareDropsY, colonyWarfareDropsZ);
         colonyWarfareDropsSelectOffYellow.transform.position = new Vector3(120, colonyWarfareDropsY, colonyWarfareDropsZ);
-        colonyWarfareBackgroundWhite.transform.position = new Vector3(120, colonyWarfareDropsY, colonyWarfareDropsZ);
-        colonyWarfareBackgroundYellow.transform.position = new Vector3(120, colonyWarfareDropsY, colonyWarfareDropsZ);
+        colonyWarfareBackgroundWhite.transform.position = new Vector3(120, colonyWarfareBackgroundY, colonyWarfareBackgroundZ);
+        colonyWarfareBackgroundYellow.transform.position = new Vector3(120, colonyWarfareBackgroundY, colonyWarfareBackgroundZ);
         // Background choices sit in their own column at X = 10, and both background pages share
         // it. Page one (stars, planets, nebulae) and page two (star clusters, particles, battles,
         // galaxies) reuse the same row fields YOne to YFiv. Only the items that are shown separate
@@ -222,8 +222,8 @@ public partial class mainMenuScript : MonoBehaviour {
         battleSettingsWhite.transform.position = new Vector3(180, battleSettingsY, battleSettingsZ);
         battleSettingsYellow.transform.position = new Vector3(180, battleSettingsY, battleSettingsZ);
         settingsBattleTitle.transform.position = new Vector3(210, settingsBattleTitleY, settingsBattleTitleZ);
-        // Options sit at X = 240: music, sound, passcode and extras, with the count twins on the
-        // music row.
+        // Options sit at X = 240: music, sound, passcode and extras, with each pair of count twins
+        // on its own option's row.
         optionsTitle.transform.position = new Vector3(240, optionsTitleY, optionsTitleZ);
         optionsMusicWhite.transform.position = new Vector3(240, optionsMusicY, optionsMusicZ);
         optionsMusicYellow.transform.position = new Vector3(240, optionsMusicY, optionsMusicZ);
@@ -231,8 +231,8 @@ public partial class mainMenuScript : MonoBehaviour {
         optionsMusicCountYellow.transform.position = new Vector3(240, optionsMusicY, optionsMusicZ);
         optionsSoundWhite.transform.position = new Vector3(240, optionsSoundY, optionsSoundZ);
         optionsSoundYellow.transform.position = new Vector3(240, optionsSoundY, optionsSoundZ);
-        optionsSoundCountWhite.transform.position = new Vector3(240, optionsMusicY, optionsMusicZ);
-        optionsSoundCountYellow.transform.position = new Vector3(240, optionsMusicY, optionsMusicZ);
+        optionsSoundCountWhite.transform.position = new Vector3(240, optionsSoundY, optionsSoundZ);
+        optionsSoundCountYellow.transform.position = new Vector3(240, optionsSoundY, optionsSoundZ);
         optionsPasscodeWhite.transform.position = new Vector3(240, optionsPasscodeY, optionsPasscodeZ);
         optionsPasscodeYellow.transform.position = new Vector3(240, optionsPasscodeY, optionsPasscodeZ);
         optionsExtraWhite.transform.position = new Vector3(240, optionsExtraY, optionsExtraZ);
