@@ -112,9 +112,13 @@ public class megaModeCount : MonoBehaviour
 		// Here we have the end of game routine. Load back to title screen after 10 seconds.
 		if(ScoreCount.PlayerOneLives == 0)
 		{
-			StartCoroutine (GameOverEnd ());
-			GameObject gameOver;
-			gameOver = Instantiate (Resources.Load ("Prefabs/TextItems/gameOver"), new Vector3 (0f, 1f, 1f), Quaternion.identity) as GameObject;
+			if (!playerOneResetBool)
+			{
+				playerOneResetBool = true;
+				StartCoroutine (GameOverEnd ());
+				GameObject gameOver;
+				gameOver = Instantiate (Resources.Load ("Prefabs/TextItems/gameOver"), new Vector3 (0f, 1f, 1f), Quaternion.identity) as GameObject;
+			}
 
 			// This count runs on unscaled game time, so it only advances while timeScale is above
 			// 0.
