@@ -126,11 +126,13 @@ public class megaModeShipSpawn : MonoBehaviour {
 
 
 		//determines limit of experienced enemy classes
+		availClassLimit = availableClasses.Length - 1;
 		for(int l = 0; l < availableClasses.Length; l++){
 			if(megaModeMenu.megaModeMysteryUnlocked == false && availableClasses[l] == -1){
 				// The limit is the index of the last filled slot. With three packed classes, the
 				// -1 is found at index 3, so the limit is 2.
-				availClassLimit = l - 1;
+				if(l == 0){availableClasses[0] = 0;}
+				availClassLimit = Mathf.Max(l - 1, 0);
 				break;
 			}
 			else if(megaModeMenu.megaModeMysteryUnlocked == true){
@@ -341,9 +343,9 @@ public class megaModeShipSpawn : MonoBehaviour {
 		megaModeCount.megaModeWaveClass = availableClasses[selectedClass];
 
 		if(selectedClass < availClassLimit){selectedClass++;}
-		// Wraps to 0 on reaching the limit, so the index runs from 0 to availClassLimit - 1 and
+		// Wraps to 0 after the limit, so the index runs from 0 to availClassLimit and
 		// then repeats.
-		if(selectedClass == availClassLimit){selectedClass = 0;}
+		else {selectedClass = 0;}
 
 	}
 
