@@ -12,7 +12,7 @@ public partial class passcodeMenuScript : MonoBehaviour {
 	/// </summary>
 	private void SelectMenu(){
 		//row1 roundabout
-		if(pcSelectY == 1) 
+		if(pcSelectY == 0) 
 			pcSelectY = 5;
 		//row5 roundabout
 		if(pcSelectY==6){
@@ -27,11 +27,14 @@ public partial class passcodeMenuScript : MonoBehaviour {
 				// column there.
 				pcSelectY = 1;
 				// The column is clamped to the last slot. Example: from row 5 column 10 a step
-				// down ends on slot 8, the pcCharEig pair. Because pcSelectX is 8 here, the row-1
-				// roundabout above would not matter even if it ran later.
+				// down ends on slot 8, the pcCharEig pair. Because pcSelectY is 1 here, the row-1
+				// roundabout above, which acts only on 0, would not matter even if it ran later.
 				pcSelectX = 8;
 			}
 		} 
+		//row1 adjust
+		if(pcSelectY ==1 && pcSelectX > 9)
+			pcSelectX=8;
 		//row3 adjust
 		if(pcSelectY ==3 && pcSelectX ==13)
 			pcSelectX=12;
@@ -43,9 +46,9 @@ public partial class passcodeMenuScript : MonoBehaviour {
 			pcSelectX=11;
 		//dump position all letters row 1 
 		if(pcSelectY == 1){
-			// This is the slot-row block. Since the row-1 check at the top turns an incoming 1
-			// into 5, within one call this block is reached through the row-5 roundabout, which
-			// has just set pcSelectX to 8.
+			// This is the slot-row block. It is reached by a step up from row 2 (the row-1 adjust
+			// puts columns 10 to 13 on slot 8), or through the row-5 roundabout, which has just set
+			// pcSelectX to 8.
 			oneW.transform.position = new Vector3 (pcOnex, yTwo,z); oneY.transform.position = new Vector3 (240f, yTwo,z); 
 			twoW.transform.position = new Vector3 (pcTwox, yTwo,z); twoY.transform.position = new Vector3 (240f, yTwo,z);
 			thrW.transform.position = new Vector3 (pcThrx, yTwo,z); thrY.transform.position = new Vector3 (240f, yTwo,z);
@@ -887,7 +890,7 @@ public partial class passcodeMenuScript : MonoBehaviour {
 			pcCharOneW.transform.position = new Vector3 (pcChOneX, yOne,z); pcCharOneY.transform.position = new Vector3 (240f, yOne,z);
 			// In the row-5 block, the slot row and rows 2 to 4 are reset to W before this row is
 			// drawn. This includes the case where the row-1 roundabout has just sent the cursor
-			// here from above row 2.
+			// here from above the slot row.
 			pcCharTwoW.transform.position = new Vector3 (pcChTwoX, yOne,z); pcCharTwoY.transform.position = new Vector3 (240f, yOne,z);
 			pcCharThrW.transform.position = new Vector3 (pcChThrX, yOne,z); pcCharThrY.transform.position = new Vector3 (240f, yOne,z);
 			pcCharForW.transform.position = new Vector3 (pcChForX, yOne,z); pcCharForY.transform.position = new Vector3 (240f, yOne,z);
