@@ -44,11 +44,10 @@ public class planetaryRingParticles : MonoBehaviour {
         planetRingRotX = Random.Range (0f, 359f);
         planetRingRotY = Random.Range (0f, 359f);
         planetRingRotZ = Random.Range (0f, 359f);
-        // The tilt is set before any particle is created. Each particle is spawned with
+        // The tilt is held at identity while particles are created. Each particle is spawned with
         // Quaternion.identity and then parented here, and assigning transform.parent keeps its
         // world position and rotation.
-        transform.rotation = Quaternion.Euler (planetRingRotX, planetRingRotY, planetRingRotZ);
-        SpawnPlanetRingParticle ();
+        transform.rotation = Quaternion.identity;
         // The int overload of Random.Range excludes its max, so the index is 0 to 35. That matches
         // the 36 prefab branches in SpawnPlanetRingParticle.
         planetaryRingColor = Random.Range (0, 36);
@@ -95,8 +94,8 @@ public class planetaryRingParticles : MonoBehaviour {
                 }
             }
         }
-        // The same Euler angles are applied again, so the final tilt matches the one set before
-        // spawning.
+        // The Euler angles are applied after spawning, so the parented particles turn with the
+        // ring.
         transform.rotation = Quaternion.Euler (planetRingRotX, planetRingRotY, planetRingRotZ);
     }
 	
