@@ -235,7 +235,7 @@ public class planetarySatellites : MonoBehaviour
 
 		psXpos = psRadius*Mathf.Cos (psCosine) + parentX;
 
-		psYpos = psRadius*Mathf.Cos (psCosine + 90) + parentY;
+		psYpos = psRadius*Mathf.Cos (psCosine + 90 * Mathf.Deg2Rad) + parentY;
 		// The depth axis uses its own radius and a phase offset of 1 to 360 added inside Cos. This
 		// puts depth out of step with X, so satellites pass in front of and behind the parent at
 		// different points in their orbit.
