@@ -196,6 +196,14 @@ public class recordsEntityScoreDisplay : MonoBehaviour
     }
 
     /// <summary>
+    /// True when Update reads the debug score, matching its third branch.
+    /// </summary>
+    private bool DebugScoresShown()
+    {
+        return (ScoreCount.mainMenuDisplayScores != 20312) && (ScoreCount.mainMenuDisplayScores != 20412) && ScoreCount.extraDebugUnlocked == true;
+    }
+
+    /// <summary>
     /// Maps each place value to a sprite, highest place first. A value that is not an exact
     /// multiple of its place, such as one from a negative score, matches no branch and leaves that
     /// sprite as it was.
@@ -206,8 +214,8 @@ public class recordsEntityScoreDisplay : MonoBehaviour
         if (resBillionsValue == 0)
         {
             // The thresholds come from colonyCampaignEntityScore[0] and
-            // colonyWarfareEntityScore[0], which only Start sets. In debug mode none of these
-            // checks applies, so a zero place keeps whatever sprite it last had.
+            // colonyWarfareEntityScore[0], which only Start sets. In debug mode the thresholds
+            // come from debugEntityScore[0] instead.
             if (ScoreCount.mainMenuDisplayScores == 20312 && ScoreCount.colonyCampaignEntityScore[0] > 9999999999)
             { resBillionsChange.sprite = res0; }
             if(ScoreCount.mainMenuDisplayScores == 20312 && ScoreCount.colonyCampaignEntityScore[0] < 1000000000)
@@ -216,6 +224,11 @@ public class recordsEntityScoreDisplay : MonoBehaviour
             if (ScoreCount.mainMenuDisplayScores == 20412 && ScoreCount.colonyWarfareEntityScore[0] > 9999999999)
             { resBillionsChange.sprite = res0; }
             if (ScoreCount.mainMenuDisplayScores == 20412 && ScoreCount.colonyWarfareEntityScore[0] < 1000000000)
+            { resBillionsChange.sprite = resN; }
+
+            if (DebugScoresShown() && ScoreCount.debugEntityScore[0] > 9999999999)
+            { resBillionsChange.sprite = res0; }
+            if (DebugScoresShown() && ScoreCount.debugEntityScore[0] < 1000000000)
             { resBillionsChange.sprite = resN; }
         }
         // Comparisons are against the digit times 10^9, matching how the place values are built.
@@ -251,6 +264,11 @@ public class recordsEntityScoreDisplay : MonoBehaviour
             { resHundMillionsChange.sprite = res0; }
             if (ScoreCount.mainMenuDisplayScores == 20412 && ScoreCount.colonyWarfareEntityScore[0] < 100000000)
             { resHundMillionsChange.sprite = resN; }
+
+            if (DebugScoresShown() && ScoreCount.debugEntityScore[0] > 999999999)
+            { resHundMillionsChange.sprite = res0; }
+            if (DebugScoresShown() && ScoreCount.debugEntityScore[0] < 100000000)
+            { resHundMillionsChange.sprite = resN; }
         }
         if (resHundMillionsValue == 100000000)
         { resHundMillionsChange.sprite = res1; }
@@ -284,6 +302,11 @@ public class recordsEntityScoreDisplay : MonoBehaviour
             { resTenMillionsChange.sprite = res0; }
             if (ScoreCount.mainMenuDisplayScores == 20412 && ScoreCount.colonyWarfareEntityScore[0] < 10000000)
             { resTenMillionsChange.sprite = resN; }
+
+            if (DebugScoresShown() && ScoreCount.debugEntityScore[0] > 99999999)
+            { resTenMillionsChange.sprite = res0; }
+            if (DebugScoresShown() && ScoreCount.debugEntityScore[0] < 10000000)
+            { resTenMillionsChange.sprite = resN; }
         }
         if (resTenMillionsValue == 10000000)
         { resTenMillionsChange.sprite = res1; }
@@ -315,6 +338,11 @@ public class recordsEntityScoreDisplay : MonoBehaviour
             if (ScoreCount.mainMenuDisplayScores == 20412 && ScoreCount.colonyWarfareEntityScore[0] > 9999999)
             { resMillionsChange.sprite = res0; }
             if (ScoreCount.mainMenuDisplayScores == 20412 && ScoreCount.colonyWarfareEntityScore[0] < 1000000)
+            { resMillionsChange.sprite = resN; }
+
+            if (DebugScoresShown() && ScoreCount.debugEntityScore[0] > 9999999)
+            { resMillionsChange.sprite = res0; }
+            if (DebugScoresShown() && ScoreCount.debugEntityScore[0] < 1000000)
             { resMillionsChange.sprite = resN; }
         }
         if (resMillionsValue == 1000000)
@@ -349,6 +377,11 @@ public class recordsEntityScoreDisplay : MonoBehaviour
             { resHundThousChange.sprite = res0; }
             if (ScoreCount.mainMenuDisplayScores == 20412 && ScoreCount.colonyWarfareEntityScore[0] < 100000)
             { resHundThousChange.sprite = resN; }
+
+            if (DebugScoresShown() && ScoreCount.debugEntityScore[0] > 999999)
+            { resHundThousChange.sprite = res0; }
+            if (DebugScoresShown() && ScoreCount.debugEntityScore[0] < 100000)
+            { resHundThousChange.sprite = resN; }
         }
         if (resHundredThousValue == 100000)
         { resHundThousChange.sprite = res1; }
@@ -380,6 +413,11 @@ public class recordsEntityScoreDisplay : MonoBehaviour
             if (ScoreCount.mainMenuDisplayScores == 20412 && ScoreCount.colonyWarfareEntityScore[0] > 99999)
             { resTenThousChange.sprite = res0; }
             if (ScoreCount.mainMenuDisplayScores == 20412 && ScoreCount.colonyWarfareEntityScore[0] < 10000)
+            { resTenThousChange.sprite = resN; }
+
+            if (DebugScoresShown() && ScoreCount.debugEntityScore[0] > 99999)
+            { resTenThousChange.sprite = res0; }
+            if (DebugScoresShown() && ScoreCount.debugEntityScore[0] < 10000)
             { resTenThousChange.sprite = resN; }
         }
         if (resTenThousValue == 10000)
@@ -413,6 +451,11 @@ public class recordsEntityScoreDisplay : MonoBehaviour
             { resThousChange.sprite = res0; }
             if (ScoreCount.mainMenuDisplayScores == 20412 && ScoreCount.colonyWarfareEntityScore[0] < 1000)
             { resThousChange.sprite = resN; }
+
+            if (DebugScoresShown() && ScoreCount.debugEntityScore[0] > 9999)
+            { resThousChange.sprite = res0; }
+            if (DebugScoresShown() && ScoreCount.debugEntityScore[0] < 1000)
+            { resThousChange.sprite = resN; }
         }
         if (resThousValue == 1000)
         { resThousChange.sprite = res1; }
@@ -445,6 +488,11 @@ public class recordsEntityScoreDisplay : MonoBehaviour
             { resHundsChange.sprite = res0; }
             if (ScoreCount.mainMenuDisplayScores == 20412 && ScoreCount.colonyWarfareEntityScore[0] < 100)
             { resHundsChange.sprite = resN; }
+
+            if (DebugScoresShown() && ScoreCount.debugEntityScore[0] > 999)
+            { resHundsChange.sprite = res0; }
+            if (DebugScoresShown() && ScoreCount.debugEntityScore[0] < 100)
+            { resHundsChange.sprite = resN; }
         }
         if (resHundsValue == 100)
         { resHundsChange.sprite = res1; }
@@ -476,6 +524,11 @@ public class recordsEntityScoreDisplay : MonoBehaviour
             if (ScoreCount.mainMenuDisplayScores == 20412 && ScoreCount.colonyWarfareEntityScore[0] > 99)
             { resTensChange.sprite = res0; }
             if (ScoreCount.mainMenuDisplayScores == 20412 && ScoreCount.colonyWarfareEntityScore[0] < 10)
+            { resTensChange.sprite = resN; }
+
+            if (DebugScoresShown() && ScoreCount.debugEntityScore[0] > 99)
+            { resTensChange.sprite = res0; }
+            if (DebugScoresShown() && ScoreCount.debugEntityScore[0] < 10)
             { resTensChange.sprite = resN; }
         }
         if (resTensValue == 10)
