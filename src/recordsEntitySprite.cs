@@ -1763,14 +1763,17 @@ public class recordsEntitySprite : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Writes -1 first, then asks for the debug class again. A different class replaces the -1; the
-	/// same class leaves it.
+	/// Writes -1 first, then asks for the debug class again. Any class from -1 to 14 replaces the
+	/// -1, including the class last written by Update.
 	/// </summary>
 	void ResetSprite() {
 		recordsEntitySpriteAnimator.SetInteger("entityClass",(-1));
+		int lastWrittenState = currentRecordsEntitySpriteState;
+		currentRecordsEntitySpriteState = recordsEntitySpriteNone;
 		// The class is always taken from the debug record, whatever mode is showing. The -1
 		// written just above stays only if the next call writes nothing.
 		ChangeRecordsEntitySpriteClass(ScoreCount.debugEntityScore[7]);
+		currentRecordsEntitySpriteState = lastWrittenState;
 	}
 
 	/// <summary>
@@ -1778,8 +1781,8 @@ public class recordsEntitySprite : MonoBehaviour {
 	/// no case and leaves the parameter as it is.
 	/// </summary>
 	void ChangeRecordsEntitySpriteClass(int state){
-		// When the requested state equals the last class written by Update, nothing is written. So
-		// after ResetSprite with an unchanged debug class, the parameter stays at -1. Neither the
+		// When the requested state equals the last class written by Update, nothing is written.
+		// ResetSprite clears that value for its own call, so it always writes. Neither the
 		// flags nor currentRecordsEntitySpriteState are changed by this method, so Update's
 		// tracking does not see what this method writes.
 		if (currentRecordsEntitySpriteState == state) {
