@@ -64,8 +64,8 @@ public class debugDisplayPlayerOneShieldOnes : MonoBehaviour {
 
 	void ChangeDebugDisplayPlayerOneShieldOnesSprite()
 	{
-		// Only shields 0 to 2 count as active for this check; index 3 alone shows the None sprite.
-		if (ScoreCount.PlayerOneShieldBool[0] == false && ScoreCount.PlayerOneShieldBool[1] == false && ScoreCount.PlayerOneShieldBool[2] == false)
+		// Shields 0 to 3 count as active for this check; with none of them on, the None sprite shows.
+		if (ScoreCount.PlayerOneShieldBool[0] == false && ScoreCount.PlayerOneShieldBool[1] == false && ScoreCount.PlayerOneShieldBool[2] == false && ScoreCount.PlayerOneShieldBool[3] == false)
 		{
 			debugDisplayPlayerOneShieldOnesSelect.sprite = debugDisplayPlayerOneShieldOnesNon;
 		}
