@@ -64,8 +64,8 @@ public class debugDisplayPlayerOneShieldTens : MonoBehaviour {
 
 	void ChangeDebugDisplayPlayerOneShieldTensSprite()
 	{
-		// Index 3 is not part of this test, so it alone never counts as an active shield here.
-		if (ScoreCount.PlayerOneShieldBool[0] == false && ScoreCount.PlayerOneShieldBool[1] == false && ScoreCount.PlayerOneShieldBool[2] == false)
+		// Index 3 is part of this test, so it alone counts as an active shield here.
+		if (ScoreCount.PlayerOneShieldBool[0] == false && ScoreCount.PlayerOneShieldBool[1] == false && ScoreCount.PlayerOneShieldBool[2] == false && ScoreCount.PlayerOneShieldBool[3] == false)
 		{
 			debugDisplayPlayerOneShieldTensSelect.sprite = debugDisplayPlayerOneShieldTensNon;
 		}
