@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Draws the ones digit of the active shield's remaining count, or a blank sprite when no shield
-/// among the first three flags is active.
+/// among the four flags is active.
 /// </summary>
 public class debugDisplayPlayerTwoShieldOnes : MonoBehaviour {
 
@@ -75,9 +75,9 @@ public class debugDisplayPlayerTwoShieldOnes : MonoBehaviour {
 
 	void ChangeDebugDisplayPlayerTwoShieldOnesSprite() {
 
-		// Matches the icon's "none" test: only the first three shield flags decide whether a digit
+		// Matches the icon's "none" test: all four shield flags decide whether a digit
 		// is shown at all.
-		if (!ScoreCount.PlayerTwoShieldBool[0] && !ScoreCount.PlayerTwoShieldBool[1] && !ScoreCount.PlayerTwoShieldBool[2]) {
+		if (!ScoreCount.PlayerTwoShieldBool[0] && !ScoreCount.PlayerTwoShieldBool[1] && !ScoreCount.PlayerTwoShieldBool[2] && !ScoreCount.PlayerTwoShieldBool[3]) {
 			debugDisplayPlayerTwoShieldOnesSelect.sprite = debugDisplayPlayerTwoShieldOnesNon;
 		} else {
 
