@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Draws the tens digit of the active shield's remaining count, or a blank sprite when none of the
-/// first three shield flags is set.
+/// four shield flags is set.
 /// </summary>
 public class debugDisplayPlayerTwoShieldTens : MonoBehaviour {
 
@@ -76,7 +76,7 @@ public class debugDisplayPlayerTwoShieldTens : MonoBehaviour {
 		
 		// Same "no shield" rule as the icon and ones digit, so the two digits and the icon blank
 		// together.
-		if (!ScoreCount.PlayerTwoShieldBool[0] && !ScoreCount.PlayerTwoShieldBool[1] && !ScoreCount.PlayerTwoShieldBool[2]) {
+		if (!ScoreCount.PlayerTwoShieldBool[0] && !ScoreCount.PlayerTwoShieldBool[1] && !ScoreCount.PlayerTwoShieldBool[2] && !ScoreCount.PlayerTwoShieldBool[3]) {
 			debugDisplayPlayerTwoShieldTensSelect.sprite = debugDisplayPlayerTwoShieldTensNon;
 		} else {
 			
