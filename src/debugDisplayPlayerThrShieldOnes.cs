@@ -72,8 +72,8 @@ public class debugDisplayPlayerThrShieldOnes : MonoBehaviour {
 	
 	void ChangeDebugDisplayPlayerThrShieldOnesSprite(){
 		
-		// Only slots 0 to 2 are checked, so the shield array needs at least three entries.
-		if (!ScoreCount.PlayerThrShieldBool[0] && !ScoreCount.PlayerThrShieldBool[1] && !ScoreCount.PlayerThrShieldBool[2]){
+		// Slots 0 to 3 are checked, so the shield array needs at least four entries.
+		if (!ScoreCount.PlayerThrShieldBool[0] && !ScoreCount.PlayerThrShieldBool[1] && !ScoreCount.PlayerThrShieldBool[2] && !ScoreCount.PlayerThrShieldBool[3]){
 			debugDisplayPlayerThrShieldOnesSelect.sprite = debugDisplayPlayerThrShieldOnesNon;
 		}
 		else {
