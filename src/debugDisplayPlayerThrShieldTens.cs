@@ -66,8 +66,8 @@ public class debugDisplayPlayerThrShieldTens : MonoBehaviour {
 	
 	void ChangeDebugDisplayPlayerThrShieldTensSprite(){
 		
-		// Slots 0 to 2 must exist in the shield array.
-		if (!ScoreCount.PlayerThrShieldBool[0] && !ScoreCount.PlayerThrShieldBool[1] && !ScoreCount.PlayerThrShieldBool[2]){
+		// Slots 0 to 3 must exist in the shield array.
+		if (!ScoreCount.PlayerThrShieldBool[0] && !ScoreCount.PlayerThrShieldBool[1] && !ScoreCount.PlayerThrShieldBool[2] && !ScoreCount.PlayerThrShieldBool[3]){
 			debugDisplayPlayerThrShieldTensSelect.sprite = debugDisplayPlayerThrShieldTensNon;
 		}
 		
