@@ -64,8 +64,8 @@ public class debugDisplayPlayerForShieldOnes : MonoBehaviour {
     }
 
     void ChangeDebugDisplayPlayerForShieldOnesSprite () {
-        // This shows the Non sprite when flags 0 to 2 are all false, even if flag 3 is set.
-        if (ScoreCount.PlayerForShieldBool [0] == false && ScoreCount.PlayerForShieldBool [1] == false && ScoreCount.PlayerForShieldBool [2] == false) {
+        // This shows the Non sprite when flags 0 to 3 are all false.
+        if (ScoreCount.PlayerForShieldBool [0] == false && ScoreCount.PlayerForShieldBool [1] == false && ScoreCount.PlayerForShieldBool [2] == false && ScoreCount.PlayerForShieldBool [3] == false) {
             debugDisplayPlayerForShieldOnesSelect.sprite = debugDisplayPlayerForShieldOnesNon;
         }
         else {
