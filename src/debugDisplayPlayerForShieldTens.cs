@@ -63,8 +63,8 @@ public class debugDisplayPlayerForShieldTens : MonoBehaviour {
     }
 
     void ChangeDebugDisplayPlayerForShieldTensSprite () {
-        // Flag 3 is not tested, so with only that shield active, the Non sprite shows.
-        if (ScoreCount.PlayerForShieldBool [0] == false && ScoreCount.PlayerForShieldBool [1] == false && ScoreCount.PlayerForShieldBool [2] == false) {
+        // Flag 3 is tested too, so with only that shield active, its charge shows.
+        if (ScoreCount.PlayerForShieldBool [0] == false && ScoreCount.PlayerForShieldBool [1] == false && ScoreCount.PlayerForShieldBool [2] == false && ScoreCount.PlayerForShieldBool [3] == false) {
             debugDisplayPlayerForShieldTensSelect.sprite = debugDisplayPlayerForShieldTensNon;
         }
         else {
