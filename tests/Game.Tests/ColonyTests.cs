@@ -357,6 +357,24 @@ public class ColonyTests : GameTest
 	}
 
 	[Fact]
+	public void Job20_TheHudShowsAnAbsorberPickedUpAfterItStartedWithItsCharges()
+	{
+		GameObject hud = new GameObject("debugDisplayPlayerThr");
+		Component[] parts =
+		{
+			Sprites(Child<debugDisplayPlayerThrShieldIcon>(hud)), Sprites(Child<debugDisplayPlayerThrShieldTens>(hud)),
+			Sprites(Child<debugDisplayPlayerThrShieldOnes>(hud)),
+		};
+		Frames(1);
+		// The absorber's pickup, one heal later.
+		ScoreCount.PlayerThrShieldBool[3] = true;
+		ScoreCount.PlayerThrShieldCount[3] = 19;
+		Frames(1);
+		Assert.Equal(new[] { "debugDisplayPlayerThrShieldAbsorb", "debugDisplayPlayerThrShieldTensOne", "debugDisplayPlayerThrShieldOnesNin" }, parts.Select(Shown));
+		AssertNoScriptErrors();
+	}
+
+	[Fact]
 	public void Job21_StartPausesAndThePauseMenuResumesOrQuitsRankingAndSaving()
 	{
 		Hub();
