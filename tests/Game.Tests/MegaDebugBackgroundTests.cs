@@ -27,6 +27,19 @@ public class MegaDebugBackgroundTests : GameTest
 		return go;
 	}
 
+	/// <summary>A one-digit display as its prefab holds it: script <paramref name="script"/> on a SpriteRenderer, every
+	/// public Sprite field given a placeholder named after the field.</summary>
+	static GameObject Hud(string script)
+	{
+		GameObject go = new GameObject(script);
+		go.AddComponent<SpriteRenderer>();
+		Type type = typeof(ScoreCount).Assembly.GetType(script);
+		Component c = go.AddComponent(type);
+		foreach (FieldInfo f in type.GetFields().Where(f => f.FieldType == typeof(Sprite)))
+			f.SetValue(c, new Sprite { name = f.Name });
+		return go;
+	}
+
 	static string Shown(GameObject hud, int index) => hud.GetComponentsInChildren<Transform>()[index].GetComponent<SpriteRenderer>().sprite.name;
 
 	/// <summary>The spawned mega-mode ship as its prefab holds it: the ship's script on its collider.</summary>
@@ -236,6 +249,30 @@ public class MegaDebugBackgroundTests : GameTest
 		Press("RightLaser");
 		Assert.Equal(1, debugPauseMenu.debugCPanel);
 		Assert.Equal((0f, 10f), (panel.debugPlayerYellow.transform.position.x, panel.debugPlayerListYellow.transform.position.x));
+		AssertNoScriptErrors();
+	}
+
+	[Fact]
+	public void DebugEntityPageStepsTheClassAndTheDropClassTogetherToTheTopAndBack()
+	{
+		(debugPauseMenu.debugCPanel, debugPauseMenu.debugCPanelSpawnPageThrSelect) = (42, 1);
+		Make<debugEntitySprite>(null, typeof(SpriteRenderer));
+		Engine.Frame();
+		for (int i = 0; i < 17; i++) { Tilt("LeftJoystickX", 1f); Frames(10); }
+		Tilt("LeftJoystickX", -1f);
+		Assert.Equal((14, 14), (ScoreCount.debugEntityClass, debugEntityDropControl.entitySpawnDropClass));
+		AssertNoScriptErrors();
+	}
+
+	[Fact]
+	public void DebugEntityDigitsShowTheChosenCyloShipsScoreAndDamageFromTheFirstFrame()
+	{
+		// Type 3 (Cylo), class 1 (dark), speed 0: score 2500, damage 40.
+		(ScoreCount.debugEntityType, ScoreCount.debugEntityClass) = (3, 1);
+		string[] scripts = { "debugEntityScoreTenMillions", "debugEntityScoreHundredThousands", "debugEntityScoreTenThousands", "debugEntityScoreThousands", "debugEntityScoreTens", "debugEntityDamageTens" };
+		GameObject[] digits = scripts.Select(s => Hud(s)).ToArray();
+		Engine.Frame();
+		Assert.Equal(new[] { "Zer", "Zer", "Zer", "Two", "Zer", "For" }, digits.Select(d => d.GetComponent<SpriteRenderer>().sprite.name[^3..]));
 		AssertNoScriptErrors();
 	}
 
