@@ -123,7 +123,9 @@ public class DisplayTests : GameTest
 		Hub();
 		GameObject record = Display("recordsEntityScoreDisplay", 10), powerUp = Display("recordsPowerUp");
 		GameObject[] digits = DigitScripts("res");
-		foreach ((int page, int score, string weapon) in new[] { (20312, 52013, "recordsEntityFlames"), (20412, 7, "recordsEntityFusion") })
+		// Any other page shows the debug record once it is unlocked; its zero places blank or show 0 as the others do.
+		(ScoreCount.extraDebugUnlocked, ScoreCount.debugEntityScore[0], ScoreCount.debugEntityScore[3]) = (true, 100, 4);
+		foreach ((int page, int score, string weapon) in new[] { (20312, 52013, "recordsEntityFlames"), (20412, 7, "recordsEntityFusion"), (0, 100, "recordsEntityFlames") })
 		{
 			ScoreCount.mainMenuDisplayScores = page;
 			Frames(2);
