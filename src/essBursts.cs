@@ -681,18 +681,16 @@ public class essBursts : MonoBehaviour
 		{
 			essBurstsOnesChange.sprite = essBursts0;
 		}
-		// Multiples of ten show the zero sprite only if the power-up is marked as used. The blank
-		// or zero from the checks above then stays in place, because none of the digit checks for
-		// 1 to 9 match.
-		if (essBurstsOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps[essSize,essClass,essSpeed,12] > 1 && ScoreCount.mainMenuDisplayScores == 20313 && ScoreCount.colonyCampaignPowerUpsUsed [12] == true)
+		// Multiples of ten show the zero sprite, whether or not the power-up is marked as used.
+		if (essBurstsOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps[essSize,essClass,essSpeed,12] > 1 && ScoreCount.mainMenuDisplayScores == 20313)
 		{
 			essBurstsOnesChange.sprite = essBursts0;
 		}
-		if (essBurstsOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps[essSize,essClass,essSpeed,12] > 1 && ScoreCount.mainMenuDisplayScores == 20413 && ScoreCount.colonyWarfarePowerUpsUsed [12] == true)
+		if (essBurstsOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps[essSize,essClass,essSpeed,12] > 1 && ScoreCount.mainMenuDisplayScores == 20413)
 		{
 			essBurstsOnesChange.sprite = essBursts0;
 		}
-		if (essBurstsOnesValue == 0 && ScoreCount.debugEntityPowerUps[essSize,essClass,essSpeed,12] > 1 && ScoreCount.mainMenuDisplayScores !=	20313 && ScoreCount.mainMenuDisplayScores !=	20413 && ScoreCount.extraDebugUnlocked && ScoreCount.debugPowerUpsUsed [12] == true)
+		if (essBurstsOnesValue == 0 && ScoreCount.debugEntityPowerUps[essSize,essClass,essSpeed,12] > 1 && ScoreCount.mainMenuDisplayScores !=	20313 && ScoreCount.mainMenuDisplayScores !=	20413 && ScoreCount.extraDebugUnlocked)
 		{
 			essBurstsOnesChange.sprite = essBursts0;
 		}
