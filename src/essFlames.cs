@@ -728,17 +728,16 @@ public class essFlames : MonoBehaviour
 						}
 
 		// For counts like 10 or 120, the ones value is 0 while higher places are filled. This line
-		// sets a 0 only when the used flag is also set. Otherwise the sprite from an earlier frame
-		// stays in place.
-		if (essFlamesOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps[essSize, essClass, essSpeed, 3] > 1 && ScoreCount.mainMenuDisplayScores == 20313 && ScoreCount.colonyCampaignPowerUpsUsed[3] == true) {
+		// sets a 0 whether or not the used flag is set.
+		if (essFlamesOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps[essSize, essClass, essSpeed, 3] > 1 && ScoreCount.mainMenuDisplayScores == 20313) {
 			essFlamesOnesChange.sprite = essFlames0;
 		}
 		
-		if (essFlamesOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 3] > 1 && ScoreCount.mainMenuDisplayScores == 20413 && ScoreCount.colonyWarfarePowerUpsUsed[3] == true) {
+		if (essFlamesOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 3] > 1 && ScoreCount.mainMenuDisplayScores == 20413) {
 							essFlamesOnesChange.sprite = essFlames0;
 					}
 
-		if (essFlamesOnesValue == 0 && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 3] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked && ScoreCount.debugPowerUpsUsed[3] == true) {
+		if (essFlamesOnesValue == 0 && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 3] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
 							essFlamesOnesChange.sprite = essFlames0;
 						}
 		
