@@ -814,19 +814,19 @@ public class essHydrochloric : MonoBehaviour
             essHydrochloricOnesChange.sprite = essHydrochloricN;
         }
 
-        // The ones place shows 0 only when the used flag is set. Otherwise it keeps whatever
-        // sprite it already had.
-        if (essHydrochloricOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps[essSize, essClass, essSpeed, 8] > 1 && ScoreCount.mainMenuDisplayScores == 20313 && ScoreCount.colonyCampaignPowerUpsUsed[8])
+        // A count above 1 that ends in 0, such as 20, shows 0 in the ones place whatever the used
+        // flag is.
+        if (essHydrochloricOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps[essSize, essClass, essSpeed, 8] > 1 && ScoreCount.mainMenuDisplayScores == 20313)
         {
             essHydrochloricOnesChange.sprite = essHydrochloric0;
         }
 
-        if (essHydrochloricOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 8] > 1 && ScoreCount.mainMenuDisplayScores == 20413 && ScoreCount.colonyWarfarePowerUpsUsed[8])
+        if (essHydrochloricOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 8] > 1 && ScoreCount.mainMenuDisplayScores == 20413)
         {
             essHydrochloricOnesChange.sprite = essHydrochloric0;
         }
 
-        if (essHydrochloricOnesValue == 0 && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 8] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked && ScoreCount.debugPowerUpsUsed[8])
+        if (essHydrochloricOnesValue == 0 && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 8] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
         {
             essHydrochloricOnesChange.sprite = essHydrochloric0;
         }
