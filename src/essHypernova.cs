@@ -557,15 +557,14 @@ public class essHypernova : MonoBehaviour {
         if (ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] < 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked && ScoreCount.debugPowerUpsUsed[10]) {
             essHypernovaOnesChange.sprite = essHypernovaN;
         }
-        // A zero ones digit in a larger count shows 0 only while the power-up is in use.
-        // Otherwise, the sprite from earlier frames or from the fallback stays.
-        if ((essHypernovaOnesValue == 0) && ScoreCount.colonyCampaignEntityPowerUps[essSize, essClass, essSpeed, 10] > 1 && ScoreCount.mainMenuDisplayScores == 20313 && ScoreCount.colonyCampaignPowerUpsUsed[10]) {
+        // A zero ones digit in a larger count shows 0, whether or not the power-up is in use.
+        if ((essHypernovaOnesValue == 0) && ScoreCount.colonyCampaignEntityPowerUps[essSize, essClass, essSpeed, 10] > 1 && ScoreCount.mainMenuDisplayScores == 20313) {
             essHypernovaOnesChange.sprite = essHypernova0;
         }
-        if ((essHypernovaOnesValue == 0) && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 10] > 1 && ScoreCount.mainMenuDisplayScores == 20413 && ScoreCount.colonyWarfarePowerUpsUsed[10]) {
+        if ((essHypernovaOnesValue == 0) && ScoreCount.colonyWarfareEntityPowerUps[essSize, essClass, essSpeed, 10] > 1 && ScoreCount.mainMenuDisplayScores == 20413) {
             essHypernovaOnesChange.sprite = essHypernova0;
         }
-        if ((essHypernovaOnesValue == 0) && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked && ScoreCount.debugPowerUpsUsed[10]) {
+        if ((essHypernovaOnesValue == 0) && ScoreCount.debugEntityPowerUps[essSize, essClass, essSpeed, 10] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked) {
             essHypernovaOnesChange.sprite = essHypernova0;
         }
         // Ones values are plain digits 0–9, so these compare directly against the digit.
