@@ -666,17 +666,17 @@ public class essKamiknova : MonoBehaviour
 		{
 			essKamiknova.essKamiknovaOnesChange.sprite = this.essKamiknovaN;
 		}
-		// A trailing zero in a larger number, such as 40, is drawn as zero only while the power-up
-		// is in use. When it is not in use, the sprite set in Update or a previous frame is kept.
-		if (this.essKamiknovaOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 1 && ScoreCount.mainMenuDisplayScores == 20313 && ScoreCount.colonyCampaignPowerUpsUsed[11])
+		// A trailing zero in a larger number, such as 40, is drawn as zero whether or not the
+		// power-up is in use.
+		if (this.essKamiknovaOnesValue == 0 && ScoreCount.colonyCampaignEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 1 && ScoreCount.mainMenuDisplayScores == 20313)
 		{
 			essKamiknova.essKamiknovaOnesChange.sprite = this.essKamiknova0;
 		}
-		if (this.essKamiknovaOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 1 && ScoreCount.mainMenuDisplayScores == 20413 && ScoreCount.colonyWarfarePowerUpsUsed[11])
+		if (this.essKamiknovaOnesValue == 0 && ScoreCount.colonyWarfareEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 1 && ScoreCount.mainMenuDisplayScores == 20413)
 		{
 			essKamiknova.essKamiknovaOnesChange.sprite = this.essKamiknova0;
 		}
-		if (this.essKamiknovaOnesValue == 0 && ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked && ScoreCount.debugPowerUpsUsed[11])
+		if (this.essKamiknovaOnesValue == 0 && ScoreCount.debugEntityPowerUps[this.essSize, this.essClass, this.essSpeed, 11] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked)
 		{
 			essKamiknova.essKamiknovaOnesChange.sprite = this.essKamiknova0;
 		}
