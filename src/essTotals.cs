@@ -447,20 +447,17 @@ public class essTotals : MonoBehaviour {
 		// ship is below 1. Once it is above 0, a total of 0 shows the 0 sprite instead.
 		if(ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] < 1 && ScoreCount.mainMenuDisplayScores == 20313 && ScoreCount.colonyStatisticsSeen[essSize, essClass, essSpeed] < 1){essTotalOnesChange.sprite = essTotalN;}
 		if(ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] < 1 && ScoreCount.mainMenuDisplayScores == 20413 && ScoreCount.colonyStatisticsSeen[essSize, essClass, essSpeed] < 1){essTotalOnesChange.sprite = essTotalN;}
-		// For the debug total, the blank-or-zero choice also requires debugPowerUpsUsed[1] to be
-		// false.
-		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] < 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true && ScoreCount.debugPowerUpsUsed[1] == false && ScoreCount.colonyStatisticsSeen[essSize, essClass, essSpeed] < 1){essTotalOnesChange.sprite = essTotalN;}
+		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] < 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true && ScoreCount.colonyStatisticsSeen[essSize, essClass, essSpeed] < 1){essTotalOnesChange.sprite = essTotalN;}
 		
 		if(ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] < 1 && ScoreCount.mainMenuDisplayScores == 20313 && ScoreCount.colonyStatisticsSeen[essSize, essClass, essSpeed] > 0){essTotalOnesChange.sprite = essTotal0;}
 		if(ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] < 1 && ScoreCount.mainMenuDisplayScores == 20413 && ScoreCount.colonyStatisticsSeen[essSize, essClass, essSpeed] > 0){essTotalOnesChange.sprite = essTotal0;}
-		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] < 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true && ScoreCount.debugPowerUpsUsed[1] == false && ScoreCount.colonyStatisticsSeen[essSize, essClass, essSpeed] > 0){essTotalOnesChange.sprite = essTotal0;}
+		if(ScoreCount.debugStatistics[essSize, essClass, essSpeed] < 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true && ScoreCount.colonyStatisticsSeen[essSize, essClass, essSpeed] > 0){essTotalOnesChange.sprite = essTotal0;}
 		
 		// This sets a 0 in the ones place when the total is past 1 and its last digit is 0, for
 		// example 40.
 		if(essTotalOnesValue == 0 && ScoreCount.colonyCampaignStatistics[essSize, essClass, essSpeed] > 1 && ScoreCount.mainMenuDisplayScores == 20313){essTotalOnesChange.sprite = essTotal0;}
 		if(essTotalOnesValue == 0 && ScoreCount.colonyWarfareStatistics[essSize, essClass, essSpeed] > 1 && ScoreCount.mainMenuDisplayScores == 20413){essTotalOnesChange.sprite = essTotal0;}
-		// For the debug total, a trailing zero is shown only while debugPowerUpsUsed[1] is true.
-		if(essTotalOnesValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true && ScoreCount.debugPowerUpsUsed[1] == true){essTotalOnesChange.sprite = essTotal0;}
+		if(essTotalOnesValue == 0 && ScoreCount.debugStatistics[essSize, essClass, essSpeed] > 1 && ScoreCount.mainMenuDisplayScores != 20313 && ScoreCount.mainMenuDisplayScores != 20413 && ScoreCount.extraDebugUnlocked == true){essTotalOnesChange.sprite = essTotal0;}
 		
 		// The ones place is unweighted, so it matches the digit directly.
 		if(essTotalOnesValue == 1){essTotalOnesChange.sprite = essTotal1;}
