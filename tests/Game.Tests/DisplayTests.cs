@@ -246,4 +246,33 @@ public class DisplayTests : GameTest
 		Frames(2);
 		Assert.Equal(("         41", "    41", "    41"), (Digits(total, 1, 11), Digits(hyper, 2, 7), Digits(kamik, 2, 7)));
 	}
+
+	[Fact]
+	public void StatisticsOnesPlaceShowsTheZeroOfTwentyForAnUnusedPowerUp()
+	{
+		ScoreCount.mainMenuDisplayScores = 20313;
+		string[] weapons = { "essBasic", "essAcute", "essShards", "essFlames", "essGamma", "essBlackHole", "essXenon", "essHoming", "essHydrochloric", "essMicronova", "essHypernova", "essKamiknova", "essBursts", "essFusion" };
+		GameObject[] displays = weapons.Select(w => Display(w, 7)).ToArray();
+		foreach (int count in new[] { 19, 20 })
+		{
+			for (int weapon = 0; weapon < 14; weapon++)
+				ScoreCount.colonyCampaignEntityPowerUps[0, 0, 0, weapon] = count;
+			Frames(1);
+		}
+		Assert.Equal(weapons.Select(w => w + "    20"), weapons.Select((w, i) => w + Digits(displays[i], 2, 7)));
+	}
+
+	[Fact]
+	public void DebugStatisticsOnesPlaceDoesNotHangOnTheAcuteUsedFlag()
+	{
+		ScoreCount.extraDebugUnlocked = true;
+		ScoreCount.colonyStatisticsSeen[0, 0, 0] = 1;
+		GameObject total = Display("essTotals", 11);
+		foreach ((int count, bool acuteUsed) in new[] { (19, false), (20, false), (7, true), (0, true) })
+		{
+			(ScoreCount.debugStatistics[0, 0, 0], ScoreCount.debugPowerUpsUsed[1]) = (count, acuteUsed);
+			Frames(1);
+			Assert.Equal(count.ToString().PadLeft(11), Digits(total, 1, 11));
+		}
+	}
 }
