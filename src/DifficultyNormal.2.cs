@@ -1551,10 +1551,11 @@ public partial class difficultyNormal : MonoBehaviour
 				
 				// Xenon asteroids every 8 to 13 s, but only once difficultyTimer is past 360 s.
 				d1slot004SpawnTimerPeriod = Random.Range(8f,13f);
-				// The 360 s gate sits inside the same condition as the due-time check. Until it
-				// opens, the due time does not move. Once it opens, the slot fires about every
-				// 0.15 s until the due time passes the clock. For example, a due time 100 s behind
-				// with an 8 to 13 s period yields roughly 8 to 12 quick firings.
+				// The due time keeps pace with the clock until the 360 s gate opens, so the slot
+				// then resumes its normal gap instead of firing every 0.15 s to catch up.
+				if (difficultyTimer <= 360f && difficultyTimer > d1slot004SpawnTimer) {
+					d1slot004SpawnTimer = difficultyTimer;
+				}
 				if (difficultyTimer > d1slot004SpawnTimer &&  difficultyTimer > 360f && d1slot004Reset <= 0) {
 					d1slot004SpawnTimer += d1slot004SpawnTimerPeriod;
                     d1slot004Xpos = Random.Range(posXLimitMin, posXLimitMax);
