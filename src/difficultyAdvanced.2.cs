@@ -1625,10 +1625,12 @@ public partial class difficultyAdvanced : MonoBehaviour
                     d2slot003Reset = 0.15f;
                 }
                 d2slot004SpawnTimerPeriod = Random.Range(8f, 13f);
-                // The depth check sits in the condition itself, so before 360 the threshold and
-                // the reset do not change. On the first frame past 360 the slot fires, and if its
-                // threshold is far behind, it fires again about every 0.2 s until the 8–13 s steps
-                // bring it past difficultyTimer.
+                // The threshold keeps pace with the clock until the 360 depth, so past 360 the slot
+                // fires once and resumes its 8–13 s steps instead of firing every 0.2 s to catch up.
+                if (difficultyTimer <= 360 && difficultyTimer > d2slot004SpawnTimer)
+                {
+                    d2slot004SpawnTimer = difficultyTimer;
+                }
                 if (difficultyTimer > d2slot004SpawnTimer && difficultyTimer > 360 && d2slot004Reset <= 0) // One specific ship doesn't show until later in the waves
                 {
                     d2slot004SpawnTimer += d2slot004SpawnTimerPeriod;
@@ -1755,9 +1757,12 @@ public partial class difficultyAdvanced : MonoBehaviour
                 }
                 // A fixed 65 s period, once past the 450 s depth.
                 d2slot016SpawnTimerPeriod = 65;
-                // As with slot 4 above, the depth check is in the condition, so the threshold does
-                // not advance before 450. Past 450, repeat firings can follow about every 0.2 s
-                // until the threshold passes the clock again.
+                // As with slot 4 above, the threshold keeps pace with the clock until the 450
+                // depth, so past 450 the slot keeps its 65 s period.
+                if (difficultyTimer <= 450 && difficultyTimer > d2slot016SpawnTimer)
+                {
+                    d2slot016SpawnTimer = difficultyTimer;
+                }
                 if (difficultyTimer > d2slot016SpawnTimer && difficultyTimer > 450 && d2slot016Reset <= 0) // One specific ship doesn't show until later in the waves
                 {
                     d2slot016SpawnTimer += d2slot016SpawnTimerPeriod;
