@@ -1795,8 +1795,11 @@ public class BattleModeAsteroids : MonoBehaviour {
 				// The difficultyTimer > 360 test holds xenon back until 360 seconds after this
 				// component started, independent of when the arena began. If both clocks started
 				// together, that is 70 seconds into wave 9. While held back, the slot's due time
-				// does not advance, so once the test opens it fires once per Reset window until
-				// the due time passes difficultyTimer.
+				// keeps pace with difficultyTimer, so once the test opens the slot keeps its
+				// normal gap.
+				if(difficultyTimer <= 360f && difficultyTimer > d1slot004SpawnTimer){
+					d1slot004SpawnTimer = difficultyTimer;
+				}
 				if(difficultyTimer > d1slot004SpawnTimer && difficultyTimer > 360f && d1slot004Reset <= 0){
 					d1slot004SpawnTimer += d1slot004SpawnTimerPeriod;
 					d1slot004Xpos = Random.Range(8.0f,11.0f);
