@@ -1552,7 +1552,10 @@ public partial class debugAdvanced : MonoBehaviour {
 
 				d2slot004SpawnTimerPeriod = Random.Range (8F,13F);	
 				// The extra check holds this slot back until difficultyTimer passes 360 seconds.
-				// Its due time does not advance while it is held.
+				// Its due time keeps pace with the clock while it is held.
+				if (difficultyTimer <= 360F && difficultyTimer > d2slot004SpawnTimer) {
+					d2slot004SpawnTimer = difficultyTimer;
+				}
 				if (difficultyTimer > d2slot004SpawnTimer && difficultyTimer > 360F && d2slot004Reset <= 0) {
 					d2slot004SpawnTimer += d2slot004SpawnTimerPeriod;
 					d2slot004Xpos = Random.Range (8.0F,11.0F);
@@ -1676,7 +1679,11 @@ public partial class debugAdvanced : MonoBehaviour {
 				}
 				
 				d2slot016SpawnTimerPeriod = 65F;	
-				// Held back until difficultyTimer passes 450 seconds.
+				// Held back until difficultyTimer passes 450 seconds; its due time keeps pace with
+				// the clock while it is held.
+				if (difficultyTimer <= 450F && difficultyTimer > d2slot016SpawnTimer) {
+					d2slot016SpawnTimer = difficultyTimer;
+				}
 				if (difficultyTimer > d2slot016SpawnTimer && difficultyTimer > 450F && d2slot016Reset <= 0) {
 					d2slot016SpawnTimer += d2slot016SpawnTimerPeriod;
 					d2slot016Xpos = Random.Range (8.0F,11.0F);
@@ -1687,8 +1694,11 @@ public partial class debugAdvanced : MonoBehaviour {
 				}
 				
 				d2slot017SpawnTimerPeriod = 45F;	
-				// Held back until difficultyTimer passes 600 seconds. Once open, it spawns three
-				// ships per firing every 45 seconds.
+				// Held back until difficultyTimer passes 600 seconds, with its due time keeping pace
+				// with the clock. Once open, it spawns three ships per firing every 45 seconds.
+				if (difficultyTimer <= 600F && difficultyTimer > d2slot017SpawnTimer) {
+					d2slot017SpawnTimer = difficultyTimer;
+				}
 				if (difficultyTimer > d2slot017SpawnTimer && difficultyTimer > 600F && d2slot017Reset <= 0) {
 					d2slot017SpawnTimer += d2slot017SpawnTimerPeriod;
 					d2slot017Xpos = Random.Range (8.0F,11.0F);
