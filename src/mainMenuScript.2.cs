@@ -292,8 +292,8 @@ public partial class mainMenuScript : MonoBehaviour {
 				colonyWarfareDropsSelectOnYellow = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/debugTextItems/on(Y)"), new Vector3(120, colonyWarfareDropsY, colonyWarfareDropsZ), Quaternion.identity) as GameObject;
 				colonyWarfareDropsSelectOffWhite = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/debugTextItems/off(W)"), new Vector3(120, colonyWarfareDropsY, colonyWarfareDropsZ), Quaternion.identity) as GameObject;
 				colonyWarfareDropsSelectOffYellow = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/debugTextItems/off(Y)"), new Vector3(120, colonyWarfareDropsY, colonyWarfareDropsZ), Quaternion.identity) as GameObject;
-				colonyWarfareBackgroundWhite = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/debugTextItems/background(W)"), new Vector3(120, colonyWarfareDropsY, colonyWarfareDropsZ), Quaternion.identity) as GameObject;
-				colonyWarfareBackgroundYellow = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/debugTextItems/background(Y)"), new Vector3(120, colonyWarfareDropsY, colonyWarfareDropsZ), Quaternion.identity) as GameObject;
+				colonyWarfareBackgroundWhite = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/debugTextItems/background(W)"), new Vector3(120, colonyWarfareBackgroundY, colonyWarfareBackgroundZ), Quaternion.identity) as GameObject;
+				colonyWarfareBackgroundYellow = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/debugTextItems/background(Y)"), new Vector3(120, colonyWarfareBackgroundY, colonyWarfareBackgroundZ), Quaternion.identity) as GameObject;
 
 				//Background Settings options
 				colonyCampaignBackgroundPageOneSelect = 1;
