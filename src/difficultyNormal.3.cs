@@ -1003,6 +1003,14 @@ public partial class difficultyNormal : MonoBehaviour {
 			{
 				GameObject megaFastAttackYelRed = Instantiate(Resources.Load("Prefabs/2D/MegaShips/FA/yelred"), new Vector3(randomXpos, randomYpos, 1), Quaternion.identity) as GameObject;
 			}
+		}
+
+		if (shipType == 3 && shipClass == 15 && shipSpeed == 4)
+		{
+			for (int i = 0; i < shipCount; i++)
+			{
+				GameObject megaFastAttackSilver = Instantiate(Resources.Load("Prefabs/2D/MegaShips/FA/silver"), new Vector3(randomXpos, randomYpos, 1), Quaternion.identity) as GameObject;
+			}
 		}        
 	}
 
