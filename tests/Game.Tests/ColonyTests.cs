@@ -278,6 +278,26 @@ public class ColonyTests : GameTest
 		AssertNoScriptErrors();
 	}
 
+	[Theory]
+	[InlineData(typeof(difficultyNovice), 0)]
+	[InlineData(typeof(difficultyNormal), 1)]
+	[InlineData(typeof(difficultyAdvanced), 2)]
+	// The campaign's wave 0 lull until 290 s, then wave 9: its xenon slot waits for 360 s and then keeps its 8-13 s gap.
+	public void Job13_WaveNinesXenonAsteroidsBeginAt360SecondsOneAtATime(Type script, int difficulty)
+	{
+		ScoreCount.colonyCampaignActive = true;
+		ScoreCount.colonyCampaignGameDifficulty = difficulty;
+		ScoreCount.gameWave = 0;
+		new GameObject("difficulty").AddComponent(script);
+		Frames(290 * 60);
+		ScoreCount.gameWave = 9;
+		Frames(69 * 60);
+		Assert.Equal(0, Count("ads_xenon(Clone)"));
+		Frames(2 * 60);
+		Assert.Equal(1, Count("ads_xenon(Clone)"));
+		AssertNoScriptErrors();
+	}
+
 	[Fact]
 	public void Job14_SSDriftsLeftAndFiresWhileSAChasesTheNearestPlayer()
 	{
@@ -353,6 +373,26 @@ public class ColonyTests : GameTest
 			"debugDisplayPlayerOneShieldOnesSev", "debugDisplayPlayerOneWeaponAcute",
 			"debugDisplayPlayerOneWeaponOnesTwo",
 		}, parts.Select(Shown));
+		AssertNoScriptErrors();
+	}
+
+	[Theory]
+	[InlineData(typeof(hudRemoveP1), "One")]
+	[InlineData(typeof(hudRemoveP2), "Two")]
+	[InlineData(typeof(hudRemoveP3), "Thr")]
+	[InlineData(typeof(hudRemoveP4), "For")]
+	public void Job20_APlayersHudStaysWhileTheyHaveLivesAndGoesTwentySecondsAfterTheLast(Type script, string player)
+	{
+		Four("Player{0}Lives", 3, 3, 3, 3);
+		GameObject hud = new GameObject("hud");
+		hud.AddComponent(script);
+		Frames(60);
+		Assert.True(hud);
+		Field("Player{0}Lives", player).SetValue(null, 0);
+		Frames(19 * 60);
+		Assert.True(hud);
+		Frames(2 * 60);
+		Assert.False(hud);
 		AssertNoScriptErrors();
 	}
 
