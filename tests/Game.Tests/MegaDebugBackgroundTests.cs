@@ -103,13 +103,35 @@ public class MegaDebugBackgroundTests : GameTest
 
 		// Game over: ten seconds later the best wave is kept and saved, and the menu loads.
 		ScoreCount.PlayerOneLives = 0;
-		Frames(610);
+		Frames(60);
+		Assert.Equal(1, Count("gameOver(Clone)"));   // one game-over text, not one a frame
+		Frames(550);
 		Assert.Equal(2, megaModeMenu.mmWaveReachSmall);
 		Assert.Equal(2, sc.highScoreList.list_megaMode_Small_WaveReach);
 		Assert.Equal(0, megaModeCount.megaModeWave);
 		ScoreCount next = Make<ScoreCount>();
 		Make<SaveLoad>();
 		Assert.Equal(2, next.highScoreList.list_megaMode_Small_WaveReach);
+		AssertNoScriptErrors();
+	}
+
+	[Theory]
+	[InlineData(0, 1)]     // none met (Begin readied by the variant shown before): class 0 stands in
+	[InlineData(15, 15)]   // every class met: each comes in turn
+	public void MegaModeWavesCycleThroughEveryClassMet(int met, int classes)
+	{
+		megaModeCount.megaModeWaveSize = 1;
+		for (int e = 0; e < met; e++)
+			ScoreCount.colonyCampaignStatistics[0, e, 0] = 1;
+		Make<megaModeShipSpawn>();
+		var seen = new System.Collections.Generic.SortedSet<int>();
+		for (int i = 0; i < 2000 && megaModeCount.megaModeWave <= 15; i++)
+		{
+			Engine.Frame();
+			seen.Add(megaModeCount.megaModeWaveClass);
+			megaModeCount.megaModeShipCountActive = 0;   // the wave's ships shot down
+		}
+		Assert.Equal(Enumerable.Range(0, classes), seen);
 		AssertNoScriptErrors();
 	}
 
