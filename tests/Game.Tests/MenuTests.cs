@@ -189,6 +189,10 @@ public class MenuTests : GameTest
 		save.SaveRecords();
 		Go("UFDDF");
 		Assert.Equal(5, Display);
+		// Up from row 2 is the slot row: from row 2's last key (the left wrap from its first) the cursor lands on the last slot.
+		Go("LU");
+		Assert.Equal((1, 8), (passcodeMenuScript.pcSelectY, passcodeMenuScript.pcSelectX));
+		Go("D");
 
 		Type(3, 18, 5, 1, 20, 5, 13, 4);   // the last key wrong
 		Assert.False(ScoreCount.extraDebugUnlocked);
