@@ -343,9 +343,9 @@ public class playerForControl : MonoBehaviour {
             }
         }
 
-        returnTimer -= Time.deltaTime;
         if (!ScoreCount.PlayerForOnScreen)
         {
+            returnTimer -= Time.deltaTime;
             changePlayerForSmallState(playerForSmallNoSprite);
         }
 
