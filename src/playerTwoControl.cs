@@ -314,7 +314,9 @@ public class playerTwoControl : MonoBehaviour {
             }
         }
 
-        returnTimer -= Time.deltaTime;
+        if (!ScoreCount.PlayerTwoOnScreen) {
+            returnTimer -= Time.deltaTime;
+        }
 
         playerTwoOnScreenState = ScoreCount.PlayerTwoOnScreen;
 
