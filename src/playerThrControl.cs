@@ -367,9 +367,9 @@ public class playerThrControl : MonoBehaviour {
             }
         }
 
-		returnTimer -= Time.deltaTime;
         if (!ScoreCount.PlayerThrOnScreen)
         {
+            returnTimer -= Time.deltaTime;
             changePlayerThrSmallState(playerThrSmallNoSprite);
         }
 
