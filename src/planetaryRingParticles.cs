@@ -75,7 +75,7 @@ public class planetaryRingParticles : MonoBehaviour {
             // Example: radius 0.5 and angle 0.2 give an X offset of 0.5 * cos(0.2), about 0.49,
             // from the centre.
             planetaryRingInhabitantSpawnX = planetaryRingRadius * Mathf.Cos (planetaryRingCosine) + planetaryRingXpos;
-            planetaryRingInhabitantSpawnY = planetaryRingRadius * Mathf.Cos (planetaryRingCosine + 90f) + planetaryRingYpos;
+            planetaryRingInhabitantSpawnY = planetaryRingRadius * Mathf.Cos (planetaryRingCosine + 90f * Mathf.Deg2Rad) + planetaryRingYpos;
             SpawnPlanetRingParticle ();
         }
 
@@ -88,8 +88,8 @@ public class planetaryRingParticles : MonoBehaviour {
                 planetaryRingCosineZ = planetaryRingCosineZStart;
                 for (int j = 0; j < planetaryRingInhabitantCount; j++) {
                     planetaryRingCosine = planetaryRingCosine + planetaryRingCosineInc;
-                    planetaryRingInhabitantSpawnX = planetaryRingRadius * Mathf.Cos (planetaryRingCosine + 90f) + planetaryRingXpos;
-                    planetaryRingInhabitantSpawnY = planetaryRingRadius * Mathf.Cos (planetaryRingCosine + 180f) + planetaryRingYpos;
+                    planetaryRingInhabitantSpawnX = planetaryRingRadius * Mathf.Cos (planetaryRingCosine + 90f * Mathf.Deg2Rad) + planetaryRingXpos;
+                    planetaryRingInhabitantSpawnY = planetaryRingRadius * Mathf.Cos (planetaryRingCosine + 180f * Mathf.Deg2Rad) + planetaryRingYpos;
                     SpawnPlanetRingParticle ();
                 }
             }
