@@ -79,8 +79,8 @@ public class galaxyInhabitants : MonoBehaviour {
 			galaxyRadiusZ += 0.00925f;
 			
 			galaxyInhabitantSpawnX = galaxyRadius * Mathf.Cos(galaxyCosine) + galaxyXpos;
-			// Mathf.Cos takes radians, so the +90 is a 90-radian phase offset, not a quarter turn.
-			galaxyInhabitantSpawnY = galaxyRadius * Mathf.Cos(galaxyCosine + 90) + galaxyYpos;
+			// Mathf.Cos takes radians, so the 90 degrees are converted to give a quarter turn.
+			galaxyInhabitantSpawnY = galaxyRadius * Mathf.Cos(galaxyCosine + 90 * Mathf.Deg2Rad) + galaxyYpos;
 			galaxyInhabitantSpawnZ = galaxyRadiusZ * Mathf.Cos(galaxyCosine + galaxyCosineZ) + galaxyZpos;
 			
 			var galaxyInhabitant = Instantiate(Resources.Load<GameObject>("Prefabs/2D/Background/galaxyStar"),
@@ -108,10 +108,10 @@ public class galaxyInhabitants : MonoBehaviour {
 					galaxyRadiusZ += 0.00925f;			
 					
 					// Extra arms reuse the angle and radius sequence, with the X and Y phases
-					// shifted by a further 90 radians for each arm. This gives a rotated copy of the first
-					// spiral.
-					galaxyInhabitantSpawnX = galaxyRadius * Mathf.Cos(galaxyCosine + 90 * (j + 1)) + galaxyXpos;
-					galaxyInhabitantSpawnY = galaxyRadius * Mathf.Cos(galaxyCosine + 90 * (j + 2)) + galaxyYpos;
+					// shifted by a further quarter turn for each arm. This gives a rotated copy of
+					// the first spiral.
+					galaxyInhabitantSpawnX = galaxyRadius * Mathf.Cos(galaxyCosine + 90 * (j + 1) * Mathf.Deg2Rad) + galaxyXpos;
+					galaxyInhabitantSpawnY = galaxyRadius * Mathf.Cos(galaxyCosine + 90 * (j + 2) * Mathf.Deg2Rad) + galaxyYpos;
 					galaxyInhabitantSpawnZ = galaxyRadiusZ * Mathf.Cos(galaxyCosine + galaxyCosineZ) + galaxyZpos;			
 					
 					var galaxyInhabitant = Instantiate(Resources.Load<GameObject>("Prefabs/2D/Background/galaxyStar"),
