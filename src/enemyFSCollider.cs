@@ -225,6 +225,12 @@ public class enemyFSCollider : MonoBehaviour {
 	/// </summary>
 	void OnTriggerEnter(Collider other)
 	{
+		// A ship already killed waits for the destroy at the end of the frame; a later hit in
+		// the same frame must not run the death or the score again.
+		if (fsHealth <= 0) 
+		{
+			return;
+		}
 		
 		// Prefab names are matched exactly, including the "(Clone)" suffix Unity appends to
 		// instantiated copies. Renaming a laser prefab silently stops it from doing damage.
