@@ -239,6 +239,12 @@ public class EnemySSCollider : MonoBehaviour {
     //Collision of En Laser & Ship Edge Collider
     void OnTriggerEnter(Collider other)
     {
+        // A ship already killed waits for the destroy at the end of the frame; a later hit in
+        // the same frame must not run the death or the score again.
+        if (ssHealth <= 0)
+        {
+            return;
+        }
         //Conditions Laser Strike
         if (other.transform.parent != null)
         {
@@ -1068,8 +1074,8 @@ public class EnemySSCollider : MonoBehaviour {
     /// <summary>
     /// Handles death: particle bursts, one drop roll, an explosion, extra debris by size,
     /// statistics for the active mode, then destruction of the grandparent, parent and self.
-    /// Destroy is deferred, so a second lethal hit in the same frame can run this again and count
-    /// the kill twice.
+    /// Destroy is deferred, but OnTriggerEnter ignores hits once health is 0, so a second lethal
+    /// hit in the same frame does not run this again.
     /// </summary>
     void RuleofDeath()
     {
