@@ -168,6 +168,11 @@ public class EnemySACollider : MonoBehaviour {
 
 	//Get Ship Damage
 	void OnTriggerEnter (Collider other){
+		// A ship already killed waits for the destroy at the end of the frame; a later hit in
+		// the same frame must not run the death or the score again.
+		if (saHealth <= 0) {
+			return;
+		}
 	
 		//GREEN - BASIC
 		if ((other.transform.parent != null) && (other.transform.parent.gameObject.tag == "basic") && 
