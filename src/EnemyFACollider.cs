@@ -137,6 +137,11 @@ public class EnemyFACollider : MonoBehaviour {
 	/// before the scoring blocks at the end read them. Keep the scoring blocks last.
 	/// </summary>
 	void OnTriggerEnter (Collider other) {		
+		// A ship already killed waits for the destroy at the end of the frame; a later hit in
+		// the same frame must not run the death or the score again.
+		if (faHealth <= 0) {
+			return;
+		}
 
 		//BASIC LASERS		
 		if (other.transform.parent != null && other.transform.parent.gameObject.tag == "basic" && other.transform.parent.gameObject.name == "basicLaserGreenLeft(Clone)"){
