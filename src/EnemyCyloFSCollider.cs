@@ -156,6 +156,11 @@ public class EnemyCyloFSCollider : MonoBehaviour {
 	/// of the frame, so AddScore still runs after RuleofDeath within the same call.
 	/// </summary>
 	void OnTriggerEnter (Collider other) {
+		// A ship already killed waits for the destroy at the end of the frame; a later hit in
+		// the same frame must not run the death or the score again.
+		if (fsCyloHealth <= 0) {
+			return;
+		}
 		// The parent null check must come first, because every later condition dereferences
 		// other.transform.parent.
 		if (other.transform.parent != null && other.transform.parent.gameObject.tag == "basic" && other.transform.parent.gameObject.name == "basicLaserGreenLeft(Clone)")
