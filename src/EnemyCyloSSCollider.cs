@@ -169,6 +169,11 @@ public class EnemyCyloSSCollider : MonoBehaviour
 	
 	//Damage System
 	void OnTriggerEnter(Collider other) {
+		// A ship already killed waits for the destroy at the end of the frame; a later hit in
+		// the same frame must not run the death or the score again.
+		if (ssCyloHealth <= 0) {
+			return;
+		}
 		
 		//BASIC WEAPONRY HURTS
 		
