@@ -190,6 +190,12 @@ public class EnemyCyloSACollider : MonoBehaviour
 
 	void OnTriggerEnter(Collider other) 
     {
+        // A ship already killed waits for the destroy at the end of the frame; a later hit in
+        // the same frame must not run the death or the score again.
+        if (saCyloHealth <= 0)
+        {
+            return;
+        }
         // BASIC PLAYER ONE PRIMARY WEAPON
         if (other.transform.parent != null && other.transform.parent.gameObject.tag == "basic" && other.transform.parent.gameObject.name == "basicLaserGreenLeft(Clone)")
         {
