@@ -245,6 +245,12 @@ public class EnemyCyloFACollider : MonoBehaviour
     #region Collision
     void OnTriggerEnter(Collider other)
     {
+        // A ship already killed waits for the destroy at the end of the frame; a later hit in
+        // the same frame must not run the death or the score again.
+        if (faCyloHealth <= 0)
+        {
+            return;
+        }
 
         #region Basic/Normal
         #region one
