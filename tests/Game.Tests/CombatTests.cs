@@ -238,6 +238,26 @@ public class CombatTests : GameTest
 	}
 
 	[Fact]
+	public void HealthBoxAddsTwentyFiveBelowSeventyFiveWithoutTheTopUp()
+	{
+		PlayerShip("playerOne");
+		ScoreCount.PlayerOneHealth = 60;
+		Node("itemHealth(Clone)", "itemHealth", null, typeof(Animator), typeof(BoxCollider), typeof(ItemBoxMovement));
+		Engine.Frame();
+		Assert.Equal(85f, ScoreCount.PlayerOneHealth);
+
+		// In conflict mode the top-up would also credit the team's cylo.
+		ScoreCount.battleConflictModeActive = true;
+		PlayerShip("playerFiv").transform.position = new Vector3(0f, 2f, 0f);
+		conflictModeCount.cyloPlayerHealth[4] = 60;
+		Node("itemHealth(Clone)", "itemHealth", null, typeof(Animator), typeof(BoxCollider), typeof(ItemBoxMovement)).transform.position = new Vector3(0f, 2f, 0f);
+		Engine.Frame();
+		Assert.Equal(85f, conflictModeCount.cyloPlayerHealth[4]);
+		Assert.Equal(2000f, conflictModeCount.cyloStats[0, 0]);
+		AssertNoScriptErrors();
+	}
+
+	[Fact]
 	public void PlayerLaserHurtsAnotherPlayerOnlyWithTheModesTeamFireOn()
 	{
 		ScoreCount.colonyCampaignActive = true;
