@@ -143,6 +143,34 @@ public class CombatTests : GameTest
 		Assert.Equal(1, ScoreCount.colonyCampaignStatistics[0, 1, 0]);
 	}
 
+	[Theory]
+	[InlineData(typeof(enemyFSCollider), "Small")]
+	[InlineData(typeof(EnemySSCollider), "Small")]
+	[InlineData(typeof(EnemySACollider), "Small")]
+	[InlineData(typeof(EnemyFACollider), "Small")]
+	[InlineData(typeof(EnemyCyloFSCollider), "Cylo")]
+	[InlineData(typeof(EnemyCyloSSCollider), "Cylo")]
+	[InlineData(typeof(EnemyCyloSACollider), "Cylo")]
+	[InlineData(typeof(EnemyCyloFACollider), "Cylo")]
+	public void AcuteShotsArrivingTogetherKillAnEnemyShipOnce(Type collider, string size)
+	{
+		Make<ScoreCount>();
+		Make<SaveLoad>();
+		ScoreCount.colonyCampaignActive = true;
+		GameObject ship = Node("Blue(Clone)", "SS");
+		Node("Blue", "Blue", Node(size, size, ship), typeof(BoxCollider), collider);
+		for (int i = 0; ship && i < 60; i++)
+		{
+			Node("shot", "playerOne", Node("acutePlayerOneRight(Clone)", "acute"), typeof(BoxCollider));
+			Node("shot", "playerOne", Node("acutePlayerOneRight(Clone)", "acute"), typeof(BoxCollider));
+			Engine.Frame();
+		}
+		AssertNoScriptErrors();
+		Assert.False(ship);
+		Assert.Equal(1, ScoreCount.colonyCampaignStatistics.Cast<int>().Sum());
+		Assert.Equal(ScoreCount.colonyCampaignEntityScore[0], ScoreCount.PlayerOneScore);
+	}
+
 	[Fact]
 	public void EnemyShotTakesTheShieldFirstThenHealthOnlyWhileHealthSwitchIsOn()
 	{
