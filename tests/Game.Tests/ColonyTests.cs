@@ -161,6 +161,30 @@ public class ColonyTests : GameTest
 	}
 
 	[Theory]
+	[InlineData(typeof(playerTwoControl), typeof(playerTwoControlXbox), "Two")]
+	[InlineData(typeof(playerThrControl), typeof(playerThrControlXbox), "Thr")]
+	[InlineData(typeof(playerForControl), typeof(playerForControlXbox), "For")]
+	public void Job12_AShipOfPlayersTwoToFourDyingLateExplodesOnceAndReturnsAfterFiveSeconds(Type control, Type xbox, string player)
+	{
+		Field("colonyModePlayer{0}Active", player).SetValue(null, true);
+		Field("Player{0}OnScreen", player).SetValue(null, true);
+		Field("Player{0}Lives", player).SetValue(null, 3);
+		GameObject ship = Make<SpriteRenderer>("ship", typeof(Animator), typeof(CharacterController)).gameObject;
+		ship.AddComponent(control);
+		ship.AddComponent(xbox);
+		Frames(6 * 60);
+
+		Field("Player{0}Health", player).SetValue(null, 0f);
+		Frames(4 * 60);
+		Assert.False((bool)Field("Player{0}OnScreen", player).GetValue(null));
+		Assert.Equal(1, Count("largeExplosionHot(Clone)"));
+		Frames(2 * 60);
+		Assert.True((bool)Field("Player{0}OnScreen", player).GetValue(null));
+		Assert.Equal(2, Field("Player{0}Lives", player).GetValue(null));
+		AssertNoScriptErrors();
+	}
+
+	[Theory]
 	[InlineData(typeof(PlayerControl), "One")]
 	[InlineData(typeof(playerTwoControl), "Two")]
 	[InlineData(typeof(playerThrControl), "Thr")]
