@@ -177,7 +177,7 @@ public class recordsEntityScoreDisplay : MonoBehaviour
 
         // The debug branch runs only when neither campaign nor warfare is selected. It reads
         // ScoreCount.debugEntityScore[0] instead of highScoreList.
-        if ((ScoreCount.mainMenuDisplayScores != 20312) && (ScoreCount.mainMenuDisplayScores != 20412) && ScoreCount.extraDebugUnlocked == true) //Displays records for the extra debug agent
+        if (DebugScoresShown()) //Displays records for the extra debug agent
         {
             resOnesValue = ScoreCount.debugEntityScore[0] % 10;
             resTensValue = ScoreCount.debugEntityScore[0] % 100 - resOnesValue;
@@ -196,7 +196,7 @@ public class recordsEntityScoreDisplay : MonoBehaviour
     }
 
     /// <summary>
-    /// True when Update reads the debug score, matching its third branch.
+    /// True when Update reads the debug score (its third branch).
     /// </summary>
     private bool DebugScoresShown()
     {
