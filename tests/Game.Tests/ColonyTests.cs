@@ -72,7 +72,7 @@ public class ColonyTests : GameTest
 	[Theory]
 	[InlineData(true, 0)]
 	[InlineData(false, 8)]
-	public void Job11_InTheHostsColonySceneFireJoinsAndYButtonStartsTheMode(bool campaign, int wave)
+	public void InTheHostsColonySceneFireJoinsAndYButtonStartsTheMode(bool campaign, int wave)
 	{
 		ScoreCount.colonyCampaignActive = campaign;
 		ScoreCount.colonyWarfareActive = !campaign;
@@ -104,7 +104,7 @@ public class ColonyTests : GameTest
 	}
 
 	[Fact]
-	public void Job12_StickMovesTheShipWithinTheScreenBumperTurnsItAndTheTurretsFireTheActiveSlot()
+	public void StickMovesTheShipWithinTheScreenBumperTurnsItAndTheTurretsFireTheActiveSlot()
 	{
 		Hub();
 		ScoreCount.PlayerFlipRotation = 1;
@@ -137,7 +137,7 @@ public class ColonyTests : GameTest
 	}
 
 	[Fact]
-	public void Job12_ADeadShipLosesALifeAndReturnsUnderSpawnProtection()
+	public void ADeadShipLosesALifeAndReturnsUnderSpawnProtection()
 	{
 		GameObject ship = PlayerOneShip();
 		Frames(6 * 60);
@@ -164,7 +164,7 @@ public class ColonyTests : GameTest
 	[InlineData(typeof(playerTwoControl), typeof(playerTwoControlXbox), "Two")]
 	[InlineData(typeof(playerThrControl), typeof(playerThrControlXbox), "Thr")]
 	[InlineData(typeof(playerForControl), typeof(playerForControlXbox), "For")]
-	public void Job12_AShipOfPlayersTwoToFourDyingLateExplodesOnceAndReturnsAfterFiveSeconds(Type control, Type xbox, string player)
+	public void AShipOfPlayersTwoToFourDyingLateExplodesOnceAndReturnsAfterFiveSeconds(Type control, Type xbox, string player)
 	{
 		Field("colonyModePlayer{0}Active", player).SetValue(null, true);
 		Field("Player{0}OnScreen", player).SetValue(null, true);
@@ -189,7 +189,7 @@ public class ColonyTests : GameTest
 	[InlineData(typeof(playerTwoControl), "Two")]
 	[InlineData(typeof(playerThrControl), "Thr")]
 	[InlineData(typeof(playerForControl), "For")]
-	public void Job12_ThePhaseShieldFadesEachPlayersShipUntilItWearsOut(Type control, string player)
+	public void ThePhaseShieldFadesEachPlayersShipUntilItWearsOut(Type control, string player)
 	{
 		bool[] shield = (bool[])Field("Player{0}ShieldBool", player).GetValue(null);
 		int[] count = (int[])Field("Player{0}ShieldCount", player).GetValue(null);
@@ -212,7 +212,7 @@ public class ColonyTests : GameTest
 	[InlineData(typeof(playerTwoControl), "Two")]
 	[InlineData(typeof(playerThrControl), "Thr")]
 	[InlineData(typeof(playerForControl), "For")]
-	public void Job12_TheAbsorberShieldSpendsOneChargePerHealAndWearsOut(Type control, string player)
+	public void TheAbsorberShieldSpendsOneChargePerHealAndWearsOut(Type control, string player)
 	{
 		bool[] shield = (bool[])Field("Player{0}ShieldBool", player).GetValue(null);
 		int[] count = (int[])Field("Player{0}ShieldCount", player).GetValue(null);
@@ -234,7 +234,7 @@ public class ColonyTests : GameTest
 	[InlineData(typeof(playerTwoFireRight), "Two", "P2")]
 	[InlineData(typeof(playerThrFireRight), "Thr", "P3")]
 	[InlineData(typeof(playerForFireRight), "For", "P4")]
-	public void Job12_AMegaShipsShortRangeShotSpendsItsOwnEnergyAndShield(Type turret, string player, string pad)
+	public void AMegaShipsShortRangeShotSpendsItsOwnEnergyAndShield(Type turret, string player, string pad)
 	{
 		Hub();
 		ScoreCount.PlayerOneShieldCount[1] = 10;
@@ -259,7 +259,7 @@ public class ColonyTests : GameTest
 	}
 
 	[Fact]
-	public void Job13_TheCampaignTimelineSetsTheWavesAndTheDifficultySpawnsThem()
+	public void TheCampaignTimelineSetsTheWavesAndTheDifficultySpawnsThem()
 	{
 		ScoreCount.colonyCampaignActive = true;
 		ScoreCount.colonyCampaignGameDifficulty = 0;
@@ -287,7 +287,7 @@ public class ColonyTests : GameTest
 	[InlineData(typeof(difficultyNormal), 1)]
 	[InlineData(typeof(difficultyAdvanced), 2)]
 	[InlineData(typeof(debugAdvanced), 2)]
-	public void Job13_WarfareWaveEightSpawnsOnlyAtTheScriptsDifficulty(Type script, int difficulty)
+	public void WarfareWaveEightSpawnsOnlyAtTheScriptsDifficulty(Type script, int difficulty)
 	{
 		ScoreCount.colonyWarfareActive = true;
 		ScoreCount.gameWave = 8;
@@ -307,7 +307,7 @@ public class ColonyTests : GameTest
 	[InlineData(typeof(difficultyNormal), 1)]
 	[InlineData(typeof(difficultyAdvanced), 2)]
 	// The campaign's wave 0 lull until 290 s, then wave 9: its xenon slot waits for 360 s and then keeps its 8-13 s gap.
-	public void Job13_WaveNinesXenonAsteroidsBeginAt360SecondsOneAtATime(Type script, int difficulty)
+	public void WaveNinesXenonAsteroidsBeginAt360SecondsOneAtATime(Type script, int difficulty)
 	{
 		ScoreCount.colonyCampaignActive = true;
 		ScoreCount.colonyCampaignGameDifficulty = difficulty;
@@ -323,7 +323,7 @@ public class ColonyTests : GameTest
 	}
 
 	[Fact]
-	public void Job14_SSDriftsLeftAndFiresWhileSAChasesTheNearestPlayer()
+	public void SSDriftsLeftAndFiresWhileSAChasesTheNearestPlayer()
 	{
 		ScoreCount.debugPlayerOneActive = ScoreCount.debugPlayerTwoActive = true;
 		ScoreCount.PlayerOneOnScreen = ScoreCount.PlayerTwoOnScreen = true;
@@ -351,7 +351,7 @@ public class ColonyTests : GameTest
 	}
 
 	[Fact]
-	public void Job14_AHomingSSFiresAtTheNearestPlayer()
+	public void AHomingSSFiresAtTheNearestPlayer()
 	{
 		ScoreCount.PlayerOneXpos = -3;
 		ScoreCount.PlayerTwoXpos = 2;
@@ -368,7 +368,7 @@ public class ColonyTests : GameTest
 	}
 
 	[Fact]
-	public void Job20_ThePlayerHudShowsScoreLivesHealthEnergyShieldAndWeapon()
+	public void ThePlayerHudShowsScoreLivesHealthEnergyShieldAndWeapon()
 	{
 		ScoreCount.PlayerOneScore = 1234;
 		ScoreCount.PlayerOneLives = 2;
@@ -405,7 +405,7 @@ public class ColonyTests : GameTest
 	[InlineData(typeof(hudRemoveP2), "Two")]
 	[InlineData(typeof(hudRemoveP3), "Thr")]
 	[InlineData(typeof(hudRemoveP4), "For")]
-	public void Job20_APlayersHudStaysWhileTheyHaveLivesAndGoesTwentySecondsAfterTheLast(Type script, string player)
+	public void APlayersHudStaysWhileTheyHaveLivesAndGoesTwentySecondsAfterTheLast(Type script, string player)
 	{
 		Four("Player{0}Lives", 3, 3, 3, 3);
 		GameObject hud = new GameObject("hud");
@@ -421,7 +421,7 @@ public class ColonyTests : GameTest
 	}
 
 	[Fact]
-	public void Job20_TheHudShowsAnAbsorberPickedUpAfterItStartedWithItsCharges()
+	public void TheHudShowsAnAbsorberPickedUpAfterItStartedWithItsCharges()
 	{
 		GameObject hud = new GameObject("debugDisplayPlayerThr");
 		Component[] parts =
@@ -439,7 +439,7 @@ public class ColonyTests : GameTest
 	}
 
 	[Fact]
-	public void Job21_StartPausesAndThePauseMenuResumesOrQuitsRankingAndSaving()
+	public void StartPausesAndThePauseMenuResumesOrQuitsRankingAndSaving()
 	{
 		Hub();
 		int loaded = -1;
@@ -480,7 +480,7 @@ public class ColonyTests : GameTest
 	}
 
 	[Fact]
-	public void Job22_WhenEveryLifeIsGoneTheScoresAreRankedSavedAndTheMenuLoads()
+	public void WhenEveryLifeIsGoneTheScoresAreRankedSavedAndTheMenuLoads()
 	{
 		ScoreCount sc = Hub();
 		int loaded = -1;
