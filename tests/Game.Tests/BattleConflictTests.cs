@@ -5,7 +5,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Battle arena and conflict mode (jobs 23-26): the hub scripts of scenes 2 and 3, the battle ships, the
+/// Battle arena and conflict mode: the hub scripts of scenes 2 and 3, the battle ships, the
 /// pause menu, the end screen and results, the conflict team select, bases, turrets, HUD and drones.
 /// </summary>
 public class BattleConflictTests : GameTest

@@ -5,7 +5,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Colony mode through its own scripts (jobs 11-14 and 20-22 of the design): join and start, fly and fire,
+/// Colony mode through its own scripts: join and start, fly and fire,
 /// waves and spawns, enemy motion and fire, the player HUD, pause/resume/quit and game over.
 /// </summary>
 public class ColonyTests : GameTest

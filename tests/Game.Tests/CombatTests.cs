@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Combat through the scripts' own OnTriggerEnter handlers (jobs 15-19 of the design): the test builds
+/// Combat through the scripts' own OnTriggerEnter handlers: the test builds
 /// the two objects as their prefabs would, places them on each other and runs a frame, so the stand-in's
 /// trigger pass calls the handlers as the engine would.
 /// </summary>

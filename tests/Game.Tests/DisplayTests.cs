@@ -6,7 +6,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The menu's display pages (jobs 7-10) and the records and statistics files (job 29): the project's own
+/// The menu's display pages and the records and statistics files: the project's own
 /// display scripts on objects built as their prefabs hold them, drawing what SaveLoad wrote.
 /// </summary>
 public class DisplayTests : GameTest

@@ -5,7 +5,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Mega mode play (job 27), the debug sandbox (job 28) and the background effects (job 30), each through
+/// Mega mode play, the debug sandbox and the background effects, each through
 /// the project's own scripts on objects built as the scene or the prefab holds them.
 /// </summary>
 public class MegaDebugBackgroundTests : GameTest

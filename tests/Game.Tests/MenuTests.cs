@@ -5,7 +5,7 @@ using UnityEngine;
 using Xunit;
 using Object = UnityEngine.Object;
 
-/// <summary>The main menu as the host's scene 0 holds it: browsing, settings, passcodes and Begin (jobs 2-6, 11).</summary>
+/// <summary>The main menu as the host's scene 0 holds it: browsing, settings, passcodes and Begin.</summary>
 public class MenuTests : GameTest
 {
 	static void Open()

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Job 1 (the start, through the host's scene 0) and the records kept across a restart (jobs 7, 29).</summary>
+/// <summary>The start, through the host's scene 0, and the records kept across a restart.</summary>
 public class StartTests : GameTest
 {
 	static GameObject Named(string name) => Engine.SceneObjects().FirstOrDefault(g => g.name == name);
