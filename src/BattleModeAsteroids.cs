@@ -1695,7 +1695,6 @@ public class BattleModeAsteroids : MonoBehaviour {
 					d1slot013SpawnTimer += d1slot013SpawnTimerPeriod;
 					d1slot013Xpos = Random.Range(8.0f,11.0f);
 					d1slot013Ypos = Random.Range(-0.5f,2.75f);
-					int numLoop1 = 2;
 					int asteroidName1 = Random.Range(1,12);
 					int Xpos1 = Random.Range(1,5);
 					int Ypos1 = Random.Range(1,6);
@@ -1707,7 +1706,6 @@ public class BattleModeAsteroids : MonoBehaviour {
 					d1slot014SpawnTimer += d1slot014SpawnTimerPeriod;
 					d1slot014Xpos = Random.Range(8.0f,11.0f);
 					d1slot014Ypos = Random.Range(-0.5f,2.75f);
-					int numLoop2 = 3;
 					int asteroidName2 = Random.Range(1,12);
 					int Xpos2 = Random.Range(1,5);
 					int Ypos2 = Random.Range(1,6);
@@ -1719,7 +1717,6 @@ public class BattleModeAsteroids : MonoBehaviour {
 					d1slot015SpawnTimer += d1slot015SpawnTimerPeriod;
 					d1slot015Xpos = Random.Range(8.0f,11.0f);
 					d1slot015Ypos = Random.Range(-0.5f,2.75f);
-					int numLoop3 = 2;
 					int asteroidName3 = Random.Range(1,6);
 					int Xpos3 = Random.Range(1,3);
 					int Ypos3 = Random.Range(1,6);
@@ -2046,7 +2043,6 @@ public class BattleModeAsteroids : MonoBehaviour {
 					d1slot015SpawnTimer += d1slot015SpawnTimerPeriod;
 					d1slot015Xpos = Random.Range(8.0f,11.0f);
 					d1slot015Ypos = Random.Range(-0.5f,2.75f);
-					int numLoop3 = 2;
 					int asteroidName3 = Random.Range(1,6);
 					int Xpos3 = Random.Range(1,3);
 					int Ypos3 = Random.Range(1,6);
@@ -2061,7 +2057,6 @@ public class BattleModeAsteroids : MonoBehaviour {
 					d1slot016SpawnTimer += d1slot016SpawnTimerPeriod;
 					d1slot016Xpos = Random.Range(8.0f,11.0f);
 					d1slot016Ypos = Random.Range(-0.5f,2.75f);
-					int numLoop4 = 2;
 					int asteroidName4 = Random.Range(1,6);
 					int Xpos4 = Random.Range(1,3);
 					int Ypos4 = Random.Range(1,6);
@@ -2073,7 +2068,6 @@ public class BattleModeAsteroids : MonoBehaviour {
 					d1slot017SpawnTimer += d1slot017SpawnTimerPeriod;
 					d1slot017Xpos = Random.Range(8.0f,11.0f);
 					d1slot017Ypos = Random.Range(-0.5f,2.75f);
-					int numLoop5 = 2;
 					int asteroidName5 = Random.Range(1,6);
 					int Xpos5 = Random.Range(1,3);
 					int Ypos5 = Random.Range(1,6);
@@ -2085,7 +2079,6 @@ public class BattleModeAsteroids : MonoBehaviour {
 					d1slot018SpawnTimer += d1slot018SpawnTimerPeriod;
 					d1slot018Xpos = Random.Range(8.0f,11.0f);
 					d1slot018Ypos = Random.Range(-0.5f,2.75f);
-					int numLoop6 = 2;
 					int asteroidName6 = Random.Range(1,6);
 					int Xpos6 = Random.Range(1,3);
 					int Ypos6 = Random.Range(1,6);
@@ -2209,7 +2202,6 @@ public class BattleModeAsteroids : MonoBehaviour {
 					d1slot015SpawnTimer += d1slot015SpawnTimerPeriod;
 					d1slot015Xpos = Random.Range(8.0f,11.0f);
 					d1slot015Ypos = Random.Range(-0.5f,2.75f);
-					int numLoop3 = 2;
 					int asteroidName3 = Random.Range(1,6);
 					int Xpos3 = Random.Range(1,3);
 					int Ypos3 = Random.Range(1,6);
@@ -2221,7 +2213,6 @@ public class BattleModeAsteroids : MonoBehaviour {
 					d1slot016SpawnTimer += d1slot016SpawnTimerPeriod;
 					d1slot016Xpos = Random.Range(8.0f,11.0f);
 					d1slot016Ypos = Random.Range(-0.5f,2.75f);
-					int numLoop4 = 2;
 					int asteroidName4 = Random.Range(1,6);
 					int Xpos4 = Random.Range(1,3);
 					int Ypos4 = Random.Range(1,6);
@@ -2233,7 +2224,6 @@ public class BattleModeAsteroids : MonoBehaviour {
 					d1slot017SpawnTimer += d1slot017SpawnTimerPeriod;
 					d1slot017Xpos = Random.Range(8.0f,11.0f);
 					d1slot017Ypos = Random.Range(-0.5f,2.75f);
-					int numLoop5 = 2;
 					int asteroidName5 = Random.Range(1,6);
 					int Xpos5 = Random.Range(1,3);
 					int Ypos5 = Random.Range(1,6);
@@ -2245,7 +2235,6 @@ public class BattleModeAsteroids : MonoBehaviour {
 					d1slot018SpawnTimer += d1slot018SpawnTimerPeriod;
 					d1slot018Xpos = Random.Range(8.0f,11.0f);
 					d1slot018Ypos = Random.Range(-0.5f,2.75f);
-					int numLoop6 = 2;
 					int asteroidName6 = Random.Range(1,6);
 					int Xpos6 = Random.Range(1,3);
 					int Ypos6 = Random.Range(1,6);
@@ -2369,7 +2358,6 @@ public class BattleModeAsteroids : MonoBehaviour {
 					d1slot015SpawnTimer += d1slot015SpawnTimerPeriod;
 					d1slot015Xpos = Random.Range(8.0f,11.0f);
 					d1slot015Ypos = Random.Range(-0.5f,2.75f);
-					int numLoop3 = 2;
 					int asteroidName3 = Random.Range(1,6);
 					int Xpos3 = Random.Range(1,3);
 					int Ypos3 = Random.Range(1,6);
@@ -2381,7 +2369,6 @@ public class BattleModeAsteroids : MonoBehaviour {
 					d1slot016SpawnTimer += d1slot016SpawnTimerPeriod;
 					d1slot016Xpos = Random.Range(8.0f,11.0f);
 					d1slot016Ypos = Random.Range(-0.5f,2.75f);
-					int numLoop4 = 2;
 					int asteroidName4 = Random.Range(1,6);
 					int Xpos4 = Random.Range(1,3);
 					int Ypos4 = Random.Range(1,6);
@@ -2393,7 +2380,6 @@ public class BattleModeAsteroids : MonoBehaviour {
 					d1slot017SpawnTimer += d1slot017SpawnTimerPeriod;
 					d1slot017Xpos = Random.Range(8.0f,11.0f);
 					d1slot017Ypos = Random.Range(-0.5f,2.75f);
-					int numLoop5 = 2;
 					int asteroidName5 = Random.Range(1,6);
 					int Xpos5 = Random.Range(1,3);
 					int Ypos5 = Random.Range(1,6);
@@ -2405,7 +2391,6 @@ public class BattleModeAsteroids : MonoBehaviour {
 					d1slot018SpawnTimer += d1slot018SpawnTimerPeriod;
 					d1slot018Xpos = Random.Range(8.0f,11.0f);
 					d1slot018Ypos = Random.Range(-0.5f,2.75f);
-					int numLoop6 = 2;
 					int asteroidName6 = Random.Range(1,6);
 					int Xpos6 = Random.Range(1,3);
 					int Ypos6 = Random.Range(1,6);
@@ -2523,7 +2508,6 @@ public class BattleModeAsteroids : MonoBehaviour {
 					d1slot013SpawnTimer += d1slot013SpawnTimerPeriod;
 					d1slot013Xpos = Random.Range(8.0f,11.0f);
 					d1slot013Ypos = Random.Range(-0.5f,2.75f);
-					int numLoop1 = 2;
 					int asteroidName1 = Random.Range(1,12);
 					int Xpos1 = Random.Range(1,5);
 					int Ypos1 = Random.Range(1,6);
@@ -2535,7 +2519,6 @@ public class BattleModeAsteroids : MonoBehaviour {
 					d1slot014SpawnTimer += d1slot014SpawnTimerPeriod;
 					d1slot014Xpos = Random.Range(8.0f,11.0f);
 					d1slot014Ypos = Random.Range(-0.5f,2.75f);
-					int numLoop2 = 3;
 					int asteroidName2 = Random.Range(1,12);
 					int Xpos2 = Random.Range(1,5);
 					int Ypos2 = Random.Range(1,6);
@@ -2547,7 +2530,6 @@ public class BattleModeAsteroids : MonoBehaviour {
 					d1slot015SpawnTimer += d1slot015SpawnTimerPeriod;
 					d1slot015Xpos = Random.Range(8.0f,11.0f);
 					d1slot015Ypos = Random.Range(-0.5f,2.75f);
-					int numLoop3 = 2;
 					int asteroidName3 = Random.Range(1,6);
 					int Xpos3 = Random.Range(1,3);
 					int Ypos3 = Random.Range(1,6);
