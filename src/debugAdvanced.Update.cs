@@ -1864,7 +1864,6 @@ public partial class debugAdvanced : MonoBehaviour {
 					d2slot015Xpos = Random.Range (8.0F,11.0F);
 					d2slot015Ypos = Random.Range (-0.5F,2.75F);
 
-					int s = 2;		
 					int x = Random.Range (1,6);
 					int i = Random.Range (1,3);
 					int y = Random.Range (1,6);
@@ -1878,7 +1877,6 @@ public partial class debugAdvanced : MonoBehaviour {
 					d2slot016Xpos = Random.Range (8.0F,11.0F);
 					d2slot016Ypos = Random.Range (-0.5F,2.75F);
 
-					int s = 2;		
 					int x = Random.Range (1,6);
 					int i = Random.Range (1,3);
 					int y = Random.Range (1,6);
@@ -1892,7 +1890,6 @@ public partial class debugAdvanced : MonoBehaviour {
 					d2slot017Xpos = Random.Range (8.0F,11.0F);
 					d2slot017Ypos = Random.Range (-0.5F,2.75F);
 
-					int s = 2;		
 					int x = Random.Range (1,6);
 					int i = Random.Range (1,3);
 					int y = Random.Range (1,6);
@@ -1906,7 +1903,6 @@ public partial class debugAdvanced : MonoBehaviour {
 					d2slot018Xpos = Random.Range (8.0F,11.0F);
 					d2slot018Ypos = Random.Range (-0.5F,2.75F);
 
-					int s = 2;		
 					int x = Random.Range (1,6);
 					int i = Random.Range (1,3);
 					int y = Random.Range (1,6);
@@ -2039,7 +2035,6 @@ public partial class debugAdvanced : MonoBehaviour {
 					d2slot015Xpos = Random.Range (8.0F,11.0F);
 					d2slot015Ypos = Random.Range (-0.5F,2.75F);
 
-					int s = 2;		
 					int x = Random.Range (1,6);
 					int i = Random.Range (1,3);
 					int y = Random.Range (1,6);
@@ -2052,7 +2047,6 @@ public partial class debugAdvanced : MonoBehaviour {
 					d2slot016Xpos = Random.Range (8.0F,11.0F);
 					d2slot016Ypos = Random.Range (-0.5F,2.75F);
 
-					int s = 2;		
 					int x = Random.Range (1,6);
 					int i = Random.Range (1,3);
 					int y = Random.Range (1,6);
@@ -2065,7 +2059,6 @@ public partial class debugAdvanced : MonoBehaviour {
 					d2slot017Xpos = Random.Range (8.0F,11.0F);
 					d2slot017Ypos = Random.Range (-0.5F,2.75F);
 
-					int s = 2;		
 					int x = Random.Range (1,6);
 					int i = Random.Range (1,3);
 					int y = Random.Range (1,6);
@@ -2078,7 +2071,6 @@ public partial class debugAdvanced : MonoBehaviour {
 					d2slot018Xpos = Random.Range (8.0F,11.0F);
 					d2slot018Ypos = Random.Range (-0.5F,2.75F);
 
-					int s = 2;		
 					int x = Random.Range (1,6);
 					int i = Random.Range (1,3);
 					int y = Random.Range (1,6);
@@ -2209,7 +2201,6 @@ public partial class debugAdvanced : MonoBehaviour {
 					d2slot015Xpos = Random.Range (8.0F,11.0F);
 					d2slot015Ypos = Random.Range (-0.5F,2.75F);
 
-					int s = 2;		
 					int x = Random.Range (1,6);
 					int i = Random.Range (1,3);
 					int y = Random.Range (1,6);
@@ -2222,7 +2213,6 @@ public partial class debugAdvanced : MonoBehaviour {
 					d2slot016Xpos = Random.Range (8.0F,11.0F);
 					d2slot016Ypos = Random.Range (-0.5F,2.75F);
 
-					int s = 2;		
 					int x = Random.Range (1,6);
 					int i = Random.Range (1,3);
 					int y = Random.Range (1,6);
@@ -2235,7 +2225,6 @@ public partial class debugAdvanced : MonoBehaviour {
 					d2slot017Xpos = Random.Range (8.0F,11.0F);
 					d2slot017Ypos = Random.Range (-0.5F,2.75F);
 
-					int s = 2;		
 					int x = Random.Range (1,6);
 					int i = Random.Range (1,3);
 					int y = Random.Range (1,6);
@@ -2248,7 +2237,6 @@ public partial class debugAdvanced : MonoBehaviour {
 					d2slot018Xpos = Random.Range (8.0F,11.0F);
 					d2slot018Ypos = Random.Range (-0.5F,2.75F);
 
-					int s = 2;		
 					int x = Random.Range (1,6);
 					int i = Random.Range (1,3);
 					int y = Random.Range (1,6);
