@@ -1835,7 +1835,6 @@ public partial class difficultyNormal : MonoBehaviour
 					d1slot015SpawnTimer += d1slot015SpawnTimerPeriod;
                     d1slot015Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d1slot015Ypos = Random.Range(-0.5f, 2.75f);
-                    int shipSize = 2;       // Size     # < #
                     int shipNumber = Random.Range(1, 6);    // Number   # < #
                     int shipHealth = Random.Range(1, 3);     // Health   # < #
                     int shipSpeed = Random.Range(1, 6);      // Speed    # < #
@@ -1847,7 +1846,6 @@ public partial class difficultyNormal : MonoBehaviour
 					d1slot016SpawnTimer += d1slot016SpawnTimerPeriod;
                     d1slot016Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d1slot016Ypos = Random.Range(-0.5f, 2.75f);
-                    int shipSize = 2;       // Size     # < #
                     int shipNumber = Random.Range(1, 6);    // Number   # < #
                     int shipHealth = Random.Range(1, 3);     // Health   # < #
                     int shipSpeed = Random.Range(1, 6);      // Speed    # < #
@@ -1859,7 +1857,6 @@ public partial class difficultyNormal : MonoBehaviour
 					d1slot017SpawnTimer += d1slot017SpawnTimerPeriod;
                     d1slot017Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d1slot017Ypos = Random.Range(-0.5f, 2.75f);
-                    int shipSize = 2;       // Size     # < #
                     int shipNumber = Random.Range(1, 6);    // Number   # < #
                     int shipHealth = Random.Range(1, 3);     // Health   # < #
                     int shipSpeed = Random.Range(1, 6);      // Speed    # < #
@@ -1871,7 +1868,6 @@ public partial class difficultyNormal : MonoBehaviour
 					d1slot018SpawnTimer += d1slot018SpawnTimerPeriod;
                     d1slot018Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d1slot018Ypos = Random.Range(-0.5f, 2.75f);
-                    int shipSize = 2;       // Size     # < #
                     int shipNumber = Random.Range(1, 6);    // Number   # < #
                     int shipHealth = Random.Range(1, 3);     // Health   # < #
                     int shipSpeed = Random.Range(1, 6);      // Speed    # < #
@@ -2009,7 +2005,6 @@ public partial class difficultyNormal : MonoBehaviour
 					d1slot015SpawnTimer += d1slot015SpawnTimerPeriod;
                     d1slot015Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d1slot015Ypos = Random.Range(-0.5f, 2.75f);
-                    int shipSize = 2;       // Size     # < #
                     int shipNumber = Random.Range(1, 6);    // Number   # < #
                     int shipHealth = Random.Range(1, 3);     // Health   # < #
                     int shipSpeed = Random.Range(1, 6);      // Speed    # < #
@@ -2021,7 +2016,6 @@ public partial class difficultyNormal : MonoBehaviour
 					d1slot016SpawnTimer += d1slot016SpawnTimerPeriod;
                     d1slot016Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d1slot016Ypos = Random.Range(-0.5f, 2.75f);
-                    int shipSize = 2;       // Size     # < #
                     int shipNumber = Random.Range(1, 6);    // Number   # < #
                     int shipHealth = Random.Range(1, 3);     // Health   # < #
                     int shipSpeed = Random.Range(1, 6);      // Speed    # < #
@@ -2033,7 +2027,6 @@ public partial class difficultyNormal : MonoBehaviour
 					d1slot017SpawnTimer += d1slot017SpawnTimerPeriod;
                     d1slot017Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d1slot017Ypos = Random.Range(-0.5f, 2.75f);
-                    int shipSize = 2;       // Size     # < #
                     int shipNumber = Random.Range(1, 6);    // Number   # < #
                     int shipHealth = Random.Range(1, 3);     // Health   # < #
                     int shipSpeed = Random.Range(1, 6);      // Speed    # < #
@@ -2045,7 +2038,6 @@ public partial class difficultyNormal : MonoBehaviour
 					d1slot018SpawnTimer += d1slot018SpawnTimerPeriod;
                     d1slot018Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d1slot018Ypos = Random.Range(-0.5f, 2.75f);
-                    int shipSize = 2;       // Size     # < #
                     int shipNumber = Random.Range(1, 6);    // Number   # < #
                     int shipHealth = Random.Range(1, 3);     // Health   # < #
                     int shipSpeed = Random.Range(1, 6);      // Speed    # < #
@@ -2185,7 +2177,6 @@ public partial class difficultyNormal : MonoBehaviour
 					d1slot015SpawnTimer += d1slot015SpawnTimerPeriod;
                     d1slot015Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d1slot015Ypos = Random.Range(-0.5f, 2.75f);
-                    int shipSize = 2;       // Size     # < #
                     int shipNumber = Random.Range(1, 6);    // Number   # < #
                     int shipHealth = Random.Range(1, 3);     // Health   # < #
                     int shipSpeed = Random.Range(1, 6);      // Speed    # < #
@@ -2197,7 +2188,6 @@ public partial class difficultyNormal : MonoBehaviour
 					d1slot016SpawnTimer += d1slot016SpawnTimerPeriod;
                     d1slot016Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d1slot016Ypos = Random.Range(-0.5f, 2.75f);
-                    int shipSize = 2;       // Size     # < #
                     int shipNumber = Random.Range(1, 6);    // Number   # < #
                     int shipHealth = Random.Range(1, 3);     // Health   # < #
                     int shipSpeed = Random.Range(1, 6);      // Speed    # < #
@@ -2209,7 +2199,6 @@ public partial class difficultyNormal : MonoBehaviour
 					d1slot017SpawnTimer += d1slot017SpawnTimerPeriod;
                     d1slot017Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d1slot017Ypos = Random.Range(-0.5f, 2.75f);
-                    int shipSize = 2;       // Size     # < #
                     int shipNumber = Random.Range(1, 6);    // Number   # < #
                     int shipHealth = Random.Range(1, 3);     // Health   # < #
                     int shipSpeed = Random.Range(1, 6);      // Speed    # < #
@@ -2221,7 +2210,6 @@ public partial class difficultyNormal : MonoBehaviour
 					d1slot018SpawnTimer += d1slot018SpawnTimerPeriod;
                     d1slot018Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d1slot018Ypos = Random.Range(-0.5f, 2.75f);
-                    int shipSize = 2;       // Size     # < #
                     int shipNumber = Random.Range(1, 6);    // Number   # < #
                     int shipHealth = Random.Range(1, 3);     // Health   # < #
                     int shipSpeed = Random.Range(1, 6);      // Speed    # < #
