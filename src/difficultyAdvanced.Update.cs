@@ -1946,7 +1946,7 @@ public partial class difficultyAdvanced : MonoBehaviour
                     d2slot015 = (GameObject)Instantiate (Resources.Load ("Prefabs/2D/CyloShips/SA/hydro"), new Vector3 (d2slot015Xpos, d2slot015Ypos, 1), Quaternion.Euler (0, 0, 0));
                     d2slot015Reset = 0.15f;
                 }
-                // This firing rolls a position and four ints but does not spawn anything with
+                // This firing rolls a position and three ints but does not spawn anything with
                 // them.
                 d2slot016SpawnTimerPeriod = Random.Range(1f, 3f);
                 if (difficultyTimer > d2slot016SpawnTimer && d2slot016Reset <= 0)
@@ -1954,7 +1954,6 @@ public partial class difficultyAdvanced : MonoBehaviour
                     d2slot016SpawnTimer += d2slot016SpawnTimerPeriod;
                     d2slot016Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d2slot016Ypos = Random.Range(-0.5f, 2.75f);
-                            int randomMegaship = 2;
                             int randomShip = Random.Range(1,6);
                             int randomSpeed = Random.Range(1,3);
                             int randomSpriteColor = Random.Range(1,6);
@@ -1966,7 +1965,6 @@ public partial class difficultyAdvanced : MonoBehaviour
                     d2slot017SpawnTimer += d2slot017SpawnTimerPeriod;
                     d2slot017Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d2slot017Ypos = Random.Range(-0.5f, 2.75f);
-                            int randomMegaship = 2;
                             int randomShip = Random.Range(1,6);
                             int randomSpeed = Random.Range(1,3);
                             int randomSpriteColor = Random.Range(1,6);
@@ -1978,7 +1976,6 @@ public partial class difficultyAdvanced : MonoBehaviour
                     d2slot018SpawnTimer += d2slot018SpawnTimerPeriod;
                     d2slot018Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d2slot018Ypos = Random.Range(-0.5f, 2.75f);
-                            int randomMegaship = 2;
                             int randomShip = Random.Range(1,6);
                             int randomSpeed = Random.Range(1,3);
                             int randomSpriteColor = Random.Range(1,6);
@@ -2121,7 +2118,6 @@ public partial class difficultyAdvanced : MonoBehaviour
                     d2slot016SpawnTimer += d2slot016SpawnTimerPeriod;
                     d2slot016Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d2slot016Ypos = Random.Range(-0.5f, 2.75f);
-                            int randomMegaship = 2;
                             int randomShip = Random.Range(1,6);
                             int randomSpeed = Random.Range(1,3);
                             int randomSpriteColor = Random.Range(1,6);
@@ -2133,7 +2129,6 @@ public partial class difficultyAdvanced : MonoBehaviour
                     d2slot017SpawnTimer += d2slot017SpawnTimerPeriod;
                     d2slot017Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d2slot017Ypos = Random.Range(-0.5f, 2.75f);
-                            int randomMegaship = 2;
                             int randomShip = Random.Range(1,6);
                             int randomSpeed = Random.Range(1,3);
                             int randomSpriteColor = Random.Range(1,6);
@@ -2145,7 +2140,6 @@ public partial class difficultyAdvanced : MonoBehaviour
                     d2slot018SpawnTimer += d2slot018SpawnTimerPeriod;
                     d2slot018Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d2slot018Ypos = Random.Range(-0.5f, 2.75f);
-                            int randomMegaship = 2;
                             int randomShip = Random.Range(1,6);
                             int randomSpeed = Random.Range(1,3);
                             int randomSpriteColor = Random.Range(1,6);
@@ -2288,7 +2282,6 @@ public partial class difficultyAdvanced : MonoBehaviour
                     d2slot016SpawnTimer += d2slot016SpawnTimerPeriod;
                     d2slot016Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d2slot016Ypos = Random.Range(-0.5f, 2.75f);
-                            int randomMegaship = 2;
                             int randomShip = Random.Range(1,6);
                             int randomSpeed = Random.Range(1,3);
                             int randomSpriteColor = Random.Range(1,6);
@@ -2300,7 +2293,6 @@ public partial class difficultyAdvanced : MonoBehaviour
                     d2slot017SpawnTimer += d2slot017SpawnTimerPeriod;
                     d2slot017Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d2slot017Ypos = Random.Range(-0.5f, 2.75f);
-                            int randomMegaship = 2;
                             int randomShip = Random.Range(1,6);
                             int randomSpeed = Random.Range(1,3);
                             int randomSpriteColor = Random.Range(1,6);
@@ -2312,7 +2304,6 @@ public partial class difficultyAdvanced : MonoBehaviour
                     d2slot018SpawnTimer += d2slot018SpawnTimerPeriod;
                     d2slot018Xpos = Random.Range(posXLimitMin, posXLimitMax);
                     d2slot018Ypos = Random.Range(-0.5f, 2.75f);
-                            int randomMegaship = 2;
                             int randomShip = Random.Range(1,6);
                             int randomSpeed = Random.Range(1,3);
                             int randomSpriteColor = Random.Range(1,6);
