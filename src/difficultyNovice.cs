@@ -2399,7 +2399,6 @@ public class difficultyNovice : MonoBehaviour
 						
 					// The values below are locals scoped to this block, so they are discarded when
 					// the block ends.
-					int d0slot015SpawnPattern = 2;
 					// The integer overload of Random.Range excludes its upper bound, so this
 					// yields 1 to 5.
 					int d0slot015RandomPatterns = Random.Range (1,6);
@@ -2420,7 +2419,6 @@ public class difficultyNovice : MonoBehaviour
 						
 					// Block-scoped locals with the same ranges as slot 15: 1 to 5, 1 or 2, and 1
 					// to 5.
-					int d0slot016SpawnPattern = 2;
 					int d0slot016RandomPatterns = Random.Range (1,6);
 					int d0slot016RandomFactory = Random.Range (1,3);
 					int d0slot016RandomSpawn = Random.Range (1,6);
@@ -2434,7 +2432,6 @@ public class difficultyNovice : MonoBehaviour
 					d0slot017Xpos = Random.Range (posXLimitMin, posXLimitMax);
 					d0slot017Ypos = Random.Range (-0.5f, 2.75f);
 						
-					int d0slot017SpawnPattern = 2;
 					int d0slot017RandomPatterns = Random.Range (1,6);
 					int d0slot017RandomFactory = Random.Range (1,3);
 					int d0slot017RandomSpawn = Random.Range (1,6);
@@ -2448,7 +2445,6 @@ public class difficultyNovice : MonoBehaviour
 					d0slot018Xpos = Random.Range (posXLimitMin, posXLimitMax);
 					d0slot018Ypos = Random.Range (-0.5f, 2.75f);
 						
-					int d0slot018SpawnPattern = 2;
 					int d0slot018RandomPatterns = Random.Range (1,6);
 					int d0slot018RandomFactory = Random.Range (1,3);
 					int d0slot018RandomSpawn = Random.Range (1,6);
@@ -2625,7 +2621,6 @@ public class difficultyNovice : MonoBehaviour
 						
 					// Block-scoped locals. Their ranges are 1 to 5, 1 or 2, and 1 to 5, since the
 					// integer upper bound is excluded.
-					int d0slot015SpawnPattern = 2;
 					int d0slot015RandomPatterns = Random.Range (1,6);
 					int d0slot015RandomFactory = Random.Range (1,3);
 					int d0slot015RandomSpawn = Random.Range (1,6);
@@ -2640,7 +2635,6 @@ public class difficultyNovice : MonoBehaviour
 					d0slot016Xpos = Random.Range (posXLimitMin, posXLimitMax);
 					d0slot016Ypos = Random.Range (-0.5f, 2.75f);
 						
-					int d0slot016SpawnPattern = 2;
 					int d0slot016RandomPatterns = Random.Range (1,6);
 					int d0slot016RandomFactory = Random.Range (1,3);
 					int d0slot016RandomSpawn = Random.Range (1,6);
@@ -2655,7 +2649,6 @@ public class difficultyNovice : MonoBehaviour
 					d0slot017Xpos = Random.Range (posXLimitMin, posXLimitMax);
 					d0slot017Ypos = Random.Range (-0.5f, 2.75f);
 						
-					int d0slot017SpawnPattern = 2;
 					int d0slot017RandomPatterns = Random.Range (1,6);
 					int d0slot017RandomFactory = Random.Range (1,3);
 					int d0slot017RandomSpawn = Random.Range (1,6);
@@ -2670,7 +2663,6 @@ public class difficultyNovice : MonoBehaviour
 					d0slot018Xpos = Random.Range (posXLimitMin, posXLimitMax);
 					d0slot018Ypos = Random.Range (-0.5f, 2.75f);
 						
-					int d0slot018SpawnPattern = 2;
 					int d0slot018RandomPatterns = Random.Range (1,6);
 					int d0slot018RandomFactory = Random.Range (1,3);
 					int d0slot018RandomSpawn = Random.Range (1,6);
@@ -2846,7 +2838,6 @@ public class difficultyNovice : MonoBehaviour
 					d0slot015Ypos = Random.Range (-0.5f, 2.75f);
 						
 					// Block-scoped locals with ranges of 1 to 5, 1 or 2, and 1 to 5.
-					int d0slot015SpawnPattern = 2;
 					int d0slot015RandomPatterns = Random.Range (1,6);
 					int d0slot015RandomFactory = Random.Range (1,3);
 					int d0slot015RandomSpawn = Random.Range (1,6);
@@ -2861,7 +2852,6 @@ public class difficultyNovice : MonoBehaviour
 					d0slot016Xpos = Random.Range (posXLimitMin, posXLimitMax);
 					d0slot016Ypos = Random.Range (-0.5f, 2.75f);
 						
-					int d0slot016SpawnPattern = 2;
 					int d0slot016RandomPatterns = Random.Range (1,6);
 					int d0slot016RandomFactory = Random.Range (1,3);
 					int d0slot016RandomSpawn = Random.Range (1,6);
@@ -2876,7 +2866,6 @@ public class difficultyNovice : MonoBehaviour
 					d0slot017Xpos = Random.Range (posXLimitMin, posXLimitMax);
 					d0slot017Ypos = Random.Range (-0.5f, 2.75f);
 						
-					int d0slot017SpawnPattern = 2;
 					int d0slot017RandomPatterns = Random.Range (1,6);
 					int d0slot017RandomFactory = Random.Range (1,3);
 					int d0slot017RandomSpawn = Random.Range (1,6);
@@ -2891,7 +2880,6 @@ public class difficultyNovice : MonoBehaviour
 					d0slot018Xpos = Random.Range (posXLimitMin, posXLimitMax);
 					d0slot018Ypos = Random.Range (-0.5f, 2.75f);
 						
-					int d0slot018SpawnPattern = 2;
 					int d0slot018RandomPatterns = Random.Range (1,6);
 					int d0slot018RandomFactory = Random.Range (1,3);
 					int d0slot018RandomSpawn = Random.Range (1,6);
