@@ -11,7 +11,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 		// Panel ids group pages by their first digit. 1 is the main list, 2 and 21 are the two
 		// background pages, 3 and 31 the player pages, and 4, 41 and 42 the spawn pages. A new
 		// page needs its own branch in every input section below.
-		var option = 0;
 		var selected = 0;
 		// Only a practically full deflection counts. 0.99999994 is the largest float below 1 and
 		// GetAxis stays within -1..1, so partial tilts and stick drift are ignored.
@@ -22,55 +21,47 @@ public partial class debugPauseMenu : MonoBehaviour {
 			if (debugCPanel == 1) {
 				if (dcpTimer == 0) {
 					selected = debugCPanelMainSelect;
-					option = 1;
 					debugCPanelMainSelect++;
 					dcpTimer=dcptimeBetweenInputs;
 				}
 			} else if (debugCPanel == 2) {
 				if (dcpTimer == 0) {
 					selected = debugCPanelBackgroundPageOneSelect;
-					option = 1;
 					debugCPanelBackgroundPageOneSelect++;
 					dcpTimer=dcptimeBetweenInputs;
 				}
 			} else if (debugCPanel == 21) {
 				if (dcpTimer == 0) {
 					selected = debugCPanelBackgroundPageTwoSelect;
-					option = 1;
 					debugCPanelBackgroundPageTwoSelect++;
 					dcpTimer=dcptimeBetweenInputs;
 				}
 			} else if (debugCPanel == 3) {
 				if (dcpTimer == 0) {
 					selected = debugCPanelPlayerSelect;
-					option = 1;
 					debugCPanelPlayerSelect++;
 					dcpTimer=dcptimeBetweenInputs;
 				}
 			} else if (debugCPanel == 31) {
 				if (dcpTimer == 0) {
 					selected = debugCPanelPlayerPageTwoSelect;
-					option = 1;
 					debugCPanelPlayerPageTwoSelect++;
 					dcpTimer=dcptimeBetweenInputs;
 				}
 			} else if (debugCPanel == 4) {
 				if (dcpTimer == 0) {
 					selected = debugCPanelSpawnPageOneSelect;
-					option = 1;
 					debugCPanelSpawnPageOneSelect++;
 					dcpTimer=dcptimeBetweenInputs;
 				}
 			} else if (debugCPanel == 41) {
 				if (dcpTimer == 0) {
 					selected = debugCPanelSpawnPageTwoSelect;
-					option = 1;
 					debugCPanelSpawnPageTwoSelect++;
 					dcpTimer=dcptimeBetweenInputs;
 				}
 			} else if (debugCPanel == 42 && dcpTimer == 0) {
 					selected = debugCPanelSpawnPageThrSelect;
-					option = 1;
 					debugCPanelSpawnPageThrSelect++;
 					dcpTimer=dcptimeBetweenInputs;
 			}
@@ -79,55 +70,47 @@ public partial class debugPauseMenu : MonoBehaviour {
 			if (debugCPanel == 1) {
 				if (dcpTimer == 0) {
 					selected = debugCPanelMainSelect;
-					option = 1;
 					debugCPanelMainSelect--;
 					dcpTimer=dcptimeBetweenInputs;
 				}
 			} else if (debugCPanel == 2) {
 				if (dcpTimer == 0) {
 					selected = debugCPanelBackgroundPageOneSelect;
-					option = 1;
 					debugCPanelBackgroundPageOneSelect--;
 					dcpTimer=dcptimeBetweenInputs;
 				}
 			} else if (debugCPanel == 21) {
 				if (dcpTimer == 0) {
 					selected = debugCPanelBackgroundPageTwoSelect;
-					option = 1;
 					debugCPanelBackgroundPageTwoSelect--;
 					dcpTimer=dcptimeBetweenInputs;
 				}
 			} else if (debugCPanel == 3) {
 				if (dcpTimer == 0) {
 					selected = debugCPanelPlayerSelect;
-					option = 1;
 					debugCPanelPlayerSelect--;
 					dcpTimer=dcptimeBetweenInputs;
 				}
 			} else if (debugCPanel == 31) {
 				if (dcpTimer == 0) {
 					selected = debugCPanelPlayerPageTwoSelect;
-					option = 1;
 					debugCPanelPlayerPageTwoSelect--;
 					dcpTimer=dcptimeBetweenInputs;
 				}
 			} else if (debugCPanel == 4) {
 				if (dcpTimer == 0) {
 					selected = debugCPanelSpawnPageOneSelect;
-					option = 1;
 					debugCPanelSpawnPageOneSelect--;
 					dcpTimer=dcptimeBetweenInputs;
 				}
 			} else if (debugCPanel == 41) {
 				if (dcpTimer == 0) {
 					selected = debugCPanelSpawnPageTwoSelect;
-					option = 1;
 					debugCPanelSpawnPageTwoSelect--;
 					dcpTimer=dcptimeBetweenInputs;
 				}
 			} else if (debugCPanel == 42 && dcpTimer == 0) {
 					selected = debugCPanelSpawnPageThrSelect;
-					option = 1;
 					debugCPanelSpawnPageThrSelect--;
 					dcpTimer=dcptimeBetweenInputs;
 			}
@@ -139,7 +122,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelBackgroundPageOneSelect == 1) {
 					if (ScoreCount.debugStars >0 && dcpTimer == 0) {
 						selected = ScoreCount.debugStars;
-						option = 1;
 						ScoreCount.debugStars--;
 						// Lowering star density clears every flag above the new level, so no
 						// higher tier stays switched on. For example, going from 3 to 2 clears
@@ -162,7 +144,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelBackgroundPageOneSelect == 2) {
 					if (ScoreCount.debugPlanets >0 && dcpTimer == 0) {
 						selected = ScoreCount.debugPlanets;
-						option = 1;
 						ScoreCount.debugPlanets--;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -170,7 +151,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelBackgroundPageOneSelect == 3) {
 					if (ScoreCount.debugNebulae >0 && dcpTimer == 0) {
 						selected = ScoreCount.debugNebulae;
-						option = 1;
 						ScoreCount.debugNebulae--;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -180,7 +160,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelBackgroundPageTwoSelect == 1) {
 					if (ScoreCount.debugStarClusters >0 && dcpTimer == 0) {
 						selected = ScoreCount.debugStarClusters;
-						option = 1;
 						ScoreCount.debugStarClusters--;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -188,7 +167,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelBackgroundPageTwoSelect == 2) {
 					if (ScoreCount.debugParticles >0 && dcpTimer == 0) {
 						selected = ScoreCount.debugParticles;
-						option = 1;
 						ScoreCount.debugParticles--;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -196,7 +174,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelBackgroundPageTwoSelect == 3) {
 					if (ScoreCount.debugBattles >0 && dcpTimer == 0) {
 						selected = ScoreCount.debugBattles;
-						option = 1;
 						ScoreCount.debugBattles--;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -204,7 +181,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelBackgroundPageTwoSelect == 4) {
 					if (ScoreCount.debugGalaxies >0 && dcpTimer == 0) {
 						selected = ScoreCount.debugGalaxies;
-						option = 1;
 						ScoreCount.debugGalaxies--;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -216,7 +192,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					// energy and ship the rows below act on.
 					if (ScoreCount.debugPlayerNum >1 && dcpTimer == 0) {
 						selected = ScoreCount.debugPlayerNum;
-						option = 1;
 						ScoreCount.debugPlayerNum--;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -225,23 +200,19 @@ public partial class debugPauseMenu : MonoBehaviour {
 					// Each health switch reacts only for the chosen player. Moving left only turns
 					// it off, and moving right only turns it on.
 					if (ScoreCount.debugPlayerOneHealthSwitch == true && ScoreCount.debugPlayerNum == 1 && dcpTimer == 0) {
-						option = 1;
 						ScoreCount.debugPlayerOneHealthSwitch = false;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerTwoHealthSwitch == true && ScoreCount.debugPlayerNum == 2 && dcpTimer == 0) {
-						option = 1;
 						ScoreCount.debugPlayerTwoHealthSwitch = false;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerThrHealthSwitch == true && ScoreCount.debugPlayerNum == 3 && dcpTimer == 0) {
-						option = 1;
 						ScoreCount.debugPlayerThrHealthSwitch = false;
 						print (ScoreCount.debugPlayerThrHealthSwitch);
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerForHealthSwitch == true && ScoreCount.debugPlayerNum == 4 && dcpTimer == 0) {
-						option = 1;
 						ScoreCount.debugPlayerForHealthSwitch = false;
 						print (ScoreCount.debugPlayerForHealthSwitch);
 						dcpTimer=dcptimeBetweenInputs;
@@ -251,7 +222,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					// Energy switch values run from 0 to 2. The outer != 0 test keeps the timer
 					// from re-arming when the value is already at the floor.
 					if (ScoreCount.PlayerOneEnergySwitch != 0 && ScoreCount.debugPlayerNum == 1 && dcpTimer == 0) {
-						option = 1;
 						if (ScoreCount.PlayerOneEnergySwitch > 0) {
 							ScoreCount.PlayerOneEnergySwitch--;
 						}
@@ -259,7 +229,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.PlayerTwoEnergySwitch != 0 && ScoreCount.debugPlayerNum == 2 && dcpTimer == 0) {
-						option = 1;
 						if (ScoreCount.PlayerTwoEnergySwitch > 0) {
 							ScoreCount.PlayerTwoEnergySwitch--;
 						}
@@ -267,7 +236,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.PlayerThrEnergySwitch != 0 && ScoreCount.debugPlayerNum == 3 && dcpTimer == 0) {
-						option = 1;
 						if (ScoreCount.PlayerThrEnergySwitch > 0) {
 							ScoreCount.PlayerThrEnergySwitch--;
 						}
@@ -275,7 +243,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.PlayerForEnergySwitch != 0 && ScoreCount.debugPlayerNum == 4 && dcpTimer == 0) {
-						option = 1;
 						if (ScoreCount.PlayerForEnergySwitch > 0) {
 							ScoreCount.PlayerForEnergySwitch--;
 						}
@@ -287,28 +254,24 @@ public partial class debugPauseMenu : MonoBehaviour {
 					// Ship choice is kept within 1..4 for each player.
 					if (ScoreCount.debugPlayerNum == 1 && ScoreCount.debugPlayerOneShip >1 && dcpTimer == 0) {
 						selected = ScoreCount.debugPlayerOneShip;
-						option = 1;
 						ScoreCount.debugPlayerOneShip--;
 						print (ScoreCount.debugPlayerOneShip);
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerNum == 2 && ScoreCount.debugPlayerTwoShip >1 && dcpTimer == 0) {
 						selected = ScoreCount.debugPlayerTwoShip;
-						option = 1;
 						ScoreCount.debugPlayerTwoShip--;
 						print (ScoreCount.debugPlayerTwoShip);
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerNum == 3 && ScoreCount.debugPlayerThrShip >1 && dcpTimer == 0) {
 						selected = ScoreCount.debugPlayerThrShip;
-						option = 1;
 						ScoreCount.debugPlayerThrShip--;
 						print (ScoreCount.debugPlayerThrShip);
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerNum == 4 && ScoreCount.debugPlayerForShip >1 && dcpTimer == 0) {
 						selected = ScoreCount.debugPlayerForShip;
-						option = 1;
 						ScoreCount.debugPlayerForShip--;
 						print (ScoreCount.debugPlayerForShip);
 						dcpTimer=dcptimeBetweenInputs;
@@ -319,7 +282,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 			if (debugCPanel == 31) {
 				if (debugCPanelPlayerPageTwoSelect == 1) {
 					if (ScoreCount.debugPlayerFriendlyFire == true) {
-						option = 1;
 						ScoreCount.debugPlayerFriendlyFire = false;
 						print (ScoreCount.debugPlayerFriendlyFire);
 						dcpTimer=dcptimeBetweenInputs;
@@ -329,7 +291,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 			if (debugCPanel == 4) {
 				if (debugCPanelSpawnPageOneSelect == 1) {
 					if (ScoreCount.debugRepeatSwitch == true) {
-						option = 1;
 						ScoreCount.debugRepeatSwitch = false;
 						print (ScoreCount.debugRepeatSwitch);
 						dcpTimer=dcptimeBetweenInputs;
@@ -343,7 +304,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					// snaps to 1.
 					if (ScoreCount.debugShortInt == 1 && dcpTimer == 0) {
 						selected = ScoreCount.debugShort;
-						option = 1;
 						if (ScoreCount.debugShort > 100){
 							ScoreCount.debugShort -= 100;
 						}
@@ -355,7 +315,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					}
 					if (ScoreCount.debugShortInt == 2 && dcpTimer == 0) {
 						selected = ScoreCount.debugShort;
-						option = 1;
 						if (ScoreCount.debugShort > 10){
 							ScoreCount.debugShort -= 10;
 						}
@@ -367,7 +326,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					}
 					if (ScoreCount.debugShortInt == 3 && dcpTimer == 0) {
 						selected = ScoreCount.debugShort;
-						option = 1;
 						if (ScoreCount.debugShort >1){
 							ScoreCount.debugShort --;
 						}
@@ -381,7 +339,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					// 2.
 					if (ScoreCount.debugLongInt == 1 && dcpTimer == 0) {
 						selected = ScoreCount.debugLong;
-						option = 1;
 						if (ScoreCount.debugLong > 100){
 							ScoreCount.debugLong -= 100;
 						}
@@ -393,7 +350,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					}
 					if (ScoreCount.debugLongInt == 2 && dcpTimer == 0) {
 						selected = ScoreCount.debugLong;
-						option = 1;
 						if (ScoreCount.debugLong > 10){
 							ScoreCount.debugLong -= 10;
 						}
@@ -405,7 +361,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					}
 					if (ScoreCount.debugLongInt == 3 && dcpTimer == 0) {
 						selected = ScoreCount.debugLong;
-						option = 1;
 						if (ScoreCount.debugLong >2){
 							ScoreCount.debugLong --;
 						}
@@ -423,13 +378,11 @@ public partial class debugPauseMenu : MonoBehaviour {
 					if (ScoreCount.debugSpawnXInt == 1){
 						if (ScoreCount.debugSpawnX>1f && dcpTimer == 0) {
 							selected = ScoreCount.debugSpawnXInt;
-							option = 1;
 							ScoreCount.debugSpawnX-=1.0f;
 							dcpTimer=dcptimeBetweenInputs;
 						}
 						if (ScoreCount.debugSpawnX<=1f && dcpTimer == 0) {
 							selected = ScoreCount.debugSpawnXInt;
-							option = 1;
 							ScoreCount.debugSpawnX=-0.1f;
 							dcpTimer=dcptimeBetweenInputs;
 						}
@@ -438,7 +391,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					// leave the value just above or below that boundary rather than exactly on it.
 					if (ScoreCount.debugSpawnXInt == 2 && ScoreCount.debugSpawnX>-0.1f && dcpTimer == 0){
 						selected = ScoreCount.debugSpawnXInt;
-						option = 1;
 						ScoreCount.debugSpawnX-=0.1f;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -449,20 +401,17 @@ public partial class debugPauseMenu : MonoBehaviour {
 					if (ScoreCount.debugSpawnYInt == 1){
 						if (ScoreCount.debugSpawnY>1f && dcpTimer == 0) {
 							selected = ScoreCount.debugSpawnYInt;
-							option = 1;
 							ScoreCount.debugSpawnY-=1.0f;
 							dcpTimer=dcptimeBetweenInputs;
 						}
 						if (ScoreCount.debugSpawnY<=1f && dcpTimer == 0) {
 							selected = ScoreCount.debugSpawnYInt;
-							option = 1;
 							ScoreCount.debugSpawnY=-0.1f;
 							dcpTimer=dcptimeBetweenInputs;
 						}
 					}
 					if (ScoreCount.debugSpawnYInt == 2 && ScoreCount.debugSpawnY>-0.1f && dcpTimer == 0){
 						selected = ScoreCount.debugSpawnYInt;
-						option = 1;
 						ScoreCount.debugSpawnY-=0.1f;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -472,14 +421,12 @@ public partial class debugPauseMenu : MonoBehaviour {
 					// both to reach -1 before further decreases stop.
 					if (ScoreCount.debugLevel > -1 && ScoreCount.gameWave > -1 && dcpTimer == 0){
 						selected = ScoreCount.debugLevel;
-						option = 1;
 						ScoreCount.debugLevel--;
 						ScoreCount.gameWave--;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugLevel == 0 && dcpTimer == 0){
 						selected = ScoreCount.debugLevel;
-						option = 1;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 				}
@@ -499,7 +446,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					// class and speed entry changes.
 					if (ScoreCount.debugEntityClass != 0 && dcpTimer == 0) {
 						selected = ScoreCount.esHealth[x,y,z];
-						option = 1;
 						if (ScoreCount.esHealth[x,y,z] >0){
 							ScoreCount.esHealth[x,y,z]--;
 						}
@@ -510,7 +456,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					if (ScoreCount.debugEntityClass == 0) {
 						if (ScoreCount.debugEntityType == 1 && dcpTimer == 0) {
 							selected = ScoreCount.adsGreenHealth;
-							option = 1;
 							if (ScoreCount.adsGreenHealth >0){
 								ScoreCount.adsGreenHealth--;
 							}
@@ -518,7 +463,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 2 && dcpTimer == 0) {
 							selected = ScoreCount.adfRedHealth;
-							option = 1;
 							if (ScoreCount.adfRedHealth >0){
 								ScoreCount.adfRedHealth--;
 							}
@@ -526,7 +470,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 3 && dcpTimer == 0) {
 							selected = ScoreCount.aisOrangeHealth;
-							option = 1;
 							if (ScoreCount.aisOrangeHealth >0){
 								ScoreCount.aisOrangeHealth--;
 							}
@@ -534,7 +477,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 4 && dcpTimer == 0) {
 							selected = ScoreCount.aifOrangeHealth;
-							option = 1;
 							if (ScoreCount.aifOrangeHealth >0){
 								ScoreCount.aifOrangeHealth--;
 							}
@@ -542,7 +484,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 5 && dcpTimer == 0) {
 							selected = ScoreCount.adsIceHealth;
-							option = 1;
 							if (ScoreCount.adsIceHealth >0){
 								ScoreCount.adsIceHealth--;
 							}
@@ -550,7 +491,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 6 && dcpTimer == 0) {
 							selected = ScoreCount.adfIceHealth;
-							option = 1;
 							if (ScoreCount.adfIceHealth >0){
 								ScoreCount.adfIceHealth--;
 							}
@@ -558,7 +498,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 7 && dcpTimer == 0) {
 							selected = ScoreCount.adsXenonHealth;
-							option = 1;
 							if (ScoreCount.adsXenonHealth >0){
 								ScoreCount.adsXenonHealth--;
 							}
@@ -569,7 +508,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelSpawnPageThrSelect == 3) {
 					if (ScoreCount.debugEntityClass != 0 && dcpTimer == 0) {
 						selected = ScoreCount.esDamage[x,y,z];
-						option = 1;
 						if (ScoreCount.esDamage[x,y,z] >0){
 							ScoreCount.esDamage[x,y,z]--;
 						}
@@ -578,7 +516,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					if (ScoreCount.debugEntityClass == 0) {
 						if (ScoreCount.debugEntityType == 1 && dcpTimer == 0) {
 							selected = ScoreCount.adsGreenDamage;
-							option = 1;
 							if (ScoreCount.adsGreenDamage >0){
 								ScoreCount.adsGreenDamage--;
 							}
@@ -586,7 +523,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 2 && dcpTimer == 0) {
 							selected = ScoreCount.adfRedDamage;
-							option = 1;
 							if (ScoreCount.adfRedDamage >0){
 								ScoreCount.adfRedDamage--;
 							}
@@ -594,7 +530,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 3 && dcpTimer == 0) {
 							selected = ScoreCount.aisOrangeDamage;
-							option = 1;
 							if (ScoreCount.aisOrangeDamage >0){
 								ScoreCount.aisOrangeDamage--;
 							}
@@ -602,7 +537,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 4 && dcpTimer == 0) {
 							selected = ScoreCount.aifOrangeDamage;
-							option = 1;
 							if (ScoreCount.aifOrangeDamage >0){
 								ScoreCount.aifOrangeDamage--;
 							}
@@ -610,7 +544,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 5 && dcpTimer == 0) {
 							selected = ScoreCount.adsIceDamage;
-							option = 1;
 							if (ScoreCount.adsIceDamage >0){
 								ScoreCount.adsIceDamage--;
 							}
@@ -618,7 +551,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 6 && dcpTimer == 0) {
 							selected = ScoreCount.adfIceDamage;
-							option = 1;
 							if (ScoreCount.adfIceDamage >0){
 								ScoreCount.adfIceDamage--;
 							}
@@ -626,7 +558,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 7 && dcpTimer == 0) {
 							selected = ScoreCount.adsXenonDamage;
-							option = 1;
 							if (ScoreCount.adsXenonDamage >0){
 								ScoreCount.adsXenonDamage--;
 							}
@@ -637,7 +568,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelSpawnPageThrSelect == 5) {
 					if (ScoreCount.debugEntityClass != 0 && dcpTimer == 0) {
 						selected = ScoreCount.esScore[x,y,z];
-						option = 1;
 						if (ScoreCount.esScore[x,y,z] >0){
 							ScoreCount.esScore[x,y,z]--;
 						}
@@ -646,7 +576,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					if (ScoreCount.debugEntityClass == 0) {
 						if (ScoreCount.debugEntityType == 1 && dcpTimer == 0) {
 							selected = ScoreCount.adsGreenScore;
-							option = 1;
 							if (ScoreCount.adsGreenScore >0){
 								ScoreCount.adsGreenScore--;
 							}
@@ -654,7 +583,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 2 && dcpTimer == 0) {
 							selected = ScoreCount.adfRedScore;
-							option = 1;
 							if (ScoreCount.adfRedScore >0){
 								ScoreCount.adfRedScore--;
 							}
@@ -662,7 +590,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 3 && dcpTimer == 0) {
 							selected = ScoreCount.aisOrangeScore;
-							option = 1;
 							if (ScoreCount.aisOrangeScore >0){
 								ScoreCount.aisOrangeScore--;
 							}
@@ -670,7 +597,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 4 && dcpTimer == 0) {
 							selected = ScoreCount.aifOrangeScore;
-							option = 1;
 							if (ScoreCount.aifOrangeScore >0){
 								ScoreCount.aifOrangeScore--;
 							}
@@ -678,7 +604,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 5 && dcpTimer == 0) {
 							selected = ScoreCount.adsIceScore;
-							option = 1;
 							if (ScoreCount.adsIceScore >0){
 								ScoreCount.adsIceScore--;
 							}
@@ -686,7 +611,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 6 && dcpTimer == 0) {
 							selected = ScoreCount.adfIceScore;
-							option = 1;
 							if (ScoreCount.adfIceScore >0){
 								ScoreCount.adfIceScore--;
 							}
@@ -694,7 +618,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 7 && dcpTimer == 0) {
 							selected = ScoreCount.adsXenonScore;
-							option = 1;
 							if (ScoreCount.adsXenonScore >0){
 								ScoreCount.adsXenonScore--;
 							}
@@ -712,7 +635,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					// new density can be set later.
 					if (ScoreCount.debugStars <3 && dcpTimer == 0) {
 						selected = ScoreCount.debugStars;
-						option = 1;
 						ScoreCount.debugStars++;
 						if (ScoreCount.debugStars == 1){
 							ScoreCount.starsSome=false;
@@ -727,7 +649,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelBackgroundPageOneSelect == 2) {
 					if (ScoreCount.debugPlanets <3 && dcpTimer == 0) {
 						selected = ScoreCount.debugPlanets;
-						option = 1;
 						ScoreCount.debugPlanets++;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -735,7 +656,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelBackgroundPageOneSelect == 3) {
 					if (ScoreCount.debugNebulae <3 && dcpTimer == 0) {
 						selected = ScoreCount.debugNebulae;
-						option = 1;
 						ScoreCount.debugNebulae++;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -745,7 +665,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelBackgroundPageTwoSelect == 1) {
 					if (ScoreCount.debugStarClusters <3 && dcpTimer == 0) {
 						selected = ScoreCount.debugStarClusters;
-						option = 1;
 						ScoreCount.debugStarClusters++;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -753,7 +672,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelBackgroundPageTwoSelect == 2) {
 					if (ScoreCount.debugParticles <3 && dcpTimer == 0) {
 						selected = ScoreCount.debugParticles;
-						option = 1;
 						ScoreCount.debugParticles++;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -761,7 +679,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelBackgroundPageTwoSelect == 3) {
 					if (ScoreCount.debugBattles <3 && dcpTimer == 0) {
 						selected = ScoreCount.debugBattles;
-						option = 1;
 						ScoreCount.debugBattles++;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -769,7 +686,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelBackgroundPageTwoSelect == 4) {
 					if (ScoreCount.debugGalaxies <3 && dcpTimer == 0) {
 						selected = ScoreCount.debugGalaxies;
-						option = 1;
 						ScoreCount.debugGalaxies++;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -780,29 +696,24 @@ public partial class debugPauseMenu : MonoBehaviour {
 					// The cap of 4 matches the four sets of per-player fields below.
 					if (ScoreCount.debugPlayerNum <4 && dcpTimer == 0) {
 						selected = ScoreCount.debugPlayerNum;
-						option = 1;
 						ScoreCount.debugPlayerNum++;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 				}
 				if (debugCPanelPlayerSelect == 2) {
 					if (ScoreCount.debugPlayerOneHealthSwitch == false && ScoreCount.debugPlayerNum == 1 && dcpTimer == 0) {
-						option = 1;
 						ScoreCount.debugPlayerOneHealthSwitch = true;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerTwoHealthSwitch == false && ScoreCount.debugPlayerNum == 2 && dcpTimer == 0) {
-						option = 1;
 						ScoreCount.debugPlayerTwoHealthSwitch = true;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerThrHealthSwitch == false && ScoreCount.debugPlayerNum == 3 && dcpTimer == 0) {
-						option = 1;
 						ScoreCount.debugPlayerThrHealthSwitch = true;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerForHealthSwitch == false && ScoreCount.debugPlayerNum == 4 && dcpTimer == 0) {
-						option = 1;
 						ScoreCount.debugPlayerForHealthSwitch = true;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -811,28 +722,24 @@ public partial class debugPauseMenu : MonoBehaviour {
 					// Energy switches rise to 2 at most. The outer != 2 test keeps the timer from
 					// re-arming at the cap.
 					if (ScoreCount.PlayerOneEnergySwitch != 2 && ScoreCount.debugPlayerNum == 1 && dcpTimer == 0) {
-						option = 1;
 						if (ScoreCount.PlayerOneEnergySwitch < 2) {
 							ScoreCount.PlayerOneEnergySwitch++;
 						}
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.PlayerTwoEnergySwitch != 2 && ScoreCount.debugPlayerNum == 2 && dcpTimer == 0) {
-						option = 1;
 						if (ScoreCount.PlayerTwoEnergySwitch < 2) {
 							ScoreCount.PlayerTwoEnergySwitch++;
 						}
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.PlayerThrEnergySwitch != 2 && ScoreCount.debugPlayerNum == 3 && dcpTimer == 0) {
-						option = 1;
 						if (ScoreCount.PlayerThrEnergySwitch < 2) {
 							ScoreCount.PlayerThrEnergySwitch++;
 						}
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.PlayerForEnergySwitch != 2 && ScoreCount.debugPlayerNum == 4 && dcpTimer == 0) {
-						option = 1;
 						if (ScoreCount.PlayerForEnergySwitch < 2) {
 							ScoreCount.PlayerForEnergySwitch++;
 						}
@@ -842,25 +749,21 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelPlayerSelect == 4) {
 					if (ScoreCount.debugPlayerNum == 1 && ScoreCount.debugPlayerOneShip <4 && dcpTimer == 0) {
 						selected = ScoreCount.debugPlayerOneShip;
-						option = 1;
 						ScoreCount.debugPlayerOneShip++;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerNum == 2 && ScoreCount.debugPlayerTwoShip <4 && dcpTimer == 0) {
 						selected = ScoreCount.debugPlayerTwoShip;
-						option = 1;
 						ScoreCount.debugPlayerTwoShip++;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerNum == 3 && ScoreCount.debugPlayerThrShip <4 && dcpTimer == 0) {
 						selected = ScoreCount.debugPlayerThrShip;
-						option = 1;
 						ScoreCount.debugPlayerThrShip++;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerNum == 4 && ScoreCount.debugPlayerForShip <4 && dcpTimer == 0) {
 						selected = ScoreCount.debugPlayerForShip;
-						option = 1;
 						ScoreCount.debugPlayerForShip++;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -870,7 +773,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 			if (debugCPanel == 31) {
 				if (debugCPanelPlayerPageTwoSelect == 1) {
 					if (ScoreCount.debugPlayerFriendlyFire == false) {
-						option = 1;
 						ScoreCount.debugPlayerFriendlyFire = true;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -880,7 +782,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 			if (debugCPanel == 4) {
 				if (debugCPanelSpawnPageOneSelect == 1) {
 					if (ScoreCount.debugRepeatSwitch == false) {
-						option = 1;
 						ScoreCount.debugRepeatSwitch = true;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -888,7 +789,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelSpawnPageOneSelect == 2) {
 					if (ScoreCount.debugShortInt == 1 && dcpTimer == 0) {
 						selected = ScoreCount.debugShort;
-						option = 1;
 						// The cap is 998 for every step size. With step 100, 850 becomes 950 and
 						// then snaps to 998. Any value from 900 up snaps straight to 998.
 						if (ScoreCount.debugShort <900){
@@ -901,7 +801,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					}
 					if (ScoreCount.debugShortInt == 2 && dcpTimer == 0) {
 						selected = ScoreCount.debugShort;
-						option = 1;
 						if (ScoreCount.debugShort <990){
 							ScoreCount.debugShort +=10;	
 						}
@@ -912,7 +811,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					}
 					if (ScoreCount.debugShortInt == 3 && dcpTimer == 0) {
 						selected = ScoreCount.debugShort;
-						option = 1;
 						if (ScoreCount.debugShort <998){
 							ScoreCount.debugShort ++;	
 						}
@@ -922,7 +820,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelSpawnPageOneSelect == 3) {
 					if (ScoreCount.debugLongInt == 1 && dcpTimer == 0) {
 						selected = ScoreCount.debugLong;
-						option = 1;
 						// The long timing cap is 999, one above the short cap. With step 10, 985
 						// becomes 995 and then snaps to 999.
 						if (ScoreCount.debugLong <900){
@@ -935,7 +832,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					}
 					if (ScoreCount.debugLongInt == 2 && dcpTimer == 0) {
 						selected = ScoreCount.debugLong;
-						option = 1;
 						if (ScoreCount.debugLong <990){
 							ScoreCount.debugLong +=10;	
 						}
@@ -946,7 +842,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					}
 					if (ScoreCount.debugLongInt == 3 && dcpTimer == 0) {
 						selected = ScoreCount.debugLong;
-						option = 1;
 						if (ScoreCount.debugLong <999){
 							ScoreCount.debugLong ++;	
 						}
@@ -961,20 +856,17 @@ public partial class debugPauseMenu : MonoBehaviour {
 						// next allowed press, and 7 is also the fine-mode ceiling.
 						if (ScoreCount.debugSpawnX<6f && dcpTimer == 0) {
 							selected = ScoreCount.debugSpawnXInt;
-							option = 1;
 							ScoreCount.debugSpawnX+=1.0f;
 							dcpTimer=dcptimeBetweenInputs;
 						}
 						if (ScoreCount.debugSpawnX>=6f && dcpTimer == 0) {
 							selected = ScoreCount.debugSpawnXInt;
-							option = 1;
 							ScoreCount.debugSpawnX=7f;
 							dcpTimer=dcptimeBetweenInputs;
 						}
 					}
 					if (ScoreCount.debugSpawnXInt == 2 && ScoreCount.debugSpawnX<7f && dcpTimer == 0){
 						selected = ScoreCount.debugSpawnXInt;
-						option = 1;
 						ScoreCount.debugSpawnX+=0.1f;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -985,20 +877,17 @@ public partial class debugPauseMenu : MonoBehaviour {
 						// fine steps stop once Y reaches 3.
 						if (ScoreCount.debugSpawnY<2f && dcpTimer == 0) {
 							selected = ScoreCount.debugSpawnYInt;
-							option = 1;
 							ScoreCount.debugSpawnY+=1.0f;
 							dcpTimer=dcptimeBetweenInputs;
 						}
 						if (ScoreCount.debugSpawnY>=2f && dcpTimer == 0) {
 							selected = ScoreCount.debugSpawnYInt;
-							option = 1;
 							ScoreCount.debugSpawnY=3f;
 							dcpTimer=dcptimeBetweenInputs;
 						}
 					}
 					if (ScoreCount.debugSpawnYInt == 2 && ScoreCount.debugSpawnY<3f && dcpTimer == 0){
 						selected = ScoreCount.debugSpawnYInt;
-						option = 1;
 						ScoreCount.debugSpawnY+=0.1f;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -1008,7 +897,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					// drift apart through this control.
 					if (ScoreCount.debugLevel < 99 && ScoreCount.gameWave < 99 && dcpTimer == 0){
 						selected = ScoreCount.debugLevel;
-						option = 1;
 						ScoreCount.debugLevel++;
 						ScoreCount.gameWave++;
 						dcpTimer=dcptimeBetweenInputs;
@@ -1022,7 +910,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelSpawnPageThrSelect == 2) {
 					if (ScoreCount.debugEntityClass != 0 && dcpTimer == 0) {
 						selected = ScoreCount.esHealth[x,y,z];
-						option = 1;
 						// Health is capped at 9999, damage at 100 and score at 99999999. All of
 						// these stay well within int range.
 						if (ScoreCount.esHealth[x,y,z] <9999){
@@ -1033,7 +920,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					if (ScoreCount.debugEntityClass == 0) {
 						if (ScoreCount.debugEntityType == 1 && dcpTimer == 0) {
 							selected = ScoreCount.adsGreenHealth;
-							option = 1;
 							if (ScoreCount.adsGreenHealth <9999){
 								ScoreCount.adsGreenHealth++;
 							}
@@ -1041,7 +927,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 2 && dcpTimer == 0) {
 							selected = ScoreCount.adfRedHealth;
-							option = 1;
 							if (ScoreCount.adfRedHealth <9999){
 								ScoreCount.adfRedHealth++;
 							}
@@ -1049,7 +934,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 3 && dcpTimer == 0) {
 							selected = ScoreCount.aisOrangeHealth;
-							option = 1;
 							if (ScoreCount.aisOrangeHealth <9999){
 								ScoreCount.aisOrangeHealth++;
 							}
@@ -1057,7 +941,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 4 && dcpTimer == 0) {
 							selected = ScoreCount.aifOrangeHealth;
-							option = 1;
 							if (ScoreCount.aifOrangeHealth <9999){
 								ScoreCount.aifOrangeHealth++;
 							}
@@ -1065,7 +948,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 5 && dcpTimer == 0) {
 							selected = ScoreCount.adsIceHealth;
-							option = 1;
 							if (ScoreCount.adsIceHealth <9999){
 								ScoreCount.adsIceHealth++;
 							}
@@ -1073,7 +955,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 6 && dcpTimer == 0) {
 							selected = ScoreCount.adfIceHealth;
-							option = 1;
 							if (ScoreCount.adfIceHealth <9999){
 								ScoreCount.adfIceHealth++;
 							}
@@ -1081,7 +962,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 7 && dcpTimer == 0) {
 							selected = ScoreCount.adsXenonHealth;
-							option = 1;
 							if (ScoreCount.adsXenonHealth <9999){
 								ScoreCount.adsXenonHealth++;
 							}
@@ -1092,7 +972,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelSpawnPageThrSelect == 3) {
 					if (ScoreCount.debugEntityClass != 0 && dcpTimer == 0) {
 						selected = ScoreCount.esDamage[x,y,z];
-						option = 1;
 						if (ScoreCount.esDamage[x,y,z] <100){
 							ScoreCount.esDamage[x,y,z]++;
 						}
@@ -1101,7 +980,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					if (ScoreCount.debugEntityClass == 0) {
 						if (ScoreCount.debugEntityType == 1 && dcpTimer == 0) {
 							selected = ScoreCount.adsGreenDamage;
-							option = 1;
 							if (ScoreCount.adsGreenDamage <100){
 								ScoreCount.adsGreenDamage++;
 							}
@@ -1109,7 +987,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 2 && dcpTimer == 0) {
 							selected = ScoreCount.adfRedDamage;
-							option = 1;
 							if (ScoreCount.adfRedDamage <100){
 								ScoreCount.adfRedDamage++;
 							}
@@ -1117,7 +994,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 3 && dcpTimer == 0) {
 							selected = ScoreCount.aisOrangeDamage;
-							option = 1;
 							if (ScoreCount.aisOrangeDamage <100){
 								ScoreCount.aisOrangeDamage++;
 							}
@@ -1125,7 +1001,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 4 && dcpTimer == 0) {
 							selected = ScoreCount.aifOrangeDamage;
-							option = 1;
 							if (ScoreCount.aifOrangeDamage <100){
 								ScoreCount.aifOrangeDamage++;
 							}
@@ -1133,7 +1008,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 5 && dcpTimer == 0) {
 							selected = ScoreCount.adsIceDamage;
-							option = 1;
 							if (ScoreCount.adsIceDamage <100){
 								ScoreCount.adsIceDamage++;
 							}
@@ -1141,7 +1015,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 6 && dcpTimer == 0) {
 							selected = ScoreCount.adfIceDamage;
-							option = 1;
 							if (ScoreCount.adfIceDamage <100){
 								ScoreCount.adfIceDamage++;
 							}
@@ -1149,7 +1022,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 7 && dcpTimer == 0) {
 							selected = ScoreCount.adsXenonDamage;
-							option = 1;
 							if (ScoreCount.adsXenonDamage <100){
 								ScoreCount.adsXenonDamage++;
 							}
@@ -1160,7 +1032,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelSpawnPageThrSelect == 5) {
 					if (ScoreCount.debugEntityClass != 0 && dcpTimer == 0) {
 						selected = ScoreCount.esScore[x,y,z];
-						option = 1;
 						if (ScoreCount.esScore[x,y,z] <99999999){
 							ScoreCount.esScore[x,y,z]++;
 						}
@@ -1169,7 +1040,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 					if (ScoreCount.debugEntityClass == 0) {
 						if (ScoreCount.debugEntityType == 1 && dcpTimer == 0) {
 							selected = ScoreCount.adsGreenScore;
-							option = 1;
 							if (ScoreCount.adsGreenScore <99999999){
 								ScoreCount.adsGreenScore++;
 							}
@@ -1177,7 +1047,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 2 && dcpTimer == 0) {
 							selected = ScoreCount.adfRedScore;
-							option = 1;
 							if (ScoreCount.adfRedScore <99999999){
 								ScoreCount.adfRedScore++;
 							}
@@ -1185,7 +1054,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 3 && dcpTimer == 0) {
 							selected = ScoreCount.aisOrangeScore;
-							option = 1;
 							if (ScoreCount.aisOrangeScore <99999999){
 								ScoreCount.aisOrangeScore++;
 							}
@@ -1193,7 +1061,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 4 && dcpTimer == 0) {
 							selected = ScoreCount.aifOrangeScore;
-							option = 1;
 							if (ScoreCount.aifOrangeScore <99999999){
 								ScoreCount.aifOrangeScore++;
 							}
@@ -1201,7 +1068,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 5 && dcpTimer == 0) {
 							selected = ScoreCount.adsIceScore;
-							option = 1;
 							if (ScoreCount.adsIceScore <99999999){
 								ScoreCount.adsIceScore++;
 							}
@@ -1209,7 +1075,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 6 && dcpTimer == 0) {
 							selected = ScoreCount.adfIceScore;
-							option = 1;
 							if (ScoreCount.adfIceScore <99999999){
 								ScoreCount.adfIceScore++;
 							}
@@ -1217,7 +1082,6 @@ public partial class debugPauseMenu : MonoBehaviour {
 						}
 						if (ScoreCount.debugEntityType == 7 && dcpTimer == 0) {
 							selected = ScoreCount.adsXenonScore;
-							option = 1;
 							if (ScoreCount.adsXenonScore <99999999){
 								ScoreCount.adsXenonScore++;
 							}
@@ -1236,25 +1100,21 @@ public partial class debugPauseMenu : MonoBehaviour {
 					// The guard checks the value before the change is applied.
 					if (ScoreCount.debugPlayerNum == 1 && ScoreCount.PlayerOneHealth >0 && dcpTimer == 0) {
 						selected = (int)ScoreCount.debugPlayerOneHealth;
-						option = 1;
 						ScoreCount.PlayerOneHealth--;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerNum == 2 && ScoreCount.PlayerTwoHealth >0 && dcpTimer == 0) {
 						selected = (int)ScoreCount.debugPlayerTwoHealth;
-						option = 1;
 						ScoreCount.PlayerTwoHealth--;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerNum == 3 && ScoreCount.PlayerThrHealth >0 && dcpTimer == 0) {
 						selected = (int)ScoreCount.debugPlayerThrHealth;
-						option = 1;
 						ScoreCount.PlayerThrHealth--;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerNum == 4 && ScoreCount.PlayerForHealth >0 && dcpTimer == 0) {
 						selected = (int)ScoreCount.debugPlayerForHealth;
-						option = 1;
 						ScoreCount.PlayerForHealth--;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -1262,25 +1122,21 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelPlayerSelect == 3) {
 					if (ScoreCount.debugPlayerNum == 1 && ScoreCount.PlayerOneEnergy >0 && dcpTimer == 0) {
 						selected = (int)ScoreCount.debugPlayerOneEnergy;
-						option = 1;
 						ScoreCount.PlayerOneEnergy-=0.5f;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerNum == 2 && ScoreCount.PlayerTwoEnergy >0 && dcpTimer == 0) {
 						selected = (int)ScoreCount.debugPlayerTwoEnergy;
-						option = 1;
 						ScoreCount.PlayerTwoEnergy-=0.5f;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerNum == 3 && ScoreCount.PlayerThrEnergy >0 && dcpTimer == 0) {
 						selected = (int)ScoreCount.debugPlayerThrEnergy;
-						option = 1;
 						ScoreCount.PlayerThrEnergy-=0.5f;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerNum == 4 && ScoreCount.PlayerForEnergy >0 && dcpTimer == 0) {
 						selected = (int)ScoreCount.debugPlayerForEnergy;
-						option = 1;
 						ScoreCount.PlayerForEnergy-=0.5f;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -1292,13 +1148,11 @@ public partial class debugPauseMenu : MonoBehaviour {
 				// within 1..3.
 				if (debugCPanelSpawnPageOneSelect == 2 && ScoreCount.debugShortInt > 1 && dcpTimer == 0) {
 					selected = ScoreCount.debugShortInt;
-					option = 1;
 					ScoreCount.debugShortInt--;					
 					dcpTimer=dcptimeBetweenInputs;
 				}
 				if (debugCPanelSpawnPageOneSelect == 3 && ScoreCount.debugLongInt > 1 && dcpTimer == 0) {
 					selected = ScoreCount.debugLongInt;
-					option = 1;
 					ScoreCount.debugLongInt--;					
 					dcpTimer=dcptimeBetweenInputs;
 				}
@@ -1308,13 +1162,11 @@ public partial class debugPauseMenu : MonoBehaviour {
 				// position values themselves are left unchanged.
 				if (debugCPanelSpawnPageTwoSelect == 1 && ScoreCount.debugSpawnXInt == 2 && dcpTimer == 0) {
 					selected = ScoreCount.debugSpawnXInt;
-					option = 1;
 					ScoreCount.debugSpawnXInt = 1;
 					dcpTimer=dcptimeBetweenInputs;
 				}
 				if (debugCPanelSpawnPageTwoSelect == 2 && ScoreCount.debugSpawnYInt == 2 && dcpTimer == 0) {
 					selected = ScoreCount.debugSpawnYInt;
-					option = 1;
 					ScoreCount.debugSpawnYInt = 1;
 					dcpTimer=dcptimeBetweenInputs;
 				}
@@ -1325,25 +1177,21 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelPlayerSelect == 2) {
 					if (ScoreCount.debugPlayerNum == 1 && ScoreCount.PlayerOneHealth <100 && dcpTimer == 0) {
 						selected = (int)ScoreCount.debugPlayerOneHealth;
-						option = 1;
 						ScoreCount.PlayerOneHealth++;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerNum == 2 && ScoreCount.PlayerTwoHealth <100 && dcpTimer == 0) {
 						selected = (int)ScoreCount.debugPlayerTwoHealth;
-						option = 1;
 						ScoreCount.PlayerTwoHealth++;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerNum == 3 && ScoreCount.PlayerThrHealth <100 && dcpTimer == 0) {
 						selected = (int)ScoreCount.debugPlayerThrHealth;
-						option = 1;
 						ScoreCount.PlayerThrHealth++;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerNum == 4 && ScoreCount.PlayerForHealth <100 && dcpTimer == 0) {
 						selected = (int)ScoreCount.debugPlayerForHealth;
-						option = 1;
 						ScoreCount.PlayerForHealth++;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -1351,25 +1199,21 @@ public partial class debugPauseMenu : MonoBehaviour {
 				if (debugCPanelPlayerSelect == 3) {
 					if (ScoreCount.debugPlayerNum == 1 && ScoreCount.PlayerOneEnergy <100 && dcpTimer == 0) {
 						selected = (int)ScoreCount.debugPlayerOneEnergy;
-						option = 1;
 						ScoreCount.PlayerOneEnergy+=0.5f;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerNum == 2 && ScoreCount.PlayerTwoEnergy <100 && dcpTimer == 0) {
 						selected = (int)ScoreCount.debugPlayerTwoEnergy;
-						option = 1;
 						ScoreCount.PlayerTwoEnergy+=0.5f;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerNum == 3 && ScoreCount.PlayerThrEnergy <100 && dcpTimer == 0) {
 						selected = (int)ScoreCount.debugPlayerThrEnergy;
-						option = 1;
 						ScoreCount.PlayerThrEnergy+=0.5f;
 						dcpTimer=dcptimeBetweenInputs;
 					}
 					if (ScoreCount.debugPlayerNum == 4 && ScoreCount.PlayerForEnergy <100 && dcpTimer == 0) {
 						selected = (int)ScoreCount.debugPlayerForEnergy;
-						option = 1;
 						ScoreCount.PlayerForEnergy+=0.5f;
 						dcpTimer=dcptimeBetweenInputs;
 					}
@@ -1378,13 +1222,11 @@ public partial class debugPauseMenu : MonoBehaviour {
 			if (debugCPanel == 4) {
 				if (debugCPanelSpawnPageOneSelect == 2 && ScoreCount.debugShortInt <3 && dcpTimer == 0) {
 					selected = ScoreCount.debugShortInt;
-					option = 1;
 					ScoreCount.debugShortInt++;
 					dcpTimer=dcptimeBetweenInputs;
 				}
 				if (debugCPanelSpawnPageOneSelect == 3 && ScoreCount.debugLongInt <3 && dcpTimer == 0) {
 					selected = ScoreCount.debugLongInt;
-					option = 1;
 					ScoreCount.debugLongInt++;
 					dcpTimer=dcptimeBetweenInputs;
 				}
@@ -1392,13 +1234,11 @@ public partial class debugPauseMenu : MonoBehaviour {
 			if (debugCPanel == 41) {
 				if (debugCPanelSpawnPageTwoSelect == 1 && ScoreCount.debugSpawnXInt == 1 && dcpTimer == 0) {
 					selected = ScoreCount.debugSpawnXInt;
-					option = 1;
 					ScoreCount.debugSpawnXInt = 2;
 					dcpTimer=dcptimeBetweenInputs;
 				}
 				if (debugCPanelSpawnPageTwoSelect == 2 && ScoreCount.debugSpawnYInt == 1 && dcpTimer == 0) {
 					selected = ScoreCount.debugSpawnYInt;
-					option = 1;
 					ScoreCount.debugSpawnYInt = 2;
 					dcpTimer=dcptimeBetweenInputs;
 				}
