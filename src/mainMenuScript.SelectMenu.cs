@@ -6,7 +6,6 @@ public partial class mainMenuScript : MonoBehaviour {
 
         //Go to the next menu option
         int archived1 = 0;
-        int iAllowVoice = 0;
         // Only full deflection counts as input. -0.99999994f is the float nearest to -1 but above
         // it, so partial tilts are ignored. A negative Y axis moves to the next entry.
         if (Input.GetAxis("LeftJoystickY") < -0.99999994f) {
@@ -17,63 +16,51 @@ public partial class mainMenuScript : MonoBehaviour {
             // frame.
             if (menuDisplay == 1 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 menuSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonySelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 203 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonyCampaignSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2033 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonyCampaignBackgroundPageOneSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2034 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonyCampaignBackgroundPageTwoSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2032 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonyCampaignSettingsSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 204 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonyWarfareSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2043 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonyWarfareBackgroundPageOneSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2044 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonyWarfareBackgroundPageTwoSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2042 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonyWarfareSettingsSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2051 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonyRecordsSelect++;
                 timer = timeBetweenInputs;
             } else if ((menuDisplay == 2053 || menuDisplay == 2063) && timer == 0) {
                 // Here the previous value saved is the ship index rather than menuSelect.
                 archived1 = colonyStatisticsShip[1];
-                iAllowVoice = 1;
                 // Below group 2 the index grows without an upper check here. Only group 2 is
                 // capped at 14 before it wraps.
                 if (colonyStatisticsShip[0] < 2) {
@@ -96,42 +83,34 @@ public partial class mainMenuScript : MonoBehaviour {
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2061 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonyRecordsSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 3 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 battleSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 4 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 optionsSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 5 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 passcodeMenuScript.pcSelectY++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 6 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 extraSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 7 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 buildSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 8 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 megaSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 9 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 cyloSelect++;
                 timer = timeBetweenInputs;
             }
@@ -140,14 +119,12 @@ public partial class mainMenuScript : MonoBehaviour {
         //Passcode control
         if (Input.GetAxis("LeftJoystickX") > 0.99999994f && menuDisplay == 5 && menuDisplay == 5 && timer == 0) {
             archived1 = menuSelect;
-            iAllowVoice = 1;
             passcodeMenuScript.pcSelectX++;
             timer = timeBetweenInputs;
         }
 
         if (Input.GetAxis("LeftJoystickX") < -0.99999994f && menuDisplay == 5 && menuDisplay == 5 && timer == 0) {
             archived1 = menuSelect;
-            iAllowVoice = 1;
             passcodeMenuScript.pcSelectX--;
             timer = timeBetweenInputs;
         }
@@ -157,67 +134,54 @@ public partial class mainMenuScript : MonoBehaviour {
 
             if (menuDisplay == 1 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 menuSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonySelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 203 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonyCampaignSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2033 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonyCampaignBackgroundPageOneSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2034 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonyCampaignBackgroundPageTwoSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2032 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonyCampaignSettingsSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 204 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonyWarfareSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2043 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonyWarfareBackgroundPageOneSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2044 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonyWarfareBackgroundPageTwoSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2042 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonyWarfareSettingsSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2051 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonyRecordsSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2061 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 colonyRecordsSelect--;
                 timer = timeBetweenInputs;
             } else if ((menuDisplay == 2053 || menuDisplay == 2063) && timer == 0) {
                 archived1 = colonyStatisticsShip[1];
-                iAllowVoice = 1;
                 if (colonyStatisticsShip[0] > 0) {
                     colonyStatisticsShip[1] -= 1;
                     timer = timeBetweenInputs;
@@ -234,37 +198,30 @@ public partial class mainMenuScript : MonoBehaviour {
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 3 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 battleSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 4 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 optionsSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 5 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 passcodeMenuScript.pcSelectY--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 6 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 extraSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 7 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 buildSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 8 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 megaSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 9 && timer == 0) {
                 archived1 = menuSelect;
-                iAllowVoice = 1;
                 cyloSelect--;
                 timer = timeBetweenInputs;
             }
@@ -279,13 +236,11 @@ public partial class mainMenuScript : MonoBehaviour {
                 // Volume levels run from 0 to 9. The < 9 check stops the increment at 9.
                 if (optionsSelect == 1 && ScoreCount.audioMusic < 9 && timer == 0) {
                     archived1 = ScoreCount.audioMusic;
-                    iAllowVoice = 1;
                     ScoreCount.audioMusic++;
                     timer = timeBetweenInputs;
                 }
                 if (optionsSelect == 2 && ScoreCount.audioSound < 9 && timer == 0) {
                     archived1 = ScoreCount.audioSound;
-                    iAllowVoice = 1;
                     ScoreCount.audioSound++;
                     timer = timeBetweenInputs;
                 }
@@ -297,7 +252,6 @@ public partial class mainMenuScript : MonoBehaviour {
                 // nebulae.
                 if (colonyCampaignBackgroundPageOneSelect == 1 && ScoreCount.debugStars < 3 && timer == 0) {
                     archived1 = ScoreCount.debugStars;
-                    iAllowVoice = 1;
                     ScoreCount.debugStars++;
                     // After debugStars changes, any star density flag above the new level is
                     // cleared. At level 1 only starsFew may stay set, and at level 2 starsMany is
@@ -309,13 +263,11 @@ public partial class mainMenuScript : MonoBehaviour {
                 }
                 if (colonyCampaignBackgroundPageOneSelect == 2 && ScoreCount.debugPlanets < 3 && timer == 0) {
                     archived1 = ScoreCount.debugPlanets;
-                    iAllowVoice = 1;
                     ScoreCount.debugPlanets++;
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignBackgroundPageOneSelect == 3 && ScoreCount.debugNebulae < 3 && timer == 0) {
                     archived1 = ScoreCount.debugNebulae;
-                    iAllowVoice = 1;
                     ScoreCount.debugNebulae++;
                     timer = timeBetweenInputs;
                 }
@@ -327,25 +279,21 @@ public partial class mainMenuScript : MonoBehaviour {
                 // at 3.
                 if (colonyCampaignBackgroundPageTwoSelect == 1 && ScoreCount.debugStarClusters < 3 && timer == 0) {
                     archived1 = ScoreCount.debugStarClusters;
-                    iAllowVoice = 1;
                     ScoreCount.debugStarClusters++;
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignBackgroundPageTwoSelect == 2 && ScoreCount.debugParticles < 3 && timer == 0) {
                     archived1 = ScoreCount.debugParticles;
-                    iAllowVoice = 1;
                     ScoreCount.debugParticles++;
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignBackgroundPageTwoSelect == 3 && ScoreCount.debugBattles < 3 && timer == 0) {
                     archived1 = ScoreCount.debugBattles;
-                    iAllowVoice = 1;
                     ScoreCount.debugBattles++;
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignBackgroundPageTwoSelect == 4 && ScoreCount.debugGalaxies < 3 && timer == 0) {
                     archived1 = ScoreCount.debugGalaxies;
-                    iAllowVoice = 1;
                     ScoreCount.debugGalaxies++;
                     timer = timeBetweenInputs;
                 }
@@ -356,7 +304,6 @@ public partial class mainMenuScript : MonoBehaviour {
                 // Difficulty runs from 0 to 2.
                 if (colonyCampaignSettingsSelect == 1 && ScoreCount.colonyCampaignGameDifficulty < 2 && timer == 0) {
                     archived1 = ScoreCount.colonyCampaignGameDifficulty;
-                    iAllowVoice = 1;
                     ScoreCount.colonyCampaignGameDifficulty++;
                     timer = timeBetweenInputs;
                 }
@@ -364,7 +311,6 @@ public partial class mainMenuScript : MonoBehaviour {
                 // toggle, so repeated presses leave it on.
                 if (colonyCampaignSettingsSelect == 2 && timer == 0) {
                     archived1 = 1;
-                    iAllowVoice = 1;
                     ScoreCount.colonyCampaignTeamFireActive = true;
                     timer = timeBetweenInputs;
                 }
@@ -372,7 +318,6 @@ public partial class mainMenuScript : MonoBehaviour {
                 // them off.
                 if (colonyCampaignSettingsSelect == 3 && timer == 0) {
                     archived1 = 1;
-                    iAllowVoice = 1;
                     ScoreCount.colonyCampaignDropsActive = true;
                     timer = timeBetweenInputs;
                 }
@@ -385,7 +330,6 @@ public partial class mainMenuScript : MonoBehaviour {
                 // campaign pages. A change made in one mode shows up in the other.
                 if (colonyWarfareBackgroundPageOneSelect == 1 && ScoreCount.debugStars < 3 && timer == 0) {
                     archived1 = ScoreCount.debugStars;
-                    iAllowVoice = 1;
                     ScoreCount.debugStars++;
                     if (ScoreCount.debugStars == 0) { ScoreCount.starsFew = false; ScoreCount.starsSome = false; ScoreCount.starsMany = false; }
                     if (ScoreCount.debugStars == 1) { ScoreCount.starsSome = false; ScoreCount.starsMany = false; }
@@ -394,13 +338,11 @@ public partial class mainMenuScript : MonoBehaviour {
                 }
                 if (colonyWarfareBackgroundPageOneSelect == 2 && ScoreCount.debugPlanets < 3 && timer == 0) {
                     archived1 = ScoreCount.debugPlanets;
-                    iAllowVoice = 1;
                     ScoreCount.debugPlanets++;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareBackgroundPageOneSelect == 3 && ScoreCount.debugNebulae < 3 && timer == 0) {
                     archived1 = ScoreCount.debugNebulae;
-                    iAllowVoice = 1;
                     ScoreCount.debugNebulae++;
                     timer = timeBetweenInputs;
                 }
@@ -410,25 +352,21 @@ public partial class mainMenuScript : MonoBehaviour {
             if (menuDisplay == 2044) {
                 if (colonyWarfareBackgroundPageTwoSelect == 1 && ScoreCount.debugStarClusters < 3 && timer == 0) {
                     archived1 = ScoreCount.debugStarClusters;
-                    iAllowVoice = 1;
                     ScoreCount.debugStarClusters++;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareBackgroundPageTwoSelect == 2 && ScoreCount.debugParticles < 3 && timer == 0) {
                     archived1 = ScoreCount.debugParticles;
-                    iAllowVoice = 1;
                     ScoreCount.debugParticles++;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareBackgroundPageTwoSelect == 3 && ScoreCount.debugBattles < 3 && timer == 0) {
                     archived1 = ScoreCount.debugBattles;
-                    iAllowVoice = 1;
                     ScoreCount.debugBattles++;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareBackgroundPageTwoSelect == 4 && ScoreCount.debugGalaxies < 3 && timer == 0) {
                     archived1 = ScoreCount.debugGalaxies;
-                    iAllowVoice = 1;
                     ScoreCount.debugGalaxies++;
                     timer = timeBetweenInputs;
                 }
@@ -438,19 +376,16 @@ public partial class mainMenuScript : MonoBehaviour {
             if (menuDisplay == 2042) {
                 if (colonyWarfareSettingsSelect == 1 && ScoreCount.colonyWarfareGameDifficulty < 2 && timer == 0) {
                     archived1 = ScoreCount.colonyWarfareGameDifficulty;
-                    iAllowVoice = 1;
                     ScoreCount.colonyWarfareGameDifficulty++;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareSettingsSelect == 2 && timer == 0) {
                     archived1 = 1;
-                    iAllowVoice = 1;
                     ScoreCount.colonyWarfareTeamFireActive = true;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareSettingsSelect == 3 && timer == 0) {
                     archived1 = 1;
-                    iAllowVoice = 1;
                     ScoreCount.colonyWarfareDropsActive = true;
                     timer = timeBetweenInputs;
                 }
@@ -460,7 +395,6 @@ public partial class mainMenuScript : MonoBehaviour {
             // after 3 wraps back to 0.
             if ((menuDisplay == 2053 || menuDisplay == 2063) && timer == 0) {
                 archived1 = colonyStatisticsShip[2];
-                iAllowVoice = 1;
                 if (colonyStatisticsShip[2] < 3) {
                     colonyStatisticsShip[2]++;
                     timer = timeBetweenInputs;
@@ -477,7 +411,6 @@ public partial class mainMenuScript : MonoBehaviour {
             // confirm again after moving.
             if (menuDisplay == 8 && timer == 0) {
                 archived1 = 1;
-                iAllowVoice = 1;
                 // megaModeMenuSelect is not clamped here.
                 megaModeMenu.megaModeMenuSelect++;
                 megaModeMenu.megaModeBeginReady = false;
@@ -495,13 +428,11 @@ public partial class mainMenuScript : MonoBehaviour {
                 // Volume stops at 0.
                 if (optionsSelect == 1 && ScoreCount.audioMusic > 0 && timer == 0) {
                     archived1 = ScoreCount.audioMusic;
-                    iAllowVoice = 1;
                     ScoreCount.audioMusic--;
                     timer = timeBetweenInputs;
                 }
                 if (optionsSelect == 2 && ScoreCount.audioSound > 0 && timer == 0) {
                     archived1 = ScoreCount.audioSound;
-                    iAllowVoice = 1;
                     ScoreCount.audioSound--;
                     timer = timeBetweenInputs;
                 }
@@ -511,7 +442,6 @@ public partial class mainMenuScript : MonoBehaviour {
             if (menuDisplay == 2033) {
                 if (colonyCampaignBackgroundPageOneSelect == 1 && ScoreCount.debugStars > 0 && timer == 0) {
                     archived1 = ScoreCount.debugStars;
-                    iAllowVoice = 1;
                     ScoreCount.debugStars--;
                     // This applies the same flag clearing as the increment branch. Lowering the
                     // level drops the flags for the denser star settings.
@@ -522,13 +452,11 @@ public partial class mainMenuScript : MonoBehaviour {
                 }
                 if (colonyCampaignBackgroundPageOneSelect == 2 && ScoreCount.debugPlanets > 0 && timer == 0) {
                     archived1 = ScoreCount.debugPlanets;
-                    iAllowVoice = 1;
                     ScoreCount.debugPlanets--;
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignBackgroundPageOneSelect == 3 && ScoreCount.debugNebulae > 0 && timer == 0) {
                     archived1 = ScoreCount.debugNebulae;
-                    iAllowVoice = 1;
                     ScoreCount.debugNebulae--;
                     timer = timeBetweenInputs;
                 }
@@ -538,25 +466,21 @@ public partial class mainMenuScript : MonoBehaviour {
             if (menuDisplay == 2034) {
                 if (colonyCampaignBackgroundPageTwoSelect == 1 && ScoreCount.debugStarClusters > 0 && timer == 0) {
                     archived1 = ScoreCount.debugStarClusters;
-                    iAllowVoice = 1;
                     ScoreCount.debugStarClusters--;
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignBackgroundPageTwoSelect == 2 && ScoreCount.debugParticles > 0 && timer == 0) {
                     archived1 = ScoreCount.debugParticles;
-                    iAllowVoice = 1;
                     ScoreCount.debugParticles--;
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignBackgroundPageTwoSelect == 3 && ScoreCount.debugBattles > 0 && timer == 0) {
                     archived1 = ScoreCount.debugBattles;
-                    iAllowVoice = 1;
                     ScoreCount.debugBattles--;
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignBackgroundPageTwoSelect == 4 && ScoreCount.debugGalaxies > 0 && timer == 0) {
                     archived1 = ScoreCount.debugGalaxies;
-                    iAllowVoice = 1;
                     ScoreCount.debugGalaxies--;
                     timer = timeBetweenInputs;
                 }
@@ -567,19 +491,16 @@ public partial class mainMenuScript : MonoBehaviour {
                 // Difficulty stops at 0.
                 if (colonyCampaignSettingsSelect == 1 && ScoreCount.colonyCampaignGameDifficulty > 0 && timer == 0) {
                     archived1 = ScoreCount.colonyCampaignGameDifficulty;
-                    iAllowVoice = 1;
                     ScoreCount.colonyCampaignGameDifficulty--;
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignSettingsSelect == 2 && timer == 0) {
                     archived1 = 1;
-                    iAllowVoice = 1;
                     ScoreCount.colonyCampaignTeamFireActive = false;
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignSettingsSelect == 3 && timer == 0) {
                     archived1 = 1;
-                    iAllowVoice = 1;
                     ScoreCount.colonyCampaignDropsActive = false;
                     timer = timeBetweenInputs;
                 }
@@ -590,7 +511,6 @@ public partial class mainMenuScript : MonoBehaviour {
             if (menuDisplay == 2043) {
                 if (colonyWarfareBackgroundPageOneSelect == 1 && ScoreCount.debugStars > 0 && timer == 0) {
                     archived1 = ScoreCount.debugStars;
-                    iAllowVoice = 1;
                     ScoreCount.debugStars--;
                     if (ScoreCount.debugStars == 0) { ScoreCount.starsFew = false; ScoreCount.starsSome = false; ScoreCount.starsMany = false; }
                     if (ScoreCount.debugStars == 1) { ScoreCount.starsSome = false; ScoreCount.starsMany = false; }
@@ -599,13 +519,11 @@ public partial class mainMenuScript : MonoBehaviour {
                 }
                 if (colonyWarfareBackgroundPageOneSelect == 2 && ScoreCount.debugPlanets > 0 && timer == 0) {
                     archived1 = ScoreCount.debugPlanets;
-                    iAllowVoice = 1;
                     ScoreCount.debugPlanets--;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareBackgroundPageOneSelect == 3 && ScoreCount.debugNebulae > 0 && timer == 0) {
                     archived1 = ScoreCount.debugNebulae;
-                    iAllowVoice = 1;
                     ScoreCount.debugNebulae--;
                     timer = timeBetweenInputs;
                 }
@@ -615,25 +533,21 @@ public partial class mainMenuScript : MonoBehaviour {
             if (menuDisplay == 2044) {
                 if (colonyWarfareBackgroundPageTwoSelect == 1 && ScoreCount.debugStarClusters > 0 && timer == 0) {
                     archived1 = ScoreCount.debugStarClusters;
-                    iAllowVoice = 1;
                     ScoreCount.debugStarClusters--;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareBackgroundPageTwoSelect == 2 && ScoreCount.debugParticles > 0 && timer == 0) {
                     archived1 = ScoreCount.debugParticles;
-                    iAllowVoice = 1;
                     ScoreCount.debugParticles--;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareBackgroundPageTwoSelect == 3 && ScoreCount.debugBattles > 0 && timer == 0) {
                     archived1 = ScoreCount.debugBattles;
-                    iAllowVoice = 1;
                     ScoreCount.debugBattles--;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareBackgroundPageTwoSelect == 4 && ScoreCount.debugGalaxies > 0 && timer == 0) {
                     archived1 = ScoreCount.debugGalaxies;
-                    iAllowVoice = 1;
                     ScoreCount.debugGalaxies--;
                     timer = timeBetweenInputs;
                 }
@@ -643,19 +557,16 @@ public partial class mainMenuScript : MonoBehaviour {
             if (menuDisplay == 2042) {
                 if (colonyWarfareSettingsSelect == 1 && ScoreCount.colonyWarfareGameDifficulty > 0 && timer == 0) {
                     archived1 = ScoreCount.colonyWarfareGameDifficulty;
-                    iAllowVoice = 1;
                     ScoreCount.colonyWarfareGameDifficulty--;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareSettingsSelect == 2 && timer == 0) {
                     archived1 = 1;
-                    iAllowVoice = 1;
                     ScoreCount.colonyWarfareTeamFireActive = false;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareSettingsSelect == 3 && timer == 0) {
                     archived1 = 1;
-                    iAllowVoice = 1;
                     ScoreCount.colonyWarfareDropsActive = false;
                     timer = timeBetweenInputs;
                 }
@@ -665,7 +576,6 @@ public partial class mainMenuScript : MonoBehaviour {
             // becomes 1.
             if ((menuDisplay == 2053 || menuDisplay == 2063) && timer == 0) {
                 archived1 = colonyStatisticsShip[2];
-                iAllowVoice = 1;
                 if (colonyStatisticsShip[2] > 0) {
                     colonyStatisticsShip[2]--;
                     timer = timeBetweenInputs;
@@ -681,19 +591,10 @@ public partial class mainMenuScript : MonoBehaviour {
             // Moving left also resets the mega mode ready state.
             if (menuDisplay == 8 && timer == 0) {
                 archived1 = 1;
-                iAllowVoice = 1;
                 megaModeMenu.megaModeMenuSelect--;
                 megaModeMenu.megaModeBeginReady = false;
                 timer = timeBetweenInputs;
             }
-        }
-
-        //Only play voice-over
-        //When there has been an actual change in the select
-        if (archived1 != menuSelect) {
-            // iAllowVoice stays 1 only when the saved previous value equals menuSelect after the
-            // moves above.
-            iAllowVoice = 0;
         }
 
         if (Input.GetAxis("LeftJoystickY") == 0) {
