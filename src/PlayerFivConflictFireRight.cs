@@ -67,7 +67,7 @@ public class PlayerFivConflictFireRight : MonoBehaviour {
 					// C#000 conflictPlayerModes: (PlayerFiv: 3)
 					 
 					// 3 [0] PlayerFiv <- colorSwitch playerLifeform -> Player: 3 -> (PlayerPurple || PlayerGreen) colorSwitch: 0 || 1
-					if(conflictCyloGreenRed.conflictCyloGreenRedPlayerModes[0]==3 && ((GameObject)transform.parent.gameObject).name=="PlayerFivConflictShipGreen"){
+					if(conflictCyloGreenRed.conflictCyloGreenRedPlayerModes[0]==3 && transform.parent.gameObject.name=="PlayerFivConflictShipGreen"){
 
 						// PlayerFivShieldBool[1] chooses between the normal laser and the mega
 						// laser. The two ifs are exclusive, so exactly one shot fires per press
@@ -92,7 +92,7 @@ public class PlayerFivConflictFireRight : MonoBehaviour {
 					// C#000 conflictPlayerModes: (PlayerFiv: 3)
 					 
 					// 3 [0] PlayerFiv <- colorSwitch playerLifeform -> Player: 3 -> (PlayerPurple || PlayerGreen) colorSwitch: 0 || 1
-					if(conflictCyloBlueViolet.conflictCyloBlueVioletPlayerModes[0]==3 && ((GameObject)transform.parent.gameObject).name=="PlayerFivConflictShipBlue"){
+					if(conflictCyloBlueViolet.conflictCyloBlueVioletPlayerModes[0]==3 && transform.parent.gameObject.name=="PlayerFivConflictShipBlue"){
 
 						if(ScoreCount.PlayerFivShieldBool[1]==false){
 							basicGreenLaserRight=Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightP5"),
@@ -113,7 +113,7 @@ public class PlayerFivConflictFireRight : MonoBehaviour {
 						// column 1 with 1 or 2 in column 0 gives the same basic shot on the plain
 						// PlayerFivConflictShip.
 						if(conflictModeCount.cyloPlayerCount[4,1]==3 && conflictModeCount.cyloPlayerCount[4,0]==1
-						&& ((GameObject)transform.parent.gameObject).name=="PlayerFivConflictShip"){
+						&& transform.parent.gameObject.name=="PlayerFivConflictShip"){
 
 						if(ScoreCount.PlayerFivShieldBool[1]==false){
 							basicGreenLaserRight=Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightP5"),
@@ -131,7 +131,7 @@ public class PlayerFivConflictFireRight : MonoBehaviour {
 
 
 						if(conflictModeCount.cyloPlayerCount[4,1]==3 && conflictModeCount.cyloPlayerCount[4,0]==2
-						&& ((GameObject)transform.parent.gameObject).name=="PlayerFivConflictShip"){
+						&& transform.parent.gameObject.name=="PlayerFivConflictShip"){
 
 						if(ScoreCount.PlayerFivShieldBool[1]==false){
 							basicGreenLaserRight=Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightP5"),
@@ -168,7 +168,7 @@ public class PlayerFivConflictFireRight : MonoBehaviour {
 					// C#000 conflictPlayerModes: (PlayerFiv: 3)
 					if(ScoreCount.PlayerFivWeaponBool[0]==true && ScoreCount.PlayerFivShieldBool[1]==false
 					&& conflictModeCount.cyloPlayerCount[4,1]==3 && conflictModeCount.cyloPlayerCount[4,0]==2
-					&& ((GameObject)transform.parent.gameObject).name=="PlayerFivConflictShip"){
+					&& transform.parent.gameObject.name=="PlayerFivConflictShip"){
 						basicGreenLaserShortRange=Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCircleP5"),
 						new Vector3(rightTurretXpos,rightTurretYpos,rightTurretZpos),Quaternion.identity)
 						as GameObject;
@@ -677,7 +677,7 @@ public class PlayerFivConflictFireRight : MonoBehaviour {
 
 						// PLAYER FIV CONFLICT MODE ON - GREEN/RED
 						if(ScoreCount.PlayerFivWeaponBool[0]==true && ScoreCount.PlayerFivEnergy>30.0f
-						&& ((GameObject)transform.parent.gameObject).name=="PlayerFivConflictShipGreen"){
+						&& transform.parent.gameObject.name=="PlayerFivConflictShipGreen"){
 							basicGreenLaserShortRange=Instantiate(Resources.Load("Prefabs/2D/Weaponry/basicMegaLaserGreenShortRangeP5"),
 								new Vector3(rightTurretXpos,rightTurretYpos,rightTurretZpos),Quaternion.identity)
 								as GameObject;
@@ -687,7 +687,7 @@ public class PlayerFivConflictFireRight : MonoBehaviour {
 
 						// PLAYER FIV CONFLICT MODE ON - BLUE/VIOLET
 						if(ScoreCount.PlayerFivWeaponBool[0]==true && ScoreCount.PlayerFivEnergy>30.0f
-						&& ((GameObject)transform.parent.gameObject).name=="PlayerFivConflictShipBlue"){
+						&& transform.parent.gameObject.name=="PlayerFivConflictShipBlue"){
 							basicGreenLaserShortRange=Instantiate(Resources.Load("Prefabs/2D/Weaponry/basicMegaLaserVioletShortRangeP5"),
 								new Vector3(rightTurretXpos,rightTurretYpos,rightTurretZpos),Quaternion.identity)
 								as GameObject;
