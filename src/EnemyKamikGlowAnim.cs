@@ -162,7 +162,7 @@ public class EnemyKamikGlowAnim : MonoBehaviour {
 					// timer goes 0, 2, 4, 6.
 					enemyKamikGlowFlipRotationTimer = enemyKamikGlowFlipRotationTimer + enemyKamikGlowFlipRotationTimerPeriod;
 					
-					kamikGlowFlipRotation = (int)ScoreCount.PlayerFlipRotation;
+					kamikGlowFlipRotation = ScoreCount.PlayerFlipRotation;
 					
 					// enemyKamikGlowFlipRotationCurrent starts at 0, so the first sample of any
 					// rotation from 1 to 3 counts as a change.
@@ -181,7 +181,7 @@ public class EnemyKamikGlowAnim : MonoBehaviour {
 				{
 					enemyKamikGlowFlipRotationTimer = enemyKamikGlowFlipRotationTimer + enemyKamikGlowFlipRotationTimerPeriod;
 					
-					kamikGlowFlipRotation = (int)ScoreCount.PlayerTwoFlipRotation;
+					kamikGlowFlipRotation = ScoreCount.PlayerTwoFlipRotation;
 					
 					if (kamikGlowFlipRotation != enemyKamikGlowFlipRotationCurrent)
 					{
@@ -199,7 +199,7 @@ public class EnemyKamikGlowAnim : MonoBehaviour {
 				{
 					enemyKamikGlowFlipRotationTimer = enemyKamikGlowFlipRotationTimer + enemyKamikGlowFlipRotationTimerPeriod;
 					
-					kamikGlowFlipRotation = (int)ScoreCount.PlayerThrFlipRotation;
+					kamikGlowFlipRotation = ScoreCount.PlayerThrFlipRotation;
 					
 					if (kamikGlowFlipRotation != enemyKamikGlowFlipRotationCurrent)
 					{
@@ -217,7 +217,7 @@ public class EnemyKamikGlowAnim : MonoBehaviour {
 				{
 					enemyKamikGlowFlipRotationTimer = enemyKamikGlowFlipRotationTimer + enemyKamikGlowFlipRotationTimerPeriod;
 					
-					kamikGlowFlipRotation = (int)ScoreCount.PlayerForFlipRotation;
+					kamikGlowFlipRotation = ScoreCount.PlayerForFlipRotation;
 					
 					if (kamikGlowFlipRotation != enemyKamikGlowFlipRotationCurrent)
 					{
@@ -236,7 +236,7 @@ public class EnemyKamikGlowAnim : MonoBehaviour {
 				{
 					enemyKamikGlowFlipRotationTimer = enemyKamikGlowFlipRotationTimer + enemyKamikGlowFlipRotationTimerPeriod;
 					
-					kamikGlowFlipRotation = (int)ScoreCount.PlayerFlipRotation;
+					kamikGlowFlipRotation = ScoreCount.PlayerFlipRotation;
 					
 					if (kamikGlowFlipRotation != enemyKamikGlowFlipRotationCurrent)
 					{
@@ -253,7 +253,7 @@ public class EnemyKamikGlowAnim : MonoBehaviour {
 				{
 					enemyKamikGlowFlipRotationTimer = enemyKamikGlowFlipRotationTimer + enemyKamikGlowFlipRotationTimerPeriod;
 					
-					kamikGlowFlipRotation = (int)ScoreCount.PlayerTwoFlipRotation;
+					kamikGlowFlipRotation = ScoreCount.PlayerTwoFlipRotation;
 					
 					if (kamikGlowFlipRotation != enemyKamikGlowFlipRotationCurrent)
 					{
@@ -271,7 +271,7 @@ public class EnemyKamikGlowAnim : MonoBehaviour {
 				{
 					enemyKamikGlowFlipRotationTimer = enemyKamikGlowFlipRotationTimer + enemyKamikGlowFlipRotationTimerPeriod;
 					
-					kamikGlowFlipRotation = (int)ScoreCount.PlayerThrFlipRotation;
+					kamikGlowFlipRotation = ScoreCount.PlayerThrFlipRotation;
 					
 					if (kamikGlowFlipRotation != enemyKamikGlowFlipRotationCurrent)
 					{
@@ -289,7 +289,7 @@ public class EnemyKamikGlowAnim : MonoBehaviour {
 				{
 					enemyKamikGlowFlipRotationTimer = enemyKamikGlowFlipRotationTimer + enemyKamikGlowFlipRotationTimerPeriod;
 					
-					kamikGlowFlipRotation = (int)ScoreCount.PlayerForFlipRotation;
+					kamikGlowFlipRotation = ScoreCount.PlayerForFlipRotation;
 					
 					if (kamikGlowFlipRotation != enemyKamikGlowFlipRotationCurrent)
 					{
