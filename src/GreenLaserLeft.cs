@@ -950,7 +950,7 @@ public class GreenLaserLeft : MonoBehaviour {
 		// 45 - BrownCylo
 		
 		if (plNum > 0) {
-			tmNum = (int)conflictModeCount.cyloPlayerCount[plNum - 1, 0];
+			tmNum = conflictModeCount.cyloPlayerCount[plNum - 1, 0];
 		}
 		if (othSp < 40) {
 			// Column 0 of cyloPlayerCount holds the player's team. When the team equals tmNum, the

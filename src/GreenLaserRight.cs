@@ -1376,7 +1376,7 @@ private bool conflictHit;
    {
    if(plNum > 0)
      {
-      tmNum = (int)conflictModeCount.cyloPlayerCount[plNum - 1, 0];
+      tmNum = conflictModeCount.cyloPlayerCount[plNum - 1, 0];
      }
    
    if(othSp < 40)
