@@ -87,7 +87,7 @@ public class MegaModeEnemyKamikGlowCollider : MonoBehaviour {
 				{ // if Level 1 Shield is ACTIVE
 					
 					// Level 1 shield loses 60 per hit; the count may go below zero here.
-					ScoreCount.PlayerOneShieldCount[0] -= (int)(4 * 15);
+					ScoreCount.PlayerOneShieldCount[0] -= 4 * 15;
 					
 				} // end if(ScoreCount.PlayerOneShieldBool[0] == true)
 				

@@ -60,7 +60,7 @@ public class MegaModeEnemyKamikGlowCyloCollider : MonoBehaviour {
 					
 					// Each hit takes 4 * 15 = 60 from the level 1 shield count, with no floor at
 					// zero.
-					ScoreCount.PlayerOneShieldCount[0] -= (int)(4 * 15);
+					ScoreCount.PlayerOneShieldCount[0] -= 4 * 15;
 					
 				} // end if(ScoreCount.PlayerOneShieldBool[0] == true)
 				
