@@ -40,7 +40,7 @@ public class EnemySSFireRight : MonoBehaviour {
         windowH = Screen.height;
 
         // Ratio used to gauge when to fire
-        posXLimit = ((float)windowW / windowH) / 0.5805f + 1.5f;
+        posXLimit = (windowW / windowH) / 0.5805f + 1.5f;
 
         if (esssXpos < posXLimit && ssFiring) {
             FireRight ();

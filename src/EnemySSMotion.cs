@@ -101,7 +101,7 @@ public class EnemySSMotion : MonoBehaviour {
         // On a 16:9 window this gives 1.778 / -0.4063 - 0.40, roughly -4.78. Ships past it are
         // destroyed, and Destroy only takes effect at the end of the frame, so the rest of Update
         // still runs.
-        negXLimit = ((float)windowW / windowH) / -0.4063f - 0.40f;
+        negXLimit = (windowW / windowH) / -0.4063f - 0.40f;
         if (ssXpos < negXLimit) {
             Destroy (gameObject);
         }
