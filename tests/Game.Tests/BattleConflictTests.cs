@@ -253,7 +253,7 @@ public class BattleConflictTests : GameTest
 		PlayerOneConflictCyloFire turret = Make<PlayerOneConflictCyloFire>("cyloGreenRedP1Turret");
 		GameObject aim = Node("target", "Untagged", turret.gameObject, typeof(SpriteRenderer));
 		aim.transform.position = turret.transform.position + new Vector3(-0.5f, 0f, 0f);
-		PlayerOneConflictCyloTarget target = Wired(aim.AddComponent<PlayerOneConflictCyloTarget>());
+		Wired(aim.AddComponent<PlayerOneConflictCyloTarget>());
 		PlayerOneConflictHUD hud = Wired(Composite<PlayerOneConflictHUD>("PlayerOneConflictHUD", 32));
 		Frames(2);
 

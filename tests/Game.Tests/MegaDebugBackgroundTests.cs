@@ -98,7 +98,7 @@ public class MegaDebugBackgroundTests : GameTest
 		Frames(2);
 		Assert.Equal(2, megaModeCount.megaModeWave);
 		Assert.Equal(8, megaModeCount.megaModeEnemyShipHP);
-		ship = Ship();
+		Ship();
 		Assert.Equal(("mmWCHTwo", "mmESCOne", "mmEHPEig"), (Shown(wave, 3), Shown(ships, 1), Shown(hp, 1)));
 
 		// Game over: ten seconds later the best wave is kept and saved, and the menu loads.
