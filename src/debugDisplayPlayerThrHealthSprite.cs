@@ -24,7 +24,7 @@ public class debugDisplayPlayerThrHealthSprite : MonoBehaviour {
 	
 	// Use this for initialization
 	void Start () {
-		playerThrHealthMeterSpriteChange = (Animator)GetComponent<Animator> (); // Set up the player's health meter animator
+		playerThrHealthMeterSpriteChange = GetComponent<Animator> (); // Set up the player's health meter animator
 	}
 	
 	// Update is called once per frame
