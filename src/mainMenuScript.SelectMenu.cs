@@ -597,9 +597,6 @@ public partial class mainMenuScript : MonoBehaviour {
             }
         }
 
-        if (Input.GetAxis("LeftJoystickY") == 0) {
-            menuSelect = menuSelect;
-        }
         // GetKeyDown is true only on the frame the key goes down, so each press moves one step.
         // This keyboard path does not check or set timer. W and S act only on the main menu and
         // the colony menu.
