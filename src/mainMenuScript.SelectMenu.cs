@@ -5,7 +5,6 @@ public partial class mainMenuScript : MonoBehaviour {
     void SelectMenu() {
 
         //Go to the next menu option
-        int archived1 = 0;
         // Only full deflection counts as input. -0.99999994f is the float nearest to -1 but above
         // it, so partial tilts are ignored. A negative Y axis moves to the next entry.
         if (Input.GetAxis("LeftJoystickY") < -0.99999994f) {
@@ -15,52 +14,39 @@ public partial class mainMenuScript : MonoBehaviour {
             // menuDisplay value owns its own selection counter, and only one branch runs per
             // frame.
             if (menuDisplay == 1 && timer == 0) {
-                archived1 = menuSelect;
                 menuSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2 && timer == 0) {
-                archived1 = menuSelect;
                 colonySelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 203 && timer == 0) {
-                archived1 = menuSelect;
                 colonyCampaignSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2033 && timer == 0) {
-                archived1 = menuSelect;
                 colonyCampaignBackgroundPageOneSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2034 && timer == 0) {
-                archived1 = menuSelect;
                 colonyCampaignBackgroundPageTwoSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2032 && timer == 0) {
-                archived1 = menuSelect;
                 colonyCampaignSettingsSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 204 && timer == 0) {
-                archived1 = menuSelect;
                 colonyWarfareSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2043 && timer == 0) {
-                archived1 = menuSelect;
                 colonyWarfareBackgroundPageOneSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2044 && timer == 0) {
-                archived1 = menuSelect;
                 colonyWarfareBackgroundPageTwoSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2042 && timer == 0) {
-                archived1 = menuSelect;
                 colonyWarfareSettingsSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2051 && timer == 0) {
-                archived1 = menuSelect;
                 colonyRecordsSelect++;
                 timer = timeBetweenInputs;
             } else if ((menuDisplay == 2053 || menuDisplay == 2063) && timer == 0) {
-                // Here the previous value saved is the ship index rather than menuSelect.
-                archived1 = colonyStatisticsShip[1];
                 // Below group 2 the index grows without an upper check here. Only group 2 is
                 // capped at 14 before it wraps.
                 if (colonyStatisticsShip[0] < 2) {
@@ -82,35 +68,27 @@ public partial class mainMenuScript : MonoBehaviour {
                 // statistics screen from reading the stick again until the interval passes.
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2061 && timer == 0) {
-                archived1 = menuSelect;
                 colonyRecordsSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 3 && timer == 0) {
-                archived1 = menuSelect;
                 battleSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 4 && timer == 0) {
-                archived1 = menuSelect;
                 optionsSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 5 && timer == 0) {
-                archived1 = menuSelect;
                 passcodeMenuScript.pcSelectY++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 6 && timer == 0) {
-                archived1 = menuSelect;
                 extraSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 7 && timer == 0) {
-                archived1 = menuSelect;
                 buildSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 8 && timer == 0) {
-                archived1 = menuSelect;
                 megaSelect++;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 9 && timer == 0) {
-                archived1 = menuSelect;
                 cyloSelect++;
                 timer = timeBetweenInputs;
             }
@@ -118,13 +96,11 @@ public partial class mainMenuScript : MonoBehaviour {
 
         //Passcode control
         if (Input.GetAxis("LeftJoystickX") > 0.99999994f && menuDisplay == 5 && menuDisplay == 5 && timer == 0) {
-            archived1 = menuSelect;
             passcodeMenuScript.pcSelectX++;
             timer = timeBetweenInputs;
         }
 
         if (Input.GetAxis("LeftJoystickX") < -0.99999994f && menuDisplay == 5 && menuDisplay == 5 && timer == 0) {
-            archived1 = menuSelect;
             passcodeMenuScript.pcSelectX--;
             timer = timeBetweenInputs;
         }
@@ -133,55 +109,42 @@ public partial class mainMenuScript : MonoBehaviour {
         if (Input.GetAxis("LeftJoystickY") > 0.99999994f) {
 
             if (menuDisplay == 1 && timer == 0) {
-                archived1 = menuSelect;
                 menuSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2 && timer == 0) {
-                archived1 = menuSelect;
                 colonySelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 203 && timer == 0) {
-                archived1 = menuSelect;
                 colonyCampaignSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2033 && timer == 0) {
-                archived1 = menuSelect;
                 colonyCampaignBackgroundPageOneSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2034 && timer == 0) {
-                archived1 = menuSelect;
                 colonyCampaignBackgroundPageTwoSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2032 && timer == 0) {
-                archived1 = menuSelect;
                 colonyCampaignSettingsSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 204 && timer == 0) {
-                archived1 = menuSelect;
                 colonyWarfareSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2043 && timer == 0) {
-                archived1 = menuSelect;
                 colonyWarfareBackgroundPageOneSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2044 && timer == 0) {
-                archived1 = menuSelect;
                 colonyWarfareBackgroundPageTwoSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2042 && timer == 0) {
-                archived1 = menuSelect;
                 colonyWarfareSettingsSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2051 && timer == 0) {
-                archived1 = menuSelect;
                 colonyRecordsSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 2061 && timer == 0) {
-                archived1 = menuSelect;
                 colonyRecordsSelect--;
                 timer = timeBetweenInputs;
             } else if ((menuDisplay == 2053 || menuDisplay == 2063) && timer == 0) {
-                archived1 = colonyStatisticsShip[1];
                 if (colonyStatisticsShip[0] > 0) {
                     colonyStatisticsShip[1] -= 1;
                     timer = timeBetweenInputs;
@@ -197,31 +160,24 @@ public partial class mainMenuScript : MonoBehaviour {
                 }
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 3 && timer == 0) {
-                archived1 = menuSelect;
                 battleSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 4 && timer == 0) {
-                archived1 = menuSelect;
                 optionsSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 5 && timer == 0) {
-                archived1 = menuSelect;
                 passcodeMenuScript.pcSelectY--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 6 && timer == 0) {
-                archived1 = menuSelect;
                 extraSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 7 && timer == 0) {
-                archived1 = menuSelect;
                 buildSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 8 && timer == 0) {
-                archived1 = menuSelect;
                 megaSelect--;
                 timer = timeBetweenInputs;
             } else if (menuDisplay == 9 && timer == 0) {
-                archived1 = menuSelect;
                 cyloSelect--;
                 timer = timeBetweenInputs;
             }
@@ -235,12 +191,10 @@ public partial class mainMenuScript : MonoBehaviour {
 
                 // Volume levels run from 0 to 9. The < 9 check stops the increment at 9.
                 if (optionsSelect == 1 && ScoreCount.audioMusic < 9 && timer == 0) {
-                    archived1 = ScoreCount.audioMusic;
                     ScoreCount.audioMusic++;
                     timer = timeBetweenInputs;
                 }
                 if (optionsSelect == 2 && ScoreCount.audioSound < 9 && timer == 0) {
-                    archived1 = ScoreCount.audioSound;
                     ScoreCount.audioSound++;
                     timer = timeBetweenInputs;
                 }
@@ -251,7 +205,6 @@ public partial class mainMenuScript : MonoBehaviour {
                 // Background detail levels run from 0 to 3. Page one covers stars, planets and
                 // nebulae.
                 if (colonyCampaignBackgroundPageOneSelect == 1 && ScoreCount.debugStars < 3 && timer == 0) {
-                    archived1 = ScoreCount.debugStars;
                     ScoreCount.debugStars++;
                     // After debugStars changes, any star density flag above the new level is
                     // cleared. At level 1 only starsFew may stay set, and at level 2 starsMany is
@@ -262,12 +215,10 @@ public partial class mainMenuScript : MonoBehaviour {
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignBackgroundPageOneSelect == 2 && ScoreCount.debugPlanets < 3 && timer == 0) {
-                    archived1 = ScoreCount.debugPlanets;
                     ScoreCount.debugPlanets++;
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignBackgroundPageOneSelect == 3 && ScoreCount.debugNebulae < 3 && timer == 0) {
-                    archived1 = ScoreCount.debugNebulae;
                     ScoreCount.debugNebulae++;
                     timer = timeBetweenInputs;
                 }
@@ -278,22 +229,18 @@ public partial class mainMenuScript : MonoBehaviour {
                 // Page two covers star clusters, particles, battles and galaxies. Each is capped
                 // at 3.
                 if (colonyCampaignBackgroundPageTwoSelect == 1 && ScoreCount.debugStarClusters < 3 && timer == 0) {
-                    archived1 = ScoreCount.debugStarClusters;
                     ScoreCount.debugStarClusters++;
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignBackgroundPageTwoSelect == 2 && ScoreCount.debugParticles < 3 && timer == 0) {
-                    archived1 = ScoreCount.debugParticles;
                     ScoreCount.debugParticles++;
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignBackgroundPageTwoSelect == 3 && ScoreCount.debugBattles < 3 && timer == 0) {
-                    archived1 = ScoreCount.debugBattles;
                     ScoreCount.debugBattles++;
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignBackgroundPageTwoSelect == 4 && ScoreCount.debugGalaxies < 3 && timer == 0) {
-                    archived1 = ScoreCount.debugGalaxies;
                     ScoreCount.debugGalaxies++;
                     timer = timeBetweenInputs;
                 }
@@ -303,21 +250,18 @@ public partial class mainMenuScript : MonoBehaviour {
             if (menuDisplay == 2032) {
                 // Difficulty runs from 0 to 2.
                 if (colonyCampaignSettingsSelect == 1 && ScoreCount.colonyCampaignGameDifficulty < 2 && timer == 0) {
-                    archived1 = ScoreCount.colonyCampaignGameDifficulty;
                     ScoreCount.colonyCampaignGameDifficulty++;
                     timer = timeBetweenInputs;
                 }
                 // Right always sets team fire to true, whatever its current state. It is not a
                 // toggle, so repeated presses leave it on.
                 if (colonyCampaignSettingsSelect == 2 && timer == 0) {
-                    archived1 = 1;
                     ScoreCount.colonyCampaignTeamFireActive = true;
                     timer = timeBetweenInputs;
                 }
                 // Right always turns drops on. Left, in the mirrored block below, always turns
                 // them off.
                 if (colonyCampaignSettingsSelect == 3 && timer == 0) {
-                    archived1 = 1;
                     ScoreCount.colonyCampaignDropsActive = true;
                     timer = timeBetweenInputs;
                 }
@@ -329,7 +273,6 @@ public partial class mainMenuScript : MonoBehaviour {
                 // The warfare background pages write the same ScoreCount debug fields as the
                 // campaign pages. A change made in one mode shows up in the other.
                 if (colonyWarfareBackgroundPageOneSelect == 1 && ScoreCount.debugStars < 3 && timer == 0) {
-                    archived1 = ScoreCount.debugStars;
                     ScoreCount.debugStars++;
                     if (ScoreCount.debugStars == 0) { ScoreCount.starsFew = false; ScoreCount.starsSome = false; ScoreCount.starsMany = false; }
                     if (ScoreCount.debugStars == 1) { ScoreCount.starsSome = false; ScoreCount.starsMany = false; }
@@ -337,12 +280,10 @@ public partial class mainMenuScript : MonoBehaviour {
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareBackgroundPageOneSelect == 2 && ScoreCount.debugPlanets < 3 && timer == 0) {
-                    archived1 = ScoreCount.debugPlanets;
                     ScoreCount.debugPlanets++;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareBackgroundPageOneSelect == 3 && ScoreCount.debugNebulae < 3 && timer == 0) {
-                    archived1 = ScoreCount.debugNebulae;
                     ScoreCount.debugNebulae++;
                     timer = timeBetweenInputs;
                 }
@@ -351,22 +292,18 @@ public partial class mainMenuScript : MonoBehaviour {
             //Colony Warfare Background Debug Menu
             if (menuDisplay == 2044) {
                 if (colonyWarfareBackgroundPageTwoSelect == 1 && ScoreCount.debugStarClusters < 3 && timer == 0) {
-                    archived1 = ScoreCount.debugStarClusters;
                     ScoreCount.debugStarClusters++;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareBackgroundPageTwoSelect == 2 && ScoreCount.debugParticles < 3 && timer == 0) {
-                    archived1 = ScoreCount.debugParticles;
                     ScoreCount.debugParticles++;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareBackgroundPageTwoSelect == 3 && ScoreCount.debugBattles < 3 && timer == 0) {
-                    archived1 = ScoreCount.debugBattles;
                     ScoreCount.debugBattles++;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareBackgroundPageTwoSelect == 4 && ScoreCount.debugGalaxies < 3 && timer == 0) {
-                    archived1 = ScoreCount.debugGalaxies;
                     ScoreCount.debugGalaxies++;
                     timer = timeBetweenInputs;
                 }
@@ -375,17 +312,14 @@ public partial class mainMenuScript : MonoBehaviour {
             //Colony Warfare Settings Menu
             if (menuDisplay == 2042) {
                 if (colonyWarfareSettingsSelect == 1 && ScoreCount.colonyWarfareGameDifficulty < 2 && timer == 0) {
-                    archived1 = ScoreCount.colonyWarfareGameDifficulty;
                     ScoreCount.colonyWarfareGameDifficulty++;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareSettingsSelect == 2 && timer == 0) {
-                    archived1 = 1;
                     ScoreCount.colonyWarfareTeamFireActive = true;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareSettingsSelect == 3 && timer == 0) {
-                    archived1 = 1;
                     ScoreCount.colonyWarfareDropsActive = true;
                     timer = timeBetweenInputs;
                 }
@@ -394,7 +328,6 @@ public partial class mainMenuScript : MonoBehaviour {
             // Element 2 of the ship cursor is a third selector. It cycles 0 through 3, and right
             // after 3 wraps back to 0.
             if ((menuDisplay == 2053 || menuDisplay == 2063) && timer == 0) {
-                archived1 = colonyStatisticsShip[2];
                 if (colonyStatisticsShip[2] < 3) {
                     colonyStatisticsShip[2]++;
                     timer = timeBetweenInputs;
@@ -410,7 +343,6 @@ public partial class mainMenuScript : MonoBehaviour {
             // Any change of selection in mega mode clears megaModeBeginReady. The player must
             // confirm again after moving.
             if (menuDisplay == 8 && timer == 0) {
-                archived1 = 1;
                 // megaModeMenuSelect is not clamped here.
                 megaModeMenu.megaModeMenuSelect++;
                 megaModeMenu.megaModeBeginReady = false;
@@ -427,12 +359,10 @@ public partial class mainMenuScript : MonoBehaviour {
 
                 // Volume stops at 0.
                 if (optionsSelect == 1 && ScoreCount.audioMusic > 0 && timer == 0) {
-                    archived1 = ScoreCount.audioMusic;
                     ScoreCount.audioMusic--;
                     timer = timeBetweenInputs;
                 }
                 if (optionsSelect == 2 && ScoreCount.audioSound > 0 && timer == 0) {
-                    archived1 = ScoreCount.audioSound;
                     ScoreCount.audioSound--;
                     timer = timeBetweenInputs;
                 }
@@ -441,7 +371,6 @@ public partial class mainMenuScript : MonoBehaviour {
         //Colony Campaign Background Debug Menu
             if (menuDisplay == 2033) {
                 if (colonyCampaignBackgroundPageOneSelect == 1 && ScoreCount.debugStars > 0 && timer == 0) {
-                    archived1 = ScoreCount.debugStars;
                     ScoreCount.debugStars--;
                     // This applies the same flag clearing as the increment branch. Lowering the
                     // level drops the flags for the denser star settings.
@@ -451,12 +380,10 @@ public partial class mainMenuScript : MonoBehaviour {
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignBackgroundPageOneSelect == 2 && ScoreCount.debugPlanets > 0 && timer == 0) {
-                    archived1 = ScoreCount.debugPlanets;
                     ScoreCount.debugPlanets--;
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignBackgroundPageOneSelect == 3 && ScoreCount.debugNebulae > 0 && timer == 0) {
-                    archived1 = ScoreCount.debugNebulae;
                     ScoreCount.debugNebulae--;
                     timer = timeBetweenInputs;
                 }
@@ -465,22 +392,18 @@ public partial class mainMenuScript : MonoBehaviour {
             //Colony Campaign Background Debug Menu
             if (menuDisplay == 2034) {
                 if (colonyCampaignBackgroundPageTwoSelect == 1 && ScoreCount.debugStarClusters > 0 && timer == 0) {
-                    archived1 = ScoreCount.debugStarClusters;
                     ScoreCount.debugStarClusters--;
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignBackgroundPageTwoSelect == 2 && ScoreCount.debugParticles > 0 && timer == 0) {
-                    archived1 = ScoreCount.debugParticles;
                     ScoreCount.debugParticles--;
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignBackgroundPageTwoSelect == 3 && ScoreCount.debugBattles > 0 && timer == 0) {
-                    archived1 = ScoreCount.debugBattles;
                     ScoreCount.debugBattles--;
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignBackgroundPageTwoSelect == 4 && ScoreCount.debugGalaxies > 0 && timer == 0) {
-                    archived1 = ScoreCount.debugGalaxies;
                     ScoreCount.debugGalaxies--;
                     timer = timeBetweenInputs;
                 }
@@ -490,17 +413,14 @@ public partial class mainMenuScript : MonoBehaviour {
             if (menuDisplay == 2032) {
                 // Difficulty stops at 0.
                 if (colonyCampaignSettingsSelect == 1 && ScoreCount.colonyCampaignGameDifficulty > 0 && timer == 0) {
-                    archived1 = ScoreCount.colonyCampaignGameDifficulty;
                     ScoreCount.colonyCampaignGameDifficulty--;
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignSettingsSelect == 2 && timer == 0) {
-                    archived1 = 1;
                     ScoreCount.colonyCampaignTeamFireActive = false;
                     timer = timeBetweenInputs;
                 }
                 if (colonyCampaignSettingsSelect == 3 && timer == 0) {
-                    archived1 = 1;
                     ScoreCount.colonyCampaignDropsActive = false;
                     timer = timeBetweenInputs;
                 }
@@ -510,7 +430,6 @@ public partial class mainMenuScript : MonoBehaviour {
             //Colony Warfare Background Debug Menu
             if (menuDisplay == 2043) {
                 if (colonyWarfareBackgroundPageOneSelect == 1 && ScoreCount.debugStars > 0 && timer == 0) {
-                    archived1 = ScoreCount.debugStars;
                     ScoreCount.debugStars--;
                     if (ScoreCount.debugStars == 0) { ScoreCount.starsFew = false; ScoreCount.starsSome = false; ScoreCount.starsMany = false; }
                     if (ScoreCount.debugStars == 1) { ScoreCount.starsSome = false; ScoreCount.starsMany = false; }
@@ -518,12 +437,10 @@ public partial class mainMenuScript : MonoBehaviour {
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareBackgroundPageOneSelect == 2 && ScoreCount.debugPlanets > 0 && timer == 0) {
-                    archived1 = ScoreCount.debugPlanets;
                     ScoreCount.debugPlanets--;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareBackgroundPageOneSelect == 3 && ScoreCount.debugNebulae > 0 && timer == 0) {
-                    archived1 = ScoreCount.debugNebulae;
                     ScoreCount.debugNebulae--;
                     timer = timeBetweenInputs;
                 }
@@ -532,22 +449,18 @@ public partial class mainMenuScript : MonoBehaviour {
             //Colony Warfare Background Debug Menu
             if (menuDisplay == 2044) {
                 if (colonyWarfareBackgroundPageTwoSelect == 1 && ScoreCount.debugStarClusters > 0 && timer == 0) {
-                    archived1 = ScoreCount.debugStarClusters;
                     ScoreCount.debugStarClusters--;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareBackgroundPageTwoSelect == 2 && ScoreCount.debugParticles > 0 && timer == 0) {
-                    archived1 = ScoreCount.debugParticles;
                     ScoreCount.debugParticles--;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareBackgroundPageTwoSelect == 3 && ScoreCount.debugBattles > 0 && timer == 0) {
-                    archived1 = ScoreCount.debugBattles;
                     ScoreCount.debugBattles--;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareBackgroundPageTwoSelect == 4 && ScoreCount.debugGalaxies > 0 && timer == 0) {
-                    archived1 = ScoreCount.debugGalaxies;
                     ScoreCount.debugGalaxies--;
                     timer = timeBetweenInputs;
                 }
@@ -556,17 +469,14 @@ public partial class mainMenuScript : MonoBehaviour {
             //Colony Warfare Settings Menu
             if (menuDisplay == 2042) {
                 if (colonyWarfareSettingsSelect == 1 && ScoreCount.colonyWarfareGameDifficulty > 0 && timer == 0) {
-                    archived1 = ScoreCount.colonyWarfareGameDifficulty;
                     ScoreCount.colonyWarfareGameDifficulty--;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareSettingsSelect == 2 && timer == 0) {
-                    archived1 = 1;
                     ScoreCount.colonyWarfareTeamFireActive = false;
                     timer = timeBetweenInputs;
                 }
                 if (colonyWarfareSettingsSelect == 3 && timer == 0) {
-                    archived1 = 1;
                     ScoreCount.colonyWarfareDropsActive = false;
                     timer = timeBetweenInputs;
                 }
@@ -575,7 +485,6 @@ public partial class mainMenuScript : MonoBehaviour {
             // Left steps element 2 down, and from 0 wraps to 3. For example, 0 becomes 3 and 2
             // becomes 1.
             if ((menuDisplay == 2053 || menuDisplay == 2063) && timer == 0) {
-                archived1 = colonyStatisticsShip[2];
                 if (colonyStatisticsShip[2] > 0) {
                     colonyStatisticsShip[2]--;
                     timer = timeBetweenInputs;
@@ -590,7 +499,6 @@ public partial class mainMenuScript : MonoBehaviour {
 
             // Moving left also resets the mega mode ready state.
             if (menuDisplay == 8 && timer == 0) {
-                archived1 = 1;
                 megaModeMenu.megaModeMenuSelect--;
                 megaModeMenu.megaModeBeginReady = false;
                 timer = timeBetweenInputs;
