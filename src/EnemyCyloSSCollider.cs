@@ -775,7 +775,7 @@ public class EnemyCyloSSCollider : MonoBehaviour
 				
 				// Child lookup includes this object itself. The hydroFor test filters the list
 				// down to attached homing children.
-				Transform[] HydroEnterThrChildren = GetComponentsInChildren<Transform>() as Transform[];
+				Transform[] HydroEnterThrChildren = GetComponentsInChildren<Transform>();
 				
 				for (int h = 0; h < HydroEnterThrChildren.Length; h++)
 				{
@@ -800,7 +800,7 @@ public class EnemyCyloSSCollider : MonoBehaviour
 				// take 70 health each on a single contact.
 				ssPowerUp = 9;
 				
-				Transform[] HydroForChildren = GetComponentsInChildren<Transform>() as Transform[];
+				Transform[] HydroForChildren = GetComponentsInChildren<Transform>();
 				
 				for (int h = 0; h < HydroForChildren.Length; h++)
 				{
@@ -1044,7 +1044,7 @@ public class EnemyCyloSSCollider : MonoBehaviour
 	void ssEstablishBonusMultipliers(Collider other)
 	{	
 		// The lookup includes the parent itself as well as its children.
-		Transform[] playerCollisionChildren = other.transform.parent.GetComponentsInChildren<Transform>() as Transform[];
+		Transform[] playerCollisionChildren = other.transform.parent.GetComponentsInChildren<Transform>();
 				
 		if (other.transform.parent.gameObject.tag != "hyperGlow" || other.transform.parent.gameObject.tag != "hydroThr" || other.transform.parent.gameObject.tag != "hydroFor" || other.transform.parent.gameObject.tag != "homingFiv" || other.transform.parent.gameObject.name != "homingTargetEnterPlayerOne(Clone)")
 		{
@@ -2054,7 +2054,7 @@ public class EnemyCyloSSCollider : MonoBehaviour
 	/// </summary>
 	void StruckByHomingLaser(int homingChild)
 	{
-		Transform[] HydroForChildren = GetComponentsInChildren<Transform>() as Transform[];
+		Transform[] HydroForChildren = GetComponentsInChildren<Transform>();
 		
 		// Exact float equality on all three axes. Damage applies only when the child sits
 		// precisely on the cached ship position.
