@@ -95,12 +95,12 @@ public partial class mainMenuScript : MonoBehaviour {
         }
 
         //Passcode control
-        if (Input.GetAxis("LeftJoystickX") > 0.99999994f && menuDisplay == 5 && menuDisplay == 5 && timer == 0) {
+        if (Input.GetAxis("LeftJoystickX") > 0.99999994f && menuDisplay == 5 && timer == 0) {
             passcodeMenuScript.pcSelectX++;
             timer = timeBetweenInputs;
         }
 
-        if (Input.GetAxis("LeftJoystickX") < -0.99999994f && menuDisplay == 5 && menuDisplay == 5 && timer == 0) {
+        if (Input.GetAxis("LeftJoystickX") < -0.99999994f && menuDisplay == 5 && timer == 0) {
             passcodeMenuScript.pcSelectX--;
             timer = timeBetweenInputs;
         }
