@@ -416,7 +416,7 @@ public class EnemyKamikGlowCollider : MonoBehaviour {
 					if (ScoreCount.PlayerOneShieldBool [3] == false) {
 						ScoreCount.PlayerOneHealth -= 60.0f;
 
-						GameObject neerGungaTimesTwo = Instantiate (Resources.Load ("Prefabs/2D/Miscellaneous/playerOneHurtGlow"), new Vector3 (ScoreCount.PlayerOneXpos, ScoreCount.PlayerOneYpos, ScoreCount.PlayerOneZpos), Quaternion.identity) as GameObject;
+						GameObject hurtGlow = Instantiate (Resources.Load ("Prefabs/2D/Miscellaneous/playerOneHurtGlow"), new Vector3 (ScoreCount.PlayerOneXpos, ScoreCount.PlayerOneYpos, ScoreCount.PlayerOneZpos), Quaternion.identity) as GameObject;
 					}
 					// With shield 3 on, the same hit gives 60 health instead. No upper limit is
 					// applied here.
@@ -444,7 +444,7 @@ public class EnemyKamikGlowCollider : MonoBehaviour {
 					if (ScoreCount.PlayerTwoShieldBool [3] == false) {
 						ScoreCount.PlayerTwoHealth -= 60.0f;
 
-						GameObject neerGungaTimesTwo = Instantiate (Resources.Load ("Prefabs/2D/Miscellaneous/playerTwoHurtGlow"), new Vector3 (ScoreCount.PlayerTwoXpos, ScoreCount.PlayerTwoYpos, ScoreCount.PlayerTwoZpos), Quaternion.identity) as GameObject;
+						GameObject hurtGlow = Instantiate (Resources.Load ("Prefabs/2D/Miscellaneous/playerTwoHurtGlow"), new Vector3 (ScoreCount.PlayerTwoXpos, ScoreCount.PlayerTwoYpos, ScoreCount.PlayerTwoZpos), Quaternion.identity) as GameObject;
 					}
 					if (ScoreCount.PlayerTwoShieldBool [3] == true) {
 						ScoreCount.PlayerTwoHealth += 60.0f;
@@ -470,7 +470,7 @@ public class EnemyKamikGlowCollider : MonoBehaviour {
 					if (ScoreCount.PlayerThrShieldBool [3] == false) {
 						ScoreCount.PlayerThrHealth -= 60.0f;
 
-						GameObject neerGungaTimesTwo = Instantiate (Resources.Load ("Prefabs/2D/Miscellaneous/playerThrHurtGlow"), new Vector3 (ScoreCount.PlayerThrXpos, ScoreCount.PlayerThrYpos, ScoreCount.PlayerThrZpos), Quaternion.identity) as GameObject;
+						GameObject hurtGlow = Instantiate (Resources.Load ("Prefabs/2D/Miscellaneous/playerThrHurtGlow"), new Vector3 (ScoreCount.PlayerThrXpos, ScoreCount.PlayerThrYpos, ScoreCount.PlayerThrZpos), Quaternion.identity) as GameObject;
 					}
 					if (ScoreCount.PlayerThrShieldBool [3] == true) {
 						ScoreCount.PlayerThrHealth += 60.0f;
@@ -496,7 +496,7 @@ public class EnemyKamikGlowCollider : MonoBehaviour {
 					if (ScoreCount.PlayerForShieldBool [3] == false) {
 						ScoreCount.PlayerForHealth -= 60.0f;
 
-						GameObject neerGungaTimesTwo = Instantiate (Resources.Load ("Prefabs/2D/Miscellaneous/playerForHurtGlow"), new Vector3 (ScoreCount.PlayerForXpos, ScoreCount.PlayerForYpos, ScoreCount.PlayerForZpos), Quaternion.identity) as GameObject;
+						GameObject hurtGlow = Instantiate (Resources.Load ("Prefabs/2D/Miscellaneous/playerForHurtGlow"), new Vector3 (ScoreCount.PlayerForXpos, ScoreCount.PlayerForYpos, ScoreCount.PlayerForZpos), Quaternion.identity) as GameObject;
 					}
 					if (ScoreCount.PlayerForShieldBool [3] == true) {
 						ScoreCount.PlayerForHealth += 60.0f;
