@@ -606,43 +606,43 @@ public partial class conflictDroneFS : MonoBehaviour {
 		// call, resets the cooldown and is not parented to the drone.
 		if (droneWeapon == 12){
 			if (plNum == 1){
-				GameObject KprimeF = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerOne"), new Vector3(ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
+				GameObject bursts = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerOne"), new Vector3(ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 2){
-				GameObject KprimeF = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerTwo"), new Vector3(ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
+				GameObject bursts = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerTwo"), new Vector3(ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 3){
-				GameObject KprimeF = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerThr"), new Vector3(ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
+				GameObject bursts = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerThr"), new Vector3(ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 4){
-				GameObject KprimeF = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerFor"), new Vector3(ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
+				GameObject bursts = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerFor"), new Vector3(ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 5){
-				GameObject KprimeF = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerFiv"), new Vector3(ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
+				GameObject bursts = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerFiv"), new Vector3(ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 6){
-				GameObject KprimeF = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerSix"), new Vector3(ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
+				GameObject bursts = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerSix"), new Vector3(ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 7){
-				GameObject KprimeF = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerSev"), new Vector3(ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
+				GameObject bursts = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerSev"), new Vector3(ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 8){
-				GameObject KprimeF = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerEig"), new Vector3(ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
+				GameObject bursts = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerEig"), new Vector3(ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 9){
-				GameObject KprimeF = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerNin"), new Vector3(ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
+				GameObject bursts = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerNin"), new Vector3(ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 10){
-				GameObject KprimeF = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerTen"), new Vector3(ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
+				GameObject bursts = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerTen"), new Vector3(ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 180f)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 		}
