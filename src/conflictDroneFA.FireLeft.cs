@@ -387,70 +387,70 @@ public partial class conflictDroneFA : MonoBehaviour {
 		// Changing the prefab's length means retuning this offset.
 		if (droneWeapon == 4) {
 			if (plNum == 1) {
-				GameObject HydraSped =
+				GameObject Gamma =
 					Instantiate (Resources.Load ("Prefabs/2D/Weaponry/gammaPlayerOne"),
 						new Vector3 (ssXpos - 5.375f, ssYpos, ssZpos), Quaternion.Euler (0, 0, 180)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 
 			if (plNum == 2) {
-				GameObject HydraSped =
+				GameObject Gamma =
 					Instantiate (Resources.Load ("Prefabs/2D/Weaponry/gammaPlayerTwo"),
 						new Vector3 (ssXpos - 5.375f, ssYpos, ssZpos), Quaternion.Euler (0, 0, 180)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 
 			if (plNum == 3) {
-				GameObject HydraSped =
+				GameObject Gamma =
 					Instantiate (Resources.Load ("Prefabs/2D/Weaponry/gammaPlayerThr"),
 						new Vector3 (ssXpos - 5.375f, ssYpos, ssZpos), Quaternion.Euler (0, 0, 180)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 
 			if (plNum == 4) {
-				GameObject HydraSped =
+				GameObject Gamma =
 					Instantiate (Resources.Load ("Prefabs/2D/Weaponry/gammaPlayerFor"),
 						new Vector3 (ssXpos - 5.375f, ssYpos, ssZpos), Quaternion.Euler (0, 0, 180)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 
 			if (plNum == 5) {
-				GameObject HydraSped =
+				GameObject Gamma =
 					Instantiate (Resources.Load ("Prefabs/2D/Weaponry/gammaPlayerFiv"),
 						new Vector3 (ssXpos - 5.375f, ssYpos, ssZpos), Quaternion.Euler (0, 0, 180)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 
 			if (plNum == 6) {
-				GameObject HydraSped =
+				GameObject Gamma =
 					Instantiate (Resources.Load ("Prefabs/2D/Weaponry/gammaPlayerSix"),
 						new Vector3 (ssXpos - 5.375f, ssYpos, ssZpos), Quaternion.Euler (0, 0, 180)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 
 			if (plNum == 7) {
-				GameObject HydraSped =
+				GameObject Gamma =
 					Instantiate (Resources.Load ("Prefabs/2D/Weaponry/gammaPlayerSev"),
 						new Vector3 (ssXpos - 5.375f, ssYpos, ssZpos), Quaternion.Euler (0, 0, 180)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 
 			if (plNum == 8) {
-				GameObject HydraSped =
+				GameObject Gamma =
 					Instantiate (Resources.Load ("Prefabs/2D/Weaponry/gammaPlayerEig"),
 						new Vector3 (ssXpos - 5.375f, ssYpos, ssZpos), Quaternion.Euler (0, 0, 180)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 
 			if (plNum == 9) {
-				GameObject HydraSped =
+				GameObject Gamma =
 					Instantiate (Resources.Load ("Prefabs/2D/Weaponry/gammaPlayerNin"),
 						new Vector3 (ssXpos - 5.375f, ssYpos, ssZpos), Quaternion.Euler (0, 0, 180)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 
 			if (plNum == 10) {
-				GameObject HydraSped =
+				GameObject Gamma =
 					Instantiate (Resources.Load ("Prefabs/2D/Weaponry/gammaPlayerTen"),
 						new Vector3 (ssXpos - 5.375f, ssYpos, ssZpos), Quaternion.Euler (0, 0, 180)) as GameObject;
 				nextFirePeriod = ssFireRate;
