@@ -714,70 +714,70 @@ public partial class conflictDroneFA : MonoBehaviour {
 		// is a free projectile that resets the cooldown on every shot.
 		if (droneWeapon == 12) {
 			if (plNum == 1) {
-				GameObject GLRight =
+				GameObject Bursts =
 					Instantiate (Resources.Load ("Prefabs/2D/Weaponry/burstsPlayerOne"),
 						new Vector3 (ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler (0, 0, 180)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 
 			if (plNum == 2) {
-				GameObject GLRight =
+				GameObject Bursts =
 					Instantiate (Resources.Load ("Prefabs/2D/Weaponry/burstsPlayerTwo"),
 						new Vector3 (ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler (0, 0, 180)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 
 			if (plNum == 3) {
-				GameObject GLRight =
+				GameObject Bursts =
 					Instantiate (Resources.Load ("Prefabs/2D/Weaponry/burstsPlayerThr"),
 						new Vector3 (ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler (0, 0, 180)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 
 			if (plNum == 4) {
-				GameObject GLRight =
+				GameObject Bursts =
 					Instantiate (Resources.Load ("Prefabs/2D/Weaponry/burstsPlayerFor"),
 						new Vector3 (ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler (0, 0, 180)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 
 			if (plNum == 5) {
-				GameObject GLRight =
+				GameObject Bursts =
 					Instantiate (Resources.Load ("Prefabs/2D/Weaponry/burstsPlayerFiv"),
 						new Vector3 (ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler (0, 0, 180)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 
 			if (plNum == 6) {
-				GameObject GLRight =
+				GameObject Bursts =
 					Instantiate (Resources.Load ("Prefabs/2D/Weaponry/burstsPlayerSix"),
 						new Vector3 (ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler (0, 0, 180)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 
 			if (plNum == 7) {
-				GameObject GLRight =
+				GameObject Bursts =
 					Instantiate (Resources.Load ("Prefabs/2D/Weaponry/burstsPlayerSev"),
 						new Vector3 (ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler (0, 0, 180)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 
 			if (plNum == 8) {
-				GameObject GLRight =
+				GameObject Bursts =
 					Instantiate (Resources.Load ("Prefabs/2D/Weaponry/burstsPlayerEig"),
 						new Vector3 (ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler (0, 0, 180)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 
 			if (plNum == 9) {
-				GameObject GLRight =
+				GameObject Bursts =
 					Instantiate (Resources.Load ("Prefabs/2D/Weaponry/burstsPlayerNin"),
 						new Vector3 (ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler (0, 0, 180)) as GameObject;
 				nextFirePeriod = ssFireRate;
 			}
 
 			if (plNum == 10) {
-				GameObject GLRight =
+				GameObject Bursts =
 					Instantiate (Resources.Load ("Prefabs/2D/Weaponry/burstsPlayerTen"),
 						new Vector3 (ssXpos - 0.725f, ssYpos, ssZpos), Quaternion.Euler (0, 0, 180)) as GameObject;
 				nextFirePeriod = ssFireRate;
