@@ -200,9 +200,9 @@ public class EnemyMegaSilverFireBonus : MonoBehaviour
 		
 		// enemyMegaMicroNova
 		if (bonus == 8) {
-			GameObject omicron;
-			omicron = Instantiate(Resources.Load("Prefabs/2D/Weaponry/enemyMegaMicroNova"), new Vector3(silverMegaBonusXpos, silverMegaBonusYpos, silverMegaBonusZpos), Quaternion.identity) as GameObject;
-			omicron.transform.parent = transform;
+			GameObject microNova;
+			microNova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/enemyMegaMicroNova"), new Vector3(silverMegaBonusXpos, silverMegaBonusYpos, silverMegaBonusZpos), Quaternion.identity) as GameObject;
+			microNova.transform.parent = transform;
 		}
 		
 		// enemyBurst
