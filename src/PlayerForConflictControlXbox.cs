@@ -107,7 +107,7 @@ public class PlayerForConflictControlXbox : MonoBehaviour
 			returnTimer = 5f;
 			ScoreCount.PlayerForOnScreen = false;
 			statsReset = false;
-			GameObject debugExplosion = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/largeExplosionHot")    , new Vector3(playerForConflictX, playerForConflictY, playerForConflictZ), Quaternion.identity) as GameObject;
+			GameObject largeExplosion = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/largeExplosionHot")    , new Vector3(playerForConflictX, playerForConflictY, playerForConflictZ), Quaternion.identity) as GameObject;
 			ExplosionParticles();
 			transform.position = new Vector3(-20f, 1f, 1f);
 		}

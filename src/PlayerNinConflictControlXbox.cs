@@ -137,7 +137,7 @@ public class PlayerNinConflictControlXbox : MonoBehaviour
             // Clearing this allows the stat reset below to run once for this death.
             statsReset = false;
 
-            GameObject destroyShipWing = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/largeExplosionHot"), new Vector3(playerNinConflictX,
+            GameObject largeExplosion = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/largeExplosionHot"), new Vector3(playerNinConflictX,
                                                                                                                                 playerNinConflictY,
                                                                                                                                 playerNinConflictZ), Quaternion.identity) as GameObject;
 

@@ -133,7 +133,7 @@ public class PlayerSevConflictControlXbox : MonoBehaviour {
 			statsReset = false;
 
 			//Instantiate explosion clones
-			GameObject explodory = Instantiate (Resources.Load ("Prefabs/2D/Miscellaneous/largeExplosionHot"), new Vector3(playerSevConflictX, playerSevConflictY, playerSevConflictZ), Quaternion.identity) as GameObject;
+			GameObject largeExplosion = Instantiate (Resources.Load ("Prefabs/2D/Miscellaneous/largeExplosionHot"), new Vector3(playerSevConflictX, playerSevConflictY, playerSevConflictZ), Quaternion.identity) as GameObject;
 			ExplosionParticles ();
 
 			//Position player in screen, but off screen

@@ -137,7 +137,7 @@ public class PlayerTenConflictControlXbox : MonoBehaviour
             ScoreCount.PlayerTenOnScreen = false; //Turn off player ten.
             statsReset = false;
 
-            GameObject checkExplosion = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/largeExplosionHot"),
+            GameObject largeExplosion = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/largeExplosionHot"),
                 new Vector3(playerTenConflictX, playerTenConflictY, playerTenConflictZ), Quaternion.identity) as GameObject;
 
             ExplosionParticles(); //Explosion.
