@@ -172,18 +172,18 @@ public class PlayerForConflictControlXbox : MonoBehaviour
 			for(int j = 0; j < 5; j ++){
 				// The integer overload excludes the upper bound, so this yields 0 to 3, one per
 				// colour.
-				int rando = Random.Range(0,4);
+				int particleChoice = Random.Range(0,4);
 
-				if(rando == 0){
+				if(particleChoice == 0){
 					GameObject explode = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGreen")    , new Vector3(playerForConflictX, playerForConflictY, playerForConflictZ), Quaternion.identity) as GameObject;
 				}
-				if(rando == 1){
+				if(particleChoice == 1){
 					GameObject explode = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleOrange")    , new Vector3(playerForConflictX, playerForConflictY, playerForConflictZ), Quaternion.identity) as GameObject;
 				}
-				if(rando == 2){
+				if(particleChoice == 2){
 					GameObject explode = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan")    , new Vector3(playerForConflictX, playerForConflictY, playerForConflictZ), Quaternion.identity) as GameObject;
 				}
-				if(rando == 3){
+				if(particleChoice == 3){
 					GameObject explode = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleYellow")    , new Vector3(playerForConflictX, playerForConflictY, playerForConflictZ), Quaternion.identity) as GameObject;
 				}
 			}

@@ -222,27 +222,27 @@ public class PlayerTenConflictControlXbox : MonoBehaviour
         {
             for (int playerTenExpCounter = 0; playerTenExpCounter < 5; ++playerTenExpCounter)
             {
-                int cyloGetColor = Random.Range(0, 4);
+                int particleChoice = Random.Range(0, 4);
 
-                if (cyloGetColor == 0)
+                if (particleChoice == 0)
                 {
                     GameObject checkParticleCreate = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGreen"),
                         new Vector3(playerTenConflictX, playerTenConflictY, playerTenConflictZ), Quaternion.identity) as GameObject;
                 }
 
-                if (cyloGetColor == 1)
+                if (particleChoice == 1)
                 {
                     GameObject checkParticleCreate = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleOrange"),
                         new Vector3(playerTenConflictX, playerTenConflictY, playerTenConflictZ), Quaternion.identity) as GameObject;
                 }
 
-                if (cyloGetColor == 2)
+                if (particleChoice == 2)
                 {
                     GameObject checkParticleCreate = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan"),
                         new Vector3(playerTenConflictX, playerTenConflictY, playerTenConflictZ), Quaternion.identity) as GameObject;
                 }
 
-                if (cyloGetColor == 3)
+                if (particleChoice == 3)
                 {
                     GameObject checkParticleCreate = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleYellow"),
                         new Vector3(playerTenConflictX, playerTenConflictY, playerTenConflictZ), Quaternion.identity) as GameObject;
