@@ -47,13 +47,13 @@ public class PlayerKamikNova : MonoBehaviour {
 		// The list holds the nova's own transform and all its children. Each transform with a
 		// player tag runs that player's block, so the last match decides plNum and tmNum, and
 		// every match spawns its own set of effects.
-		Transform[] pkngos = GetComponentsInChildren<Transform>();
+		Transform[] children = GetComponentsInChildren<Transform>();
 
 		//Player 1 Kamikn Nova
-		foreach(Transform pkngo in pkngos){
+		foreach(Transform child in children){
 			// Tags "playerOne" to "playerTen" map to plNum 1 to 10 and to row plNum minus 1 of
 			// cyloPlayerCount.
-			if(pkngo.gameObject.tag == "playerOne"){
+			if(child.gameObject.tag == "playerOne"){
 				plNum=1;
 
 				// Column 0 of the player's row is the team value that OtherShipDetermine compares
@@ -136,7 +136,7 @@ public class PlayerKamikNova : MonoBehaviour {
 					// The mega shield widens the hit area. The tagged transform must carry a
 					// SphereCollider; otherwise this line throws and the rest of Start, including
 					// the sound, is skipped.
-					SphereCollider ncollidernova = pkngo.gameObject.GetComponent<SphereCollider>();
+					SphereCollider ncollidernova = child.gameObject.GetComponent<SphereCollider>();
 					// If the collider sits on this object or on a child with scale 1, the scale
 					// set below makes its world radius 1.25 times 1.25, about 1.56.
 					ncollidernova.radius = 1.25f;
@@ -150,7 +150,7 @@ public class PlayerKamikNova : MonoBehaviour {
 			}
 
 			// Same steps as player one, using row 1.
-			if(pkngo.gameObject.tag == "playerTwo"){
+			if(child.gameObject.tag == "playerTwo"){
 				plNum=2;
 
 				tmNum = conflictModeCount.cyloPlayerCount[1,0];
@@ -219,14 +219,14 @@ public class PlayerKamikNova : MonoBehaviour {
 							Quaternion.identity) as GameObject;
 					nonnova.transform.parent = transform;
 
-					SphereCollider ncollidernova = pkngo.gameObject.GetComponent<SphereCollider>();
+					SphereCollider ncollidernova = child.gameObject.GetComponent<SphereCollider>();
 					ncollidernova.radius = 1.25f;
 
 					transform.localScale = new Vector3(1.25f,1.25f,1f);
 				}
 			}
 			// Same steps as player one, using row 2.
-			if(pkngo.gameObject.tag == "playerThr"){
+			if(child.gameObject.tag == "playerThr"){
 				plNum=3;
 
 				tmNum = conflictModeCount.cyloPlayerCount[2,0];
@@ -295,14 +295,14 @@ public class PlayerKamikNova : MonoBehaviour {
 							Quaternion.identity) as GameObject;
 					nonnova.transform.parent = transform;
 
-					SphereCollider ncollidernova = pkngo.gameObject.GetComponent<SphereCollider>();
+					SphereCollider ncollidernova = child.gameObject.GetComponent<SphereCollider>();
 					ncollidernova.radius = 1.25f;
 
 					transform.localScale = new Vector3(1.25f,1.25f,1f);
 				}
 			}
 			// Same steps as player one, using row 3.
-			if(pkngo.gameObject.tag == "playerFor"){
+			if(child.gameObject.tag == "playerFor"){
 				plNum=4;
 				
 				tmNum = conflictModeCount.cyloPlayerCount[3,0];
@@ -371,14 +371,14 @@ public class PlayerKamikNova : MonoBehaviour {
 							Quaternion.identity) as GameObject;
 					nonnova.transform.parent = transform;
 
-					SphereCollider ncollidernova = pkngo.gameObject.GetComponent<SphereCollider>();
+					SphereCollider ncollidernova = child.gameObject.GetComponent<SphereCollider>();
 					ncollidernova.radius = 1.25f;
 
 					transform.localScale = new Vector3(1.25f,1.25f,1f);
 				}
 			}
 			// Same steps as player one, using row 4.
-			if(pkngo.gameObject.tag == "playerFiv"){
+			if(child.gameObject.tag == "playerFiv"){
 				plNum=5;
 				
 				tmNum = conflictModeCount.cyloPlayerCount[4,0];
@@ -447,7 +447,7 @@ public class PlayerKamikNova : MonoBehaviour {
 							Quaternion.identity) as GameObject;
 					nonnova.transform.parent = transform;
 
-					SphereCollider ncollidernova = pkngo.gameObject.GetComponent<SphereCollider>();
+					SphereCollider ncollidernova = child.gameObject.GetComponent<SphereCollider>();
 					ncollidernova.radius = 1.25f;
 
 					transform.localScale = new Vector3(1.25f,1.25f,1f);
@@ -455,7 +455,7 @@ public class PlayerKamikNova : MonoBehaviour {
 			}
 
 			// Same steps as player one, using row 5.
-			if(pkngo.gameObject.tag == "playerSix"){
+			if(child.gameObject.tag == "playerSix"){
 				plNum=6;
 				
 				tmNum = conflictModeCount.cyloPlayerCount[5,0];
@@ -524,7 +524,7 @@ public class PlayerKamikNova : MonoBehaviour {
 							Quaternion.identity) as GameObject;
 					nonnova.transform.parent = transform;
 
-					SphereCollider ncollidernova = pkngo.gameObject.GetComponent<SphereCollider>();
+					SphereCollider ncollidernova = child.gameObject.GetComponent<SphereCollider>();
 					ncollidernova.radius = 1.25f;
 
 					transform.localScale = new Vector3(1.25f,1.25f,1f);
@@ -532,7 +532,7 @@ public class PlayerKamikNova : MonoBehaviour {
 			}
 
 			// Same steps as player one, using row 6.
-			if(pkngo.gameObject.tag == "playerSev"){
+			if(child.gameObject.tag == "playerSev"){
 				plNum=7;
 				
 				tmNum = conflictModeCount.cyloPlayerCount[6,0];
@@ -601,7 +601,7 @@ public class PlayerKamikNova : MonoBehaviour {
 							Quaternion.identity) as GameObject;
 					nonnova.transform.parent = transform;
 
-					SphereCollider ncollidernova = pkngo.gameObject.GetComponent<SphereCollider>();
+					SphereCollider ncollidernova = child.gameObject.GetComponent<SphereCollider>();
 					ncollidernova.radius = 1.25f;
 
 					transform.localScale = new Vector3(1.25f,1.25f,1f);
@@ -609,7 +609,7 @@ public class PlayerKamikNova : MonoBehaviour {
 			}
 
 			// Same steps as player one, using row 7.
-			if(pkngo.gameObject.tag == "playerEig"){
+			if(child.gameObject.tag == "playerEig"){
 				plNum=8;
 				
 				tmNum = conflictModeCount.cyloPlayerCount[7,0];
@@ -678,14 +678,14 @@ public class PlayerKamikNova : MonoBehaviour {
 							Quaternion.identity) as GameObject;
 					nonnova.transform.parent = transform;
 
-					SphereCollider ncollidernova = pkngo.gameObject.GetComponent<SphereCollider>();
+					SphereCollider ncollidernova = child.gameObject.GetComponent<SphereCollider>();
 					ncollidernova.radius = 1.25f;
 
 					transform.localScale = new Vector3(1.25f,1.25f,1f);
 				}
 			}
 			// Same steps as player one, using row 8.
-			if(pkngo.gameObject.tag == "playerNin"){
+			if(child.gameObject.tag == "playerNin"){
 				plNum=9;
 				
 				tmNum = conflictModeCount.cyloPlayerCount[8,0];
@@ -754,7 +754,7 @@ public class PlayerKamikNova : MonoBehaviour {
 							Quaternion.identity) as GameObject;
 					nonnova.transform.parent = transform;
 
-					SphereCollider ncollidernova = pkngo.gameObject.GetComponent<SphereCollider>();
+					SphereCollider ncollidernova = child.gameObject.GetComponent<SphereCollider>();
 					ncollidernova.radius = 1.25f;
 
 					transform.localScale = new Vector3(1.25f,1.25f,1f);
@@ -762,7 +762,7 @@ public class PlayerKamikNova : MonoBehaviour {
 			}
 
 			// Same steps as player one, using row 9.
-			if(pkngo.gameObject.tag == "playerTen"){
+			if(child.gameObject.tag == "playerTen"){
 				plNum=10;
 				
 				tmNum = conflictModeCount.cyloPlayerCount[9,0];
@@ -831,7 +831,7 @@ public class PlayerKamikNova : MonoBehaviour {
 							Quaternion.identity) as GameObject;
 					nonnova.transform.parent = transform;
 
-					SphereCollider ncollidernova = pkngo.gameObject.GetComponent<SphereCollider>();
+					SphereCollider ncollidernova = child.gameObject.GetComponent<SphereCollider>();
 					ncollidernova.radius = 1.25f;
 
 					transform.localScale = new Vector3(1.25f,1.25f,1f);
