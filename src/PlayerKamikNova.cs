@@ -1084,24 +1084,24 @@ public class PlayerKamikNova : MonoBehaviour {
 			// GetComponentsInChildren includes the nova's own transform at index 0. The score
 			// therefore goes by the nova's own tag, not by the child that Start matched. Only
 			// players one to four score, 50 points for each green asteroid.
-			Transform[] schilds = GetComponentsInChildren<Transform>();
+			Transform[] children = GetComponentsInChildren<Transform>();
 			//Player 1 Score
-			if(schilds[0].gameObject.tag == "playerOne"){
+			if(children[0].gameObject.tag == "playerOne"){
 				ScoreCount.PlayerOneScore+=50;
 			}
 			
 			//Player 2 Score
-			if(schilds[0].gameObject.tag == "playerTwo"){
+			if(children[0].gameObject.tag == "playerTwo"){
 				ScoreCount.PlayerTwoScore+=50;
 			}
 			
 			//Player 3 Score
-			if(schilds[0].gameObject.tag == "playerThr"){
+			if(children[0].gameObject.tag == "playerThr"){
 				ScoreCount.PlayerThrScore+=50;
 			}
 			
 			//Player 4 Score
-			if(schilds[0].gameObject.tag == "playerFor"){
+			if(children[0].gameObject.tag == "playerFor"){
 				ScoreCount.PlayerForScore+=50;
 			}
 		}
