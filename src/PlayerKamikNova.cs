@@ -1115,22 +1115,22 @@ public class PlayerKamikNova : MonoBehaviour {
 				// A ship is recognised by a child named "collider" that carries another player's
 				// tag. Every such child found subtracts 45, so a ship with two matching children
 				// loses 90.
-				Transform[] snovas = other.GetComponentsInChildren<Transform>();
-				for(int i=0;i<snovas.Length;i++){
-					if(snovas[i].transform.gameObject.tag=="playerTwo"
-					   && snovas[i].transform.gameObject.name=="collider"){
+				Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
+				for(int i=0;i<otherTransforms.Length;i++){
+					if(otherTransforms[i].transform.gameObject.tag=="playerTwo"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerTwoHealth-=teamFireDamage;
 						// Destroy waits until the end of the frame, so the loop still finishes and
 						// later matching children in this contact are also damaged.
 						Destroy(gameObject);
 					}
-					if(snovas[i].transform.gameObject.tag=="playerThr"
-					   && snovas[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerThr"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerThrHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snovas[i].transform.gameObject.tag=="playerFor"
-					   && snovas[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerFor"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerForHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
@@ -1139,20 +1139,20 @@ public class PlayerKamikNova : MonoBehaviour {
 			
 			//Player Two
 			if(plNum==2){
-				Transform[] snovas = other.GetComponentsInChildren<Transform>();
-				for(int i=0;i<snovas.Length;i++){
-					if(snovas[i].transform.gameObject.tag=="playerOne"
-					   && snovas[i].transform.gameObject.name=="collider"){
+				Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
+				for(int i=0;i<otherTransforms.Length;i++){
+					if(otherTransforms[i].transform.gameObject.tag=="playerOne"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerOneHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snovas[i].transform.gameObject.tag=="playerThr"
-					   && snovas[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerThr"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerThrHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snovas[i].transform.gameObject.tag=="playerFor"
-					   && snovas[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerFor"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerForHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
@@ -1161,20 +1161,20 @@ public class PlayerKamikNova : MonoBehaviour {
 
 			//Player Three
 			if(plNum==3){
-				Transform[] snovas = other.GetComponentsInChildren<Transform>();
-				for(int i=0;i<snovas.Length;i++){
-					if(snovas[i].transform.gameObject.tag=="playerOne"
-					   && snovas[i].transform.gameObject.name=="collider"){
+				Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
+				for(int i=0;i<otherTransforms.Length;i++){
+					if(otherTransforms[i].transform.gameObject.tag=="playerOne"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerOneHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snovas[i].transform.gameObject.tag=="playerTwo"
-					   && snovas[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerTwo"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerTwoHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snovas[i].transform.gameObject.tag=="playerFor"
-					   && snovas[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerFor"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerForHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
@@ -1183,20 +1183,20 @@ public class PlayerKamikNova : MonoBehaviour {
 
 			//Player Four Fire
 			if(plNum==4){
-				Transform[] snovas = other.GetComponentsInChildren<Transform>();
-				for(int i=0;i<snovas.Length;i++){
-					if(snovas[i].transform.gameObject.tag=="playerOne"
-					   && snovas[i].transform.gameObject.name=="collider"){
+				Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
+				for(int i=0;i<otherTransforms.Length;i++){
+					if(otherTransforms[i].transform.gameObject.tag=="playerOne"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerOneHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snovas[i].transform.gameObject.tag=="playerTwo"
-					   && snovas[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerTwo"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerTwoHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snovas[i].transform.gameObject.tag=="playerThr"
-					   && snovas[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerThr"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerThrHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
@@ -1210,20 +1210,20 @@ public class PlayerKamikNova : MonoBehaviour {
 			if(plNum==1){
 				// Both colony campaign flags must be true. The matching and damage rules are the
 				// same as in the friendly-fire section.
-				Transform[] snogos = other.GetComponentsInChildren<Transform>();
-				for(int i=0;i<snogos.Length;i++){
-					if(snogos[i].transform.gameObject.tag=="playerTwo"
-					   && snogos[i].transform.gameObject.name=="collider"){
+				Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
+				for(int i=0;i<otherTransforms.Length;i++){
+					if(otherTransforms[i].transform.gameObject.tag=="playerTwo"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerTwoHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snogos[i].transform.gameObject.tag=="playerThr"
-					   && snogos[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerThr"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerThrHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snogos[i].transform.gameObject.tag=="playerFor"
-					   && snogos[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerFor"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerForHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
@@ -1232,21 +1232,21 @@ public class PlayerKamikNova : MonoBehaviour {
 			
 			//Player Two
 			if(plNum==2){
-				Transform[] snogos = other.GetComponentsInChildren<Transform>();
+				Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
 				
-				for(int i=0;i<snogos.Length;i++){
-					if(snogos[i].transform.gameObject.tag=="playerOne"
-					   && snogos[i].transform.gameObject.name=="collider"){
+				for(int i=0;i<otherTransforms.Length;i++){
+					if(otherTransforms[i].transform.gameObject.tag=="playerOne"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerOneHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snogos[i].transform.gameObject.tag=="playerThr"
-					   && snogos[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerThr"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerThrHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snogos[i].transform.gameObject.tag=="playerFor"
-					   && snogos[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerFor"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerForHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
@@ -1255,21 +1255,21 @@ public class PlayerKamikNova : MonoBehaviour {
 			
 			//Player Three
 			if(plNum==3){
-				Transform[] snogos = other.GetComponentsInChildren<Transform>();
+				Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
 				
-				for(int i=0;i<snogos.Length;i++){
-					if(snogos[i].transform.gameObject.tag=="playerOne"
-					   && snogos[i].transform.gameObject.name=="collider"){
+				for(int i=0;i<otherTransforms.Length;i++){
+					if(otherTransforms[i].transform.gameObject.tag=="playerOne"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerOneHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snogos[i].transform.gameObject.tag=="playerTwo"
-					   && snogos[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerTwo"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerTwoHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snogos[i].transform.gameObject.tag=="playerFor"
-					   && snogos[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerFor"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerForHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
@@ -1278,20 +1278,20 @@ public class PlayerKamikNova : MonoBehaviour {
 			
 			//Player Four Fire
 			if(plNum==4){
-				Transform[] snogos = other.GetComponentsInChildren<Transform>();
-				for(int i=0;i<snogos.Length;i++){
-					if(snogos[i].transform.gameObject.tag=="playerOne"
-					   && snogos[i].transform.gameObject.name=="collider"){
+				Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
+				for(int i=0;i<otherTransforms.Length;i++){
+					if(otherTransforms[i].transform.gameObject.tag=="playerOne"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerOneHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snogos[i].transform.gameObject.tag=="playerTwo"
-					   && snogos[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerTwo"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerTwoHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snogos[i].transform.gameObject.tag=="playerThr"
-					   && snogos[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerThr"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerThrHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
@@ -1305,20 +1305,20 @@ public class PlayerKamikNova : MonoBehaviour {
 			if(plNum==1){
 				// Both colony warfare flags must be true. The matching and damage rules are the
 				// same as in the friendly-fire section.
-				Transform[] snogos = other.GetComponentsInChildren<Transform>();
-				for(int i=0;i<snogos.Length;i++){
-					if(snogos[i].transform.gameObject.tag=="playerTwo"
-					   && snogos[i].transform.gameObject.name=="collider"){
+				Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
+				for(int i=0;i<otherTransforms.Length;i++){
+					if(otherTransforms[i].transform.gameObject.tag=="playerTwo"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerTwoHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snogos[i].transform.gameObject.tag=="playerThr"
-					   && snogos[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerThr"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerThrHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snogos[i].transform.gameObject.tag=="playerFor"
-					   && snogos[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerFor"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerForHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
@@ -1327,21 +1327,21 @@ public class PlayerKamikNova : MonoBehaviour {
 			
 			//Player Two
 			if(plNum==2){
-				Transform[] snogos = other.GetComponentsInChildren<Transform>();
+				Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
 				
-				for(int i=0;i<snogos.Length;i++){
-					if(snogos[i].transform.gameObject.tag=="playerOne"
-					   && snogos[i].transform.gameObject.name=="collider"){
+				for(int i=0;i<otherTransforms.Length;i++){
+					if(otherTransforms[i].transform.gameObject.tag=="playerOne"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerOneHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snogos[i].transform.gameObject.tag=="playerThr"
-					   && snogos[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerThr"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerThrHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snogos[i].transform.gameObject.tag=="playerFor"
-					   && snogos[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerFor"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerForHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
@@ -1350,21 +1350,21 @@ public class PlayerKamikNova : MonoBehaviour {
 			
 			//Player Three
 			if(plNum==3){
-				Transform[] snogos = other.GetComponentsInChildren<Transform>();
+				Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
 				
-				for(int i=0;i<snogos.Length;i++){
-					if(snogos[i].transform.gameObject.tag=="playerOne"
-					   && snogos[i].transform.gameObject.name=="collider"){
+				for(int i=0;i<otherTransforms.Length;i++){
+					if(otherTransforms[i].transform.gameObject.tag=="playerOne"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerOneHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snogos[i].transform.gameObject.tag=="playerTwo"
-					   && snogos[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerTwo"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerTwoHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snogos[i].transform.gameObject.tag=="playerFor"
-					   && snogos[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerFor"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerForHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
@@ -1373,20 +1373,20 @@ public class PlayerKamikNova : MonoBehaviour {
 			
 			//Player Four Fire
 			if(plNum==4){
-				Transform[] snogos = other.GetComponentsInChildren<Transform>();
-				for(int i=0;i<snogos.Length;i++){
-					if(snogos[i].transform.gameObject.tag=="playerOne"
-					   && snogos[i].transform.gameObject.name=="collider"){
+				Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
+				for(int i=0;i<otherTransforms.Length;i++){
+					if(otherTransforms[i].transform.gameObject.tag=="playerOne"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerOneHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snogos[i].transform.gameObject.tag=="playerTwo"
-					   && snogos[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerTwo"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerTwoHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
-					if(snogos[i].transform.gameObject.tag=="playerThr"
-					   && snogos[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerThr"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerThrHealth-=teamFireDamage;
 						Destroy(gameObject);
 					}
@@ -1400,10 +1400,10 @@ public class PlayerKamikNova : MonoBehaviour {
 			if(plNum==1){
 				// Battle arena damage uses the same "collider" child rule as friendly fire, and it
 				// also counts kills for the nova's owner.
-				Transform[] snocs = other.GetComponentsInChildren<Transform>();
-				for(int i=0;i<snocs.Length;i++){
-					if(snocs[i].transform.gameObject.tag=="playerTwo"
-					   && snocs[i].transform.gameObject.name=="collider"){
+				Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
+				for(int i=0;i<otherTransforms.Length;i++){
+					if(otherTransforms[i].transform.gameObject.tag=="playerTwo"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerTwoHealth-=teamFireDamage;
 						// The kill check runs right after the subtraction. Any hit that leaves the
 						// target at or below zero credits player one with a kill, whatever the
@@ -1413,16 +1413,16 @@ public class PlayerKamikNova : MonoBehaviour {
 						}
 						Destroy(gameObject);
 					}
-					if(snocs[i].transform.gameObject.tag=="playerThr"
-					   && snocs[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerThr"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerThrHealth-=teamFireDamage;
 						if(ScoreCount.PlayerThrHealth<=0){
 							BattleModeCount.playerOneBattleKills+=1;
 						}
 						Destroy(gameObject);
 					}
-					if(snocs[i].transform.gameObject.tag=="playerFor"
-					   && snocs[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerFor"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerForHealth-=teamFireDamage;
 						if(ScoreCount.PlayerForHealth<=0){
 							BattleModeCount.playerOneBattleKills+=1;
@@ -1434,26 +1434,26 @@ public class PlayerKamikNova : MonoBehaviour {
 			
 			//Player Two
 			if(plNum==2){
-				Transform[] snocs = other.GetComponentsInChildren<Transform>();
-				for(int i=0;i<snocs.Length;i++){
-					if(snocs[i].transform.gameObject.tag=="playerOne"
-					   && snocs[i].transform.gameObject.name=="collider"){
+				Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
+				for(int i=0;i<otherTransforms.Length;i++){
+					if(otherTransforms[i].transform.gameObject.tag=="playerOne"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerOneHealth-=teamFireDamage;
 						if(ScoreCount.PlayerOneHealth<=0){
 							BattleModeCount.playerTwoBattleKills+=1;
 						}
 						Destroy(gameObject);
 					}
-					if(snocs[i].transform.gameObject.tag=="playerThr"
-					   && snocs[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerThr"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerThrHealth-=teamFireDamage;
 						if(ScoreCount.PlayerThrHealth<=0){
 							BattleModeCount.playerTwoBattleKills+=1;
 						}
 						Destroy(gameObject);
 					}
-					if(snocs[i].transform.gameObject.tag=="playerFor"
-					   && snocs[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerFor"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerForHealth-=teamFireDamage;
 						if(ScoreCount.PlayerForHealth<=0){
 							BattleModeCount.playerTwoBattleKills+=1;
@@ -1465,26 +1465,26 @@ public class PlayerKamikNova : MonoBehaviour {
 			
 			//Player Three
 			if(plNum==3){
-				Transform[] snocs = other.GetComponentsInChildren<Transform>();
-				for(int i=0;i<snocs.Length;i++){
-					if(snocs[i].transform.gameObject.tag=="playerOne"
-					   && snocs[i].transform.gameObject.name=="collider"){
+				Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
+				for(int i=0;i<otherTransforms.Length;i++){
+					if(otherTransforms[i].transform.gameObject.tag=="playerOne"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerOneHealth-=teamFireDamage;
 						if(ScoreCount.PlayerOneHealth<=0){
 							BattleModeCount.playerThrBattleKills+=1;
 						}
 						Destroy(gameObject);
 					}
-					if(snocs[i].transform.gameObject.tag=="playerTwo"
-					   && snocs[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerTwo"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerTwoHealth-=teamFireDamage;
 						if(ScoreCount.PlayerTwoHealth<=0){
 							BattleModeCount.playerThrBattleKills+=1;
 						}
 						Destroy(gameObject);
 					}
-					if(snocs[i].transform.gameObject.tag=="playerFor"
-					   && snocs[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerFor"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerForHealth-=teamFireDamage;
 						if(ScoreCount.PlayerForHealth<=0){
 							BattleModeCount.playerThrBattleKills+=1;
@@ -1496,26 +1496,26 @@ public class PlayerKamikNova : MonoBehaviour {
 
 			//Player Four Fire
 			if(plNum==4){
-				Transform[] snocs = other.GetComponentsInChildren<Transform>();
-				for(int i=0;i<snocs.Length;i++){
-					if(snocs[i].transform.gameObject.tag=="playerOne"
-					   && snocs[i].transform.gameObject.name=="collider"){
+				Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
+				for(int i=0;i<otherTransforms.Length;i++){
+					if(otherTransforms[i].transform.gameObject.tag=="playerOne"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerOneHealth-=teamFireDamage;
 						if(ScoreCount.PlayerOneHealth<=0){
 							BattleModeCount.playerForBattleKills+=1;
 						}
 						Destroy(gameObject);
 					}
-					if(snocs[i].transform.gameObject.tag=="playerTwo"
-					   && snocs[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerTwo"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerTwoHealth-=teamFireDamage;
 						if(ScoreCount.PlayerTwoHealth<=0){
 							BattleModeCount.playerForBattleKills+=1;
 						}
 						Destroy(gameObject);
 					}
-					if(snocs[i].transform.gameObject.tag=="playerThr"
-					   && snocs[i].transform.gameObject.name=="collider"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerThr"
+					   && otherTransforms[i].transform.gameObject.name=="collider"){
 						ScoreCount.PlayerThrHealth-=teamFireDamage;
 						if(ScoreCount.PlayerThrHealth<=0){
 							BattleModeCount.playerForBattleKills+=1;
@@ -1542,92 +1542,92 @@ public class PlayerKamikNova : MonoBehaviour {
 		// Conflict hits are routed by the parent's name, so only transforms that have a parent are
 		// examined. Others are skipped before any parent name is read.
 		if(ScoreCount.battleConflictModeActive){
-			Transform[] scrts = other.GetComponentsInChildren<Transform>();
-			for(int i=0;i<scrts.Length;i++){
-				if(scrts[i].transform.parent!=null){
+			Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
+			for(int i=0;i<otherTransforms.Length;i++){
+				if(otherTransforms[i].transform.parent!=null){
 					// A player ship counts only when the child's tag and the parent's name agree.
 					// For example, tag "playerThr" under "PlayerThrConflictShip" gives slot 2.
-					if(scrts[i].transform.gameObject.tag=="playerOne"
-					   && scrts[i].gameObject.transform.parent.gameObject.transform.name=="PlayerOneConflictShip"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerOne"
+					   && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name=="PlayerOneConflictShip"){
 						OtherShipDetermine(0);
 					}
 					
-					if(scrts[i].transform.gameObject.tag=="playerTwo"
-					   && scrts[i].gameObject.transform.parent.gameObject.transform.name=="PlayerTwoConflictShip"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerTwo"
+					   && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name=="PlayerTwoConflictShip"){
 						OtherShipDetermine(1);
 					}
 					
-					if(scrts[i].transform.gameObject.tag=="playerThr"
-					   && scrts[i].gameObject.transform.parent.gameObject.transform.name=="PlayerThrConflictShip"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerThr"
+					   && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name=="PlayerThrConflictShip"){
 						OtherShipDetermine(2);
 					}
 					
-					if(scrts[i].transform.gameObject.tag=="playerFor"
-					   && scrts[i].gameObject.transform.parent.gameObject.transform.name=="PlayerForConflictShip"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerFor"
+					   && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name=="PlayerForConflictShip"){
 						OtherShipDetermine(3);
 					}
 					
-					if(scrts[i].transform.gameObject.tag=="playerFiv"
-					   && scrts[i].gameObject.transform.parent.gameObject.transform.name=="PlayerFivConflictShip"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerFiv"
+					   && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name=="PlayerFivConflictShip"){
 						OtherShipDetermine(4);
 					}
 					
-					if(scrts[i].transform.gameObject.tag=="playerSix"
-					   && scrts[i].gameObject.transform.parent.gameObject.transform.name=="PlayerSixConflictShip"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerSix"
+					   && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name=="PlayerSixConflictShip"){
 						OtherShipDetermine(5);
 					}
 					
-					if(scrts[i].transform.gameObject.tag=="playerSev"
-					   && scrts[i].gameObject.transform.parent.gameObject.transform.name=="PlayerSevConflictShip"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerSev"
+					   && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name=="PlayerSevConflictShip"){
 						OtherShipDetermine(6);
 					}
 					
-					if(scrts[i].transform.gameObject.tag=="playerEig"
-					   && scrts[i].gameObject.transform.parent.gameObject.transform.name=="PlayerEigConflictShip"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerEig"
+					   && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name=="PlayerEigConflictShip"){
 						OtherShipDetermine(7);
 					}
 					
-					if(scrts[i].transform.gameObject.tag=="playerNin"
-					   && scrts[i].gameObject.transform.parent.gameObject.transform.name=="PlayerNinConflictShip"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerNin"
+					   && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name=="PlayerNinConflictShip"){
 						OtherShipDetermine(8);
 					}
 					
-					if(scrts[i].transform.gameObject.tag=="playerTen"
-					   && scrts[i].gameObject.transform.parent.gameObject.transform.name=="PlayerTenConflictShip"){
+					if(otherTransforms[i].transform.gameObject.tag=="playerTen"
+					   && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name=="PlayerTenConflictShip"){
 						OtherShipDetermine(9);
 					}
 					
 					//Cylo Ships
-					if(scrts[i].gameObject.transform.parent.gameObject.transform!=null
-					   && scrts[i].gameObject.transform.parent.gameObject.transform.tag=="Cylo"
-					   && scrts[i].gameObject.transform.parent.gameObject.transform.name=="GreenRedCylo"){
+					if(otherTransforms[i].gameObject.transform.parent.gameObject.transform!=null
+					   && otherTransforms[i].gameObject.transform.parent.gameObject.transform.tag=="Cylo"
+					   && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name=="GreenRedCylo"){
 						// AI ships are recognised by the parent alone: tag "Cylo" and name
 						// "GreenRedCylo" give code 41, and the next four names give 42 to 45. The
 						// child's own tag is not checked.
 						OtherShipDetermine(41);
 					}
 					
-					if(scrts[i].gameObject.transform.parent.gameObject.transform!=null
-					   && scrts[i].gameObject.transform.parent.gameObject.transform.tag=="Cylo"
-					   && scrts[i].gameObject.transform.parent.gameObject.transform.name=="BlueVioletCylo"){
+					if(otherTransforms[i].gameObject.transform.parent.gameObject.transform!=null
+					   && otherTransforms[i].gameObject.transform.parent.gameObject.transform.tag=="Cylo"
+					   && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name=="BlueVioletCylo"){
 						OtherShipDetermine(42);
 					}
 					
-					if(scrts[i].gameObject.transform.parent.gameObject.transform!=null
-					   && scrts[i].gameObject.transform.parent.gameObject.transform.tag=="Cylo"
-					   && scrts[i].gameObject.transform.parent.gameObject.transform.name=="DarkCylo"){
+					if(otherTransforms[i].gameObject.transform.parent.gameObject.transform!=null
+					   && otherTransforms[i].gameObject.transform.parent.gameObject.transform.tag=="Cylo"
+					   && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name=="DarkCylo"){
 						OtherShipDetermine(43);
 					}
 					
-					if(scrts[i].gameObject.transform.parent.gameObject.transform!=null
-					   && scrts[i].gameObject.transform.parent.gameObject.transform.tag=="Cylo"
-					   && scrts[i].gameObject.transform.parent.gameObject.transform.name=="WhiteCylo"){
+					if(otherTransforms[i].gameObject.transform.parent.gameObject.transform!=null
+					   && otherTransforms[i].gameObject.transform.parent.gameObject.transform.tag=="Cylo"
+					   && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name=="WhiteCylo"){
 						OtherShipDetermine(44);
 					}
 					
-					if(scrts[i].gameObject.transform.parent.gameObject.transform!=null
-					   && scrts[i].gameObject.transform.parent.gameObject.transform.tag=="Cylo"
-					   && scrts[i].gameObject.transform.parent.gameObject.transform.name=="BrownCylo"){
+					if(otherTransforms[i].gameObject.transform.parent.gameObject.transform!=null
+					   && otherTransforms[i].gameObject.transform.parent.gameObject.transform.tag=="Cylo"
+					   && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name=="BrownCylo"){
 						OtherShipDetermine(45);
 					}
 				}
