@@ -117,21 +117,21 @@ public class PlayerKamikNova : MonoBehaviour {
 				if(!ScoreCount.PlayerOneShieldBool[1]){
 					// Exactly one shield effect spawns, chosen by element 1 of the shield array,
 					// so the array needs at least two elements.
-					GameObject noffnova = Instantiate(
+					GameObject smallshieldnova = Instantiate(
 							Resources.Load("Prefabs/2D/Weaponry/playerSmall"), 
 							new Vector3 (playerKamiknovaXpos, playerKamiknovaYpos, playerKamiknovaZpos), 
 							Quaternion.identity) as GameObject;
-					noffnova.transform.parent = transform;
+					smallshieldnova.transform.parent = transform;
 				}
 
 				//Kamikn Nova Mega Shield
 				if(ScoreCount.PlayerOneShieldBool[1]){
 
-					GameObject nonnova = Instantiate(
+					GameObject megashieldnova = Instantiate(
 							Resources.Load("Prefabs/2D/Weaponry/playerMega"), 
 							new Vector3 (playerKamiknovaXpos, playerKamiknovaYpos, playerKamiknovaZpos), 
 							Quaternion.identity) as GameObject;
-					nonnova.transform.parent = transform;
+					megashieldnova.transform.parent = transform;
 
 					// The mega shield widens the hit area. The tagged transform must carry a
 					// SphereCollider; otherwise this line throws and the rest of Start, including
@@ -203,21 +203,21 @@ public class PlayerKamikNova : MonoBehaviour {
 
 				//Default Shield
 				if(!ScoreCount.PlayerTwoShieldBool[1]){
-					GameObject noffnova = Instantiate(
+					GameObject smallshieldnova = Instantiate(
 							Resources.Load("Prefabs/2D/Weaponry/playerSmall"), 
 							new Vector3 (playerKamiknovaXpos, playerKamiknovaYpos, playerKamiknovaZpos), 
 							Quaternion.identity) as GameObject;
-					noffnova.transform.parent = transform;
+					smallshieldnova.transform.parent = transform;
 				}
 
 				//Kamikn Nova Mega Shield
 				if(ScoreCount.PlayerTwoShieldBool[1]){
 
-					GameObject nonnova = Instantiate(
+					GameObject megashieldnova = Instantiate(
 							Resources.Load("Prefabs/2D/Weaponry/playerMega"), 
 							new Vector3 (playerKamiknovaXpos, playerKamiknovaYpos, playerKamiknovaZpos), 
 							Quaternion.identity) as GameObject;
-					nonnova.transform.parent = transform;
+					megashieldnova.transform.parent = transform;
 
 					SphereCollider ncollidernova = child.gameObject.GetComponent<SphereCollider>();
 					ncollidernova.radius = 1.25f;
@@ -279,21 +279,21 @@ public class PlayerKamikNova : MonoBehaviour {
 
 				//Default Shield
 				if(!ScoreCount.PlayerThrShieldBool[1]){
-					GameObject noffnova = Instantiate(
+					GameObject smallshieldnova = Instantiate(
 							Resources.Load("Prefabs/2D/Weaponry/playerSmall"), 
 							new Vector3 (playerKamiknovaXpos, playerKamiknovaYpos, playerKamiknovaZpos), 
 							Quaternion.identity) as GameObject;
-					noffnova.transform.parent = transform;
+					smallshieldnova.transform.parent = transform;
 				}
 
 				//Kamikn Nova Mega Shield
 				if(ScoreCount.PlayerThrShieldBool[1]){
 
-					GameObject nonnova = Instantiate(
+					GameObject megashieldnova = Instantiate(
 							Resources.Load("Prefabs/2D/Weaponry/playerMega"), 
 							new Vector3 (playerKamiknovaXpos, playerKamiknovaYpos, playerKamiknovaZpos), 
 							Quaternion.identity) as GameObject;
-					nonnova.transform.parent = transform;
+					megashieldnova.transform.parent = transform;
 
 					SphereCollider ncollidernova = child.gameObject.GetComponent<SphereCollider>();
 					ncollidernova.radius = 1.25f;
@@ -355,21 +355,21 @@ public class PlayerKamikNova : MonoBehaviour {
 
 				//Default Shield
 				if(!ScoreCount.PlayerForShieldBool[1]){
-					GameObject noffnova = Instantiate(
+					GameObject smallshieldnova = Instantiate(
 							Resources.Load("Prefabs/2D/Weaponry/playerSmall"), 
 							new Vector3 (playerKamiknovaXpos, playerKamiknovaYpos, playerKamiknovaZpos), 
 							Quaternion.identity) as GameObject;
-					noffnova.transform.parent = transform;
+					smallshieldnova.transform.parent = transform;
 				}
 
 				//Kamikn Nova Mega Shield
 				if(ScoreCount.PlayerForShieldBool[1]){
 
-					GameObject nonnova = Instantiate(
+					GameObject megashieldnova = Instantiate(
 							Resources.Load("Prefabs/2D/Weaponry/playerMega"), 
 							new Vector3 (playerKamiknovaXpos, playerKamiknovaYpos, playerKamiknovaZpos), 
 							Quaternion.identity) as GameObject;
-					nonnova.transform.parent = transform;
+					megashieldnova.transform.parent = transform;
 
 					SphereCollider ncollidernova = child.gameObject.GetComponent<SphereCollider>();
 					ncollidernova.radius = 1.25f;
@@ -431,21 +431,21 @@ public class PlayerKamikNova : MonoBehaviour {
 
 				//Default Shield
 				if(!ScoreCount.PlayerFivShieldBool[1]){
-					GameObject noffnova = Instantiate(
+					GameObject smallshieldnova = Instantiate(
 							Resources.Load("Prefabs/2D/Weaponry/playerSmall"), 
 							new Vector3 (playerKamiknovaXpos, playerKamiknovaYpos, playerKamiknovaZpos), 
 							Quaternion.identity) as GameObject;
-					noffnova.transform.parent = transform;
+					smallshieldnova.transform.parent = transform;
 				}
 
 				//Kamikn Nova Mega Shield
 				if(ScoreCount.PlayerFivShieldBool[1]){
 
-					GameObject nonnova = Instantiate(
+					GameObject megashieldnova = Instantiate(
 							Resources.Load("Prefabs/2D/Weaponry/playerMega"), 
 							new Vector3 (playerKamiknovaXpos, playerKamiknovaYpos, playerKamiknovaZpos), 
 							Quaternion.identity) as GameObject;
-					nonnova.transform.parent = transform;
+					megashieldnova.transform.parent = transform;
 
 					SphereCollider ncollidernova = child.gameObject.GetComponent<SphereCollider>();
 					ncollidernova.radius = 1.25f;
@@ -508,21 +508,21 @@ public class PlayerKamikNova : MonoBehaviour {
 
 				//Default Shield
 				if(!ScoreCount.PlayerSixShieldBool[1]){
-					GameObject noffnova = Instantiate(
+					GameObject smallshieldnova = Instantiate(
 							Resources.Load("Prefabs/2D/Weaponry/playerSmall"), 
 							new Vector3 (playerKamiknovaXpos, playerKamiknovaYpos, playerKamiknovaZpos), 
 							Quaternion.identity) as GameObject;
-					noffnova.transform.parent = transform;
+					smallshieldnova.transform.parent = transform;
 				}
 
 				//Kamikn Nova Mega Shield
 				if(ScoreCount.PlayerSixShieldBool[1]){
 
-					GameObject nonnova = Instantiate(
+					GameObject megashieldnova = Instantiate(
 							Resources.Load("Prefabs/2D/Weaponry/playerMega"), 
 							new Vector3 (playerKamiknovaXpos, playerKamiknovaYpos, playerKamiknovaZpos), 
 							Quaternion.identity) as GameObject;
-					nonnova.transform.parent = transform;
+					megashieldnova.transform.parent = transform;
 
 					SphereCollider ncollidernova = child.gameObject.GetComponent<SphereCollider>();
 					ncollidernova.radius = 1.25f;
@@ -585,21 +585,21 @@ public class PlayerKamikNova : MonoBehaviour {
 
 				//Default Shield
 				if(!ScoreCount.PlayerSevShieldBool[1]){
-					GameObject noffnova = Instantiate(
+					GameObject smallshieldnova = Instantiate(
 							Resources.Load("Prefabs/2D/Weaponry/playerSmall"), 
 							new Vector3 (playerKamiknovaXpos, playerKamiknovaYpos, playerKamiknovaZpos), 
 							Quaternion.identity) as GameObject;
-					noffnova.transform.parent = transform;
+					smallshieldnova.transform.parent = transform;
 				}
 
 				//Kamikn Nova Mega Shield
 				if(ScoreCount.PlayerSevShieldBool[1]){
 
-					GameObject nonnova = Instantiate(
+					GameObject megashieldnova = Instantiate(
 							Resources.Load("Prefabs/2D/Weaponry/playerMega"), 
 							new Vector3 (playerKamiknovaXpos, playerKamiknovaYpos, playerKamiknovaZpos), 
 							Quaternion.identity) as GameObject;
-					nonnova.transform.parent = transform;
+					megashieldnova.transform.parent = transform;
 
 					SphereCollider ncollidernova = child.gameObject.GetComponent<SphereCollider>();
 					ncollidernova.radius = 1.25f;
@@ -662,21 +662,21 @@ public class PlayerKamikNova : MonoBehaviour {
 
 				//Default Shield
 				if(!ScoreCount.PlayerEigShieldBool[1]){
-					GameObject noffnova = Instantiate(
+					GameObject smallshieldnova = Instantiate(
 							Resources.Load("Prefabs/2D/Weaponry/playerSmall"), 
 							new Vector3 (playerKamiknovaXpos, playerKamiknovaYpos, playerKamiknovaZpos), 
 							Quaternion.identity) as GameObject;
-					noffnova.transform.parent = transform;
+					smallshieldnova.transform.parent = transform;
 				}
 
 				//Kamikn Nova Mega Shield
 				if(ScoreCount.PlayerEigShieldBool[1]){
 
-					GameObject nonnova = Instantiate(
+					GameObject megashieldnova = Instantiate(
 							Resources.Load("Prefabs/2D/Weaponry/playerMega"), 
 							new Vector3 (playerKamiknovaXpos, playerKamiknovaYpos, playerKamiknovaZpos), 
 							Quaternion.identity) as GameObject;
-					nonnova.transform.parent = transform;
+					megashieldnova.transform.parent = transform;
 
 					SphereCollider ncollidernova = child.gameObject.GetComponent<SphereCollider>();
 					ncollidernova.radius = 1.25f;
@@ -738,21 +738,21 @@ public class PlayerKamikNova : MonoBehaviour {
 
 				//Default Shield
 				if(!ScoreCount.PlayerNinShieldBool[1]){
-					GameObject noffnova = Instantiate(
+					GameObject smallshieldnova = Instantiate(
 							Resources.Load("Prefabs/2D/Weaponry/playerSmall"), 
 							new Vector3 (playerKamiknovaXpos, playerKamiknovaYpos, playerKamiknovaZpos), 
 							Quaternion.identity) as GameObject;
-					noffnova.transform.parent = transform;
+					smallshieldnova.transform.parent = transform;
 				}
 
 				//Kamikn Nova Mega Shield
 				if(ScoreCount.PlayerNinShieldBool[1]){
 
-					GameObject nonnova = Instantiate(
+					GameObject megashieldnova = Instantiate(
 							Resources.Load("Prefabs/2D/Weaponry/playerMega"), 
 							new Vector3 (playerKamiknovaXpos, playerKamiknovaYpos, playerKamiknovaZpos), 
 							Quaternion.identity) as GameObject;
-					nonnova.transform.parent = transform;
+					megashieldnova.transform.parent = transform;
 
 					SphereCollider ncollidernova = child.gameObject.GetComponent<SphereCollider>();
 					ncollidernova.radius = 1.25f;
@@ -815,21 +815,21 @@ public class PlayerKamikNova : MonoBehaviour {
 
 				//Default Shield
 				if(!ScoreCount.PlayerTenShieldBool[1]){
-					GameObject noffnova = Instantiate(
+					GameObject smallshieldnova = Instantiate(
 							Resources.Load("Prefabs/2D/Weaponry/playerSmall"), 
 							new Vector3 (playerKamiknovaXpos, playerKamiknovaYpos, playerKamiknovaZpos), 
 							Quaternion.identity) as GameObject;
-					noffnova.transform.parent = transform;
+					smallshieldnova.transform.parent = transform;
 				}
 
 				//Kamikn Nova Mega Shield
 				if(ScoreCount.PlayerTenShieldBool[1]){
 
-					GameObject nonnova = Instantiate(
+					GameObject megashieldnova = Instantiate(
 							Resources.Load("Prefabs/2D/Weaponry/playerMega"), 
 							new Vector3 (playerKamiknovaXpos, playerKamiknovaYpos, playerKamiknovaZpos), 
 							Quaternion.identity) as GameObject;
-					nonnova.transform.parent = transform;
+					megashieldnova.transform.parent = transform;
 
 					SphereCollider ncollidernova = child.gameObject.GetComponent<SphereCollider>();
 					ncollidernova.radius = 1.25f;
