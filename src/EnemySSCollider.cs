@@ -671,11 +671,11 @@ public class EnemySSCollider : MonoBehaviour {
 
                     // GetComponentsInChildren includes this object's own Transform at index 0, and
                     // includes the just-parented laser.
-                    Transform[] chds = GetComponentsInChildren<Transform>();
+                    Transform[] children = GetComponentsInChildren<Transform>();
 
-                    for (int i = 0; i < chds.Length; i++)
+                    for (int i = 0; i < children.Length; i++)
                     {
-                        if (chds[i].gameObject.tag == "hydroFor")
+                        if (children[i].gameObject.tag == "hydroFor")
                         {
 
                             StruckByHomingLaser(i);
@@ -694,11 +694,11 @@ public class EnemySSCollider : MonoBehaviour {
                     // Homing, hydroFor and homingFiv all record ssPowerUp 9 (column 7).
                     ssPowerUp = 9;
 
-                        Transform[] chds = GetComponentsInChildren<Transform>();
+                        Transform[] children = GetComponentsInChildren<Transform>();
 
-                        for (int i = 0; i < chds.Length; i++)
+                        for (int i = 0; i < children.Length; i++)
                         {
-                            if (chds[i].gameObject.tag == "hydroFor")
+                            if (children[i].gameObject.tag == "hydroFor")
                             {
                                 if (ssHealth > 70)
                                 {
@@ -910,7 +910,7 @@ public class EnemySSCollider : MonoBehaviour {
     /// </summary>
     void ssEstablishBonusMultipliers(Collider other)
     {
-        Transform[] chds = other.transform.parent.GetComponentsInChildren<Transform>();
+        Transform[] children = other.transform.parent.GetComponentsInChildren<Transform>();
 
         // Each clause compares against a different constant, so at least one is always true. The
         // loop therefore runs for every weapon, and the hyperGlow block below repeats the same
@@ -921,44 +921,44 @@ public class EnemySSCollider : MonoBehaviour {
         {
 
 
-            for (int i = 0; i < chds.Length; i++)
+            for (int i = 0; i < children.Length; i++)
             {
-                if (chds[i].gameObject.tag == "playerDarkEnergy")
+                if (children[i].gameObject.tag == "playerDarkEnergy")
                 {
                     ssPlayerDarkEnergyMultiplier = 5f;
                 }
 
-                if (chds[i].gameObject.tag == "playerNormalEnergy")
+                if (children[i].gameObject.tag == "playerNormalEnergy")
                 {
                     ssPlayerDarkEnergyMultiplier = 1f;
                 }
 
-                if (chds[i].gameObject.tag == "playerNormalHealth")
+                if (children[i].gameObject.tag == "playerNormalHealth")
                 {
                     ssPlayerHealthMultiplier = 1f;
                 }
 
-                if (chds[i].gameObject.tag == "playerLowHealth")
+                if (children[i].gameObject.tag == "playerLowHealth")
                 {
                     ssPlayerHealthMultiplier = 2.5f;
                 }
 
-                if (chds[i].gameObject.tag == "playerVLowHealth")
+                if (children[i].gameObject.tag == "playerVLowHealth")
                 {
                     ssPlayerHealthMultiplier = 5f;
                 }
 
-                if (chds[i].gameObject.tag == "playerSmall")
+                if (children[i].gameObject.tag == "playerSmall")
                 {
                     ssMegaPlayerMultiplier = 1f;
                 }
 
-                if (chds[i].gameObject.tag == "playerMega")
+                if (children[i].gameObject.tag == "playerMega")
                 {
                     ssMegaPlayerMultiplier = 1.25f;
                 }
 
-                if (chds[i].gameObject.tag == "playerCylo")
+                if (children[i].gameObject.tag == "playerCylo")
                 {
                     ssMegaPlayerMultiplier = 2.5f;
                 }
@@ -967,44 +967,44 @@ public class EnemySSCollider : MonoBehaviour {
 
         if (other.transform.parent.gameObject.tag == "hyperGlow")
         {
-            for (int i = 0; i < chds.Length; i++)
+            for (int i = 0; i < children.Length; i++)
             {
-                if (chds[i].gameObject.tag == "playerDarkEnergy")
+                if (children[i].gameObject.tag == "playerDarkEnergy")
                 {
                     ssPlayerDarkEnergyMultiplier = 5f;
                 }
 
-                if (chds[i].gameObject.tag == "playerNormalEnergy")
+                if (children[i].gameObject.tag == "playerNormalEnergy")
                 {
                     ssPlayerDarkEnergyMultiplier = 1f;
                 }
 
-                if (chds[i].gameObject.tag == "playerNormalHealth")
+                if (children[i].gameObject.tag == "playerNormalHealth")
                 {
                     ssPlayerHealthMultiplier = 1f;
                 }
 
-                if (chds[i].gameObject.tag == "playerLowHealth")
+                if (children[i].gameObject.tag == "playerLowHealth")
                 {
                     ssPlayerHealthMultiplier = 2.5f;
                 }
 
-                if (chds[i].gameObject.tag == "playerVLowHealth")
+                if (children[i].gameObject.tag == "playerVLowHealth")
                 {
                     ssPlayerHealthMultiplier = 5f;
                 }
 
-                if (chds[i].gameObject.tag == "playerSmall")
+                if (children[i].gameObject.tag == "playerSmall")
                 {
                     ssMegaPlayerMultiplier = 1f;
                 }
 
-                if (chds[i].gameObject.tag == "playerMega")
+                if (children[i].gameObject.tag == "playerMega")
                 {
                     ssMegaPlayerMultiplier = 1.25f;
                 }
 
-                if (chds[i].gameObject.tag == "playerCylo")
+                if (children[i].gameObject.tag == "playerCylo")
                 {
                     ssMegaPlayerMultiplier = 2.5f;
                 }
@@ -2001,10 +2001,10 @@ public class EnemySSCollider : MonoBehaviour {
     /// </summary>
     void StruckByHomingLaser(int homingChild)
     {
-        Transform[] chds = GetComponentsInChildren<Transform>();
+        Transform[] children = GetComponentsInChildren<Transform>();
 
-        if (chds[homingChild].gameObject.transform.position.x == ssCollisionXpos && chds[homingChild].gameObject.transform.position.y == ssCollisionYpos 
-            && chds[homingChild].gameObject.transform.position.z == ssCollisionZpos)
+        if (children[homingChild].gameObject.transform.position.x == ssCollisionXpos && children[homingChild].gameObject.transform.position.y == ssCollisionYpos 
+            && children[homingChild].gameObject.transform.position.z == ssCollisionZpos)
         {
 
             if (ssHealth > 70)
@@ -2023,15 +2023,15 @@ public class EnemySSCollider : MonoBehaviour {
             }
         }
 
-        if (chds[homingChild].gameObject.transform.position.x != ssCollisionXpos || chds[homingChild].gameObject.transform.position.y != ssCollisionYpos)
+        if (children[homingChild].gameObject.transform.position.x != ssCollisionXpos || children[homingChild].gameObject.transform.position.y != ssCollisionYpos)
         {
-            float posHomeX = chds[homingChild].gameObject.transform.position.x;
-            float posHomeY = chds[homingChild].gameObject.transform.position.y;
+            float posHomeX = children[homingChild].gameObject.transform.position.x;
+            float posHomeY = children[homingChild].gameObject.transform.position.y;
 
             // MoveTowards works on these locals, which are then written back to the child's transform.
             posHomeX = Mathf.MoveTowards(posHomeX, ssCollisionXpos, 6 * Time.deltaTime);
             posHomeY = Mathf.MoveTowards(posHomeY, ssCollisionYpos, 6 * Time.deltaTime);
-            chds[homingChild].position = new Vector3(posHomeX, posHomeY, chds[homingChild].position.z);
+            children[homingChild].position = new Vector3(posHomeX, posHomeY, children[homingChild].position.z);
         }
     }
 
