@@ -2060,30 +2060,30 @@ public class EnemySSCollider : MonoBehaviour {
 
                 if (dp == 0)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDark"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDark"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (dp == 1)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkRed"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkRed"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (dp == 2)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkGlass"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkGlass"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (dp == 3)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkYellow"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkYellow"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
             }
 
@@ -2093,30 +2093,30 @@ public class EnemySSCollider : MonoBehaviour {
 
                 if (bkp == 0)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBlue"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBlue"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (bkp == 1)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleViolet"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleViolet"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (bkp == 2)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (bkp == 3)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleYellow"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleYellow"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
             }
 
@@ -2126,30 +2126,30 @@ public class EnemySSCollider : MonoBehaviour {
 
                 if (px == 0)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleRed"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleRed"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (px == 1)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleYellow"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleYellow"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (px == 2)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleTeal"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleTeal"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (px == 3)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBeige"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBeige"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
             }
 
@@ -2159,30 +2159,30 @@ public class EnemySSCollider : MonoBehaviour {
 
                 if (dx == 0)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBrown"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBrown"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (dx == 1)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleOrange"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleOrange"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (dx == 2)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (dx == 3)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleYellow"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleYellow"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
             }
 
@@ -2193,30 +2193,30 @@ public class EnemySSCollider : MonoBehaviour {
                 if (hp == 0)
                 {
 
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleWhite"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleWhite"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (hp == 1)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGrey_1"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGrey_1"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (hp == 2)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGlassTeal"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGlassTeal"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (hp == 3)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBeige_3"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBeige_3"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
             }
 
@@ -2226,30 +2226,30 @@ public class EnemySSCollider : MonoBehaviour {
 
                 if (pb == 0)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkYellow"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkYellow"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (pb == 1)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleYellow"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleYellow"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (pb == 2)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGlassTeal_4"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGlassTeal_4"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (pb == 3)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBeige_2"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBeige_2"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
             }
 
@@ -2259,30 +2259,30 @@ public class EnemySSCollider : MonoBehaviour {
 
                 if (gr == 0)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBlue"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBlue"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (gr == 1)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGlassTeal_5"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGlassTeal_5"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (gr == 2)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (gr == 3)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBeige_2"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBeige_2"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
             }
 
@@ -2292,30 +2292,30 @@ public class EnemySSCollider : MonoBehaviour {
 
                 if (tl == 0)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleViolet"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleViolet"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (tl == 1)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGreen"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGreen"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (tl == 2)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (tl == 3)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkYellow_3"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkYellow_3"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
             }
 
@@ -2325,30 +2325,30 @@ public class EnemySSCollider : MonoBehaviour {
 
                 if (lf == 0)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkGreen"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkGreen"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (lf == 1)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGreen"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGreen"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (lf == 2)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan_7"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan_7"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (lf == 3)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkYellow_3"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkYellow_3"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
             }
 
@@ -2358,30 +2358,30 @@ public class EnemySSCollider : MonoBehaviour {
 
                 if (rd == 0)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBeige_4"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBeige_4"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (rd == 1)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkRed_2"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkRed_2"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (rd == 2)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGlassDarkBlue_2"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGlassDarkBlue_2"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (rd == 3)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkYellow_3"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkYellow_3"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
             }
 
@@ -2391,30 +2391,30 @@ public class EnemySSCollider : MonoBehaviour {
 
                 if (cf == 0)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBeige_4"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBeige_4"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (cf == 1)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkBlue_4"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkBlue_4"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (cf == 2)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGlassCyan_6"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGlassCyan_6"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (cf == 3)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkYellow_3"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkYellow_3"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
             }
 
@@ -2424,30 +2424,30 @@ public class EnemySSCollider : MonoBehaviour {
 
                 if (np == 0)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkBlue_5"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkBlue_5"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (np == 1)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleOrange"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleOrange"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (np == 2)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan_7"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan_7"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (np == 3)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkYellow_3"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkYellow_3"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
             }
 
@@ -2457,30 +2457,30 @@ public class EnemySSCollider : MonoBehaviour {
 
                 if (do1 == 0)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleYellow"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleYellow"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (do1 == 1)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleRed"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleRed"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (do1 == 2)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGlassTeal_2"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGlassTeal_2"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (do1 == 3)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkYellow_3"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkYellow_3"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
             }
 
@@ -2490,30 +2490,30 @@ public class EnemySSCollider : MonoBehaviour {
 
                 if (ca == 0)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBlue"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBlue"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (ca == 1)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleRed"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleRed"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (ca == 2)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGlassTeal"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGlassTeal"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (ca == 3)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBeige_5"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBeige_5"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
             }
 
@@ -2523,37 +2523,37 @@ public class EnemySSCollider : MonoBehaviour {
 
                 if (pp == 0)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleWhite"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleWhite"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (pp == 1)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBeige"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBeige"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (pp == 2)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan_8"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan_8"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (pp == 3)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGrey_1"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGrey_1"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
                 if (pp == 4)
                 {
-                    GameObject Imp;
+                    GameObject particle;
 
-                    Imp = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGrey_2"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
+                    particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGrey_2"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
             }
         }
