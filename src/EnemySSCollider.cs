@@ -2056,30 +2056,30 @@ public class EnemySSCollider : MonoBehaviour {
         {
             if (ssClass == 0)
             {
-                int dp = Random.Range(0, 4);
+                int particleType = Random.Range(0, 4);
 
-                if (dp == 0)
+                if (particleType == 0)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDark"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (dp == 1)
+                if (particleType == 1)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkRed"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (dp == 2)
+                if (particleType == 2)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkGlass"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (dp == 3)
+                if (particleType == 3)
                 {
                     GameObject particle;
 
@@ -2089,30 +2089,30 @@ public class EnemySSCollider : MonoBehaviour {
 
             if (ssClass == 1)
             {
-                int bkp = Random.Range(0, 4);
+                int particleType = Random.Range(0, 4);
 
-                if (bkp == 0)
+                if (particleType == 0)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBlue"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (bkp == 1)
+                if (particleType == 1)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleViolet"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (bkp == 2)
+                if (particleType == 2)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (bkp == 3)
+                if (particleType == 3)
                 {
                     GameObject particle;
 
@@ -2122,30 +2122,30 @@ public class EnemySSCollider : MonoBehaviour {
 
             if (ssClass == 3)
             {
-                int px = Random.Range(0, 4);
+                int particleType = Random.Range(0, 4);
 
-                if (px == 0)
+                if (particleType == 0)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleRed"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (px == 1)
+                if (particleType == 1)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleYellow"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (px == 2)
+                if (particleType == 2)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleTeal"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (px == 3)
+                if (particleType == 3)
                 {
                     GameObject particle;
 
@@ -2155,30 +2155,30 @@ public class EnemySSCollider : MonoBehaviour {
 
             if (ssClass == 2)
             {
-                int dx = Random.Range(0, 4);
+                int particleType = Random.Range(0, 4);
 
-                if (dx == 0)
+                if (particleType == 0)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBrown"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (dx == 1)
+                if (particleType == 1)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleOrange"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (dx == 2)
+                if (particleType == 2)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (dx == 3)
+                if (particleType == 3)
                 {
                     GameObject particle;
 
@@ -2188,9 +2188,9 @@ public class EnemySSCollider : MonoBehaviour {
 
             if (ssClass == 4)
             {
-                int hp = Random.Range(0, 4);
+                int particleType = Random.Range(0, 4);
 
-                if (hp == 0)
+                if (particleType == 0)
                 {
 
                     GameObject particle;
@@ -2198,21 +2198,21 @@ public class EnemySSCollider : MonoBehaviour {
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleWhite"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (hp == 1)
+                if (particleType == 1)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGrey_1"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (hp == 2)
+                if (particleType == 2)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGlassTeal"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (hp == 3)
+                if (particleType == 3)
                 {
                     GameObject particle;
 
@@ -2222,30 +2222,30 @@ public class EnemySSCollider : MonoBehaviour {
 
             if (ssClass == 5)
             {
-                int pb = Random.Range(0, 4);
+                int particleType = Random.Range(0, 4);
 
-                if (pb == 0)
+                if (particleType == 0)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkYellow"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (pb == 1)
+                if (particleType == 1)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleYellow"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (pb == 2)
+                if (particleType == 2)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGlassTeal_4"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (pb == 3)
+                if (particleType == 3)
                 {
                     GameObject particle;
 
@@ -2255,30 +2255,30 @@ public class EnemySSCollider : MonoBehaviour {
 
             if (ssClass == 6)
             {
-                int gr = Random.Range(0, 4);
+                int particleType = Random.Range(0, 4);
 
-                if (gr == 0)
+                if (particleType == 0)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBlue"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (gr == 1)
+                if (particleType == 1)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGlassTeal_5"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (gr == 2)
+                if (particleType == 2)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (gr == 3)
+                if (particleType == 3)
                 {
                     GameObject particle;
 
@@ -2288,30 +2288,30 @@ public class EnemySSCollider : MonoBehaviour {
 
             if (ssClass == 7)
             {
-                int tl = Random.Range(0, 4);
+                int particleType = Random.Range(0, 4);
 
-                if (tl == 0)
+                if (particleType == 0)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleViolet"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (tl == 1)
+                if (particleType == 1)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGreen"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (tl == 2)
+                if (particleType == 2)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (tl == 3)
+                if (particleType == 3)
                 {
                     GameObject particle;
 
@@ -2321,30 +2321,30 @@ public class EnemySSCollider : MonoBehaviour {
 
             if (ssClass == 8)
             {
-                int lf = Random.Range(0, 4);
+                int particleType = Random.Range(0, 4);
 
-                if (lf == 0)
+                if (particleType == 0)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkGreen"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (lf == 1)
+                if (particleType == 1)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGreen"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (lf == 2)
+                if (particleType == 2)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan_7"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (lf == 3)
+                if (particleType == 3)
                 {
                     GameObject particle;
 
@@ -2354,30 +2354,30 @@ public class EnemySSCollider : MonoBehaviour {
 
             if (ssClass == 9)
             {
-                int rd = Random.Range(0, 4);
+                int particleType = Random.Range(0, 4);
 
-                if (rd == 0)
+                if (particleType == 0)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBeige_4"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (rd == 1)
+                if (particleType == 1)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkRed_2"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (rd == 2)
+                if (particleType == 2)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGlassDarkBlue_2"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (rd == 3)
+                if (particleType == 3)
                 {
                     GameObject particle;
 
@@ -2387,30 +2387,30 @@ public class EnemySSCollider : MonoBehaviour {
 
             if (ssClass == 10)
             {
-                int cf = Random.Range(0, 4);
+                int particleType = Random.Range(0, 4);
 
-                if (cf == 0)
+                if (particleType == 0)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBeige_4"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (cf == 1)
+                if (particleType == 1)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkBlue_4"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (cf == 2)
+                if (particleType == 2)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGlassCyan_6"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (cf == 3)
+                if (particleType == 3)
                 {
                     GameObject particle;
 
@@ -2420,30 +2420,30 @@ public class EnemySSCollider : MonoBehaviour {
 
             if (ssClass == 11)
             {
-                int np = Random.Range(0, 4);
+                int particleType = Random.Range(0, 4);
 
-                if (np == 0)
+                if (particleType == 0)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleDarkBlue_5"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (np == 1)
+                if (particleType == 1)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleOrange"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (np == 2)
+                if (particleType == 2)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan_7"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (np == 3)
+                if (particleType == 3)
                 {
                     GameObject particle;
 
@@ -2453,30 +2453,30 @@ public class EnemySSCollider : MonoBehaviour {
 
             if (ssClass == 12)
             {
-                int do1 = Random.Range(0, 4);
+                int particleType = Random.Range(0, 4);
 
-                if (do1 == 0)
+                if (particleType == 0)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleYellow"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (do1 == 1)
+                if (particleType == 1)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleRed"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (do1 == 2)
+                if (particleType == 2)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGlassTeal_2"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (do1 == 3)
+                if (particleType == 3)
                 {
                     GameObject particle;
 
@@ -2486,30 +2486,30 @@ public class EnemySSCollider : MonoBehaviour {
 
             if (ssClass == 13)
             {
-                int ca = Random.Range(0, 4);
+                int particleType = Random.Range(0, 4);
 
-                if (ca == 0)
+                if (particleType == 0)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBlue"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (ca == 1)
+                if (particleType == 1)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleRed"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (ca == 2)
+                if (particleType == 2)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGlassTeal"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (ca == 3)
+                if (particleType == 3)
                 {
                     GameObject particle;
 
@@ -2519,37 +2519,37 @@ public class EnemySSCollider : MonoBehaviour {
 
             if (ssClass == 14)
             {
-                int pp = Random.Range(0, 5);
+                int particleType = Random.Range(0, 5);
 
-                if (pp == 0)
+                if (particleType == 0)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleWhite"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (pp == 1)
+                if (particleType == 1)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleBeige"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (pp == 2)
+                if (particleType == 2)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleCyan_8"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (pp == 3)
+                if (particleType == 3)
                 {
                     GameObject particle;
 
                     particle = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/Particles/particleGrey_1"), new Vector3(ssCollisionXpos, ssCollisionYpos, ssCollisionZpos), Quaternion.identity) as GameObject;
                 }
 
-                if (pp == 4)
+                if (particleType == 4)
                 {
                     GameObject particle;
 
