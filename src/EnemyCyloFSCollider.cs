@@ -899,21 +899,21 @@ public class EnemyCyloFSCollider : MonoBehaviour {
 			{
 				// On a successful roll all three columns of the row are dropped, each at most once
 				// per ship.
-				for (var cylork = 0; cylork < 3; cylork++)
+				for (var column = 0; column < 3; column++)
 				{
-					if(cylork == 0 && !itemDropOne)
+					if(column == 0 && !itemDropOne)
 					{
-						MakeDrop(fsDrops[cylorRewardType,cylork]);
+						MakeDrop(fsDrops[cylorRewardType,column]);
 						itemDropOne = true;
 					}
-					if(cylork == 1 && !itemDropTwo)
+					if(column == 1 && !itemDropTwo)
 					{
-						MakeDrop(fsDrops[cylorRewardType,cylork]);
+						MakeDrop(fsDrops[cylorRewardType,column]);
 						itemDropTwo = true;
 					}
-					if(cylork == 2 && !itemDropThr)
+					if(column == 2 && !itemDropThr)
 					{
-						MakeDrop(fsDrops[cylorRewardType,cylork]);
+						MakeDrop(fsDrops[cylorRewardType,column]);
 						itemDropThr = true;
 					}
 				}
