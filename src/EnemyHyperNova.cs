@@ -48,22 +48,22 @@ public class EnemyHyperNova : MonoBehaviour
 	{ 
 		// plNum takes the last matching player tag among the ship's children. It is never cleared,
 		// so a contact with no tagged child reuses the previous value.
-		Transform[] childTransposem = other.GetComponentsInChildren<Transform>();
-		for (int i = 0; i < childTransposem.Length; ++i)
+		Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
+		for (int i = 0; i < otherTransforms.Length; ++i)
 		{
-			if (childTransposem[i].transform.gameObject.tag == "playerOne")
+			if (otherTransforms[i].transform.gameObject.tag == "playerOne")
 			{
 				plNum = 1;
 			}
-			if (childTransposem[i].transform.gameObject.tag == "playerTwo")
+			if (otherTransforms[i].transform.gameObject.tag == "playerTwo")
 			{
 				plNum = 2;
 			}
-			if (childTransposem[i].transform.gameObject.tag == "playerThr")
+			if (otherTransforms[i].transform.gameObject.tag == "playerThr")
 			{
 				plNum = 3;
 			}
-			if (childTransposem[i].transform.gameObject.tag == "playerFor")
+			if (otherTransforms[i].transform.gameObject.tag == "playerFor")
 			{
 				plNum = 4;
 			}	
