@@ -55,10 +55,10 @@ public class VioletLaserLeft : MonoBehaviour {
                     // Start. Setting the parent afterwards keeps this world position, so the
                     // effect's offset from the laser is fixed from this moment for the rest of the
                     // flight.
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
                     // Once parented, the effect moves with the laser and is destroyed together
                     // with it.
-                    Vb1.transform.parent = gameObject.transform;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerOneHealth < 25 && ScoreCount.PlayerOneHealth >= 10)
                 {
@@ -66,13 +66,13 @@ public class VioletLaserLeft : MonoBehaviour {
                     // path. A missing asset makes Load return null and Instantiate throw, and a
                     // non-GameObject asset makes the "as" cast null, so the parent assignment
                     // throws.
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerOneHealth > 25)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
 
                 // Energy switch value 2 attaches playerDarkEnergy; any value below 2 attaches
@@ -92,13 +92,13 @@ public class VioletLaserLeft : MonoBehaviour {
                 // playerMega is attached.
                 if (ScoreCount.PlayerOneShieldBool[1] == false)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerSmall"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerSmall"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerOneShieldBool[1] == true)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerMega"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerMega"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
             }
             // Same steps as for player one, reading player two's ScoreCount fields with the same
@@ -109,18 +109,18 @@ public class VioletLaserLeft : MonoBehaviour {
                 plNum = 2;
                 if (ScoreCount.PlayerTwoHealth < 10)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerTwoHealth < 25 && ScoreCount.PlayerTwoHealth >= 10)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerTwoHealth > 25)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
 
                 if (ScoreCount.PlayerTwoEnergySwitch == 2)
@@ -135,13 +135,13 @@ public class VioletLaserLeft : MonoBehaviour {
                 }
                 if (ScoreCount.PlayerTwoShieldBool[1] == false)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerSmall"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerSmall"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerTwoShieldBool[1] == true)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerMega"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerMega"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
             }
             if (t1.gameObject.tag == "playerThr")
@@ -149,18 +149,18 @@ public class VioletLaserLeft : MonoBehaviour {
                 plNum = 3;
                 if (ScoreCount.PlayerThrHealth < 10)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerThrHealth < 25 && ScoreCount.PlayerThrHealth >= 10)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerThrHealth > 25)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
 
                 if (ScoreCount.PlayerThrEnergySwitch == 2)
@@ -175,13 +175,13 @@ public class VioletLaserLeft : MonoBehaviour {
                 }
                 if (ScoreCount.PlayerThrShieldBool[1] == false)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerSmall"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerSmall"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerThrShieldBool[1] == true)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerMega"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerMega"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
             }
             if (t1.gameObject.tag == "playerFor")
@@ -189,18 +189,18 @@ public class VioletLaserLeft : MonoBehaviour {
                 plNum = 4;
                 if (ScoreCount.PlayerForHealth < 10)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerForHealth < 25 && ScoreCount.PlayerForHealth >= 10)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerForHealth > 25)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
 
                 if (ScoreCount.PlayerForEnergySwitch == 2)
@@ -215,13 +215,13 @@ public class VioletLaserLeft : MonoBehaviour {
                 }
                 if (ScoreCount.PlayerForShieldBool[1] == false)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerSmall"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerSmall"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerForShieldBool[1] == true)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerMega"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerMega"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
             }
 
@@ -229,18 +229,18 @@ public class VioletLaserLeft : MonoBehaviour {
             {
                 plNum = 5;
                 if(ScoreCount.PlayerFivHealth < 10){
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerFivHealth < 25 && ScoreCount.PlayerFivHealth >= 10)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerFivHealth > 25)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
 
                 if (ScoreCount.PlayerFivEnergySwitch == 2)
@@ -255,13 +255,13 @@ public class VioletLaserLeft : MonoBehaviour {
                 }
                 if (ScoreCount.PlayerFivShieldBool[1] == false)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerSmall"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerSmall"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerFivShieldBool[1] == true)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerMega"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerMega"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
             }
 
@@ -270,18 +270,18 @@ public class VioletLaserLeft : MonoBehaviour {
                 plNum = 6;
                 if (ScoreCount.PlayerSixHealth < 10)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerSixHealth < 25 && ScoreCount.PlayerSixHealth >= 10)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerSixHealth > 25)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
 
                 if (ScoreCount.PlayerSixEnergySwitch == 2)
@@ -296,13 +296,13 @@ public class VioletLaserLeft : MonoBehaviour {
                 }
                 if (ScoreCount.PlayerSixShieldBool[1] == false)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerSmall"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerSmall"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerSixShieldBool[1] == true)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerMega"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerMega"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
             }
 
@@ -311,18 +311,18 @@ public class VioletLaserLeft : MonoBehaviour {
                 plNum = 7;
                 if (ScoreCount.PlayerSevHealth < 10)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerSevHealth < 25 && ScoreCount.PlayerSevHealth >= 10)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerSevHealth > 25)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
 
                 if (ScoreCount.PlayerSevEnergySwitch == 2)
@@ -337,13 +337,13 @@ public class VioletLaserLeft : MonoBehaviour {
                 }
                 if (ScoreCount.PlayerSevShieldBool[1] == false)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerSmall"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerSmall"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerSevShieldBool[1] == true)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerMega"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerMega"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
             }
 
@@ -352,18 +352,18 @@ public class VioletLaserLeft : MonoBehaviour {
                 plNum = 8;
                 if (ScoreCount.PlayerEigHealth < 10)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerEigHealth < 25 && ScoreCount.PlayerEigHealth >= 10)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerEigHealth > 25)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
 
                 if (ScoreCount.PlayerEigEnergySwitch == 2)
@@ -378,13 +378,13 @@ public class VioletLaserLeft : MonoBehaviour {
                 }
                 if (ScoreCount.PlayerEigShieldBool[1] == false)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerSmall"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerSmall"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerEigShieldBool[1] == true)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerMega"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerMega"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
             }
 
@@ -393,18 +393,18 @@ public class VioletLaserLeft : MonoBehaviour {
                 plNum = 9;
                 if (ScoreCount.PlayerNinHealth < 10)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerNinHealth < 25 && ScoreCount.PlayerNinHealth >= 10)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerNinHealth > 25)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
 
                 if (ScoreCount.PlayerNinEnergySwitch == 2)
@@ -419,13 +419,13 @@ public class VioletLaserLeft : MonoBehaviour {
                 }
                 if (ScoreCount.PlayerNinShieldBool[1] == false)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerSmall"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerSmall"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerNinShieldBool[1] == true)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerMega"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerMega"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
             }
 
@@ -434,18 +434,18 @@ public class VioletLaserLeft : MonoBehaviour {
                 plNum = 10;
                 if (ScoreCount.PlayerTenHealth < 10)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerTenHealth < 25 && ScoreCount.PlayerTenHealth >= 10)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerTenHealth > 25)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerNormalHealth"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
 
                 if (ScoreCount.PlayerTenEnergySwitch == 2)
@@ -460,13 +460,13 @@ public class VioletLaserLeft : MonoBehaviour {
                 }
                 if (ScoreCount.PlayerTenShieldBool[1] == false)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerSmall"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerSmall"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
                 if (ScoreCount.PlayerTenShieldBool[1] == true)
                 {
-                    GameObject Vb1 = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerMega"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
-                    Vb1.transform.parent = gameObject.transform;
+                    GameObject effect = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerMega"), new Vector3(violetLaserLeftXpos, violetLaserLeftYpos, violetLaserLeftZpos), Quaternion.identity) as GameObject;
+                    effect.transform.parent = gameObject.transform;
                 }
             }
         }
