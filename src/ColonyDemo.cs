@@ -114,7 +114,7 @@ public class ColonyDemo : MonoBehaviour {
 				playerOneResetBool = true;
 				StartCoroutine(GameOverEnd());
 
-				GameObject cgg = Instantiate(Resources.Load("Prefabs/TextItems/gameOver"), new Vector3(0,1,1), Quaternion.identity) as GameObject;
+				GameObject gameOverText = Instantiate(Resources.Load("Prefabs/TextItems/gameOver"), new Vector3(0,1,1), Quaternion.identity) as GameObject;
 			}
 			// Counts down in scaled time from the 10 s set on playerOneReset. With the game paused
 			// at timeScale 0, the countdown holds still.
