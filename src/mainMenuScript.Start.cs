@@ -13,7 +13,7 @@ public partial class mainMenuScript : MonoBehaviour {
 		ScoreCount.colonyModePaused = false;
 		
 		//Randomize stars and starts on background
-		int O = 1;
+		int starDensity = 1;
 		for (int x = 0; x < 50; x++)
 		{
 			// The integer overload of Random.Range is used here because both bounds are ints, so X
@@ -25,31 +25,31 @@ public partial class mainMenuScript : MonoBehaviour {
 			// of them.
 			float Z = Random.Range(10.0f, 20.0f);
 
-			// O cycles 1, 2, 3 across the 50 passes, giving 17 "Few", 17 "Some" and 16 "Many"
+			// starDensity cycles 1, 2, 3 across the 50 passes, giving 17 "Few", 17 "Some" and 16 "Many"
 			// stars. Changing the loop count or the cycle length changes that split.
-			if (O == 1)
+			if (starDensity == 1)
 			{
 				// If a path under Resources does not resolve, Resources.Load returns null and
 				// Instantiate throws, which stops the rest of Start from running. The same holds
 				// for every Resources.Load in this method.
 				GameObject backgroundStarObj = Instantiate(Resources.Load("Prefabs/2D/Background/backgroundStarFew"), new Vector3(X, Y, Z), Quaternion.identity) as GameObject;
 			}
-			if (O == 2)
+			if (starDensity == 2)
 			{
 				GameObject backgroundStarObj = Instantiate(Resources.Load("Prefabs/2D/Background/backgroundStarSome"), new Vector3(X, Y, Z), Quaternion.identity) as GameObject;
 			}
-			if (O == 3)
+			if (starDensity == 3)
 			{
 				GameObject backgroundStarObj = Instantiate(Resources.Load("Prefabs/2D/Background/backgroundStarMany"), new Vector3(X, Y, Z), Quaternion.identity) as GameObject;
 			}
 
-			O++;
+			starDensity++;
 
-			// This wraps O back to 1 after 3, so only the three prefab branches above are ever
+			// This wraps starDensity back to 1 after 3, so only the three prefab branches above are ever
 			// taken.
-			if (O > 3)
+			if (starDensity > 3)
 			{
-				O = 1;
+				starDensity = 1;
 			}
 		}
 
