@@ -504,7 +504,7 @@ public class PlayerTwoConflictCyloFire : MonoBehaviour
 		tmTimer -= Time.deltaTime;
 		if(tmTimer <= 0) 
 		{
-			GameObject blackMirror = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldEndPlayerTwo"), new Vector3(2.8f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+			GameObject homingFieldEnd = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldEndPlayerTwo"), new Vector3(2.8f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
 		}
 	}
     /// <summary>
