@@ -1407,86 +1407,86 @@ public class PlayerKamikGlow : MonoBehaviour
                 // In conflict mode the glow is not destroyed on contact. Damage goes through
                 // OtherShipDetermine, and damageDealt lets only the first qualifying hit land,
                 // even when several matching parts are found in this loop.
-                Transform[] dinoshotCylo = other.GetComponentsInChildren<Transform>();
-                for (int i = 0; i < dinoshotCylo.Length; i++)
+                Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
+                for (int i = 0; i < otherTransforms.Length; i++)
                 {
                     // The parent check comes first because every test below reads the parent's
                     // name or tag. A root transform in the other hierarchy is skipped.
-                    if (dinoshotCylo[i].transform.parent != null)
+                    if (otherTransforms[i].transform.parent != null)
                     {
                         // A player ship part is matched by its player tag together with a parent
                         // named after that player's conflict ship. The number passed is the slot
                         // index, which is the player number minus one.
-                        if (dinoshotCylo[i].transform.gameObject.tag == "playerOne" && dinoshotCylo[i].gameObject.transform.parent.gameObject.transform.name == "PlayerOneConflictShip")
+                        if (otherTransforms[i].transform.gameObject.tag == "playerOne" && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name == "PlayerOneConflictShip")
                         {
                             // When this glow's own ship is struck, the team in column 0 of slot 0
                             // equals tmNum for player one, so no damage results.
                             OtherShipDetermine(0);
                         }
-                        if (dinoshotCylo[i].transform.gameObject.tag == "playerTwo" && dinoshotCylo[i].gameObject.transform.parent.gameObject.transform.name == "PlayerTwoConflictShip")
+                        if (otherTransforms[i].transform.gameObject.tag == "playerTwo" && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name == "PlayerTwoConflictShip")
                         {
                             OtherShipDetermine(1);
                         }
-                        if (dinoshotCylo[i].transform.gameObject.tag == "playerThr" && dinoshotCylo[i].gameObject.transform.parent.gameObject.transform.name == "PlayerThrConflictShip")
+                        if (otherTransforms[i].transform.gameObject.tag == "playerThr" && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name == "PlayerThrConflictShip")
                         {
                             OtherShipDetermine(2);
                         }
-                        if (dinoshotCylo[i].transform.gameObject.tag == "playerFor" && dinoshotCylo[i].gameObject.transform.parent.gameObject.transform.name == "PlayerForConflictShip")
+                        if (otherTransforms[i].transform.gameObject.tag == "playerFor" && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name == "PlayerForConflictShip")
                         {
                             OtherShipDetermine(3);
                         }
-                        if (dinoshotCylo[i].transform.gameObject.tag == "playerFiv" && dinoshotCylo[i].gameObject.transform.parent.gameObject.transform.name == "PlayerFivConflictShip")
+                        if (otherTransforms[i].transform.gameObject.tag == "playerFiv" && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name == "PlayerFivConflictShip")
                         {
                             OtherShipDetermine(4);
                         }
-                        if (dinoshotCylo[i].transform.gameObject.tag == "playerSix" && dinoshotCylo[i].gameObject.transform.parent.gameObject.transform.name == "PlayerSixConflictShip")
+                        if (otherTransforms[i].transform.gameObject.tag == "playerSix" && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name == "PlayerSixConflictShip")
                         {
                             OtherShipDetermine(5);
                         }
-                        if (dinoshotCylo[i].transform.gameObject.tag == "playerSev" && dinoshotCylo[i].gameObject.transform.parent.gameObject.transform.name == "PlayerSevConflictShip")
+                        if (otherTransforms[i].transform.gameObject.tag == "playerSev" && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name == "PlayerSevConflictShip")
                         {
                             OtherShipDetermine(6);
                         }
-                        if (dinoshotCylo[i].transform.gameObject.tag == "playerEig" && dinoshotCylo[i].gameObject.transform.parent.gameObject.transform.name == "PlayerEigConflictShip")
+                        if (otherTransforms[i].transform.gameObject.tag == "playerEig" && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name == "PlayerEigConflictShip")
                         {
                             OtherShipDetermine(7);
                         }
-                        if (dinoshotCylo[i].transform.gameObject.tag == "playerNin" && dinoshotCylo[i].gameObject.transform.parent.gameObject.transform.name == "PlayerNinConflictShip")
+                        if (otherTransforms[i].transform.gameObject.tag == "playerNin" && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name == "PlayerNinConflictShip")
                         {
                             OtherShipDetermine(8);
                         }
-                        if (dinoshotCylo[i].transform.gameObject.tag == "playerTen" && dinoshotCylo[i].gameObject.transform.parent.gameObject.transform.name == "PlayerTenConflictShip")
+                        if (otherTransforms[i].transform.gameObject.tag == "playerTen" && otherTransforms[i].gameObject.transform.parent.gameObject.transform.name == "PlayerTenConflictShip")
                         {
                             OtherShipDetermine(9);
                         }
                         // Computer ships are matched by a parent tagged "Cylo" and by its name.
                         // The codes 41 to 45 are decoded in OtherShipDetermine to teams 1 to 5 and
                         // rows 0 to 4 of cyloStats.
-                        if (dinoshotCylo[i].gameObject.transform.parent.gameObject.transform != null && dinoshotCylo[i].gameObject.transform.parent.gameObject.transform.tag == "Cylo" &&
-                            dinoshotCylo[i].gameObject.transform.parent.gameObject.transform.name == "GreenRedCylo")
+                        if (otherTransforms[i].gameObject.transform.parent.gameObject.transform != null && otherTransforms[i].gameObject.transform.parent.gameObject.transform.tag == "Cylo" &&
+                            otherTransforms[i].gameObject.transform.parent.gameObject.transform.name == "GreenRedCylo")
                         {
                             // The same damageDealt rule covers computer ships, so a glow that has
                             // already hit a player ship deals nothing to a computer ship
                             // afterwards.
                             OtherShipDetermine(41);
                         }
-                        if (dinoshotCylo[i].gameObject.transform.parent.gameObject.transform != null && dinoshotCylo[i].gameObject.transform.parent.gameObject.transform.tag == "Cylo" &&
-                            dinoshotCylo[i].gameObject.transform.parent.gameObject.transform.name == "BlueVioletCylo")
+                        if (otherTransforms[i].gameObject.transform.parent.gameObject.transform != null && otherTransforms[i].gameObject.transform.parent.gameObject.transform.tag == "Cylo" &&
+                            otherTransforms[i].gameObject.transform.parent.gameObject.transform.name == "BlueVioletCylo")
                         {
                             OtherShipDetermine(42);
                         }
-                        if (dinoshotCylo[i].gameObject.transform.parent.gameObject.transform != null && dinoshotCylo[i].gameObject.transform.parent.gameObject.transform.tag == "Cylo" &&
-                            dinoshotCylo[i].gameObject.transform.parent.gameObject.transform.name == "DarkCylo")
+                        if (otherTransforms[i].gameObject.transform.parent.gameObject.transform != null && otherTransforms[i].gameObject.transform.parent.gameObject.transform.tag == "Cylo" &&
+                            otherTransforms[i].gameObject.transform.parent.gameObject.transform.name == "DarkCylo")
                         {
                             OtherShipDetermine(43);
                         }
-                        if (dinoshotCylo[i].gameObject.transform.parent.gameObject.transform != null && dinoshotCylo[i].gameObject.transform.parent.gameObject.transform.tag == "Cylo" &&
-                            dinoshotCylo[i].gameObject.transform.parent.gameObject.transform.name == "WhiteCylo")
+                        if (otherTransforms[i].gameObject.transform.parent.gameObject.transform != null && otherTransforms[i].gameObject.transform.parent.gameObject.transform.tag == "Cylo" &&
+                            otherTransforms[i].gameObject.transform.parent.gameObject.transform.name == "WhiteCylo")
                         {
                             OtherShipDetermine(44);
                         }
-                        if (dinoshotCylo[i].gameObject.transform.parent.gameObject.transform != null && dinoshotCylo[i].gameObject.transform.parent.gameObject.transform.tag == "Cylo" &&
-                            dinoshotCylo[i].gameObject.transform.parent.gameObject.transform.name == "BrownCylo")
+                        if (otherTransforms[i].gameObject.transform.parent.gameObject.transform != null && otherTransforms[i].gameObject.transform.parent.gameObject.transform.tag == "Cylo" &&
+                            otherTransforms[i].gameObject.transform.parent.gameObject.transform.name == "BrownCylo")
                         {
                             OtherShipDetermine(45);
                         }
