@@ -84,17 +84,17 @@ public class PlayerKamikGlow : MonoBehaviour
                 // and above is normal. Exactly one health indicator is spawned.
                 if (ScoreCount.PlayerOneHealth < 10)
                     {
-                        GameObject playerOneVLHektivnova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"),
+                        GameObject playerOneVLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"),
                             new Vector3(playerkamikGlowSmallXpos, playerkamikGlowSmallYpos, playerkamikGlowSmallZpos),
                                 Quaternion.identity) as GameObject;
-                        playerOneVLHektivnova.transform.parent = transform;
+                        playerOneVLowHealth.transform.parent = transform;
                     }
                 if (ScoreCount.PlayerOneHealth < 25 && ScoreCount.PlayerOneHealth >= 10)
                     {
-                        GameObject playerOneLHektivnova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"),
+                        GameObject playerOneLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"),
                             new Vector3(playerkamikGlowSmallXpos, playerkamikGlowSmallYpos, playerkamikGlowSmallZpos),
                                 Quaternion.identity) as GameObject;
-                        playerOneLHektivnova.transform.parent = transform;
+                        playerOneLowHealth.transform.parent = transform;
                     }
                 if (ScoreCount.PlayerOneHealth >= 25)
                     {
@@ -149,17 +149,17 @@ public class PlayerKamikGlow : MonoBehaviour
                 tmNum = conflictModeCount.cyloPlayerCount[1, 0];
                 if (ScoreCount.PlayerTwoHealth < 10)
                     {
-                        GameObject playerTwoVLHektivnova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), 
+                        GameObject playerTwoVLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"), 
                             new Vector3(playerkamikGlowSmallXpos, playerkamikGlowSmallYpos, playerkamikGlowSmallZpos), 
                                 Quaternion.identity) as GameObject;
-                        playerTwoVLHektivnova.transform.parent = transform;
+                        playerTwoVLowHealth.transform.parent = transform;
                     }
                 if (ScoreCount.PlayerTwoHealth < 25 && ScoreCount.PlayerTwoHealth >= 10)
                     {
-                        GameObject playerTwoLHektivnova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"),
+                        GameObject playerTwoLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"),
                             new Vector3(playerkamikGlowSmallXpos, playerkamikGlowSmallYpos, playerkamikGlowSmallZpos),
                                 Quaternion.identity) as GameObject;
-                        playerTwoLHektivnova.transform.parent = transform;
+                        playerTwoLowHealth.transform.parent = transform;
                     }
                 if (ScoreCount.PlayerTwoHealth >= 25)
                     {
@@ -205,17 +205,17 @@ public class PlayerKamikGlow : MonoBehaviour
                 tmNum = conflictModeCount.cyloPlayerCount[2, 0];
                 if (ScoreCount.PlayerThrHealth < 10)
                 {
-                    GameObject playerThrVLHektivnova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"),
+                    GameObject playerThrVLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"),
                         new Vector3(playerkamikGlowSmallXpos, playerkamikGlowSmallYpos, playerkamikGlowSmallZpos),
                             Quaternion.identity) as GameObject;
-                    playerThrVLHektivnova.transform.parent = transform;
+                    playerThrVLowHealth.transform.parent = transform;
                 }
                 if (ScoreCount.PlayerThrHealth < 25 && ScoreCount.PlayerThrHealth >= 10)
                 {
-                    GameObject playerThrLHektivnova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"),
+                    GameObject playerThrLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"),
                         new Vector3(playerkamikGlowSmallXpos, playerkamikGlowSmallYpos, playerkamikGlowSmallZpos),
                             Quaternion.identity) as GameObject;
-                    playerThrLHektivnova.transform.parent = transform;
+                    playerThrLowHealth.transform.parent = transform;
                 }
                 if (ScoreCount.PlayerThrHealth >= 25)
                 {
@@ -261,17 +261,17 @@ public class PlayerKamikGlow : MonoBehaviour
                 tmNum = conflictModeCount.cyloPlayerCount[3, 0];
                 if (ScoreCount.PlayerForHealth < 10)
                 {
-                    GameObject playerForVLHektivnova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"),
+                    GameObject playerForVLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"),
                         new Vector3(playerkamikGlowSmallXpos, playerkamikGlowSmallYpos, playerkamikGlowSmallZpos),
                             Quaternion.identity) as GameObject;
-                    playerForVLHektivnova.transform.parent = transform;
+                    playerForVLowHealth.transform.parent = transform;
                 }
                 if (ScoreCount.PlayerForHealth < 25 && ScoreCount.PlayerForHealth >= 10)
                 {
-                    GameObject playerForLHektivnova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"),
+                    GameObject playerForLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"),
                         new Vector3(playerkamikGlowSmallXpos, playerkamikGlowSmallYpos, playerkamikGlowSmallZpos),
                             Quaternion.identity) as GameObject;
-                    playerForLHektivnova.transform.parent = transform;
+                    playerForLowHealth.transform.parent = transform;
                 }
                 if (ScoreCount.PlayerForHealth >= 25)
                 {
@@ -317,17 +317,17 @@ public class PlayerKamikGlow : MonoBehaviour
                 tmNum = conflictModeCount.cyloPlayerCount[4, 0];
                 if (ScoreCount.PlayerFivHealth < 10)
                 {
-                    GameObject playerFivVLHektivnova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"),
+                    GameObject playerFivVLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"),
                         new Vector3(playerkamikGlowSmallXpos, playerkamikGlowSmallYpos, playerkamikGlowSmallZpos),
                             Quaternion.identity) as GameObject;
-                    playerFivVLHektivnova.transform.parent = transform;
+                    playerFivVLowHealth.transform.parent = transform;
                 }
                 if (ScoreCount.PlayerFivHealth < 25 && ScoreCount.PlayerFivHealth >= 10)
                 {
-                    GameObject playerFivLHektivnova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"),
+                    GameObject playerFivLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"),
                         new Vector3(playerkamikGlowSmallXpos, playerkamikGlowSmallYpos, playerkamikGlowSmallZpos),
                             Quaternion.identity) as GameObject;
-                    playerFivLHektivnova.transform.parent = transform;
+                    playerFivLowHealth.transform.parent = transform;
                 }
                 if (ScoreCount.PlayerFivHealth >= 25)
                 {
@@ -373,17 +373,17 @@ public class PlayerKamikGlow : MonoBehaviour
                 tmNum = conflictModeCount.cyloPlayerCount[5, 0];
                 if (ScoreCount.PlayerSixHealth < 10)
                 {
-                    GameObject playerSixVLHektivnova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"),
+                    GameObject playerSixVLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"),
                         new Vector3(playerkamikGlowSmallXpos, playerkamikGlowSmallYpos, playerkamikGlowSmallZpos),
                             Quaternion.identity) as GameObject;
-                    playerSixVLHektivnova.transform.parent = transform;
+                    playerSixVLowHealth.transform.parent = transform;
                 }
                 if (ScoreCount.PlayerSixHealth < 25 && ScoreCount.PlayerSixHealth >= 10)
                 {
-                    GameObject playerSixLHektivnova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"),
+                    GameObject playerSixLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"),
                         new Vector3(playerkamikGlowSmallXpos, playerkamikGlowSmallYpos, playerkamikGlowSmallZpos),
                             Quaternion.identity) as GameObject;
-                    playerSixLHektivnova.transform.parent = transform;
+                    playerSixLowHealth.transform.parent = transform;
                 }
                 if (ScoreCount.PlayerSixHealth >= 25)
                 {
@@ -429,17 +429,17 @@ public class PlayerKamikGlow : MonoBehaviour
                 tmNum = conflictModeCount.cyloPlayerCount[6, 0];
                 if (ScoreCount.PlayerSevHealth < 10)
                     {
-                        GameObject playerSevVLHektivnova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"),
+                        GameObject playerSevVLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"),
                             new Vector3(playerkamikGlowSmallXpos, playerkamikGlowSmallYpos, playerkamikGlowSmallZpos),
                                 Quaternion.identity) as GameObject;
-                        playerSevVLHektivnova.transform.parent = transform;
+                        playerSevVLowHealth.transform.parent = transform;
                     }
                 if (ScoreCount.PlayerSevHealth < 25 && ScoreCount.PlayerSevHealth >= 10)
                     {
-                        GameObject playerSevLHektivnova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"),
+                        GameObject playerSevLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"),
                             new Vector3(playerkamikGlowSmallXpos, playerkamikGlowSmallYpos, playerkamikGlowSmallZpos),
                                 Quaternion.identity) as GameObject;
-                        playerSevLHektivnova.transform.parent = transform;
+                        playerSevLowHealth.transform.parent = transform;
                     }
                 if (ScoreCount.PlayerSevHealth >= 25)
                     {
@@ -485,17 +485,17 @@ public class PlayerKamikGlow : MonoBehaviour
                 tmNum = conflictModeCount.cyloPlayerCount[7, 0];
                 if (ScoreCount.PlayerEigHealth < 10)
                 {
-                    GameObject playerEigVLHektivnova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"),
+                    GameObject playerEigVLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"),
                         new Vector3(playerkamikGlowSmallXpos, playerkamikGlowSmallYpos, playerkamikGlowSmallZpos),
                             Quaternion.identity) as GameObject;
-                    playerEigVLHektivnova.transform.parent = transform;
+                    playerEigVLowHealth.transform.parent = transform;
                 }
                 if (ScoreCount.PlayerEigHealth < 25 && ScoreCount.PlayerEigHealth >= 10)
                 {
-                    GameObject playerEigLHektivnova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"),
+                    GameObject playerEigLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"),
                         new Vector3(playerkamikGlowSmallXpos, playerkamikGlowSmallYpos, playerkamikGlowSmallZpos),
                             Quaternion.identity) as GameObject;
-                    playerEigLHektivnova.transform.parent = transform;
+                    playerEigLowHealth.transform.parent = transform;
                 }
                 if (ScoreCount.PlayerEigHealth >= 25)
                 {
@@ -541,17 +541,17 @@ public class PlayerKamikGlow : MonoBehaviour
                 tmNum = conflictModeCount.cyloPlayerCount[8, 0];
                 if (ScoreCount.PlayerNinHealth < 10)
                 {
-                    GameObject playerNinVLHektivnova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"),
+                    GameObject playerNinVLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"),
                         new Vector3(playerkamikGlowSmallXpos, playerkamikGlowSmallYpos, playerkamikGlowSmallZpos),
                             Quaternion.identity) as GameObject;
-                    playerNinVLHektivnova.transform.parent = transform;
+                    playerNinVLowHealth.transform.parent = transform;
                 }
                 if (ScoreCount.PlayerNinHealth < 25 && ScoreCount.PlayerNinHealth >= 10)
                 {
-                    GameObject playerNinLHektivnova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"),
+                    GameObject playerNinLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"),
                         new Vector3(playerkamikGlowSmallXpos, playerkamikGlowSmallYpos, playerkamikGlowSmallZpos),
                             Quaternion.identity) as GameObject;
-                    playerNinLHektivnova.transform.parent = transform;
+                    playerNinLowHealth.transform.parent = transform;
                 }
                 if (ScoreCount.PlayerNinHealth >= 25)
                 {
@@ -596,17 +596,17 @@ public class PlayerKamikGlow : MonoBehaviour
                 tmNum = conflictModeCount.cyloPlayerCount[9, 0];
                 if (ScoreCount.PlayerTenHealth < 10)
                     {
-                        GameObject playerTenVLHektivnova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"),
+                        GameObject playerTenVLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerVLowHealth"),
                             new Vector3(playerkamikGlowSmallXpos, playerkamikGlowSmallYpos, playerkamikGlowSmallZpos),
                                 Quaternion.identity) as GameObject;
-                        playerTenVLHektivnova.transform.parent = transform;
+                        playerTenVLowHealth.transform.parent = transform;
                     }
                 if (ScoreCount.PlayerTenHealth < 25 && ScoreCount.PlayerTenHealth >= 10)
                     {
-                        GameObject playerTenLHektivnova = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"),
+                        GameObject playerTenLowHealth = Instantiate(Resources.Load("Prefabs/2D/Weaponry/playerLowHealth"),
                             new Vector3(playerkamikGlowSmallXpos, playerkamikGlowSmallYpos, playerkamikGlowSmallZpos),
                                 Quaternion.identity) as GameObject;
-                        playerTenLHektivnova.transform.parent = transform;
+                        playerTenLowHealth.transform.parent = transform;
                     }
                 if (ScoreCount.PlayerTenHealth >= 25)
                     {
