@@ -668,10 +668,10 @@ public class enemyFSCollider : MonoBehaviour {
 				GameObject homing = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/homingLaserPlayerOne"), new Vector3 (ScoreCount.PlayerOneXpos + 0.35f, ScoreCount.PlayerOneYpos, ScoreCount.PlayerOneZpos), Quaternion.identity) as GameObject;
 				homing.transform.parent = transform;
 
-				Transform[] targetFleet = GetComponentsInChildren<Transform> ();
-				for (int i = 0; i < targetFleet.Length; i++)
+				Transform[] children = GetComponentsInChildren<Transform> ();
+				for (int i = 0; i < children.Length; i++)
 				{
-					if (targetFleet [i].gameObject.tag == "hydroFor") 
+					if (children [i].gameObject.tag == "hydroFor") 
 					{
 						// The index passed here is into this call's array. StruckByHomingLaser
 						// builds a fresh array, which must list children in the same order.
@@ -690,10 +690,10 @@ public class enemyFSCollider : MonoBehaviour {
 
 				fsPowerUp = 9;
 
-				Transform[] targetFleet = GetComponentsInChildren<Transform> ();
-				for (int i = 0; i < targetFleet.Length; i++)
+				Transform[] children = GetComponentsInChildren<Transform> ();
+				for (int i = 0; i < children.Length; i++)
 				{
-					if (targetFleet [i].gameObject.tag == "hydroFor") 
+					if (children [i].gameObject.tag == "hydroFor") 
 					{
 						// Runs once per child tagged "hydroFor", so several such children deal 70
 						// each in a single trigger.
@@ -1814,12 +1814,12 @@ public class enemyFSCollider : MonoBehaviour {
 	/// </summary>
 	private void StruckByHomingLaser(int homingChild)
 	{
-		Transform[] targetFleet = GetComponentsInChildren<Transform> ();
-		if (targetFleet [homingChild].gameObject.transform.position.x == fsCollisionXpos) 
+		Transform[] children = GetComponentsInChildren<Transform> ();
+		if (children [homingChild].gameObject.transform.position.x == fsCollisionXpos) 
 		{
-			if (targetFleet [homingChild].gameObject.transform.position.y == fsCollisionYpos) 
+			if (children [homingChild].gameObject.transform.position.y == fsCollisionYpos) 
 			{
-				if (targetFleet [homingChild].gameObject.transform.position.z == fsCollisionZpos) 
+				if (children [homingChild].gameObject.transform.position.z == fsCollisionZpos) 
 				{
 					if (fsHealth > 70) 
 					{
@@ -1836,13 +1836,13 @@ public class enemyFSCollider : MonoBehaviour {
 				}
 			}
 		}
-		if ((targetFleet [homingChild].gameObject.transform.position.x != fsCollisionXpos || targetFleet [homingChild].gameObject.transform.position.y != fsCollisionYpos))
+		if ((children [homingChild].gameObject.transform.position.x != fsCollisionXpos || children [homingChild].gameObject.transform.position.y != fsCollisionYpos))
 		{
-			float leftPositionX = targetFleet [homingChild].gameObject.transform.position.x;
-			float leftPositionY = targetFleet [homingChild].gameObject.transform.position.y;
+			float leftPositionX = children [homingChild].gameObject.transform.position.x;
+			float leftPositionY = children [homingChild].gameObject.transform.position.y;
 			leftPositionX = Mathf.MoveTowards (leftPositionX, fsCollisionXpos, 6 * Time.deltaTime);
 			leftPositionY = Mathf.MoveTowards (leftPositionY, fsCollisionYpos, 6 * Time.deltaTime);
-			targetFleet [homingChild].position = new Vector3 (leftPositionX, leftPositionY, targetFleet [homingChild].position.z);
+			children [homingChild].position = new Vector3 (leftPositionX, leftPositionY, children [homingChild].position.z);
 		}
 	}
 
