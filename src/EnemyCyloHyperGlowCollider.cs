@@ -119,21 +119,21 @@ public class EnemyCyloHyperGlowCollider : MonoBehaviour {
         
         // GetComponentsInChildren includes the collider's own transform, so the ship itself or any
         // child can carry the player tag.
-        Transform[] theTrail = other.GetComponentsInChildren<Transform>();
+        Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
         
         // Later matches overwrite earlier ones, so if several player tags appear the last one in
         // hierarchy order wins; with none, plNum keeps its value from an earlier trigger.
-        for (int i = 0; i < theTrail.Length; i++) {
-            if (theTrail[i].transform.gameObject.tag == "playerOne") {
+        for (int i = 0; i < otherTransforms.Length; i++) {
+            if (otherTransforms[i].transform.gameObject.tag == "playerOne") {
                 plNum = 1;
             }
-            if (theTrail[i].transform.gameObject.tag == "playerTwo") {
+            if (otherTransforms[i].transform.gameObject.tag == "playerTwo") {
                 plNum = 2;
             }
-            if (theTrail[i].transform.gameObject.tag == "playerThr") {
+            if (otherTransforms[i].transform.gameObject.tag == "playerThr") {
                 plNum = 3;
             }
-            if (theTrail[i].transform.gameObject.tag == "playerFor") {
+            if (otherTransforms[i].transform.gameObject.tag == "playerFor") {
                 plNum = 4;
             }
         }

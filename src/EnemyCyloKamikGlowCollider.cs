@@ -155,21 +155,21 @@ public class EnemyCyloKamikGlowCollider : MonoBehaviour {
     void OnTriggerEnter (Collider other) {
         
         // Includes the collider's own transform as well as all its descendants.
-        Transform[] theTrail = other.GetComponentsInChildren<Transform>();
+        Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
         
         // The last matching tag in hierarchy order wins; with no match plNum keeps its value from
         // an earlier trigger.
-        for (int i = 0; i < theTrail.Length; i++) {
-            if (theTrail[i].transform.gameObject.tag == "playerOne") {
+        for (int i = 0; i < otherTransforms.Length; i++) {
+            if (otherTransforms[i].transform.gameObject.tag == "playerOne") {
                 plNum = 1;
             }
-            if (theTrail[i].transform.gameObject.tag == "playerTwo") {
+            if (otherTransforms[i].transform.gameObject.tag == "playerTwo") {
                 plNum = 2;
             }
-            if (theTrail[i].transform.gameObject.tag == "playerThr") {
+            if (otherTransforms[i].transform.gameObject.tag == "playerThr") {
                 plNum = 3;
             }
-            if (theTrail[i].transform.gameObject.tag == "playerFor") {
+            if (otherTransforms[i].transform.gameObject.tag == "playerFor") {
                 plNum = 4;
             }
         }

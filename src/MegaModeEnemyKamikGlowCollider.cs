@@ -69,7 +69,7 @@ public class MegaModeEnemyKamikGlowCollider : MonoBehaviour {
 	} // end Update
 	void OnTriggerEnter (Collider other) {
 		
-		Transform[] trailingGroupArray = other.GetComponentsInChildren<Transform>();
+		Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
 
 
 

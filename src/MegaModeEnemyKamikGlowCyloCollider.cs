@@ -44,7 +44,7 @@ public class MegaModeEnemyKamikGlowCyloCollider : MonoBehaviour {
 
 	void OnTriggerEnter (Collider other) {
 
-		Transform[] trailingGroupArray = other.GetComponentsInChildren<Transform>();
+		Transform[] otherTransforms = other.GetComponentsInChildren<Transform>();
 
 
 
