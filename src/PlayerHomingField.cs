@@ -68,8 +68,8 @@ public class PlayerHomingField : MonoBehaviour {
 		// GetComponentsInChildren includes this object at index 0. So index 1 is the first child,
 		// whose tag picks the owning player, and the prefab must have at least one child or this
 		// throws.
-		Transform[] myAcc = GetComponentsInChildren<Transform>();
-		if(myAcc[1].gameObject.tag == "playerOne")
+		Transform[] children = GetComponentsInChildren<Transform>();
+		if(children[1].gameObject.tag == "playerOne")
 		{
 			homingPlNum = 1;
 			playerSourceX = ScoreCount.PlayerOneXpos;
@@ -135,7 +135,7 @@ public class PlayerHomingField : MonoBehaviour {
 		}
 		// The four player blocks differ only in the tag they test and the ScoreCount fields they
 		// read. Keep them in step when changing one.
-		if(myAcc[1].gameObject.tag == "playerTwo")
+		if(children[1].gameObject.tag == "playerTwo")
 		{
 			homingPlNum = 2;
 			playerSourceX = ScoreCount.PlayerTwoXpos;
@@ -191,7 +191,7 @@ public class PlayerHomingField : MonoBehaviour {
 				shieldFieldNext.transform.parent = transform;
 			}
 		}
-		if(myAcc[1].gameObject.tag == "playerThr")
+		if(children[1].gameObject.tag == "playerThr")
 		{
 			homingPlNum = 3;
 			playerSourceX = ScoreCount.PlayerThrXpos;
@@ -247,7 +247,7 @@ public class PlayerHomingField : MonoBehaviour {
 				shieldFieldNext.transform.parent = transform;
 			}
 		}
-		if(myAcc[1].gameObject.tag == "playerFor")
+		if(children[1].gameObject.tag == "playerFor")
 		{
 			homingPlNum = 4;
 			playerSourceX = ScoreCount.PlayerForXpos;
