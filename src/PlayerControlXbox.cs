@@ -145,28 +145,28 @@ public class PlayerControlXbox : MonoBehaviour
 			{
 				for (int i = 0; i < 5; i++)
 				{
-					int reds = UnityEngine.Random.Range (0, 4);
-					if (reds == 0)
+					int particleChoice = UnityEngine.Random.Range (0, 4);
+					if (particleChoice == 0)
 					{
-						GameObject redColor = Instantiate (Resources.Load 
+						GameObject particle = Instantiate (Resources.Load 
 							("Prefabs/2D/Miscellaneous/Particles/particleGreen"), 
 							new Vector3 (playerX, playerY, playerZ), Quaternion.identity) as GameObject;
 					}
-					if (reds == 1)
+					if (particleChoice == 1)
 					{
-						GameObject redColor = Instantiate (Resources.Load 
+						GameObject particle = Instantiate (Resources.Load 
 							("Prefabs/2D/Miscellaneous/Particles/particleRed"), 
 							new Vector3 (playerX, playerY, playerZ), Quaternion.identity) as GameObject;
 					}
-					if (reds == 2)
+					if (particleChoice == 2)
 					{
-						GameObject redColor = Instantiate (Resources.Load 
+						GameObject particle = Instantiate (Resources.Load 
 							("Prefabs/2D/Miscellaneous/Particles/particleCyan"), 
 							new Vector3 (playerX, playerY, playerZ), Quaternion.identity) as GameObject;
 					}
-					if (reds == 3)
+					if (particleChoice == 3)
 					{
-						GameObject redColor = Instantiate (Resources.Load 
+						GameObject particle = Instantiate (Resources.Load 
 							("Prefabs/2D/Miscellaneous/Particles/particleYellow"), 
 							new Vector3 (playerX, playerY, playerZ), Quaternion.identity) as GameObject;
 					}
