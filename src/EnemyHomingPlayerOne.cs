@@ -111,7 +111,7 @@ public class EnemyHomingPlayerOne : MonoBehaviour
 							if (!ScoreCount.PlayerOneShieldBool[3])
 							{
 								ScoreCount.PlayerOneHealth -= 35;
-								var effectPOHG = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerOneHurtGlow"),new Vector3(ScoreCount.PlayerOneXpos, ScoreCount.PlayerOneYpos, ScoreCount.PlayerOneZpos),Quaternion.identity) as GameObject;
+								var hurtGlow = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerOneHurtGlow"),new Vector3(ScoreCount.PlayerOneXpos, ScoreCount.PlayerOneYpos, ScoreCount.PlayerOneZpos),Quaternion.identity) as GameObject;
 							}
 							// Checked after the damage block, so a hit that just subtracted 35 is
 							// not added back in the same call unless slot 3 is already set.
@@ -137,7 +137,7 @@ public class EnemyHomingPlayerOne : MonoBehaviour
 							if (!ScoreCount.PlayerTwoShieldBool[3])
 							{
 								ScoreCount.PlayerTwoHealth -= 35;
-								var effectPOHG = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerTwoHurtGlow"),new Vector3(ScoreCount.PlayerTwoXpos, ScoreCount.PlayerTwoYpos, ScoreCount.PlayerTwoZpos),Quaternion.identity) as GameObject;
+								var hurtGlow = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerTwoHurtGlow"),new Vector3(ScoreCount.PlayerTwoXpos, ScoreCount.PlayerTwoYpos, ScoreCount.PlayerTwoZpos),Quaternion.identity) as GameObject;
 							}
 							if (ScoreCount.PlayerTwoShieldBool[3])
 							{
@@ -161,7 +161,7 @@ public class EnemyHomingPlayerOne : MonoBehaviour
 							if (!ScoreCount.PlayerThrShieldBool[3])
 							{
 								ScoreCount.PlayerThrHealth -= 35;
-								var effectPOHG = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerThrHurtGlow"),new Vector3(ScoreCount.PlayerThrXpos, ScoreCount.PlayerThrYpos, ScoreCount.PlayerThrZpos),Quaternion.identity) as GameObject;
+								var hurtGlow = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerThrHurtGlow"),new Vector3(ScoreCount.PlayerThrXpos, ScoreCount.PlayerThrYpos, ScoreCount.PlayerThrZpos),Quaternion.identity) as GameObject;
 							}
 							if (ScoreCount.PlayerThrShieldBool[3])
 							{
@@ -185,7 +185,7 @@ public class EnemyHomingPlayerOne : MonoBehaviour
 							if (!ScoreCount.PlayerForShieldBool[3])
 							{
 								ScoreCount.PlayerForHealth -= 35;
-								var effectPOHG = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerForHurtGlow"),new Vector3(ScoreCount.PlayerForXpos, ScoreCount.PlayerForYpos, ScoreCount.PlayerForZpos),Quaternion.identity) as GameObject;
+								var hurtGlow = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerForHurtGlow"),new Vector3(ScoreCount.PlayerForXpos, ScoreCount.PlayerForYpos, ScoreCount.PlayerForZpos),Quaternion.identity) as GameObject;
 							}
 							if (ScoreCount.PlayerForShieldBool[3])
 							{

@@ -101,7 +101,7 @@ public class EnemyHomingPlayerThr : MonoBehaviour
 							if (!ScoreCount.PlayerOneShieldBool[3])
 							{
 								ScoreCount.PlayerOneHealth -= 35;
-								var effectPOHG = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerOneHurtGlow"),new Vector3(ScoreCount.PlayerOneXpos, ScoreCount.PlayerOneYpos, ScoreCount.PlayerOneZpos),Quaternion.identity) as GameObject;
+								var hurtGlow = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerOneHurtGlow"),new Vector3(ScoreCount.PlayerOneXpos, ScoreCount.PlayerOneYpos, ScoreCount.PlayerOneZpos),Quaternion.identity) as GameObject;
 							}
 							if (ScoreCount.PlayerOneShieldBool[3])
 							{
@@ -125,7 +125,7 @@ public class EnemyHomingPlayerThr : MonoBehaviour
 							if (!ScoreCount.PlayerTwoShieldBool[3])
 							{
 								ScoreCount.PlayerTwoHealth -= 35;
-								var effectPOHG = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerTwoHurtGlow"),new Vector3(ScoreCount.PlayerTwoXpos, ScoreCount.PlayerTwoYpos, ScoreCount.PlayerTwoZpos),Quaternion.identity) as GameObject;
+								var hurtGlow = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerTwoHurtGlow"),new Vector3(ScoreCount.PlayerTwoXpos, ScoreCount.PlayerTwoYpos, ScoreCount.PlayerTwoZpos),Quaternion.identity) as GameObject;
 							}
 							if (ScoreCount.PlayerTwoShieldBool[3])
 							{
@@ -149,7 +149,7 @@ public class EnemyHomingPlayerThr : MonoBehaviour
 							if (!ScoreCount.PlayerThrShieldBool[3])
 							{
 								ScoreCount.PlayerThrHealth -= 35;
-								var effectPOHG = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerThrHurtGlow"),new Vector3(ScoreCount.PlayerThrXpos, ScoreCount.PlayerThrYpos, ScoreCount.PlayerThrZpos),Quaternion.identity) as GameObject;
+								var hurtGlow = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerThrHurtGlow"),new Vector3(ScoreCount.PlayerThrXpos, ScoreCount.PlayerThrYpos, ScoreCount.PlayerThrZpos),Quaternion.identity) as GameObject;
 							}
 							// When slot 3 is set, 35 is added instead of subtracted. It is checked
 							// after the subtraction branch.
@@ -175,7 +175,7 @@ public class EnemyHomingPlayerThr : MonoBehaviour
 							if (!ScoreCount.PlayerForShieldBool[3])
 							{
 								ScoreCount.PlayerForHealth -= 35;
-								var effectPOHG = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerForHurtGlow"),new Vector3(ScoreCount.PlayerForXpos, ScoreCount.PlayerForYpos, ScoreCount.PlayerForZpos),Quaternion.identity) as GameObject;
+								var hurtGlow = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerForHurtGlow"),new Vector3(ScoreCount.PlayerForXpos, ScoreCount.PlayerForYpos, ScoreCount.PlayerForZpos),Quaternion.identity) as GameObject;
 							}
 							if (ScoreCount.PlayerForShieldBool[3])
 							{

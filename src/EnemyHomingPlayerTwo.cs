@@ -103,7 +103,7 @@ public class EnemyHomingPlayerTwo : MonoBehaviour
 							if (!ScoreCount.PlayerOneShieldBool[3])
 							{
 								ScoreCount.PlayerOneHealth -= 35;
-								var effectPOHG = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerOneHurtGlow"),new Vector3(ScoreCount.PlayerOneXpos, ScoreCount.PlayerOneYpos, ScoreCount.PlayerOneZpos),Quaternion.identity) as GameObject;
+								var hurtGlow = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerOneHurtGlow"),new Vector3(ScoreCount.PlayerOneXpos, ScoreCount.PlayerOneYpos, ScoreCount.PlayerOneZpos),Quaternion.identity) as GameObject;
 							}
 							if (ScoreCount.PlayerOneShieldBool[3])
 							{
@@ -127,7 +127,7 @@ public class EnemyHomingPlayerTwo : MonoBehaviour
 							if (!ScoreCount.PlayerTwoShieldBool[3])
 							{
 								ScoreCount.PlayerTwoHealth -= 35;
-								var effectPOHG = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerTwoHurtGlow"),new Vector3(ScoreCount.PlayerTwoXpos, ScoreCount.PlayerTwoYpos, ScoreCount.PlayerTwoZpos),Quaternion.identity) as GameObject;
+								var hurtGlow = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerTwoHurtGlow"),new Vector3(ScoreCount.PlayerTwoXpos, ScoreCount.PlayerTwoYpos, ScoreCount.PlayerTwoZpos),Quaternion.identity) as GameObject;
 							}
 							if (ScoreCount.PlayerTwoShieldBool[3])
 							{
@@ -151,7 +151,7 @@ public class EnemyHomingPlayerTwo : MonoBehaviour
 							if (!ScoreCount.PlayerThrShieldBool[3])
 							{
 								ScoreCount.PlayerThrHealth -= 35;
-								var effectPOHG = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerThrHurtGlow"),new Vector3(ScoreCount.PlayerThrXpos, ScoreCount.PlayerThrYpos, ScoreCount.PlayerThrZpos),Quaternion.identity) as GameObject;
+								var hurtGlow = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerThrHurtGlow"),new Vector3(ScoreCount.PlayerThrXpos, ScoreCount.PlayerThrYpos, ScoreCount.PlayerThrZpos),Quaternion.identity) as GameObject;
 							}
 							// Slot 3 reverses the effect of the hit, adding 35 to health instead
 							// of subtracting it.
@@ -177,7 +177,7 @@ public class EnemyHomingPlayerTwo : MonoBehaviour
 							if (!ScoreCount.PlayerForShieldBool[3])
 							{
 								ScoreCount.PlayerForHealth -= 35;
-								var effectPOHG = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerForHurtGlow"),new Vector3(ScoreCount.PlayerForXpos, ScoreCount.PlayerForYpos, ScoreCount.PlayerForZpos),Quaternion.identity) as GameObject;
+								var hurtGlow = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/playerForHurtGlow"),new Vector3(ScoreCount.PlayerForXpos, ScoreCount.PlayerForYpos, ScoreCount.PlayerForZpos),Quaternion.identity) as GameObject;
 							}
 							if (ScoreCount.PlayerForShieldBool[3])
 							{
