@@ -1333,29 +1333,29 @@ public class EnemyCyloSACollider : MonoBehaviour
             // The same product is computed a second time for the record check. Any change to the
             // formula must be made on both lines, or the stored best kill will differ from the
             // points added.
-            int intXbOne = (int)(saAddScore * saScoreMultiplier * saPlayerDarkEnergyMultiplier * saPlayerHealthMultiplier * saShieldMultiplier * saMegaPlayerMultiplier);
-            EntityScore(intXbOne, plNum);
+            int addedScore = (int)(saAddScore * saScoreMultiplier * saPlayerDarkEnergyMultiplier * saPlayerHealthMultiplier * saShieldMultiplier * saMegaPlayerMultiplier);
+            EntityScore(addedScore, plNum);
         }
 
         if (plNum == 2)
         {
             ScoreCount.PlayerTwoScore = ScoreCount.PlayerTwoScore + (int)(saAddScore * saScoreMultiplier * saPlayerDarkEnergyMultiplier * saPlayerHealthMultiplier * saShieldMultiplier * saMegaPlayerMultiplier);
-            int intXbTwo = (int)(saAddScore * saScoreMultiplier * saPlayerDarkEnergyMultiplier * saPlayerHealthMultiplier * saShieldMultiplier * saMegaPlayerMultiplier);
-            EntityScore(intXbTwo, plNum);
+            int addedScore = (int)(saAddScore * saScoreMultiplier * saPlayerDarkEnergyMultiplier * saPlayerHealthMultiplier * saShieldMultiplier * saMegaPlayerMultiplier);
+            EntityScore(addedScore, plNum);
         }
 
         if (plNum == 3)
         {
             ScoreCount.PlayerThrScore = ScoreCount.PlayerThrScore + (int)(saAddScore * saScoreMultiplier * saPlayerDarkEnergyMultiplier * saPlayerHealthMultiplier * saShieldMultiplier * saMegaPlayerMultiplier);
-            int intXbThr = (int)(saAddScore * saScoreMultiplier * saPlayerDarkEnergyMultiplier * saPlayerHealthMultiplier * saShieldMultiplier * saMegaPlayerMultiplier);
-            EntityScore(intXbThr, plNum);
+            int addedScore = (int)(saAddScore * saScoreMultiplier * saPlayerDarkEnergyMultiplier * saPlayerHealthMultiplier * saShieldMultiplier * saMegaPlayerMultiplier);
+            EntityScore(addedScore, plNum);
         }
 
         if (plNum == 4)
         {
             ScoreCount.PlayerForScore = ScoreCount.PlayerForScore + (int)(saAddScore * saScoreMultiplier * saPlayerDarkEnergyMultiplier * saPlayerHealthMultiplier * saShieldMultiplier * saMegaPlayerMultiplier);
-            int intXbFor = (int)(saAddScore * saScoreMultiplier * saPlayerDarkEnergyMultiplier * saPlayerHealthMultiplier * saShieldMultiplier * saMegaPlayerMultiplier);
-            EntityScore(intXbFor, plNum);
+            int addedScore = (int)(saAddScore * saScoreMultiplier * saPlayerDarkEnergyMultiplier * saPlayerHealthMultiplier * saShieldMultiplier * saMegaPlayerMultiplier);
+            EntityScore(addedScore, plNum);
         }
     }
 
