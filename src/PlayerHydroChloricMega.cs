@@ -466,10 +466,10 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 			// fired the trigger. A hit on any part of a ship can find that ship's child named
 			// "collider".
 			Transform[] transformsCollider = other.GetComponentsInChildren<Transform>();
-			for(int eye = 0; eye < transformsCollider.Length; eye++){
+			for(int j = 0; j < transformsCollider.Length; j++){
 				// The target must be a child with that player's tag and the exact name "collider".
 				// Other tagged parts of the same ship do not take damage.
-				if(transformsCollider[eye].transform.gameObject.tag == "playerTwo" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerTwo" && transformsCollider[j].transform.gameObject.name == "collider"){
 					// Friendly fire takes a flat 25 from the target's health. Nothing here stops
 					// health from going below zero.
 					ScoreCount.PlayerTwoHealth -= teamFireDamage;
@@ -481,14 +481,14 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerOne"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerThr" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerThr" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerThrHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerOne"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerFor" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerFor" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerForHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
@@ -500,22 +500,22 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 			if(plNum == 2)
 		{
 			Transform[] transformsCollider = other.GetComponentsInChildren<Transform>();
-			for(int eye = 0; eye < transformsCollider.Length; eye++){
-				if(transformsCollider[eye].transform.gameObject.tag == "playerOne" && transformsCollider[eye].transform.gameObject.name == "collider"){
+			for(int j = 0; j < transformsCollider.Length; j++){
+				if(transformsCollider[j].transform.gameObject.tag == "playerOne" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerOneHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerTwo"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerThr" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerThr" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerThrHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerTwo"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerFor" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerFor" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerForHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
@@ -527,22 +527,22 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 			if(plNum == 3)
 		{
 			Transform[] transformsCollider = other.GetComponentsInChildren<Transform>();
-			for(int eye = 0; eye < transformsCollider.Length; eye++){
-				if(transformsCollider[eye].transform.gameObject.tag == "playerOne" && transformsCollider[eye].transform.gameObject.name == "collider"){
+			for(int j = 0; j < transformsCollider.Length; j++){
+				if(transformsCollider[j].transform.gameObject.tag == "playerOne" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerOneHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerThr"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerTwo" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerTwo" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerTwoHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerThr"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerFor" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerFor" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerForHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
@@ -554,22 +554,22 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 			if(plNum == 4)
 		{
 			Transform[] transformsCollider = other.GetComponentsInChildren<Transform>();
-			for(int eye = 0; eye < transformsCollider.Length; eye++){
-				if(transformsCollider[eye].transform.gameObject.tag == "playerOne" && transformsCollider[eye].transform.gameObject.name == "collider"){
+			for(int j = 0; j < transformsCollider.Length; j++){
+				if(transformsCollider[j].transform.gameObject.tag == "playerOne" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerOneHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerFor"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerTwo" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerTwo" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerTwoHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerFor"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerThr" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerThr" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerThrHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
@@ -587,22 +587,22 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 		if(plNum == 1)
 		{
 			Transform[] transformsCollider = other.GetComponentsInChildren<Transform>();
-			for(int eye = 0; eye < transformsCollider.Length; eye++){
-				if(transformsCollider[eye].transform.gameObject.tag == "playerTwo" && transformsCollider[eye].transform.gameObject.name == "collider"){
+			for(int j = 0; j < transformsCollider.Length; j++){
+				if(transformsCollider[j].transform.gameObject.tag == "playerTwo" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerTwoHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerOne"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerThr" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerThr" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerThrHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerOne"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerFor" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerFor" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerForHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
@@ -614,22 +614,22 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 		if(plNum == 2)
 		{
 			Transform[] transformsCollider = other.GetComponentsInChildren<Transform>();
-			for(int eye = 0; eye < transformsCollider.Length; eye++){
-				if(transformsCollider[eye].transform.gameObject.tag == "playerOne" && transformsCollider[eye].transform.gameObject.name == "collider"){
+			for(int j = 0; j < transformsCollider.Length; j++){
+				if(transformsCollider[j].transform.gameObject.tag == "playerOne" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerOneHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerTwo"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerThr" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerThr" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerThrHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerTwo"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerFor" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerFor" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerForHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
@@ -641,22 +641,22 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 		if(plNum == 3)
 		{
 			Transform[] transformsCollider = other.GetComponentsInChildren<Transform>();
-			for(int eye = 0; eye < transformsCollider.Length; eye++){
-				if(transformsCollider[eye].transform.gameObject.tag == "playerOne" && transformsCollider[eye].transform.gameObject.name == "collider"){
+			for(int j = 0; j < transformsCollider.Length; j++){
+				if(transformsCollider[j].transform.gameObject.tag == "playerOne" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerOneHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerThr"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerTwo" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerTwo" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerTwoHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerThr"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerFor" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerFor" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerForHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
@@ -668,22 +668,22 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 		if(plNum == 4)
 		{
 			Transform[] transformsCollider = other.GetComponentsInChildren<Transform>();
-			for(int eye = 0; eye < transformsCollider.Length; eye++){
-				if(transformsCollider[eye].transform.gameObject.tag == "playerOne" && transformsCollider[eye].transform.gameObject.name == "collider"){
+			for(int j = 0; j < transformsCollider.Length; j++){
+				if(transformsCollider[j].transform.gameObject.tag == "playerOne" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerOneHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerFor"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerTwo" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerTwo" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerTwoHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerFor"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerThr" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerThr" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerThrHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
@@ -701,22 +701,22 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 		if(plNum == 1)
 		{
 			Transform[] transformsCollider = other.GetComponentsInChildren<Transform>();
-			for(int eye = 0; eye < transformsCollider.Length; eye++){
-				if(transformsCollider[eye].transform.gameObject.tag == "playerTwo" && transformsCollider[eye].transform.gameObject.name == "collider"){
+			for(int j = 0; j < transformsCollider.Length; j++){
+				if(transformsCollider[j].transform.gameObject.tag == "playerTwo" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerTwoHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerOne"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerThr" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerThr" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerThrHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerOne"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerFor" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerFor" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerForHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
@@ -728,22 +728,22 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 		if(plNum == 2)
 		{
 			Transform[] transformsCollider = other.GetComponentsInChildren<Transform>();
-			for(int eye = 0; eye < transformsCollider.Length; eye++){
-				if(transformsCollider[eye].transform.gameObject.tag == "playerOne" && transformsCollider[eye].transform.gameObject.name == "collider"){
+			for(int j = 0; j < transformsCollider.Length; j++){
+				if(transformsCollider[j].transform.gameObject.tag == "playerOne" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerOneHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerTwo"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerThr" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerThr" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerThrHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerTwo"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerFor" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerFor" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerForHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
@@ -755,22 +755,22 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 		if(plNum == 3)
 		{
 			Transform[] transformsCollider = other.GetComponentsInChildren<Transform>();
-			for(int eye = 0; eye < transformsCollider.Length; eye++){
-				if(transformsCollider[eye].transform.gameObject.tag == "playerOne" && transformsCollider[eye].transform.gameObject.name == "collider"){
+			for(int j = 0; j < transformsCollider.Length; j++){
+				if(transformsCollider[j].transform.gameObject.tag == "playerOne" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerOneHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerThr"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerTwo" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerTwo" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerTwoHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerThr"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerFor" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerFor" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerForHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
@@ -782,22 +782,22 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 		if(plNum == 4)
 		{
 			Transform[] transformsCollider = other.GetComponentsInChildren<Transform>();
-			for(int eye = 0; eye < transformsCollider.Length; eye++){
-				if(transformsCollider[eye].transform.gameObject.tag == "playerOne" && transformsCollider[eye].transform.gameObject.name == "collider"){
+			for(int j = 0; j < transformsCollider.Length; j++){
+				if(transformsCollider[j].transform.gameObject.tag == "playerOne" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerOneHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerFor"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerTwo" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerTwo" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerTwoHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerFor"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerThr" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerThr" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerThrHealth -= teamFireDamage;
 					Destroy(this.gameObject);
 						for(int i = 0; i < 5; i += 1){
@@ -814,8 +814,8 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 		// owner when the target drops to zero or below.
 		if(plNum == 1){
 			Transform[] transformsCollider = other.GetComponentsInChildren<Transform>();
-			for(int eye = 0; eye < transformsCollider.Length; eye++){
-				if(transformsCollider[eye].transform.gameObject.tag == "playerTwo" && transformsCollider[eye].transform.gameObject.name == "collider"){
+			for(int j = 0; j < transformsCollider.Length; j++){
+				if(transformsCollider[j].transform.gameObject.tag == "playerTwo" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerTwoHealth -= teamFireDamage;
 					// The kill is checked after the subtraction, so any hit that leaves health at
 					// or below zero counts. This includes a hit on a target whose health was
@@ -828,7 +828,7 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerOne"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerThr" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerThr" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerThrHealth -= teamFireDamage;
 					if(ScoreCount.PlayerThrHealth <= 0){
 						BattleModeCount.playerOneBattleKills += 1;
@@ -838,7 +838,7 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerOne"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerFor" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerFor" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerForHealth -= teamFireDamage;
 					if(ScoreCount.PlayerForHealth <= 0){
 						BattleModeCount.playerOneBattleKills += 1;
@@ -852,8 +852,8 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 		}
 		if(plNum == 2){
 			Transform[] transformsCollider = other.GetComponentsInChildren<Transform>();
-			for(int eye = 0; eye < transformsCollider.Length; eye++){
-				if(transformsCollider[eye].transform.gameObject.tag == "playerOne" && transformsCollider[eye].transform.gameObject.name == "collider"){
+			for(int j = 0; j < transformsCollider.Length; j++){
+				if(transformsCollider[j].transform.gameObject.tag == "playerOne" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerOneHealth -= teamFireDamage;
 					if(ScoreCount.PlayerOneHealth <= 0){
 						BattleModeCount.playerTwoBattleKills += 1;
@@ -863,7 +863,7 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerTwo"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerThr" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerThr" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerThrHealth -= teamFireDamage;
 					if(ScoreCount.PlayerThrHealth <= 0){
 						BattleModeCount.playerTwoBattleKills += 1;
@@ -873,7 +873,7 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerTwo"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerFor" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerFor" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerForHealth -= teamFireDamage;
 					if(ScoreCount.PlayerForHealth <= 0){
 						BattleModeCount.playerTwoBattleKills += 1;
@@ -887,8 +887,8 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 		}
 		if(plNum == 3){
 			Transform[] transformsCollider = other.GetComponentsInChildren<Transform>();
-			for(int eye = 0; eye < transformsCollider.Length; eye++){
-				if(transformsCollider[eye].transform.gameObject.tag == "playerOne" && transformsCollider[eye].transform.gameObject.name == "collider"){
+			for(int j = 0; j < transformsCollider.Length; j++){
+				if(transformsCollider[j].transform.gameObject.tag == "playerOne" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerOneHealth -= teamFireDamage;
 					if(ScoreCount.PlayerOneHealth <= 0){
 						BattleModeCount.playerThrBattleKills += 1;
@@ -898,7 +898,7 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerThr"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerTwo" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerTwo" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerTwoHealth -= teamFireDamage;
 					if(ScoreCount.PlayerTwoHealth <= 0){
 						BattleModeCount.playerThrBattleKills += 1;
@@ -908,7 +908,7 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerThr"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerFor" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerFor" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerForHealth -= teamFireDamage;
 					if(ScoreCount.PlayerForHealth <= 0){
 						BattleModeCount.playerThrBattleKills += 1;
@@ -922,8 +922,8 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 		}
 		if(plNum == 4){
 			Transform[] transformsCollider = other.GetComponentsInChildren<Transform>();
-			for(int eye = 0; eye < transformsCollider.Length; eye++){
-				if(transformsCollider[eye].transform.gameObject.tag == "playerOne" && transformsCollider[eye].transform.gameObject.name == "collider"){
+			for(int j = 0; j < transformsCollider.Length; j++){
+				if(transformsCollider[j].transform.gameObject.tag == "playerOne" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerOneHealth -= teamFireDamage;
 					if(ScoreCount.PlayerOneHealth <= 0){
 						BattleModeCount.playerForBattleKills += 1;
@@ -933,7 +933,7 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerFor"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerTwo" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerTwo" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerTwoHealth -= teamFireDamage;
 					if(ScoreCount.PlayerTwoHealth <= 0){
 						BattleModeCount.playerForBattleKills += 1;
@@ -943,7 +943,7 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 							GameObject playerWeaponHitOne = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerFor"), new Vector3(playerHydroBombXpos, playerHydroBombYpos, playerHydroBombZpos), Quaternion.identity) as GameObject;
 						}
 				}
-				if(transformsCollider[eye].transform.gameObject.tag == "playerThr" && transformsCollider[eye].transform.gameObject.name == "collider"){
+				if(transformsCollider[j].transform.gameObject.tag == "playerThr" && transformsCollider[j].transform.gameObject.name == "collider"){
 					ScoreCount.PlayerThrHealth -= teamFireDamage;
 					if(ScoreCount.PlayerThrHealth <= 0){
 						BattleModeCount.playerForBattleKills += 1;
@@ -964,63 +964,63 @@ public class PlayerHydroChloricMega : MonoBehaviour {
 			// are done in OtherShipDetermine, so a match here only removes the bomb when that
 			// method applies damage.
 			Transform[] transformsCollider = other.GetComponentsInChildren<Transform>();
-			for(int eye = 0; eye < transformsCollider.Length && !conflictHit; eye++){
+			for(int j = 0; j < transformsCollider.Length && !conflictHit; j++){
 				// The parent must exist because every test below reads the parent's name or tag. A
 				// root transform of the struck object is skipped.
-				if(transformsCollider[eye].transform.parent != null){
+				if(transformsCollider[j].transform.parent != null){
 					// A ship part counts only if it carries the player tag and its direct parent
 					// has that player's conflict ship name. Tagged parts nested deeper, or under a
 					// differently named parent, are ignored.
-					if(transformsCollider[eye].transform.gameObject.tag == "playerOne" && transformsCollider[eye].gameObject.transform.parent.gameObject.transform.name == "PlayerOneConflictShip"){
+					if(transformsCollider[j].transform.gameObject.tag == "playerOne" && transformsCollider[j].gameObject.transform.parent.gameObject.transform.name == "PlayerOneConflictShip"){
 						OtherShipDetermine(0);
 					}
-					if(transformsCollider[eye].transform.gameObject.tag == "playerTwo" && transformsCollider[eye].gameObject.transform.parent.gameObject.transform.name == "PlayerTwoConflictShip"){
+					if(transformsCollider[j].transform.gameObject.tag == "playerTwo" && transformsCollider[j].gameObject.transform.parent.gameObject.transform.name == "PlayerTwoConflictShip"){
 						OtherShipDetermine(1);
 					}
-					if(transformsCollider[eye].transform.gameObject.tag == "playerThr" && transformsCollider[eye].gameObject.transform.parent.gameObject.transform.name == "PlayerThrConflictShip"){
+					if(transformsCollider[j].transform.gameObject.tag == "playerThr" && transformsCollider[j].gameObject.transform.parent.gameObject.transform.name == "PlayerThrConflictShip"){
 						OtherShipDetermine(2);
 					}
-					if(transformsCollider[eye].transform.gameObject.tag == "playerFor" && transformsCollider[eye].gameObject.transform.parent.gameObject.transform.name == "PlayerForConflictShip"){
+					if(transformsCollider[j].transform.gameObject.tag == "playerFor" && transformsCollider[j].gameObject.transform.parent.gameObject.transform.name == "PlayerForConflictShip"){
 						OtherShipDetermine(3);
 					}
-					if(transformsCollider[eye].transform.gameObject.tag == "playerFiv" && transformsCollider[eye].gameObject.transform.parent.gameObject.transform.name == "PlayerFivConflictShip"){
+					if(transformsCollider[j].transform.gameObject.tag == "playerFiv" && transformsCollider[j].gameObject.transform.parent.gameObject.transform.name == "PlayerFivConflictShip"){
 						OtherShipDetermine(4);
 					}
-					if(transformsCollider[eye].transform.gameObject.tag == "playerSix" && transformsCollider[eye].gameObject.transform.parent.gameObject.transform.name == "PlayerSixConflictShip"){
+					if(transformsCollider[j].transform.gameObject.tag == "playerSix" && transformsCollider[j].gameObject.transform.parent.gameObject.transform.name == "PlayerSixConflictShip"){
 						OtherShipDetermine(5);
 					}
-					if(transformsCollider[eye].transform.gameObject.tag == "playerSev" && transformsCollider[eye].gameObject.transform.parent.gameObject.transform.name == "PlayerSevConflictShip"){
+					if(transformsCollider[j].transform.gameObject.tag == "playerSev" && transformsCollider[j].gameObject.transform.parent.gameObject.transform.name == "PlayerSevConflictShip"){
 						OtherShipDetermine(6);
 					}
-					if(transformsCollider[eye].transform.gameObject.tag == "playerEig" && transformsCollider[eye].gameObject.transform.parent.gameObject.transform.name == "PlayerEigConflictShip"){
+					if(transformsCollider[j].transform.gameObject.tag == "playerEig" && transformsCollider[j].gameObject.transform.parent.gameObject.transform.name == "PlayerEigConflictShip"){
 						OtherShipDetermine(7);
 					}
-					if(transformsCollider[eye].transform.gameObject.tag == "playerNin" && transformsCollider[eye].gameObject.transform.parent.gameObject.transform.name == "PlayerNinConflictShip"){
+					if(transformsCollider[j].transform.gameObject.tag == "playerNin" && transformsCollider[j].gameObject.transform.parent.gameObject.transform.name == "PlayerNinConflictShip"){
 						OtherShipDetermine(8);
 					}
-					if(transformsCollider[eye].transform.gameObject.tag == "playerTen" && transformsCollider[eye].gameObject.transform.parent.gameObject.transform.name == "PlayerTenConflictShip"){
+					if(transformsCollider[j].transform.gameObject.tag == "playerTen" && transformsCollider[j].gameObject.transform.parent.gameObject.transform.name == "PlayerTenConflictShip"){
 						OtherShipDetermine(9);
 					}
 					//Check for if we shot the opponent's stellar cylonite stones.
-					if(transformsCollider[eye].gameObject.transform.parent.gameObject.transform != null){
+					if(transformsCollider[j].gameObject.transform.parent.gameObject.transform != null){
 						// A crystal is found through the parent, which must be tagged "Cylo" and
 						// carry one of the five names below. The child itself may have any tag.
-						if(transformsCollider[eye].gameObject.transform.parent.gameObject.transform.tag == "Cylo" && transformsCollider[eye].gameObject.transform.parent.gameObject.transform.name == "GreenRedCylo"){
+						if(transformsCollider[j].gameObject.transform.parent.gameObject.transform.tag == "Cylo" && transformsCollider[j].gameObject.transform.parent.gameObject.transform.name == "GreenRedCylo"){
 							// Each crystal name maps to a fixed code from 41 to 45.
 							// OtherShipDetermine reads that code as 40 plus the team that owns the
 							// crystal.
 							OtherShipDetermine(41);
 						}
-						if(transformsCollider[eye].gameObject.transform.parent.gameObject.transform.tag == "Cylo" && transformsCollider[eye].gameObject.transform.parent.gameObject.transform.name == "BlueVioletCylo"){
+						if(transformsCollider[j].gameObject.transform.parent.gameObject.transform.tag == "Cylo" && transformsCollider[j].gameObject.transform.parent.gameObject.transform.name == "BlueVioletCylo"){
 							OtherShipDetermine(42);
 						}
-						if(transformsCollider[eye].gameObject.transform.parent.gameObject.transform.tag == "Cylo" && transformsCollider[eye].gameObject.transform.parent.gameObject.transform.name == "DarkCylo"){
+						if(transformsCollider[j].gameObject.transform.parent.gameObject.transform.tag == "Cylo" && transformsCollider[j].gameObject.transform.parent.gameObject.transform.name == "DarkCylo"){
 							OtherShipDetermine(43);
 						}
-						if(transformsCollider[eye].gameObject.transform.parent.gameObject.transform.tag == "Cylo" && transformsCollider[eye].gameObject.transform.parent.gameObject.transform.name == "WhiteCylo"){
+						if(transformsCollider[j].gameObject.transform.parent.gameObject.transform.tag == "Cylo" && transformsCollider[j].gameObject.transform.parent.gameObject.transform.name == "WhiteCylo"){
 							OtherShipDetermine(44);
 						}
-						if(transformsCollider[eye].gameObject.transform.parent.gameObject.transform.tag == "Cylo" && transformsCollider[eye].gameObject.transform.parent.gameObject.transform.name == "BrownCylo"){
+						if(transformsCollider[j].gameObject.transform.parent.gameObject.transform.tag == "Cylo" && transformsCollider[j].gameObject.transform.parent.gameObject.transform.name == "BrownCylo"){
 							OtherShipDetermine(45);
 						}
 					}
