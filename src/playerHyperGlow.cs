@@ -1138,9 +1138,9 @@ public class playerHyperGlow : MonoBehaviour {
 				
 				// Only players one to four are checked against each other. A glow belonging to
 				// players five to ten deals no friendly-fire damage in this block.
-				for(int PM = 0; PM < allTopComps.Length; PM++) //First detect Player 2.
+				for(int i = 0; i < allTopComps.Length; i++) //First detect Player 2.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerTwo" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerTwo" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						// Friendly fire takes teamFireDamage (30) from the touched player. The
 						// glow then removes itself, so each glow delivers this damage once.
@@ -1152,18 +1152,18 @@ public class playerHyperGlow : MonoBehaviour {
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 3.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 3.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerThr" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerThr" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerThrHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 4.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 4.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerFor" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerFor" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerForHealth -= teamFireDamage;
 						Destroy(gameObject);
@@ -1180,27 +1180,27 @@ public class playerHyperGlow : MonoBehaviour {
 			{
 				Transform[] allTopComps = other.GetComponentsInChildren<Transform>();
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //First detect Player 1.
+				for(int i = 0; i < allTopComps.Length; i++) //First detect Player 1.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerOne" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerOne" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerOneHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 3.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 3.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerThr" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerThr" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerThrHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 4.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 4.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerFor" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerFor" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerForHealth -= teamFireDamage;
 						Destroy(gameObject);
@@ -1217,27 +1217,27 @@ public class playerHyperGlow : MonoBehaviour {
 			{
 				Transform[] allTopComps = other.GetComponentsInChildren<Transform>();
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //First detect Player 1.
+				for(int i = 0; i < allTopComps.Length; i++) //First detect Player 1.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerOne" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerOne" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerOneHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 2.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 2.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerTwo" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerTwo" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerTwoHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 4.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 4.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerFor" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerFor" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerForHealth -= teamFireDamage;
 						Destroy(gameObject);
@@ -1254,27 +1254,27 @@ public class playerHyperGlow : MonoBehaviour {
 			{
 				Transform[] allTopComps = other.GetComponentsInChildren<Transform>();
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //First detect Player 1.
+				for(int i = 0; i < allTopComps.Length; i++) //First detect Player 1.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerOne" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerOne" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerOneHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 2.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 2.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerTwo" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerTwo" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerTwoHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 3.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 3.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerThr" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerThr" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerThrHealth -= teamFireDamage;
 						Destroy(gameObject);
@@ -1301,27 +1301,27 @@ public class playerHyperGlow : MonoBehaviour {
 				// nothing.
 				Transform[] allTopComps = other.GetComponentsInChildren<Transform>();
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //First detect Player 2.
+				for(int i = 0; i < allTopComps.Length; i++) //First detect Player 2.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerTwo" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerTwo" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerTwoHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 3.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 3.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerThr" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerThr" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerThrHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 4.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 4.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerFor" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerFor" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerForHealth -= teamFireDamage;
 						Destroy(gameObject);
@@ -1338,27 +1338,27 @@ public class playerHyperGlow : MonoBehaviour {
 			{
 				Transform[] allTopComps = other.GetComponentsInChildren<Transform>();
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //First detect Player 1.
+				for(int i = 0; i < allTopComps.Length; i++) //First detect Player 1.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerOne" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerOne" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerOneHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 3.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 3.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerThr" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerThr" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerThrHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 4.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 4.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerFor" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerFor" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerForHealth -= teamFireDamage;
 						Destroy(gameObject);
@@ -1375,27 +1375,27 @@ public class playerHyperGlow : MonoBehaviour {
 			{
 				Transform[] allTopComps = other.GetComponentsInChildren<Transform>();
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //First detect Player 1.
+				for(int i = 0; i < allTopComps.Length; i++) //First detect Player 1.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerOne" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerOne" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerOneHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 2.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 2.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerTwo" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerTwo" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerTwoHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 4.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 4.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerFor" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerFor" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerForHealth -= teamFireDamage;
 						Destroy(gameObject);
@@ -1412,27 +1412,27 @@ public class playerHyperGlow : MonoBehaviour {
 			{
 				Transform[] allTopComps = other.GetComponentsInChildren<Transform>();
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //First detect Player 1.
+				for(int i = 0; i < allTopComps.Length; i++) //First detect Player 1.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerOne" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerOne" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerOneHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 2.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 2.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerTwo" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerTwo" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerTwoHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 3.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 3.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerThr" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerThr" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerThrHealth -= teamFireDamage;
 						Destroy(gameObject);
@@ -1458,27 +1458,27 @@ public class playerHyperGlow : MonoBehaviour {
 				// deals damage.
 				Transform[] allTopComps = other.GetComponentsInChildren<Transform>();
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //First detect Player 2.
+				for(int i = 0; i < allTopComps.Length; i++) //First detect Player 2.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerTwo" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerTwo" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerTwoHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 3.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 3.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerThr" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerThr" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerThrHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 4.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 4.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerFor" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerFor" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerForHealth -= teamFireDamage;
 						Destroy(gameObject);
@@ -1495,27 +1495,27 @@ public class playerHyperGlow : MonoBehaviour {
 			{
 				Transform[] allTopComps = other.GetComponentsInChildren<Transform>();
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //First detect Player 1.
+				for(int i = 0; i < allTopComps.Length; i++) //First detect Player 1.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerOne" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerOne" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerOneHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++)//Then Player 3.
+				for(int i = 0; i < allTopComps.Length; i++)//Then Player 3.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerThr" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerThr" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerThrHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 4.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 4.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerFor" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerFor" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerForHealth -= teamFireDamage;
 						Destroy(gameObject);
@@ -1532,27 +1532,27 @@ public class playerHyperGlow : MonoBehaviour {
 			{
 				Transform[] allTopComps = other.GetComponentsInChildren<Transform>();
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //First detect Player 1.
+				for(int i = 0; i < allTopComps.Length; i++) //First detect Player 1.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerOne" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerOne" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerOneHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 2.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 2.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerTwo" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerTwo" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerTwoHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 4.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 4.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerFor" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerFor" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerForHealth -= teamFireDamage;
 						Destroy(gameObject);
@@ -1569,27 +1569,27 @@ public class playerHyperGlow : MonoBehaviour {
 			{
 				Transform[] allTopComps = other.GetComponentsInChildren<Transform>();
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //First detect Player 1.
+				for(int i = 0; i < allTopComps.Length; i++) //First detect Player 1.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerOne" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerOne" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerOneHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 2.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 2.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerTwo" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerTwo" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerTwoHealth -= teamFireDamage;
 						Destroy(gameObject);
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 3.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 3.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerThr" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerThr" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerThrHealth -= teamFireDamage;
 						Destroy(gameObject);
@@ -1614,9 +1614,9 @@ public class playerHyperGlow : MonoBehaviour {
 				// Only the first four player slots take part in arena damage and kill counting.
 				Transform[] allTopComps = other.GetComponentsInChildren<Transform>();
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //First detect Player 2.
+				for(int i = 0; i < allTopComps.Length; i++) //First detect Player 2.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerTwo" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerTwo" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						// In battle arena mode, the same 30 damage is applied, and the kill goes
 						// to the owner of this glow.
@@ -1635,9 +1635,9 @@ public class playerHyperGlow : MonoBehaviour {
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 3.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 3.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerThr" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerThr" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerThrHealth -= teamFireDamage;
 						
@@ -1652,9 +1652,9 @@ public class playerHyperGlow : MonoBehaviour {
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 4.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 4.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerFor" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerFor" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerForHealth -= teamFireDamage;
 						
@@ -1679,9 +1679,9 @@ public class playerHyperGlow : MonoBehaviour {
 			{
 				Transform[] allTopComps = other.GetComponentsInChildren<Transform>();
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //First detect Player 1.
+				for(int i = 0; i < allTopComps.Length; i++) //First detect Player 1.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerOne" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerOne" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerOneHealth -= teamFireDamage;
 						
@@ -1696,9 +1696,9 @@ public class playerHyperGlow : MonoBehaviour {
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 3.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 3.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerThr" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerThr" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerThrHealth -= teamFireDamage;
 						
@@ -1713,9 +1713,9 @@ public class playerHyperGlow : MonoBehaviour {
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 4.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 4.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerFor" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerFor" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerForHealth -= teamFireDamage;
 						
@@ -1740,9 +1740,9 @@ public class playerHyperGlow : MonoBehaviour {
 			{
 				Transform[] allTopComps = other.GetComponentsInChildren<Transform>();
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //First detect Player 1.
+				for(int i = 0; i < allTopComps.Length; i++) //First detect Player 1.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerOne" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerOne" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerOneHealth -= teamFireDamage;
 						
@@ -1757,9 +1757,9 @@ public class playerHyperGlow : MonoBehaviour {
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 2.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 2.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerTwo" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerTwo" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerTwoHealth -= teamFireDamage;
 						
@@ -1774,9 +1774,9 @@ public class playerHyperGlow : MonoBehaviour {
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 4.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 4.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerFor" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerFor" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerForHealth -= teamFireDamage;
 						
@@ -1801,9 +1801,9 @@ public class playerHyperGlow : MonoBehaviour {
 			{
 				Transform[] allTopComps = other.GetComponentsInChildren<Transform>();
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //First detect Player 1.
+				for(int i = 0; i < allTopComps.Length; i++) //First detect Player 1.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerOne" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerOne" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerOneHealth -= teamFireDamage;
 						
@@ -1818,9 +1818,9 @@ public class playerHyperGlow : MonoBehaviour {
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 2.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 2.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerTwo" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerTwo" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerTwoHealth -= teamFireDamage;
 						
@@ -1835,9 +1835,9 @@ public class playerHyperGlow : MonoBehaviour {
 					}
 				}
 				
-				for(int PM = 0; PM < allTopComps.Length; PM++) //Then Player 3.
+				for(int i = 0; i < allTopComps.Length; i++) //Then Player 3.
 				{
-					if(allTopComps[PM].transform.gameObject.tag == "playerThr" && allTopComps[PM].transform.gameObject.name == "collider")
+					if(allTopComps[i].transform.gameObject.tag == "playerThr" && allTopComps[i].transform.gameObject.name == "collider")
 					{
 						ScoreCount.PlayerThrHealth -= teamFireDamage;
 						
