@@ -97,66 +97,66 @@ public partial class conflictDroneFA : MonoBehaviour
 			{
 				// Resources.Load returns null when no asset exists at the path, and Instantiate
 				// then fails, so every prefab name here must exist under a Resources folder.
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield100P1"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield100P1"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
 				// Parenting the shield to the drone makes it follow the drone. It also adds it to
 				// the transform count checked above.
-				spawnerFA.transform.parent = gameObject.transform;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 
 			if (plNum == 2)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield100P2"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield100P2"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 
 			if (plNum == 3)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield100P3"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield100P3"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 
 			if (plNum == 4)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield100P4"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield100P4"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 
 			if (plNum == 5)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield100P5"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield100P5"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 
 			if (plNum == 6)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield100P6"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield100P6"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 
 			if (plNum == 7)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield100P7"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield100P7"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 
 			if (plNum == 8)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield100P8"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield100P8"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 
 			if (plNum == 9)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield100P9"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield100P9"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 
@@ -164,8 +164,8 @@ public partial class conflictDroneFA : MonoBehaviour
 			// branch, so the flag stays false and the whole check runs again every frame.
 			if (plNum == 10)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield100PX"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield100PX"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 		}
@@ -174,71 +174,71 @@ public partial class conflictDroneFA : MonoBehaviour
 		{
 			if (plNum == 1)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield75P1"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield75P1"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 2)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield75P2"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield75P2"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 3)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield75P3"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield75P3"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 4)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield75P4"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield75P4"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 5)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield75P5"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield75P5"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 6)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield75P6"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield75P6"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 7)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield75P7"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield75P7"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 8)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield75P8"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield75P8"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 9)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield75P9"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield75P9"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 10)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield75PX"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield75PX"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 		}
@@ -247,71 +247,71 @@ public partial class conflictDroneFA : MonoBehaviour
 		{
 			if (plNum == 1)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield50P1"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield50P1"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 2)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield50P2"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield50P2"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 3)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield50P3"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield50P3"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 4)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield50P4"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield50P4"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 5)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield50P5"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield50P5"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 6)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield50P6"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield50P6"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 7)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield50P7"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield50P7"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 8)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield50P8"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield50P8"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 9)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield50P9"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield50P9"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 10)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield50PX"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield50PX"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 		}
@@ -320,71 +320,71 @@ public partial class conflictDroneFA : MonoBehaviour
 		{
 			if (plNum == 1)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield25P1"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield25P1"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 2)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield25P2"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield25P2"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 3)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield25P3"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield25P3"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 4)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield25P4"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield25P4"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 5)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield25P5"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield25P5"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 6)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield25P6"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield25P6"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 7)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield25P7"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield25P7"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 8)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield25P8"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield25P8"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 9)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield25P9"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield25P9"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 			
 			if (plNum == 10)
 			{
-				GameObject spawnerFA = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield25PX"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
-				spawnerFA.transform.parent = gameObject.transform;
+				GameObject forceShieldClone = Instantiate(Resources.Load("Prefabs/2D/DroneShips/conflictDroneForceShield25PX"),new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				forceShieldClone.transform.parent = gameObject.transform;
 				droneFAForceShieldActive = true;
 			}
 		}
