@@ -664,10 +664,10 @@ public class EnemySSCollider : MonoBehaviour {
                 {
                     largeExplosionHot = Instantiate(Resources.Load("Prefabs/2D/Miscellaneous/largeExplosionFrost"), new Vector3(ssCollisionXpos, ssCollisionYpos - 0.35f, ssCollisionZpos), Quaternion.identity) as GameObject;
 
-                    GameObject hFor;
+                    GameObject homing;
 
-                    hFor = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingLaserPlayerOne"), new Vector3(ScoreCount.PlayerOneXpos + 0.35f, ScoreCount.PlayerOneYpos, ScoreCount.PlayerOneZpos), Quaternion.identity) as GameObject;
-                    hFor.transform.parent = transform;
+                    homing = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingLaserPlayerOne"), new Vector3(ScoreCount.PlayerOneXpos + 0.35f, ScoreCount.PlayerOneYpos, ScoreCount.PlayerOneZpos), Quaternion.identity) as GameObject;
+                    homing.transform.parent = transform;
 
                     // GetComponentsInChildren includes this object's own Transform at index 0, and
                     // includes the just-parented laser.
