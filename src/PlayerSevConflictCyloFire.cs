@@ -607,10 +607,10 @@ public class PlayerSevConflictCyloFire : MonoBehaviour {
 	}
 	
 	void enterHomingFieldEnd(){
-		float xx = 0.01675f;
+		float timer = 0.01675f;
 
-		xx -= Time.deltaTime;
-		if (xx <= 0f){
+		timer -= Time.deltaTime;
+		if (timer <= 0f){
 			GameObject homingFieldEnd = Instantiate (Resources.Load("Prefabs/2D/Weaponry/homingFieldEndPlayerSev"), new Vector3((2.8f), thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
 		}
 	}

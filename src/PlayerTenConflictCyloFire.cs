@@ -667,11 +667,11 @@ public class PlayerTenConflictCyloFire : MonoBehaviour {
 
 
 	private void enterHomingFieldEnd(){
-		// f starts at 0.01675 on every call, so the end prefab spawns only on a call where the
+		// timer starts at 0.01675 on every call, so the end prefab spawns only on a call where the
 		// frame time is at least that long.
-		float f = 0.01675f;
-		f -= Time.deltaTime;
-		if (f <= 0) {
+		float timer = 0.01675f;
+		timer -= Time.deltaTime;
+		if (timer <= 0) {
 			// The x position is fixed at 2.8 in world space. Only y, z and the rotation follow the
 			// turret.
 			GameObject GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldEndPlayerTen"), new Vector3(2.8f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, (thisTurretZRot + 180))) as GameObject;

@@ -500,9 +500,9 @@ public class PlayerTwoConflictCyloFire : MonoBehaviour
 	}
 	void enterHomingFieldEnd() 
 	{
-		float tmTimer = .01675f;
-		tmTimer -= Time.deltaTime;
-		if(tmTimer <= 0) 
+		float timer = .01675f;
+		timer -= Time.deltaTime;
+		if(timer <= 0) 
 		{
 			GameObject homingFieldEnd = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldEndPlayerTwo"), new Vector3(2.8f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
 		}

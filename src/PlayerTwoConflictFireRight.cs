@@ -1109,13 +1109,13 @@ public class PlayerTwoConflictFireRight : MonoBehaviour {
 	/// </summary>
 	void enterHomingFieldEnd()
 	{
-		// x is a new local on every call, so each call starts again from 0.01675. The spawn below
+		// timer is a new local on every call, so each call starts again from 0.01675. The spawn below
 		// therefore happens only in a frame whose deltaTime is at least that value; no countdown
 		// carries over between calls.
-		float x = 0.01675f;
-		x -= Time.deltaTime;
+		float timer = 0.01675f;
+		timer -= Time.deltaTime;
 		
-		if(x <= 0)
+		if(timer <= 0)
 		{
 			// The x position is the fixed value 2.8, not the turret x, while y and z follow the
 			// turret.
