@@ -840,7 +840,7 @@ public class PlayerNinConflictCyloFire : MonoBehaviour
         if (delayTime <= 0)
         {
             // Homing field end spawns at a fixed X of 2.8, not at the turret's X.
-            GameObject GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldEndPlayerNin"),
+            GameObject homingFieldEnd = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldEndPlayerNin"),
             new Vector3((2.8f), thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
         }
     }

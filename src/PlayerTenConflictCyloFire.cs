@@ -674,7 +674,7 @@ public class PlayerTenConflictCyloFire : MonoBehaviour {
 		if (timer <= 0) {
 			// The x position is fixed at 2.8 in world space. Only y, z and the rotation follow the
 			// turret.
-			GameObject GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldEndPlayerTen"), new Vector3(2.8f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, (thisTurretZRot + 180))) as GameObject;
+			GameObject homingFieldEnd = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldEndPlayerTen"), new Vector3(2.8f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, (thisTurretZRot + 180))) as GameObject;
 		}
 	}	
 	//Energy Usage
