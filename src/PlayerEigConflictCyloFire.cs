@@ -19,7 +19,7 @@ public class PlayerEigConflictCyloFire : MonoBehaviour {
 	private int tmNum;
 	
 	// Laser Variables
-	private GameObject GreenMegaBasicRight;
+	private GameObject lastShot;
 	
 	// Drone Variables
 	private GameObject ssDarkSmall;
@@ -292,7 +292,7 @@ public class PlayerEigConflictCyloFire : MonoBehaviour {
 		// LEFT TRIGGER - LASER AND DRONE CREATION
 		if (Input.GetButtonDown ("LeftLaserP8") && conflictModeCount.conflictModeTitleEnded) {
 			if (playerMode == 1) {
-				GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserRightP8"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, (thisTurretZRot + 180f))) as GameObject;
+				lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserRightP8"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, (thisTurretZRot + 180f))) as GameObject;
 			}
 			
 			// Drone stuff - only activates when left bumper is NOT pressed.
@@ -365,7 +365,7 @@ public class PlayerEigConflictCyloFire : MonoBehaviour {
 				if (ScoreCount.PlayerEigWeaponBool[0] && ScoreCount.PlayerEigEnergy > 30f) {
 					
 					// LASER CREATION
-					GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCircleP8"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
+					lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCircleP8"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
 					EnergyUsage(30f);
 					ShieldUsage(3f);
 				}
@@ -383,7 +383,7 @@ public class PlayerEigConflictCyloFire : MonoBehaviour {
 							ShieldUsage(1f);
 							
 							// LASER CREATION - ACUTE MEGA
-							GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/acuteMegaP8"), new Vector3 (thisTurretXpos + .55f, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
+							lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/acuteMegaP8"), new Vector3 (thisTurretXpos + .55f, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
 							
 							// SUBTRACT INVENTORY PACK
 							ScoreCount.PlayerEigWeaponCount[1]--;
@@ -422,11 +422,11 @@ public class PlayerEigConflictCyloFire : MonoBehaviour {
 							EnergyUsage(15f);
 							ShieldUsage(1.5f);						
 							// LASER CREATION - PRIMARY SHARD MEGA
-							GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/shardMegaP8"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 215f))) as GameObject;
+							lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/shardMegaP8"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 215f))) as GameObject;
 
-							GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/shardMegaP8"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
+							lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/shardMegaP8"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
 
-							GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/shardMegaP8"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 145f))) as GameObject;
+							lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/shardMegaP8"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 145f))) as GameObject;
 
 							ScoreCount.PlayerEigWeaponCount[2]--;
 							
@@ -462,7 +462,7 @@ public class PlayerEigConflictCyloFire : MonoBehaviour {
 							EnergyUsage(15f);
 							ShieldUsage(1.5f);						
 							// LASER CREATION - BIG FLAMY FIRE
-							GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/flamesPlayerEig"), new Vector3 (thisTurretXpos + .525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
+							lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/flamesPlayerEig"), new Vector3 (thisTurretXpos + .525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
 							
 							// SUBTRACT INVENTORY PACK
 							ScoreCount.PlayerEigWeaponCount[3]--;
@@ -500,7 +500,7 @@ public class PlayerEigConflictCyloFire : MonoBehaviour {
 							ShieldUsage(7.5f);
 							
 							// LASER CREATION - GAMMA
-							GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/gammaPlayerEig"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
+							lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/gammaPlayerEig"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
 							
 							// SUBTRACT INVENTORY PACK
 							ScoreCount.PlayerEigWeaponCount[4]--;
@@ -538,7 +538,7 @@ public class PlayerEigConflictCyloFire : MonoBehaviour {
 							ShieldUsage(9.75f);
 							
 							// LASER CREATION - MOLTEN DEATH BLACK HOLE
-							GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/blackHolePlayerEig"), new Vector3 (thisTurretXpos + 5.175f, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
+							lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/blackHolePlayerEig"), new Vector3 (thisTurretXpos + 5.175f, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
 							
 							// SUBTRACT INVENTORY PACK
 							ScoreCount.PlayerEigWeaponCount[5]--;
@@ -576,7 +576,7 @@ public class PlayerEigConflictCyloFire : MonoBehaviour {
 							ShieldUsage(1.5f);
 							
 							// LASER CREATION - XENON PRIMARY
-							GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/xenonPrimaryPlayerEig"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
+							lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/xenonPrimaryPlayerEig"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
 							
 							// SUBTRACT INVENTORY PACK
 							ScoreCount.PlayerEigWeaponCount[6]--;
@@ -615,7 +615,7 @@ public class PlayerEigConflictCyloFire : MonoBehaviour {
 							ShieldUsage(3.5f);
 							
 							// LASER CREATION - HOMING FIELD
-							GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/homingFieldPlayerEig"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
+							lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/homingFieldPlayerEig"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
 							
 							// SUBTRACT INVENTORY PACK
 							ScoreCount.PlayerEigWeaponCount[7]--;
@@ -651,7 +651,7 @@ public class PlayerEigConflictCyloFire : MonoBehaviour {
 						    ScoreCount.PlayerEigEnergy > 10f) {
 							
 							// LASER CREATION - HYDROCHLORIC MEGA
-							GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/hydroChloricMegaP8"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
+							lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/hydroChloricMegaP8"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
 							
 							// SUBTRACT INVENTORY PACK
 							ScoreCount.PlayerEigWeaponCount[8]--;
@@ -693,7 +693,7 @@ public class PlayerEigConflictCyloFire : MonoBehaviour {
 							ShieldUsage(5.5f);
 							
 							// LASER CREATION - MICRO NOVA
-							GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/microNovaPlayerEig"), new Vector3 (thisTurretXpos - .2f, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
+							lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/microNovaPlayerEig"), new Vector3 (thisTurretXpos - .2f, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
 							
 							// SUBTRACT INVENTORY PACK
 							ScoreCount.PlayerEigWeaponCount[9]--;
@@ -731,7 +731,7 @@ public class PlayerEigConflictCyloFire : MonoBehaviour {
 							ShieldUsage(1.5f);
 							
 							// LASER CREATION - BURSTS
-							GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/burstsPlayerEig"), new Vector3 (thisTurretXpos + .525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
+							lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/burstsPlayerEig"), new Vector3 (thisTurretXpos + .525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0f, 0f, (thisTurretZRot + 180f))) as GameObject;
 							
 							// SUBTRACT INVENTORY PACK
 							ScoreCount.PlayerEigWeaponCount[12]--;

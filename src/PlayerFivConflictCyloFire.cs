@@ -17,7 +17,7 @@ public class PlayerFivConflictCyloFire : MonoBehaviour {
     private float thisTargetTurretXDistance;
     private float thisTargetTurretYDistance;
     private int tmNum;
-    private GameObject GreenMegaBasicRight;
+    private GameObject lastShot;
     private GameObject ssDarkSmall;
     private GameObject fsDarkSmall;
     private GameObject saDarkSmall;
@@ -238,7 +238,7 @@ public class PlayerFivConflictCyloFire : MonoBehaviour {
         {
             if(playerMode == 1)
             {
-                GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserRightP5"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserRightP5"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
             }
             if(playerMode == 2)
             {
@@ -320,7 +320,7 @@ public class PlayerFivConflictCyloFire : MonoBehaviour {
             // each power-up turns slot 0 back on when its count runs out.
             if(ScoreCount.PlayerFivWeaponBool[0] == true && ScoreCount.PlayerFivEnergy > 30)
             {
-                GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCircleP5"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCircleP5"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                 EnergyUsage(30);
                 // Shield stress is one tenth of the energy cost for every power-up, for example 30
                 // energy gives 3 and 97.5 gives 9.75.
@@ -336,7 +336,7 @@ public class PlayerFivConflictCyloFire : MonoBehaviour {
                     {
                         EnergyUsage(10);
                         ShieldUsage(1F);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/acuteMegaP5"), new Vector3(thisTurretXpos+0.55F, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/acuteMegaP5"), new Vector3(thisTurretXpos+0.55F, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerFivWeaponCount[1] -= 1;
                         // The per-mode usage flags record that this slot was used at least once.
                         // They are set only when a shot actually fires.
@@ -370,9 +370,9 @@ public class PlayerFivConflictCyloFire : MonoBehaviour {
                         ShieldUsage(1.5F);
                         // Three shards fan out 35 degrees either side of the aim direction, at
                         // +215, +180 and +145 degrees.
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP5"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 215)) as GameObject;
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP5"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP5"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 145)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP5"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 215)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP5"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP5"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 145)) as GameObject;
                         ScoreCount.PlayerFivWeaponCount[2] -= 1;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -399,7 +399,7 @@ public class PlayerFivConflictCyloFire : MonoBehaviour {
                     {
                         EnergyUsage(15);
                         ShieldUsage(1.5F);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/flamesPlayerFiv"), new Vector3(thisTurretXpos+0.525F, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/flamesPlayerFiv"), new Vector3(thisTurretXpos+0.525F, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerFivWeaponCount[3] -= 1;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -426,7 +426,7 @@ public class PlayerFivConflictCyloFire : MonoBehaviour {
                     {
                         EnergyUsage(75);
                         ShieldUsage(7.5F);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerFiv"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerFiv"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerFivWeaponCount[4] -= 1;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -455,7 +455,7 @@ public class PlayerFivConflictCyloFire : MonoBehaviour {
                         ShieldUsage(9.75F);
                         // This spawn is offset 5.175 units along world x, which does not follow
                         // the turret's rotation.
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/blackHolePlayerFiv"), new Vector3(thisTurretXpos+5.175F, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/blackHolePlayerFiv"), new Vector3(thisTurretXpos+5.175F, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerFivWeaponCount[5] -= 1;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -482,7 +482,7 @@ public class PlayerFivConflictCyloFire : MonoBehaviour {
                     {
                         EnergyUsage(15);
                         ShieldUsage(1.5F);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerFiv"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerFiv"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerFivWeaponCount[6] -= 1;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -509,7 +509,7 @@ public class PlayerFivConflictCyloFire : MonoBehaviour {
                     {
                         EnergyUsage(35);
                         ShieldUsage(3.5F);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldPlayerFiv"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldPlayerFiv"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerFivWeaponCount[7] -= 1;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -534,7 +534,7 @@ public class PlayerFivConflictCyloFire : MonoBehaviour {
                 {
                     if (ScoreCount.PlayerFivWeaponCount[8] > 0 && ScoreCount.PlayerFivEnergy > 10)
                     {
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricMegaP5"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricMegaP5"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerFivWeaponCount[8] -= 1;
                         EnergyUsage(10);
                         ShieldUsage(1F);
@@ -563,7 +563,7 @@ public class PlayerFivConflictCyloFire : MonoBehaviour {
                     {
                         EnergyUsage(55);
                         ShieldUsage(5.5F);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerFiv"), new Vector3(thisTurretXpos-0.2F, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerFiv"), new Vector3(thisTurretXpos-0.2F, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerFivWeaponCount[9] -= 1;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -590,7 +590,7 @@ public class PlayerFivConflictCyloFire : MonoBehaviour {
                     {
                         EnergyUsage(15);
                         ShieldUsage(1.5F);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerFiv"), new Vector3(thisTurretXpos+0.525F, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerFiv"), new Vector3(thisTurretXpos+0.525F, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerFivWeaponCount[12] -= 1;
                         if (ScoreCount.colonyCampaignActive == true)
                         {

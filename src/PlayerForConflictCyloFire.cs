@@ -22,7 +22,7 @@ public class PlayerForConflictCyloFire : MonoBehaviour {
     private float thisTargetTurretYDistance;
 	private int tmNum;
 
-    private GameObject GreenMegaBasicRight;
+    private GameObject lastShot;
 
     private GameObject ssDarkSmall;
     private GameObject fsDarkSmall;
@@ -252,7 +252,7 @@ public class PlayerForConflictCyloFire : MonoBehaviour {
         {
             if (playerMode == 1)
             {
-                GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserRightP4"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserRightP4"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
             }
             if (playerMode == 2)
             {
@@ -331,7 +331,7 @@ public class PlayerForConflictCyloFire : MonoBehaviour {
             // than 30 energy.
             if (ScoreCount.PlayerForWeaponBool [0] == true && ScoreCount.PlayerForEnergy > 30)
             {
-                GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCircleP4"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	            
+                lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCircleP4"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	            
                 EnergyUsage(30);
                 ShieldUsage(3);
             }
@@ -346,7 +346,7 @@ public class PlayerForConflictCyloFire : MonoBehaviour {
                     {
                         EnergyUsage(10);
                         ShieldUsage(1);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/acuteMegaP4"), new Vector3(thisTurretXpos + 0.55f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/acuteMegaP4"), new Vector3(thisTurretXpos + 0.55f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	
                         ScoreCount.PlayerForWeaponCount [1]--;
                         // The campaign, warfare and debug used-flags are set independently, so
                         // more than one can be marked by a single shot.
@@ -382,9 +382,9 @@ public class PlayerForConflictCyloFire : MonoBehaviour {
                         ShieldUsage(1.5f);
                         // Three shards spread 35 degrees either side of the aim: +215, +180 and
                         // +145.
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP4"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 215)) as GameObject;	
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP4"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP4"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 145)) as GameObject;	
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP4"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 215)) as GameObject;	
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP4"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP4"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 145)) as GameObject;	
                         ScoreCount.PlayerForWeaponCount [2]--;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -412,7 +412,7 @@ public class PlayerForConflictCyloFire : MonoBehaviour {
                     {
                         EnergyUsage(15);
                         ShieldUsage(1.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/flamesPlayerFor"), new Vector3(thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/flamesPlayerFor"), new Vector3(thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	
                         ScoreCount.PlayerForWeaponCount [3]--;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -440,7 +440,7 @@ public class PlayerForConflictCyloFire : MonoBehaviour {
                     {
                         EnergyUsage(75);
                         ShieldUsage(7.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerFor"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerFor"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	
                         ScoreCount.PlayerForWeaponCount [4]--;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -472,7 +472,7 @@ public class PlayerForConflictCyloFire : MonoBehaviour {
                         ShieldUsage(9.75f);
                         // The spawn is offset 5.175 on x from the turret, not placed at the
                         // turret.
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/blackHolePlayerFor"), new Vector3(thisTurretXpos + 5.175f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/blackHolePlayerFor"), new Vector3(thisTurretXpos + 5.175f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	
                         ScoreCount.PlayerForWeaponCount [5]--;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -500,7 +500,7 @@ public class PlayerForConflictCyloFire : MonoBehaviour {
                     {
                         EnergyUsage(15);
                         ShieldUsage(1.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerFor"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerFor"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	
                         ScoreCount.PlayerForWeaponCount [6]--;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -528,7 +528,7 @@ public class PlayerForConflictCyloFire : MonoBehaviour {
                     {
                         EnergyUsage(35);
                         ShieldUsage(3.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldPlayerFor"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldPlayerFor"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	
                         ScoreCount.PlayerForWeaponCount [7]--;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -556,7 +556,7 @@ public class PlayerForConflictCyloFire : MonoBehaviour {
                     {
                         // This slot spawns before it pays. The energy check has already passed, so
                         // the order does not change the outcome.
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricMegaP4"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricMegaP4"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	
                         ScoreCount.PlayerForWeaponCount [8]--;
                         EnergyUsage(10);
                         ShieldUsage(1);
@@ -586,7 +586,7 @@ public class PlayerForConflictCyloFire : MonoBehaviour {
                     {
                         EnergyUsage(55);
                         ShieldUsage(5.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerFor"), new Vector3(thisTurretXpos - 0.2f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerFor"), new Vector3(thisTurretXpos - 0.2f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	
                         ScoreCount.PlayerForWeaponCount [9]--;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -614,7 +614,7 @@ public class PlayerForConflictCyloFire : MonoBehaviour {
                     {
                         EnergyUsage(15);
                         ShieldUsage(1.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerFor"), new Vector3(thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerFor"), new Vector3(thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;	
                         ScoreCount.PlayerForWeaponCount [12]--;
                         if (ScoreCount.colonyCampaignActive == true)
                         {

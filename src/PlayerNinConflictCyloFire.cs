@@ -21,7 +21,7 @@ public class PlayerNinConflictCyloFire : MonoBehaviour
 
     private int tmNum;
 
-    private GameObject GreenMegaBasicRight;
+    private GameObject lastShot;
     private GameObject ssDarkSmall;
     private GameObject fsDarkSmall;
     private GameObject saDarkSmall;
@@ -303,7 +303,7 @@ public class PlayerNinConflictCyloFire : MonoBehaviour
         {
             if (playerMode == 1)
             {
-                GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserRightP9"),
+                lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserRightP9"),
                     new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
 
             }
@@ -433,7 +433,7 @@ public class PlayerNinConflictCyloFire : MonoBehaviour
 
             if (ScoreCount.PlayerNinWeaponBool[0] && ScoreCount.PlayerNinEnergy > 30f)
             {
-                GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCircleP9"),
+                lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCircleP9"),
                     new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                 // Shield stress is one tenth of the energy spent, here 30 to 3. The other
                 // power-ups keep the same ratio.
@@ -452,7 +452,7 @@ public class PlayerNinConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(10f);
                         ShieldUsage(1f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/acuteMegaP9"),
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/acuteMegaP9"),
                             new Vector3(thisTurretXpos + 0.55f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerNinWeaponCount[1] += -1;
                         if (ScoreCount.colonyCampaignActive == true)
@@ -489,11 +489,11 @@ public class PlayerNinConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(15f);
                         ShieldUsage(1.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP9"),
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP9"),
                             new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 215)) as GameObject;
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP9"),
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP9"),
                             new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP9"),
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP9"),
                             new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 145)) as GameObject;
                         ScoreCount.PlayerNinWeaponCount[2] += -1;
                         if (ScoreCount.colonyCampaignActive == true)
@@ -525,7 +525,7 @@ public class PlayerNinConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(15f);
                         ShieldUsage(1.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/flamesPlayerNin"),
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/flamesPlayerNin"),
                             new Vector3(thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -559,7 +559,7 @@ public class PlayerNinConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(75f);
                         ShieldUsage(7.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerNin"),
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerNin"),
                             new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerNinWeaponCount[4] += -1;
                         if (ScoreCount.colonyCampaignActive == true)
@@ -595,7 +595,7 @@ public class PlayerNinConflictCyloFire : MonoBehaviour
                         ShieldUsage(9.75f);
                         // Black hole spawns 5.175 units along X from the turret, not at its
                         // position.
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/blackHolePlayerNin"),
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/blackHolePlayerNin"),
                             new Vector3(thisTurretXpos + 5.175f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerNinWeaponCount[5] += -1;
                         if (ScoreCount.colonyCampaignActive == true)
@@ -627,7 +627,7 @@ public class PlayerNinConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(15f);
                         ShieldUsage(1.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerNin"),
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerNin"),
                             new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerNinWeaponCount[6] += -1;
                         if (ScoreCount.colonyCampaignActive == true)
@@ -659,7 +659,7 @@ public class PlayerNinConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(35f);
                         ShieldUsage(3.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldPlayerNin"),
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldPlayerNin"),
                             new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerNinWeaponCount[7] += -1;
                         if (ScoreCount.colonyCampaignActive == true)
@@ -689,7 +689,7 @@ public class PlayerNinConflictCyloFire : MonoBehaviour
                 {
                     if (ScoreCount.PlayerNinWeaponCount[8] > 0 && ScoreCount.PlayerNinEnergy > 10f)
                     {
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricMegaP9"),
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricMegaP9"),
                             new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerNinWeaponCount[8] += -1;
                         EnergyUsage(10f);
@@ -723,7 +723,7 @@ public class PlayerNinConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(55f);
                         ShieldUsage(5.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerNin"),
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerNin"),
                             new Vector3(thisTurretXpos - 0.2f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerNinWeaponCount[9] += -1;
                         if (ScoreCount.colonyCampaignActive == true)
@@ -755,7 +755,7 @@ public class PlayerNinConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(15f);
                         ShieldUsage(1.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerNin"),
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerNin"),
                             new Vector3(thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         if (ScoreCount.colonyCampaignActive == true)
                         {

@@ -19,7 +19,7 @@ public class PlayerOneConflictCyloFire : MonoBehaviour
     private float thisTargetYpos;
     private float thisTargetTurretXDistance;
     private float thisTargetTurretYDistance;
-    private GameObject GreenMegaBasicRight;
+    private GameObject lastShot;
     private GameObject ssDarkSmall;
     private GameObject fsDarkSmall;
     private GameObject saDarkSmall;
@@ -306,7 +306,7 @@ public class PlayerOneConflictCyloFire : MonoBehaviour
             if (playerMode == 1)
             {
                 {
-                    GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserRightP1"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
+                    lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserRightP1"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
                 }
             }
             if (playerMode == 2 && !leftBumperDown && !rightBumperDown)
@@ -379,7 +379,7 @@ public class PlayerOneConflictCyloFire : MonoBehaviour
             // Energy must be strictly greater than the cost, so holding exactly 30 is not enough.
             if (ScoreCount.PlayerOneWeaponBool[0] == true && ScoreCount.PlayerOneEnergy > 30)
             {
-                GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCircleP1"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
+                lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCircleP1"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
                 EnergyUsage(30);
                 ShieldUsage(3);
             }
@@ -393,7 +393,7 @@ public class PlayerOneConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(10);
                         ShieldUsage(1);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/acuteMegaP1"), new Vector3(thisTurretXpos + 0.55f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/acuteMegaP1"), new Vector3(thisTurretXpos + 0.55f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerOneWeaponCount[1] = ScoreCount.PlayerOneWeaponCount[1] - 1;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -425,9 +425,9 @@ public class PlayerOneConflictCyloFire : MonoBehaviour
                         ShieldUsage(1.5f);
                         // The shard fires three projectiles at +35, 0 and -35 degrees around the
                         // aim line, for the cost of one.
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP1"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 215)) as GameObject;
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP1"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP1"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 145)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP1"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 215)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP1"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP1"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 145)) as GameObject;
                         ScoreCount.PlayerOneWeaponCount[2] = ScoreCount.PlayerOneWeaponCount[2] - 1;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -454,7 +454,7 @@ public class PlayerOneConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(15);
                         ShieldUsage(1.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/flamesPlayerOne"), new Vector3(thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/flamesPlayerOne"), new Vector3(thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerOneWeaponCount[3] = ScoreCount.PlayerOneWeaponCount[3] - 1;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -481,7 +481,7 @@ public class PlayerOneConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(75);
                         ShieldUsage(7.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerOne"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerOne"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerOneWeaponCount[4] = ScoreCount.PlayerOneWeaponCount[4] - 1;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -509,7 +509,7 @@ public class PlayerOneConflictCyloFire : MonoBehaviour
                         EnergyUsage(97.5f);
                         ShieldUsage(9.75f);
                         // The black hole spawns 5.175 units to the right of the turret, not at it.
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/blackHolePlayerOne"), new Vector3(thisTurretXpos + 5.175f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/blackHolePlayerOne"), new Vector3(thisTurretXpos + 5.175f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerOneWeaponCount[5] = ScoreCount.PlayerOneWeaponCount[5] - 1;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -536,7 +536,7 @@ public class PlayerOneConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(15);
                         ShieldUsage(1.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerOne"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerOne"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerOneWeaponCount[6] = ScoreCount.PlayerOneWeaponCount[6] - 1;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -563,7 +563,7 @@ public class PlayerOneConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(35);
                         ShieldUsage(3.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldPlayerOne"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldPlayerOne"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerOneWeaponCount[7] = ScoreCount.PlayerOneWeaponCount[7] - 1;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -588,7 +588,7 @@ public class PlayerOneConflictCyloFire : MonoBehaviour
                 {
                     if (ScoreCount.PlayerOneWeaponCount[8] > 0 && ScoreCount.PlayerOneEnergy > 10)
                     {
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricMegaP1"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricMegaP1"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerOneWeaponCount[8] = ScoreCount.PlayerOneWeaponCount[8] - 1;
                         EnergyUsage(10);
                         ShieldUsage(1);
@@ -617,7 +617,7 @@ public class PlayerOneConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(55);
                         ShieldUsage(5.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerOne"), new Vector3(thisTurretXpos - 0.2f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerOne"), new Vector3(thisTurretXpos - 0.2f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerOneWeaponCount[9] = ScoreCount.PlayerOneWeaponCount[9] - 1;
                         if (ScoreCount.colonyCampaignActive == true)
                         {
@@ -646,7 +646,7 @@ public class PlayerOneConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(15);
                         ShieldUsage(1.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerOne"), new Vector3(thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerOne"), new Vector3(thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerOneWeaponCount[12] = ScoreCount.PlayerOneWeaponCount[12] - 1;
                         if (ScoreCount.colonyCampaignActive == true)
                         {

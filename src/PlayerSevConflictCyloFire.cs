@@ -15,7 +15,7 @@ public class PlayerSevConflictCyloFire : MonoBehaviour {
 
 
 
-	GameObject GreenMegaBasicRight;
+	GameObject lastShot;
 	GameObject ssDarkSmall, fsDarkSmall, saDarkSmall, faDarkSmall;
 	
 	
@@ -231,7 +231,7 @@ public class PlayerSevConflictCyloFire : MonoBehaviour {
 		
 		if (Input.GetButtonDown ("LeftLaserP7") && conflictModeCount.conflictModeTitleEnded){
 			if(playerMode == 1){
-				GreenMegaBasicRight = Instantiate (Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserRightP7"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
+				lastShot = Instantiate (Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserRightP7"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
 			}
 			
 			// In mode 2 the bumpers pick the drone prefab: none gives SS, left only FS, right only
@@ -290,7 +290,7 @@ public class PlayerSevConflictCyloFire : MonoBehaviour {
 		if (Input.GetButtonDown ("PowerUpLaserP7") && conflictModeCount.conflictModeTitleEnded && playerMode == 1){
 			// Every energy check is a strict >, so energy exactly equal to the cost does not fire.
 			if (ScoreCount.PlayerSevWeaponBool[0] && ScoreCount.PlayerSevEnergy > 30f){
-				GreenMegaBasicRight = Instantiate (Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCircleP7"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
+				lastShot = Instantiate (Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCircleP7"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
 				EnergyUsage(30f);
 				ShieldUsage(3f);
 			}
@@ -302,7 +302,7 @@ public class PlayerSevConflictCyloFire : MonoBehaviour {
 					if (ScoreCount.PlayerSevWeaponCount[1] > 0 && ScoreCount.PlayerSevEnergy > 10f){
 						EnergyUsage(10f);
 						ShieldUsage(1f);
-						GreenMegaBasicRight = Instantiate (Resources.Load("Prefabs/2D/Weaponry/acuteMegaP7"), new Vector3((thisTurretXpos + 0.55f), thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
+						lastShot = Instantiate (Resources.Load("Prefabs/2D/Weaponry/acuteMegaP7"), new Vector3((thisTurretXpos + 0.55f), thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
 							// Using a power-up marks its slot in each active usage record:
 							// campaign, warfare and debug.
 							ScoreCount.PlayerSevWeaponCount[1] -= 1;
@@ -334,9 +334,9 @@ public class PlayerSevConflictCyloFire : MonoBehaviour {
 						EnergyUsage(15f);
 						ShieldUsage(1.5f);
 						// Three shards fan out at -35, 0 and +35 degrees around the aim direction.
-						GreenMegaBasicRight = Instantiate (Resources.Load("Prefabs/2D/Weaponry/shardMegaP7"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 215f)) as GameObject;
-						GreenMegaBasicRight = Instantiate (Resources.Load("Prefabs/2D/Weaponry/shardMegaP7"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
-						GreenMegaBasicRight = Instantiate (Resources.Load("Prefabs/2D/Weaponry/shardMegaP7"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 145f)) as GameObject;
+						lastShot = Instantiate (Resources.Load("Prefabs/2D/Weaponry/shardMegaP7"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 215f)) as GameObject;
+						lastShot = Instantiate (Resources.Load("Prefabs/2D/Weaponry/shardMegaP7"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
+						lastShot = Instantiate (Resources.Load("Prefabs/2D/Weaponry/shardMegaP7"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 145f)) as GameObject;
 						ScoreCount.PlayerSevWeaponCount[2] -= 1;
 						
 						if (ScoreCount.colonyCampaignActive == true){
@@ -362,7 +362,7 @@ public class PlayerSevConflictCyloFire : MonoBehaviour {
 					if (ScoreCount.PlayerSevWeaponCount[3] > 0 && ScoreCount.PlayerSevEnergy > 15f){
 						EnergyUsage(15f);
 						ShieldUsage(1.5f);
-						GreenMegaBasicRight = Instantiate (Resources.Load("Prefabs/2D/Weaponry/flamesPlayerSev"), new Vector3((thisTurretXpos + 0.525f), thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
+						lastShot = Instantiate (Resources.Load("Prefabs/2D/Weaponry/flamesPlayerSev"), new Vector3((thisTurretXpos + 0.525f), thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
 						ScoreCount.PlayerSevWeaponCount[3] -= 1;
 						
 						if (ScoreCount.colonyCampaignActive == true){
@@ -388,7 +388,7 @@ public class PlayerSevConflictCyloFire : MonoBehaviour {
 					if (ScoreCount.PlayerSevWeaponCount[4] > 0 && ScoreCount.PlayerSevEnergy > 75f){
 						EnergyUsage(75f);
 						ShieldUsage(7.5f);
-						GreenMegaBasicRight = Instantiate (Resources.Load("Prefabs/2D/Weaponry/gammaPlayerSev"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
+						lastShot = Instantiate (Resources.Load("Prefabs/2D/Weaponry/gammaPlayerSev"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
 						ScoreCount.PlayerSevWeaponCount[4] -= 1;
 						
 						if (ScoreCount.colonyCampaignActive == true){
@@ -416,7 +416,7 @@ public class PlayerSevConflictCyloFire : MonoBehaviour {
 						ShieldUsage(9.75f);
 						// This spawns 5.175 to the right of the turret in world x, whatever the
 						// aim angle.
-						GreenMegaBasicRight = Instantiate (Resources.Load("Prefabs/2D/Weaponry/blackHolePlayerSev"), new Vector3(thisTurretXpos + 5.175f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
+						lastShot = Instantiate (Resources.Load("Prefabs/2D/Weaponry/blackHolePlayerSev"), new Vector3(thisTurretXpos + 5.175f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
 						ScoreCount.PlayerSevWeaponCount[5] -= 1;
 						
 						if (ScoreCount.colonyCampaignActive == true){
@@ -442,7 +442,7 @@ public class PlayerSevConflictCyloFire : MonoBehaviour {
 					if (ScoreCount.PlayerSevWeaponCount[6] > 0 && ScoreCount.PlayerSevEnergy > 15f){
 						EnergyUsage(15f);
 						ShieldUsage(1.5f);
-						GreenMegaBasicRight = Instantiate (Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerSev"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
+						lastShot = Instantiate (Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerSev"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
 						ScoreCount.PlayerSevWeaponCount[6] -= 1;
 						
 						if (ScoreCount.colonyCampaignActive == true){
@@ -468,7 +468,7 @@ public class PlayerSevConflictCyloFire : MonoBehaviour {
 					if (ScoreCount.PlayerSevWeaponCount[7] > 0 && ScoreCount.PlayerSevEnergy > 35f){
 						EnergyUsage(35f);
 						ShieldUsage(3.5f);
-						GreenMegaBasicRight = Instantiate (Resources.Load("Prefabs/2D/Weaponry/homingFieldPlayerSev"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
+						lastShot = Instantiate (Resources.Load("Prefabs/2D/Weaponry/homingFieldPlayerSev"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
 						ScoreCount.PlayerSevWeaponCount[7] -= 1;
 						
 						if (ScoreCount.colonyCampaignActive == true){
@@ -494,7 +494,7 @@ public class PlayerSevConflictCyloFire : MonoBehaviour {
 					// The same cost as slot 1, but this spawns before charging. The order has no
 					// effect because nothing between the spawn and the charge reads energy.
 					if (ScoreCount.PlayerSevWeaponCount[8] > 0 && ScoreCount.PlayerSevEnergy > 10f){
-						GreenMegaBasicRight = Instantiate (Resources.Load("Prefabs/2D/Weaponry/hydroChloricMegaP7"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
+						lastShot = Instantiate (Resources.Load("Prefabs/2D/Weaponry/hydroChloricMegaP7"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
 						ScoreCount.PlayerSevWeaponCount[8] -= 1;
 						EnergyUsage(10f);
 						ShieldUsage(1f);
@@ -522,7 +522,7 @@ public class PlayerSevConflictCyloFire : MonoBehaviour {
 					if (ScoreCount.PlayerSevWeaponCount[9] > 0 && ScoreCount.PlayerSevEnergy > 55f){
 						EnergyUsage(55f);
 						ShieldUsage(5.5f);
-						GreenMegaBasicRight = Instantiate (Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerSev"), new Vector3((thisTurretXpos - 0.2f), thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
+						lastShot = Instantiate (Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerSev"), new Vector3((thisTurretXpos - 0.2f), thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
 						ScoreCount.PlayerSevWeaponCount[9] -= 1;
 						
 						if (ScoreCount.colonyCampaignActive == true){
@@ -548,7 +548,7 @@ public class PlayerSevConflictCyloFire : MonoBehaviour {
 					if (ScoreCount.PlayerSevWeaponCount[12] > 0 && ScoreCount.PlayerSevEnergy > 15f){
 						EnergyUsage(15f);
 						ShieldUsage(1.5f);
-						GreenMegaBasicRight = Instantiate (Resources.Load("Prefabs/2D/Weaponry/burstsPlayerSev"), new Vector3((thisTurretXpos + 0.525f), thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
+						lastShot = Instantiate (Resources.Load("Prefabs/2D/Weaponry/burstsPlayerSev"), new Vector3((thisTurretXpos + 0.525f), thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180f)) as GameObject;
 						ScoreCount.PlayerSevWeaponCount[12] -= 1;
 						
 						if (ScoreCount.colonyCampaignActive == true){

@@ -30,7 +30,7 @@ public class PlayerSixConflictCyloFire : MonoBehaviour
     private float thisTargetTurretYDistance;
 
     private int tmNum;
-    private GameObject GreenMegaBasicRight;
+    private GameObject lastShot;
     private GameObject ssDarkSmall;
     private GameObject fsDarkSmall;
     private GameObject saDarkSmall;
@@ -290,7 +290,7 @@ public class PlayerSixConflictCyloFire : MonoBehaviour
             {
                 // The basic laser spawns at the turret facing the target. It does not check the
                 // bumpers or energy.
-                GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserRightP6"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
+                lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserRightP6"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
             }
 
             // checks if player has particular drone weapon / if it's true, then it can create drone selected
@@ -364,7 +364,7 @@ public class PlayerSixConflictCyloFire : MonoBehaviour
             // strict, so exactly 30 energy does not fire.
             if (ScoreCount.PlayerSixWeaponBool[0] && ScoreCount.PlayerSixEnergy > 30f)
             {
-                GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCircleP6"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
+                lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCircleP6"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
                 EnergyUsage(30f);
                 ShieldUsage(3f);
             }
@@ -383,7 +383,7 @@ public class PlayerSixConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(10f);
                         ShieldUsage(1f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/acuteMegaP6"), new Vector3(thisTurretXpos + 0.55f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/acuteMegaP6"), new Vector3(thisTurretXpos + 0.55f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
                         ScoreCount.PlayerSixWeaponCount[1] -= 1;
                         if(ScoreCount.colonyCampaignActive)
                         {
@@ -414,9 +414,9 @@ public class PlayerSixConflictCyloFire : MonoBehaviour
                         ShieldUsage(1.5f);
                         // The three shards spread 35 degrees to either side of the straight shot,
                         // at +215, +180 and +145.
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP6"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 215f)) as GameObject;
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP6"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP6"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 145f)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP6"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 215f)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP6"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP6"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 145f)) as GameObject;
                         ScoreCount.PlayerSixWeaponCount[2] -= 1;
                         if (ScoreCount.colonyCampaignActive)
                         {
@@ -443,7 +443,7 @@ public class PlayerSixConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(15f);
                         ShieldUsage(1.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/flamesPlayerSix"), new Vector3(thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/flamesPlayerSix"), new Vector3(thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
                         ScoreCount.PlayerSixWeaponCount[3] -= 1;
                         if (ScoreCount.colonyCampaignActive)
                         {
@@ -470,7 +470,7 @@ public class PlayerSixConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(75f);
                         ShieldUsage(7.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerSix"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerSix"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
                         ScoreCount.PlayerSixWeaponCount[4] -= 1;
                         if (ScoreCount.colonyCampaignActive)
                         {
@@ -499,7 +499,7 @@ public class PlayerSixConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(97.5f);
                         ShieldUsage(9.75f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/blackHolePlayerSix"), new Vector3(thisTurretXpos + 5.175f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/blackHolePlayerSix"), new Vector3(thisTurretXpos + 5.175f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
                         ScoreCount.PlayerSixWeaponCount[5] -= 1;
                         if (ScoreCount.colonyCampaignActive)
                         {
@@ -526,7 +526,7 @@ public class PlayerSixConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(15f);
                         ShieldUsage(1.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerSix"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerSix"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
                         ScoreCount.PlayerSixWeaponCount[6] -= 1;
                         if (ScoreCount.colonyCampaignActive)
                         {
@@ -553,7 +553,7 @@ public class PlayerSixConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(35f);
                         ShieldUsage(3.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldPlayerSix"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldPlayerSix"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
                         ScoreCount.PlayerSixWeaponCount[7] -= 1;
                         if (ScoreCount.colonyCampaignActive)
                         {
@@ -578,7 +578,7 @@ public class PlayerSixConflictCyloFire : MonoBehaviour
                 {
                     if (ScoreCount.PlayerSixWeaponCount[8] > 0 && ScoreCount.PlayerSixEnergy > 10f)
                     {
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricMegaP6"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricMegaP6"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
                         ScoreCount.PlayerSixWeaponCount[8] -= 1;
                         EnergyUsage(10f);
                         ShieldUsage(1f);
@@ -607,7 +607,7 @@ public class PlayerSixConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(55f);
                         ShieldUsage(5.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerSix"), new Vector3(thisTurretXpos - 0.2f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerSix"), new Vector3(thisTurretXpos - 0.2f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
                         ScoreCount.PlayerSixWeaponCount[9] -= 1;
                         if (ScoreCount.colonyCampaignActive)
                         {
@@ -634,7 +634,7 @@ public class PlayerSixConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(15f);
                         ShieldUsage(1.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerSix"), new Vector3(thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerSix"), new Vector3(thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0f, 0f, thisTurretZRot + 180f)) as GameObject;
                         ScoreCount.PlayerSixWeaponCount[12] -= 1;
                         if (ScoreCount.colonyCampaignActive)
                         {

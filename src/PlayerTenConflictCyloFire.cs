@@ -24,7 +24,7 @@ public class PlayerTenConflictCyloFire : MonoBehaviour {
 
 	private int tmNum;
 	//Weaponry
-	private GameObject GreenMegaBasicRight;
+	private GameObject lastShot;
 	
 	//DroneShips
 	private GameObject ssDarkSmall;
@@ -264,7 +264,7 @@ public class PlayerTenConflictCyloFire : MonoBehaviour {
 		//Lasers (Normal One)
 		if (Input.GetButtonDown("LeftLaserPX") && conflictModeCount.conflictModeTitleEnded) { 
 			if (playerMode == 1) {
-				GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserRightPX"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, (thisTurretZRot + 180))) as GameObject;
+				lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserRightPX"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, (thisTurretZRot + 180))) as GameObject;
 			}
 
 			if (playerMode == 2) {
@@ -328,7 +328,7 @@ public class PlayerTenConflictCyloFire : MonoBehaviour {
 			if (ScoreCount.PlayerTenWeaponBool [0]) {
 				//In Basic Missile Mode
 				if (ScoreCount.PlayerTenEnergy > 30) {
-					GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCirclePX"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
+					lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCirclePX"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
 					EnergyUsage(30);
 					ShieldUsage(3);
 				}
@@ -345,7 +345,7 @@ public class PlayerTenConflictCyloFire : MonoBehaviour {
 					if (ScoreCount.PlayerTenWeaponCount [1] > 0 && ScoreCount.PlayerTenEnergy > 10) {
 						EnergyUsage (10);
 						ShieldUsage (1);
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/acuteMegaPX"), new Vector3 (thisTurretXpos + 0.55f, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/acuteMegaPX"), new Vector3 (thisTurretXpos + 0.55f, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
 						ScoreCount.PlayerTenWeaponCount [1]--;
 						//Debug Stuff
 						if(ScoreCount.colonyCampaignActive){
@@ -376,9 +376,9 @@ public class PlayerTenConflictCyloFire : MonoBehaviour {
 						ShieldUsage (1.5f);
 						// Trident fires three shards from the same point, one along the aim and
 						// one 35 degrees to either side of it.
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/shardMegaPX"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 215f))) as GameObject;
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/shardMegaPX"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/shardMegaPX"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 145f))) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/shardMegaPX"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 215f))) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/shardMegaPX"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/shardMegaPX"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 145f))) as GameObject;
 						ScoreCount.PlayerTenWeaponCount [2]--;
 						//Debug Stuff
 						if(ScoreCount.colonyCampaignActive){
@@ -405,7 +405,7 @@ public class PlayerTenConflictCyloFire : MonoBehaviour {
 					if (ScoreCount.PlayerTenWeaponCount [3] > 0 && ScoreCount.PlayerTenEnergy > 15) {
 						EnergyUsage (15);
 						ShieldUsage (1.5f);
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/flamesPlayerTen"), new Vector3 (thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/flamesPlayerTen"), new Vector3 (thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
 						ScoreCount.PlayerTenWeaponCount [3]--;
 						//Debug Stuff
 						if(ScoreCount.colonyCampaignActive){
@@ -432,7 +432,7 @@ public class PlayerTenConflictCyloFire : MonoBehaviour {
 					if (ScoreCount.PlayerTenWeaponCount [4] > 0 && ScoreCount.PlayerTenEnergy > 75) {
 						EnergyUsage (75);
 						ShieldUsage (7.5f);
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/gammaPlayerTen"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/gammaPlayerTen"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
 						ScoreCount.PlayerTenWeaponCount [4]--;
 						//Debug Stuff
 						if(ScoreCount.colonyCampaignActive){
@@ -462,7 +462,7 @@ public class PlayerTenConflictCyloFire : MonoBehaviour {
 						ShieldUsage (9.75f);
 						// The black hole spawns 5.175 units ahead in world x, whatever the
 						// turret's rotation.
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/blackHolePlayerTen"), new Vector3 (thisTurretXpos + 5.175f, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/blackHolePlayerTen"), new Vector3 (thisTurretXpos + 5.175f, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
 						ScoreCount.PlayerTenWeaponCount [5]--;
 						//Debug Stuff
 						if(ScoreCount.colonyCampaignActive){
@@ -489,7 +489,7 @@ public class PlayerTenConflictCyloFire : MonoBehaviour {
 					if (ScoreCount.PlayerTenWeaponCount [6] > 0 && ScoreCount.PlayerTenEnergy > 15) {
 						EnergyUsage (15);
 						ShieldUsage (1.5f);
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/xenonPrimaryPlayerTen"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/xenonPrimaryPlayerTen"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
 						ScoreCount.PlayerTenWeaponCount [6]--;
 						//Debug Stuff
 						if(ScoreCount.colonyCampaignActive){
@@ -516,7 +516,7 @@ public class PlayerTenConflictCyloFire : MonoBehaviour {
 					if (ScoreCount.PlayerTenWeaponCount [7] > 0 && ScoreCount.PlayerTenEnergy > 35) {
 						EnergyUsage (35);
 						ShieldUsage (3.5f);
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/homingFieldPlayerTen"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/homingFieldPlayerTen"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
 						ScoreCount.PlayerTenWeaponCount [7]--;
 						//Debug Stuff
 						if(ScoreCount.colonyCampaignActive){
@@ -544,7 +544,7 @@ public class PlayerTenConflictCyloFire : MonoBehaviour {
 						// Here the shot spawns before the energy is spent. The condition has
 						// already been checked, so this order gives the same result as in the
 						// other slots.
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/hydroChloricMegaPX"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/hydroChloricMegaPX"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
 						ScoreCount.PlayerTenWeaponCount [8]--;
 						EnergyUsage (10);
 						ShieldUsage (1);
@@ -573,7 +573,7 @@ public class PlayerTenConflictCyloFire : MonoBehaviour {
 					if (ScoreCount.PlayerTenWeaponCount [9] > 0 && ScoreCount.PlayerTenEnergy > 55) {
 						EnergyUsage (55);
 						ShieldUsage (5.5f);
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/microNovaPlayerTen"), new Vector3 (thisTurretXpos - 0.2f, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/microNovaPlayerTen"), new Vector3 (thisTurretXpos - 0.2f, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
 						ScoreCount.PlayerTenWeaponCount [9]--;
 						//Debug Stuff
 						if(ScoreCount.colonyCampaignActive){
@@ -600,7 +600,7 @@ public class PlayerTenConflictCyloFire : MonoBehaviour {
 					if (ScoreCount.PlayerTenWeaponCount [12] > 0 && ScoreCount.PlayerTenEnergy > 15) {
 						EnergyUsage (15);
 						ShieldUsage (1.5f);
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/burstsPlayerTen"), new Vector3 (thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/burstsPlayerTen"), new Vector3 (thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, (thisTurretZRot + 180f))) as GameObject;
 						ScoreCount.PlayerTenWeaponCount [12]--;
 						//Debug Stuff
 						if(ScoreCount.colonyCampaignActive){

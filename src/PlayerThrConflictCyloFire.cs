@@ -20,7 +20,7 @@ public class PlayerThrConflictCyloFire : MonoBehaviour
 	
 	int tmNum;
 	
-	GameObject GreenMegaBasicRight;
+	GameObject lastShot;
 	GameObject ssDarkSmall;
 	GameObject fsDarkSmall;
 	GameObject saDarkSmall;
@@ -278,7 +278,7 @@ public class PlayerThrConflictCyloFire : MonoBehaviour
 			
 			if(playerMode == 1)
 			{
-				GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserRightP3") ,new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+				lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserRightP3") ,new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
 			}
 			
 			// Every enabled weapon slot whose cost the energy strictly exceeds spawns its own
@@ -368,7 +368,7 @@ public class PlayerThrConflictCyloFire : MonoBehaviour
 				// this.
 				if(ScoreCount.PlayerThrEnergy > 30)
 				{
-					GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCircleP3") ,new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+					lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCircleP3") ,new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
 
 					EnergyUsage(30f);
 					ShieldUsage(3f);
@@ -388,7 +388,7 @@ public class PlayerThrConflictCyloFire : MonoBehaviour
 							EnergyUsage(10f);
 							ShieldUsage(1f);
 
-							GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/acuteMegaP3") ,new Vector3(thisTurretXpos + .55f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+							lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/acuteMegaP3") ,new Vector3(thisTurretXpos + .55f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
 							
 							ScoreCount.PlayerThrWeaponCount[1] -= 1;
 							
@@ -428,9 +428,9 @@ public class PlayerThrConflictCyloFire : MonoBehaviour
 							ShieldUsage(1.5f);
 
 							// The three shards spread 35 degrees either side of the centre shot.
-							GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP3") ,new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 215)) as GameObject;
-							GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP3") ,new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
-							GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP3") ,new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 145)) as GameObject;
+							lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP3") ,new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 215)) as GameObject;
+							lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP3") ,new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+							lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP3") ,new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 145)) as GameObject;
 							
 							ScoreCount.PlayerThrWeaponCount[2] -= 1;
 							
@@ -465,7 +465,7 @@ public class PlayerThrConflictCyloFire : MonoBehaviour
 							EnergyUsage(15f);
 							ShieldUsage(1.5f);
 
-							GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/flamesPlayerThr") ,new Vector3(thisTurretXpos + .525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+							lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/flamesPlayerThr") ,new Vector3(thisTurretXpos + .525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
 						
 							ScoreCount.PlayerThrWeaponCount[3] -= 1;
 							
@@ -500,7 +500,7 @@ public class PlayerThrConflictCyloFire : MonoBehaviour
 							EnergyUsage(75f);
 							ShieldUsage(7.5f);
 
-							GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerThr") ,new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+							lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerThr") ,new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
 						
 							ScoreCount.PlayerThrWeaponCount[4] -= 1;
 							
@@ -537,7 +537,7 @@ public class PlayerThrConflictCyloFire : MonoBehaviour
 							EnergyUsage(12.5f * 7.8f);
 							ShieldUsage(1.25f * 7.8f);
 
-							GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/blackHolePlayerThr") ,new Vector3(thisTurretXpos + 5.175f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+							lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/blackHolePlayerThr") ,new Vector3(thisTurretXpos + 5.175f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
 						
 							ScoreCount.PlayerThrWeaponCount[5] -= 1;
 							
@@ -572,7 +572,7 @@ public class PlayerThrConflictCyloFire : MonoBehaviour
 							EnergyUsage(15f);
 							ShieldUsage(1.5f);
 
-							GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerThr") ,new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+							lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerThr") ,new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
 						
 							ScoreCount.PlayerThrWeaponCount[6] -= 1;
 							
@@ -608,7 +608,7 @@ public class PlayerThrConflictCyloFire : MonoBehaviour
 							EnergyUsage((17.5f * 2f));
 							ShieldUsage((1.75f * 2f));
 
-							GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldPlayerThr") ,new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+							lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldPlayerThr") ,new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
 
 							ScoreCount.PlayerThrWeaponCount[7] -= 1;
 							
@@ -642,7 +642,7 @@ public class PlayerThrConflictCyloFire : MonoBehaviour
 						{
 							// Here the shot is spawned before the charge, while the other slots
 							// charge first, though the gate and total cost are the same.
-							GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricMegaP3") ,new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+							lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricMegaP3") ,new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
 						
 							ScoreCount.PlayerThrWeaponCount[8] -= 1;
 
@@ -681,7 +681,7 @@ public class PlayerThrConflictCyloFire : MonoBehaviour
 							EnergyUsage((13.75f * 4));
 							ShieldUsage((1.375f * 4));
 
-							GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerThr") ,new Vector3(thisTurretXpos - .20f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+							lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerThr") ,new Vector3(thisTurretXpos - .20f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
 						
 							ScoreCount.PlayerThrWeaponCount[9] -= 1;
 							
@@ -716,7 +716,7 @@ public class PlayerThrConflictCyloFire : MonoBehaviour
 							EnergyUsage(15f);
 							ShieldUsage(1.5f);
 
-							GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerThr") ,new Vector3(thisTurretXpos + .525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+							lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerThr") ,new Vector3(thisTurretXpos + .525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
 
 							ScoreCount.PlayerThrWeaponCount[12] -= 1;
 							

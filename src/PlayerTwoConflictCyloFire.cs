@@ -17,7 +17,7 @@ public class PlayerTwoConflictCyloFire : MonoBehaviour
 	private float thisTargetYpos;
     private float thisTargetTurretXDistance;
     private float thisTargetTurretYDistance;
-	private GameObject GreenMegaBasicRight;
+	private GameObject lastShot;
 	private GameObject ssDarkSmall;
 	private GameObject fsDarkSmall;
 	private GameObject saDarkSmall;
@@ -177,7 +177,7 @@ public class PlayerTwoConflictCyloFire : MonoBehaviour
 		{
 			if(playerMode == 1)
 			{
-				GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserRightP2"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, thisTurretZRot + 180)) as GameObject;//Green mega fire for one.
+				lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicMegaLaserRightP2"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler (0, 0, thisTurretZRot + 180)) as GameObject;//Green mega fire for one.
             }
 			// Drone mode with no bumper held launches SS drones. The left bumper alone gives FS,
 			// the right bumper alone gives SA, and both give FA.
@@ -236,7 +236,7 @@ public class PlayerTwoConflictCyloFire : MonoBehaviour
             // shield stress of one tenth of its energy cost.
             if(ScoreCount.PlayerTwoWeaponBool[0] && ScoreCount.PlayerTwoEnergy > 30)
             {
-                GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCircleP2"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;//Green mega fire for one in circle.
+                lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserCircleP2"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;//Green mega fire for one in circle.
                 EnergyUsage(30);//Simply fires the basic Megafunction.
                 ShieldUsage(3);
             }
@@ -252,7 +252,7 @@ public class PlayerTwoConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(10);
                         ShieldUsage(1);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/acuteMegaP2"), new Vector3(thisTurretXpos + .55f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/acuteMegaP2"), new Vector3(thisTurretXpos + .55f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerTwoWeaponCount[1]--;//Decreasing by one.
                         if (ScoreCount.colonyCampaignActive)
                         { ScoreCount.colonyCampaignPowerUpsUsed[1] = true; }
@@ -276,9 +276,9 @@ public class PlayerTwoConflictCyloFire : MonoBehaviour
                         EnergyUsage(15);
                         ShieldUsage(1.5f);
                         // Three shards fan out at +35, 0 and -35 degrees around the aim direction.
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP2"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 215)) as GameObject;
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP2"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP2"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 145)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP2"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 215)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP2"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP2"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 145)) as GameObject;
                         ScoreCount.PlayerTwoWeaponCount[2]--;
                         if (ScoreCount.colonyCampaignActive)
                         { ScoreCount.colonyCampaignPowerUpsUsed[2] = true; }
@@ -299,7 +299,7 @@ public class PlayerTwoConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(15);
                         ShieldUsage(1.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/flamesPlayerTwo"), new Vector3(thisTurretXpos + .525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/flamesPlayerTwo"), new Vector3(thisTurretXpos + .525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerTwoWeaponCount[3]--;
                         if (ScoreCount.colonyCampaignActive)
                         { ScoreCount.colonyCampaignPowerUpsUsed[3] = true; }
@@ -320,7 +320,7 @@ public class PlayerTwoConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(75);
                         ShieldUsage(7.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerTwo"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerTwo"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerTwoWeaponCount[4]--;
                         if (ScoreCount.colonyCampaignActive)
                         { ScoreCount.colonyCampaignPowerUpsUsed[4] = true; }
@@ -343,7 +343,7 @@ public class PlayerTwoConflictCyloFire : MonoBehaviour
                         {
                             EnergyUsage(97.5f);
                             ShieldUsage(9.75f);
-                            GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/blackHolePlayerTwo"), new Vector3(thisTurretXpos + 5.175f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                            lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/blackHolePlayerTwo"), new Vector3(thisTurretXpos + 5.175f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                             ScoreCount.PlayerTwoWeaponCount[5]--;
                             if (ScoreCount.colonyCampaignActive)
                             { ScoreCount.colonyCampaignPowerUpsUsed[5] = true; }
@@ -364,7 +364,7 @@ public class PlayerTwoConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(15f);
                         ShieldUsage(1.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerTwo"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerTwo"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerTwoWeaponCount[6]--;
                         if (ScoreCount.colonyCampaignActive)
                         { ScoreCount.colonyCampaignPowerUpsUsed[6] = true; }
@@ -385,7 +385,7 @@ public class PlayerTwoConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(35);
                         ShieldUsage(3.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldPlayerTwo"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldPlayerTwo"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerTwoWeaponCount[7]--;
                         if (ScoreCount.colonyCampaignActive)
                         { ScoreCount.colonyCampaignPowerUpsUsed[7] = true; }
@@ -406,7 +406,7 @@ public class PlayerTwoConflictCyloFire : MonoBehaviour
                     {
                         // The projectile spawns before the charge. Energy was already checked
                         // above, so this order does not change the outcome.
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricMegaP2"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;//Green mega fire for one.
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricMegaP2"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;//Green mega fire for one.
 						ScoreCount.PlayerTwoWeaponCount[8]--;
                         EnergyUsage(10);
                         ShieldUsage(1);
@@ -429,7 +429,7 @@ public class PlayerTwoConflictCyloFire : MonoBehaviour
                         {
                         EnergyUsage(55);
                         ShieldUsage(5.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerTwo"), new Vector3(thisTurretXpos - .2f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerTwo"), new Vector3(thisTurretXpos - .2f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                             ScoreCount.PlayerTwoWeaponCount[9]--;
                             if (ScoreCount.colonyCampaignActive)
                             { ScoreCount.colonyCampaignPowerUpsUsed[9] = true; }
@@ -450,7 +450,7 @@ public class PlayerTwoConflictCyloFire : MonoBehaviour
                     {
                         EnergyUsage(15);
                         ShieldUsage(1.5f);
-                        GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerTwo"), new Vector3(thisTurretXpos + .525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
+                        lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerTwo"), new Vector3(thisTurretXpos + .525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, thisTurretZRot + 180)) as GameObject;
                         ScoreCount.PlayerTwoWeaponCount[12]--;
                         if (ScoreCount.colonyCampaignActive)
                         { ScoreCount.colonyCampaignPowerUpsUsed[12] = true; }

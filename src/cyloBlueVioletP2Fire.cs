@@ -32,7 +32,7 @@ public class cyloBlueVioletP2Fire : MonoBehaviour {
 	float thisTargetTurretXDistance;
 	float thisTargetTurretYDistance;
 	
-	GameObject GreenMegaBasicRight;
+	GameObject lastShot;
 
 	GameObject ssDarkSmall;
 	GameObject fsDarkSmall;
@@ -157,7 +157,7 @@ public class cyloBlueVioletP2Fire : MonoBehaviour {
 
 		if (Input.GetButtonDown ("LeftLaserP2") && playerMode == 1) 
 		{
-			GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/basicMegaLaserVioletRightP2"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
+			lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/basicMegaLaserVioletRightP2"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
 		}
 
 		if (Input.GetButtonDown ("PowerUpLaserP2") && playerMode == 1) 
@@ -165,7 +165,7 @@ public class cyloBlueVioletP2Fire : MonoBehaviour {
 			// Energy must be strictly above the cost: with exactly 30 left the shot does not fire.
 			if(ScoreCount.PlayerTwoWeaponBool[0] && ScoreCount.PlayerTwoEnergy > 30f)
 			{
-				GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/basicMegaLaserVioletShortRangeP2"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
+				lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/basicMegaLaserVioletShortRangeP2"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
 
 				EnergyUsage(30f);
 				ShieldUsage(3);
@@ -182,7 +182,7 @@ public class cyloBlueVioletP2Fire : MonoBehaviour {
 						EnergyUsage(10f);
 						ShieldUsage(1);
 						
-						GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/acuteMegaP1"), new Vector3(thisTurretXpos + 0.55f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
+						lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/acuteMegaP1"), new Vector3(thisTurretXpos + 0.55f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
 						ScoreCount.PlayerTwoWeaponCount[1]--;
 						if(ScoreCount.colonyCampaignActive)
 						{
@@ -215,9 +215,9 @@ public class cyloBlueVioletP2Fire : MonoBehaviour {
 						ShieldUsage(1.5f);
 						
 						// Three shards spread 35 degrees either side of straight ahead.
-						GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP1"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 215f)) as GameObject;
-						GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP1"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
-						GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP1"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 145f)) as GameObject;
+						lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP1"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 215f)) as GameObject;
+						lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP1"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
+						lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardMegaP1"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 145f)) as GameObject;
 						ScoreCount.PlayerTwoWeaponCount[2]--;
 						
 						if(ScoreCount.colonyCampaignActive)
@@ -248,7 +248,7 @@ public class cyloBlueVioletP2Fire : MonoBehaviour {
 						EnergyUsage(15f);
 						ShieldUsage(1.5f);
 						
-						GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/flamesPlayerTwo"), new Vector3(thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
+						lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/flamesPlayerTwo"), new Vector3(thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
 						ScoreCount.PlayerTwoWeaponCount[3]--;
 						
 						if(ScoreCount.colonyCampaignActive)
@@ -279,7 +279,7 @@ public class cyloBlueVioletP2Fire : MonoBehaviour {
 						EnergyUsage(75f);
 						ShieldUsage(7.5f);
 						
-						GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerTwo"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
+						lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerTwo"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
 						ScoreCount.PlayerTwoWeaponCount[4]--;
 						
 						if(ScoreCount.colonyCampaignActive)
@@ -310,7 +310,7 @@ public class cyloBlueVioletP2Fire : MonoBehaviour {
 						EnergyUsage(97.5f);
 						ShieldUsage(9.75f);
 						
-						GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/blackHolePlayerTwo"), new Vector3(thisTurretXpos + 5.175f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
+						lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/blackHolePlayerTwo"), new Vector3(thisTurretXpos + 5.175f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
 						ScoreCount.PlayerTwoWeaponCount[5]--;
 						
 						if(ScoreCount.colonyCampaignActive)
@@ -341,7 +341,7 @@ public class cyloBlueVioletP2Fire : MonoBehaviour {
 						EnergyUsage(15f);
 						ShieldUsage(1.5f);
 						
-						GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerTwo"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
+						lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerTwo"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
 						ScoreCount.PlayerTwoWeaponCount[6]--;
 						
 						if(ScoreCount.colonyCampaignActive)
@@ -372,7 +372,7 @@ public class cyloBlueVioletP2Fire : MonoBehaviour {
 						EnergyUsage(35f);
 						ShieldUsage(3.5f);
 						
-						GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldPlayerTwo"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
+						lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/homingFieldPlayerTwo"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
 						ScoreCount.PlayerTwoWeaponCount[7]--;
 						
 						if(ScoreCount.colonyCampaignActive)
@@ -400,7 +400,7 @@ public class cyloBlueVioletP2Fire : MonoBehaviour {
 				{
 					if(ScoreCount.PlayerTwoWeaponCount[8] > 0 && ScoreCount.PlayerTwoEnergy > 10f)
 					{
-						GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricMegaP1"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
+						lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricMegaP1"), new Vector3(thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
 						ScoreCount.PlayerTwoWeaponCount[8]--;
 
 						EnergyUsage(10f);
@@ -434,7 +434,7 @@ public class cyloBlueVioletP2Fire : MonoBehaviour {
 						EnergyUsage(55f);
 						ShieldUsage(5.5f);
 						
-						GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerTwo"), new Vector3(thisTurretXpos - 0.2f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
+						lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerTwo"), new Vector3(thisTurretXpos - 0.2f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
 						ScoreCount.PlayerTwoWeaponCount[9]--;
 						
 						if(ScoreCount.colonyCampaignActive)
@@ -465,7 +465,7 @@ public class cyloBlueVioletP2Fire : MonoBehaviour {
 						EnergyUsage(15f);
 						ShieldUsage(1.5f);
 						
-						GreenMegaBasicRight = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerTwo"), new Vector3(thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
+						lastShot = Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerTwo"), new Vector3(thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0.0f, 0.0f, thisTurretZRot + 180f)) as GameObject;
 						ScoreCount.PlayerTwoWeaponCount[12]--;
 						
 						if(ScoreCount.colonyCampaignActive)

@@ -24,7 +24,7 @@ public class cyloGreenRedP1Fire : MonoBehaviour {
 	private float thisTargetTurretXDistance;
 	private float thisTargetTurretYDistance;
 
-	private GameObject GreenMegaBasicRight;
+	private GameObject lastShot;
 	private GameObject ssDarkSmall;
 	private GameObject fsDarkSmall;
 	private GameObject saDarkSmall;
@@ -108,14 +108,14 @@ public class cyloGreenRedP1Fire : MonoBehaviour {
 		}
 
 		if (Input.GetButtonDown ("LeftLaser") && playerMode == 1) {
-			GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/basicMegaLaserGreenRightP1"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
+			lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/basicMegaLaserGreenRightP1"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
 		}
 
 		if (Input.GetButtonDown ("PowerUpLaser") && playerMode == 1) {
 			// The check is a strict "greater than", so an energy of exactly 30 cannot fire. Slot 0
 			// is the default weapon and uses no ammo count.
 			if ((ScoreCount.PlayerOneWeaponBool[0] == true) && (ScoreCount.PlayerOneEnergy > 30)) {
-				GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/basicMegaLaserGreenShortRangeP1"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
+				lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/basicMegaLaserGreenShortRangeP1"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
 				EnergyUsage (30);
 				ShieldUsage (3);
 			}
@@ -130,7 +130,7 @@ public class cyloGreenRedP1Fire : MonoBehaviour {
 						ShieldUsage (1);
 						// Uses the same spawn offset pattern as the other weapons, shifted along x
 						// in world space only, so the offset ignores the turret's rotation.
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/acuteMegaP1"), new Vector3 (thisTurretXpos + 0.55f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/acuteMegaP1"), new Vector3 (thisTurretXpos + 0.55f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
 						ScoreCount.PlayerOneWeaponCount [1]--;
 						
 						if (ScoreCount.colonyCampaignActive) {
@@ -157,9 +157,9 @@ public class cyloGreenRedP1Fire : MonoBehaviour {
 						ShieldUsage (1.5f);
 						// The three shards spread 35 degrees either side of the main aim
 						// direction.
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/shardMegaP1"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 215)) as GameObject;
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/shardMegaP1"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/shardMegaP1"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 145)) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/shardMegaP1"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 215)) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/shardMegaP1"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/shardMegaP1"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 145)) as GameObject;
 						ScoreCount.PlayerOneWeaponCount [2]--;
 
 						if (ScoreCount.colonyCampaignActive) {
@@ -184,7 +184,7 @@ public class cyloGreenRedP1Fire : MonoBehaviour {
 					if ((ScoreCount.PlayerOneWeaponCount[3] > 0) && (ScoreCount.PlayerOneEnergy > 15)) {
 						EnergyUsage (15);
 						ShieldUsage (1.5f);
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/flamesPlayerOne"), new Vector3 (thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/flamesPlayerOne"), new Vector3 (thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
 						ScoreCount.PlayerOneWeaponCount [3]--;
 
 						if (ScoreCount.colonyCampaignActive) {
@@ -209,7 +209,7 @@ public class cyloGreenRedP1Fire : MonoBehaviour {
 					if ((ScoreCount.PlayerOneWeaponCount[4] > 0) && (ScoreCount.PlayerOneEnergy > 75f)) {
 						EnergyUsage (75);
 						ShieldUsage (7.5f);
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/gammaPlayerOne"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/gammaPlayerOne"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
 						ScoreCount.PlayerOneWeaponCount [4]--;
 						
 						if (ScoreCount.colonyCampaignActive) {
@@ -236,7 +236,7 @@ public class cyloGreenRedP1Fire : MonoBehaviour {
 						ShieldUsage (9.75f);
 						// The large +5.175 x offset spawns this effect well ahead of the turret in
 						// world space.
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/blackHolePlayerOne"), new Vector3 (thisTurretXpos + 5.175f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/blackHolePlayerOne"), new Vector3 (thisTurretXpos + 5.175f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
 						ScoreCount.PlayerOneWeaponCount [5]--;
 						
 						if (ScoreCount.colonyCampaignActive) {
@@ -261,7 +261,7 @@ public class cyloGreenRedP1Fire : MonoBehaviour {
 					if ((ScoreCount.PlayerOneWeaponCount[6] > 0) && (ScoreCount.PlayerOneEnergy > 15)) {
 						EnergyUsage (15);
 						ShieldUsage (1.5f);
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/xenonPrimaryPlayerOne"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/xenonPrimaryPlayerOne"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
 						ScoreCount.PlayerOneWeaponCount [6]--;
 						
 						if (ScoreCount.colonyCampaignActive) {
@@ -286,7 +286,7 @@ public class cyloGreenRedP1Fire : MonoBehaviour {
 					if ((ScoreCount.PlayerOneWeaponCount[7] > 0) && (ScoreCount.PlayerOneEnergy > 35)) {
 						EnergyUsage (35);
 						ShieldUsage (3.5f);
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/homingFieldPlayerOne"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/homingFieldPlayerOne"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
 						ScoreCount.PlayerOneWeaponCount [7]--;
 						
 						if (ScoreCount.colonyCampaignActive) {
@@ -311,7 +311,7 @@ public class cyloGreenRedP1Fire : MonoBehaviour {
 					if ((ScoreCount.PlayerOneWeaponCount[8] > 0) && (ScoreCount.PlayerOneEnergy > 10)) {
 						// Unlike the other slots, this one spends the ammo before the energy, but
 						// the result is the same.
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/hydroChloricMegaP1"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/hydroChloricMegaP1"), new Vector3 (thisTurretXpos, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
 						ScoreCount.PlayerOneWeaponCount [8]--;
 						EnergyUsage (10);
 						ShieldUsage (1f);
@@ -338,7 +338,7 @@ public class cyloGreenRedP1Fire : MonoBehaviour {
 					if ((ScoreCount.PlayerOneWeaponCount[9] > 0) && (ScoreCount.PlayerOneEnergy > 55f)) {
 						EnergyUsage (55f);
 						ShieldUsage (5.5f);
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/microNovaPlayerOne"), new Vector3 (thisTurretXpos - 0.2f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/microNovaPlayerOne"), new Vector3 (thisTurretXpos - 0.2f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
 						ScoreCount.PlayerOneWeaponCount [9]--;
 						
 						if (ScoreCount.colonyCampaignActive) {
@@ -363,7 +363,7 @@ public class cyloGreenRedP1Fire : MonoBehaviour {
 					if ((ScoreCount.PlayerOneWeaponCount[12] > 0) && (ScoreCount.PlayerOneEnergy > 15)) {
 						EnergyUsage (15);
 						ShieldUsage (1.5f);
-						GreenMegaBasicRight = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/burstsPlayerOne"), new Vector3 (thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
+						lastShot = Instantiate (Resources.Load ("Prefabs/2D/Weaponry/burstsPlayerOne"), new Vector3 (thisTurretXpos + 0.525f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0,0,thisTurretZRot + 180)) as GameObject;
 						ScoreCount.PlayerOneWeaponCount [12]--;
 
 						if (ScoreCount.colonyCampaignActive) {
