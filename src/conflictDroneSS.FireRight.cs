@@ -22,57 +22,57 @@ public partial class conflictDroneSS : MonoBehaviour
 			// breaks firing for that player only.
 			if (plNum == 1)
 			{
-				// The spawned object is stored in a local and never used again. Once spawned, the
-				// projectile runs on its own, and this method keeps no reference to it.
-				GameObject gameObject = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightP1"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				// Once spawned, the projectile runs on its own, and this method keeps no reference
+				// to it.
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightP1"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.identity);
 				// The cooldown is reset inside each player branch, not once after the branch. An
 				// unmatched plNum therefore leaves the cooldown untouched.
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 2)
 			{
-				GameObject gameObject2 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightP2"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightP2"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.identity);
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 3)
 			{
-				GameObject gameObject3 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightP3"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightP3"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.identity);
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 4)
 			{
-				GameObject gameObject4 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightP4"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightP4"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.identity);
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 5)
 			{
-				GameObject gameObject5 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightP5"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightP5"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.identity);
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 6)
 			{
-				GameObject gameObject6 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightP6"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightP6"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.identity);
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 7)
 			{
-				GameObject gameObject7 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightP7"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightP7"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.identity);
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 8)
 			{
-				GameObject gameObject8 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightP8"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightP8"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.identity);
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 9)
 			{
-				GameObject gameObject9 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightP9"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightP9"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.identity);
 				nextFirePeriod = ssFireRate;
 			}
 			// Player 10's laser prefab ends in "PX", not "P10". Keep that suffix when renaming.
 			if (plNum == 10)
 			{
-				GameObject gameObject10 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightPX"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/conflictWeaponry/conflictBasicLaserRightPX"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.identity);
 				nextFirePeriod = ssFireRate;
 			}
 		}
@@ -82,52 +82,52 @@ public partial class conflictDroneSS : MonoBehaviour
 		{
 			if (plNum == 1)
 			{
-				GameObject gameObject11 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/acutePlayerOneRight"), new Vector3(ssXpos + 0.75f, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/acutePlayerOneRight"), new Vector3(ssXpos + 0.75f, ssYpos, ssZpos), Quaternion.identity);
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 2)
 			{
-				GameObject gameObject12 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/acutePlayerTwoRight"), new Vector3(ssXpos + 0.75f, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/acutePlayerTwoRight"), new Vector3(ssXpos + 0.75f, ssYpos, ssZpos), Quaternion.identity);
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 3)
 			{
-				GameObject gameObject13 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/acutePlayerThrRight"), new Vector3(ssXpos + 0.75f, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/acutePlayerThrRight"), new Vector3(ssXpos + 0.75f, ssYpos, ssZpos), Quaternion.identity);
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 4)
 			{
-				GameObject gameObject14 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/acutePlayerForRight"), new Vector3(ssXpos + 0.75f, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/acutePlayerForRight"), new Vector3(ssXpos + 0.75f, ssYpos, ssZpos), Quaternion.identity);
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 5)
 			{
-				GameObject gameObject15 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/acutePlayerFivRight"), new Vector3(ssXpos + 0.75f, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/acutePlayerFivRight"), new Vector3(ssXpos + 0.75f, ssYpos, ssZpos), Quaternion.identity);
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 6)
 			{
-				GameObject gameObject16 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/acutePlayerSixRight"), new Vector3(ssXpos + 0.75f, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/acutePlayerSixRight"), new Vector3(ssXpos + 0.75f, ssYpos, ssZpos), Quaternion.identity);
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 7)
 			{
-				GameObject gameObject17 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/acutePlayerSevRight"), new Vector3(ssXpos + 0.75f, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/acutePlayerSevRight"), new Vector3(ssXpos + 0.75f, ssYpos, ssZpos), Quaternion.identity);
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 8)
 			{
-				GameObject gameObject18 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/acutePlayerEigRight"), new Vector3(ssXpos + 0.75f, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/acutePlayerEigRight"), new Vector3(ssXpos + 0.75f, ssYpos, ssZpos), Quaternion.identity);
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 9)
 			{
-				GameObject gameObject19 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/acutePlayerNinRight"), new Vector3(ssXpos + 0.75f, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/acutePlayerNinRight"), new Vector3(ssXpos + 0.75f, ssYpos, ssZpos), Quaternion.identity);
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 10)
 			{
-				GameObject gameObject20 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/acutePlayerTenRight"), new Vector3(ssXpos + 0.75f, ssYpos, ssZpos), Quaternion.identity) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/acutePlayerTenRight"), new Vector3(ssXpos + 0.75f, ssYpos, ssZpos), Quaternion.identity);
 				nextFirePeriod = ssFireRate;
 			}
 		}
@@ -140,73 +140,73 @@ public partial class conflictDroneSS : MonoBehaviour
 			{
 				// All three shards load the same prefab, so each player's fan has one colour.
 				// Change the prefab on all three lines together.
-				GameObject gameObject21 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerOne"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 35f)) as GameObject;
-				GameObject gameObject22 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerOne"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
-				GameObject gameObject23 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerOne"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, -35f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerOne"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 35f));
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerOne"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerOne"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, -35f));
 				// One cooldown covers the whole three-shard volley, not each shard.
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 2)
 			{
-				GameObject gameObject24 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerTwo"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 35f)) as GameObject;
-				GameObject gameObject25 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerTwo"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
-				GameObject gameObject26 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerTwo"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, -35f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerTwo"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 35f));
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerTwo"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerTwo"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, -35f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 3)
 			{
-				GameObject gameObject27 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerThr"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 35f)) as GameObject;
-				GameObject gameObject28 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerThr"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
-				GameObject gameObject29 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerThr"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, -35f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerThr"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 35f));
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerThr"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerThr"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, -35f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 4)
 			{
-				GameObject gameObject30 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerFor"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 35f)) as GameObject;
-				GameObject gameObject31 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerFor"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
-				GameObject gameObject32 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerFor"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, -35f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerFor"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 35f));
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerFor"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerFor"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, -35f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 5)
 			{
-				GameObject gameObject33 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerFiv"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 35f)) as GameObject;
-				GameObject gameObject34 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerFiv"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
-				GameObject gameObject35 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerFiv"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, -35f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerFiv"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 35f));
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerFiv"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerFiv"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, -35f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 6)
 			{
-				GameObject gameObject36 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerSix"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 35f)) as GameObject;
-				GameObject gameObject37 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerSix"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
-				GameObject gameObject38 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerSix"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, -35f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerSix"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 35f));
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerSix"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerSix"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, -35f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 7)
 			{
-				GameObject gameObject39 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerSev"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 35f)) as GameObject;
-				GameObject gameObject40 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerSev"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
-				GameObject gameObject41 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerSev"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, -35f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerSev"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 35f));
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerSev"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerSev"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, -35f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 8)
 			{
-				GameObject gameObject42 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerEig"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 35f)) as GameObject;
-				GameObject gameObject43 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerEig"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
-				GameObject gameObject44 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerEig"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, -35f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerEig"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 35f));
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerEig"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerEig"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, -35f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 9)
 			{
-				GameObject gameObject45 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerNin"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 35f)) as GameObject;
-				GameObject gameObject46 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerNin"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
-				GameObject gameObject47 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerNin"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, -35f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerNin"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 35f));
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerNin"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerNin"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, -35f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 10)
 			{
-				GameObject gameObject48 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerTen"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 35f)) as GameObject;
-				GameObject gameObject49 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerTen"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
-				GameObject gameObject50 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerTen"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, -35f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerTen"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 35f));
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerTen"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/shardPlayerTen"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, -35f));
 				nextFirePeriod = ssFireRate;
 			}
 		}
@@ -279,52 +279,52 @@ public partial class conflictDroneSS : MonoBehaviour
 			{
 				// Unlike the flame, this shot is not parented. It stays where it was spawned,
 				// independent of later drone movement.
-				GameObject gameObject51 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerOne"), new Vector3(ssXpos + 5.375f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerOne"), new Vector3(ssXpos + 5.375f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 2)
 			{
-				GameObject gameObject52 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerTwo"), new Vector3(ssXpos + 5.375f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerTwo"), new Vector3(ssXpos + 5.375f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 3)
 			{
-				GameObject gameObject53 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerThr"), new Vector3(ssXpos + 5.375f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerThr"), new Vector3(ssXpos + 5.375f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 4)
 			{
-				GameObject gameObject54 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerFor"), new Vector3(ssXpos + 5.375f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerFor"), new Vector3(ssXpos + 5.375f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 5)
 			{
-				GameObject gameObject55 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerFiv"), new Vector3(ssXpos + 5.375f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerFiv"), new Vector3(ssXpos + 5.375f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 6)
 			{
-				GameObject gameObject56 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerSix"), new Vector3(ssXpos + 5.375f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerSix"), new Vector3(ssXpos + 5.375f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 7)
 			{
-				GameObject gameObject57 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerSev"), new Vector3(ssXpos + 5.375f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerSev"), new Vector3(ssXpos + 5.375f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 8)
 			{
-				GameObject gameObject58 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerEig"), new Vector3(ssXpos + 5.375f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerEig"), new Vector3(ssXpos + 5.375f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 9)
 			{
-				GameObject gameObject59 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerNin"), new Vector3(ssXpos + 5.375f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerNin"), new Vector3(ssXpos + 5.375f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 10)
 			{
-				GameObject gameObject60 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerTen"), new Vector3(ssXpos + 5.375f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/gammaPlayerTen"), new Vector3(ssXpos + 5.375f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 		}
@@ -334,52 +334,52 @@ public partial class conflictDroneSS : MonoBehaviour
 		{
 			if (plNum == 1)
 			{
-				GameObject gameObject61 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerOne"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerOne"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 2)
 			{
-				GameObject gameObject62 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerTwo"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerTwo"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 3)
 			{
-				GameObject gameObject63 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerThr"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerThr"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 4)
 			{
-				GameObject gameObject64 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerFor"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerFor"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 5)
 			{
-				GameObject gameObject65 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerFiv"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerFiv"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 6)
 			{
-				GameObject gameObject66 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerSix"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerSix"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 7)
 			{
-				GameObject gameObject67 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerSev"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerSev"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 8)
 			{
-				GameObject gameObject68 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerEig"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerEig"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 9)
 			{
-				GameObject gameObject69 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerNin"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerNin"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 10)
 			{
-				GameObject gameObject70 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerTen"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/xenonPrimaryPlayerTen"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 		}
@@ -394,7 +394,7 @@ public partial class conflictDroneSS : MonoBehaviour
 				// spawns made on every fire.
 				for (int i = 0; i < 5; i++)
 				{
-					GameObject gameObject71 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerOne"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+					Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerOne"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				}
 				// The cooldown is set once after the loop, so all five copies count as a single
 				// shot.
@@ -404,7 +404,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			{
 				for (int j = 0; j < 5; j++)
 				{
-					GameObject gameObject72 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerTwo"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+					Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerTwo"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				}
 				nextFirePeriod = ssFireRate;
 			}
@@ -412,7 +412,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			{
 				for (int k = 0; k < 5; k++)
 				{
-					GameObject gameObject73 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerThr"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+					Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerThr"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				}
 				nextFirePeriod = ssFireRate;
 			}
@@ -420,7 +420,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			{
 				for (int l = 0; l < 5; l++)
 				{
-					GameObject gameObject74 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerFor"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+					Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerFor"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				}
 				nextFirePeriod = ssFireRate;
 			}
@@ -428,7 +428,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			{
 				for (int m = 0; m < 5; m++)
 				{
-					GameObject gameObject75 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerFiv"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+					Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerFiv"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				}
 				nextFirePeriod = ssFireRate;
 			}
@@ -436,7 +436,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			{
 				for (int n = 0; n < 5; n++)
 				{
-					GameObject gameObject76 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerSix"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+					Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerSix"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				}
 				nextFirePeriod = ssFireRate;
 			}
@@ -444,7 +444,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			{
 				for (int num = 0; num < 5; num++)
 				{
-					GameObject gameObject77 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerSev"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+					Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerSev"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				}
 				nextFirePeriod = ssFireRate;
 			}
@@ -452,7 +452,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			{
 				for (int num2 = 0; num2 < 5; num2++)
 				{
-					GameObject gameObject78 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerEig"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+					Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerEig"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				}
 				nextFirePeriod = ssFireRate;
 			}
@@ -460,7 +460,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			{
 				for (int num3 = 0; num3 < 5; num3++)
 				{
-					GameObject gameObject79 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerNin"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+					Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerNin"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				}
 				nextFirePeriod = ssFireRate;
 			}
@@ -468,7 +468,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			{
 				for (int num4 = 0; num4 < 5; num4++)
 				{
-					GameObject gameObject80 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerTen"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+					Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerTen"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				}
 				nextFirePeriod = ssFireRate;
 			}
@@ -478,52 +478,52 @@ public partial class conflictDroneSS : MonoBehaviour
 		{
 			if (plNum == 1)
 			{
-				GameObject gameObject81 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerOne"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerOne"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 2)
 			{
-				GameObject gameObject82 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerTwo"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerTwo"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 3)
 			{
-				GameObject gameObject83 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerThr"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerThr"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 4)
 			{
-				GameObject gameObject84 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerFor"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerFor"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 5)
 			{
-				GameObject gameObject85 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerFiv"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerFiv"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 6)
 			{
-				GameObject gameObject86 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerSix"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerSix"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 7)
 			{
-				GameObject gameObject87 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerSev"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerSev"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 8)
 			{
-				GameObject gameObject88 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerEig"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerEig"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 9)
 			{
-				GameObject gameObject89 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerNin"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerNin"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 10)
 			{
-				GameObject gameObject90 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerTen"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/microNovaPlayerTen"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 		}
@@ -536,7 +536,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			{
 				// The projectile spawns before the glow check. It fires even when droneWeaponGlow
 				// is already true.
-				GameObject gameObject91 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperNovaPlayerOne"), new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperNovaPlayerOne"), new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 				// The glow is added only while droneWeaponGlow is false. A glow left by an earlier
 				// weapon 3 or 11 setting also blocks this one.
@@ -548,7 +548,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			}
 			if (plNum == 2)
 			{
-				GameObject gameObject92 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperNovaPlayerTwo"), new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperNovaPlayerTwo"), new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 				if (!droneWeaponGlow)
 				{
@@ -558,7 +558,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			}
 			if (plNum == 3)
 			{
-				GameObject gameObject93 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperNovaPlayerThr"), new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperNovaPlayerThr"), new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 				if (!droneWeaponGlow)
 				{
@@ -568,7 +568,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			}
 			if (plNum == 4)
 			{
-				GameObject gameObject94 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperNovaPlayerFor"), new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperNovaPlayerFor"), new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 				if (!droneWeaponGlow)
 				{
@@ -578,7 +578,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			}
 			if (plNum == 5)
 			{
-				GameObject gameObject95 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperNovaPlayerFiv"), new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperNovaPlayerFiv"), new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 				if (!droneWeaponGlow)
 				{
@@ -588,7 +588,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			}
 			if (plNum == 6)
 			{
-				GameObject gameObject96 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperNovaPlayerSix"), new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperNovaPlayerSix"), new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 				if (!droneWeaponGlow)
 				{
@@ -598,7 +598,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			}
 			if (plNum == 7)
 			{
-				GameObject gameObject97 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperNovaPlayerSev"), new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperNovaPlayerSev"), new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 				if (!droneWeaponGlow)
 				{
@@ -608,7 +608,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			}
 			if (plNum == 8)
 			{
-				GameObject gameObject98 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperNovaPlayerEig"), new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperNovaPlayerEig"), new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 				if (!droneWeaponGlow)
 				{
@@ -618,7 +618,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			}
 			if (plNum == 9)
 			{
-				GameObject gameObject99 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperNovaPlayerNin"), new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperNovaPlayerNin"), new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 				if (!droneWeaponGlow)
 				{
@@ -628,7 +628,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			}
 			if (plNum == 10)
 			{
-				GameObject gameObject100 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperNovaPlayerTen"), new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hyperNovaPlayerTen"), new Vector3(ssXpos, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 				if (!droneWeaponGlow)
 				{
@@ -715,54 +715,54 @@ public partial class conflictDroneSS : MonoBehaviour
 			{
 				// With ssXpos = 2 the burst appears at x = 2.725. It then moves independently of
 				// the drone.
-				GameObject gameObject101 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerOne"), new Vector3(ssXpos + 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerOne"), new Vector3(ssXpos + 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				// This is the last weapon branch. Weapon numbers 5, 7 and 13 are not handled here
 				// because the basic-laser branch above already covers them.
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 2)
 			{
-				GameObject gameObject102 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerTwo"), new Vector3(ssXpos + 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerTwo"), new Vector3(ssXpos + 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 3)
 			{
-				GameObject gameObject103 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerThr"), new Vector3(ssXpos + 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerThr"), new Vector3(ssXpos + 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 4)
 			{
-				GameObject gameObject104 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerFor"), new Vector3(ssXpos + 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerFor"), new Vector3(ssXpos + 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 5)
 			{
-				GameObject gameObject105 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerFiv"), new Vector3(ssXpos + 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerFiv"), new Vector3(ssXpos + 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 6)
 			{
-				GameObject gameObject106 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerSix"), new Vector3(ssXpos + 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerSix"), new Vector3(ssXpos + 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 7)
 			{
-				GameObject gameObject107 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerSev"), new Vector3(ssXpos + 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerSev"), new Vector3(ssXpos + 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 8)
 			{
-				GameObject gameObject108 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerEig"), new Vector3(ssXpos + 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerEig"), new Vector3(ssXpos + 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 9)
 			{
-				GameObject gameObject109 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerNin"), new Vector3(ssXpos + 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerNin"), new Vector3(ssXpos + 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 			if (plNum == 10)
 			{
-				GameObject gameObject110 = Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerTen"), new Vector3(ssXpos + 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f)) as GameObject;
+				Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/burstsPlayerTen"), new Vector3(ssXpos + 0.725f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				nextFirePeriod = ssFireRate;
 			}
 		}
