@@ -402,7 +402,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			}
 			if (plNum == 2)
 			{
-				for (int j = 0; j < 5; j++)
+				for (int i = 0; i < 5; i++)
 				{
 					Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerTwo"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				}
@@ -410,7 +410,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			}
 			if (plNum == 3)
 			{
-				for (int k = 0; k < 5; k++)
+				for (int i = 0; i < 5; i++)
 				{
 					Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerThr"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				}
@@ -418,7 +418,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			}
 			if (plNum == 4)
 			{
-				for (int l = 0; l < 5; l++)
+				for (int i = 0; i < 5; i++)
 				{
 					Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerFor"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				}
@@ -426,7 +426,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			}
 			if (plNum == 5)
 			{
-				for (int m = 0; m < 5; m++)
+				for (int i = 0; i < 5; i++)
 				{
 					Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerFiv"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				}
@@ -434,7 +434,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			}
 			if (plNum == 6)
 			{
-				for (int n = 0; n < 5; n++)
+				for (int i = 0; i < 5; i++)
 				{
 					Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerSix"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				}
@@ -442,7 +442,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			}
 			if (plNum == 7)
 			{
-				for (int num = 0; num < 5; num++)
+				for (int i = 0; i < 5; i++)
 				{
 					Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerSev"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				}
@@ -450,7 +450,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			}
 			if (plNum == 8)
 			{
-				for (int num2 = 0; num2 < 5; num2++)
+				for (int i = 0; i < 5; i++)
 				{
 					Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerEig"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				}
@@ -458,7 +458,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			}
 			if (plNum == 9)
 			{
-				for (int num3 = 0; num3 < 5; num3++)
+				for (int i = 0; i < 5; i++)
 				{
 					Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerNin"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				}
@@ -466,7 +466,7 @@ public partial class conflictDroneSS : MonoBehaviour
 			}
 			if (plNum == 10)
 			{
-				for (int num4 = 0; num4 < 5; num4++)
+				for (int i = 0; i < 5; i++)
 				{
 					Object.Instantiate(Resources.Load("Prefabs/2D/Weaponry/hydroChloricPlayerTen"), new Vector3(ssXpos + 0.2f, ssYpos, ssZpos), Quaternion.Euler(0f, 0f, 0f));
 				}
