@@ -97,10 +97,9 @@ public class playerHyperGlowCollider : MonoBehaviour {
 				hyperGlowOneCollider.size = new Vector3 (1.25f, 1f, 1.25f);
 			}
 		}
-		// Players 5 to 10 take their rotation from player four's value while reading their own
-		// shield flag.
+		// Players 5 to 10 take their rotation and shield flag from their own values.
 		if (hyperGlowPlayerNum == 5) {
-			hyperGlowFlipRotation = ScoreCount.PlayerForFlipRotation;
+			hyperGlowFlipRotation = ScoreCount.PlayerFivFlipRotation;
 			if (ScoreCount.PlayerFivShieldBool [1] == false) {
 				BoxCollider hyperGlowOneCollider = transform.GetComponent<BoxCollider> ();
 				hyperGlowOneCollider.size = new Vector3 (1f, 1f, 1f);
@@ -111,7 +110,7 @@ public class playerHyperGlowCollider : MonoBehaviour {
 			}
 		}
 		if (hyperGlowPlayerNum == 6) {
-			hyperGlowFlipRotation = ScoreCount.PlayerForFlipRotation;
+			hyperGlowFlipRotation = ScoreCount.PlayerSixFlipRotation;
 			if (ScoreCount.PlayerSixShieldBool [1] == false) {
 				BoxCollider hyperGlowOneCollider = transform.GetComponent<BoxCollider> ();
 				hyperGlowOneCollider.size = new Vector3 (1f, 1f, 1f);
@@ -122,7 +121,7 @@ public class playerHyperGlowCollider : MonoBehaviour {
 			}
 		}
 		if (hyperGlowPlayerNum == 7) {
-			hyperGlowFlipRotation = ScoreCount.PlayerForFlipRotation;
+			hyperGlowFlipRotation = ScoreCount.PlayerSevFlipRotation;
 			if (ScoreCount.PlayerSevShieldBool [1] == false) {
 				BoxCollider hyperGlowOneCollider = transform.GetComponent<BoxCollider> ();
 				hyperGlowOneCollider.size = new Vector3 (1f, 1f, 1f);
@@ -133,7 +132,7 @@ public class playerHyperGlowCollider : MonoBehaviour {
 			}
 		}
 		if (hyperGlowPlayerNum == 8) {
-			hyperGlowFlipRotation = ScoreCount.PlayerForFlipRotation;
+			hyperGlowFlipRotation = ScoreCount.PlayerEigFlipRotation;
 			if (ScoreCount.PlayerEigShieldBool [1] == false) {
 				BoxCollider hyperGlowOneCollider = transform.GetComponent<BoxCollider> ();
 				hyperGlowOneCollider.size = new Vector3 (1f, 1f, 1f);
@@ -144,7 +143,7 @@ public class playerHyperGlowCollider : MonoBehaviour {
 			}
 		}
 		if (hyperGlowPlayerNum == 9) {
-			hyperGlowFlipRotation = ScoreCount.PlayerForFlipRotation;
+			hyperGlowFlipRotation = ScoreCount.PlayerNinFlipRotation;
 			if (ScoreCount.PlayerNinShieldBool [1] == false) {
 				BoxCollider hyperGlowOneCollider = transform.GetComponent<BoxCollider> ();
 				hyperGlowOneCollider.size = new Vector3 (1f, 1f, 1f);
@@ -155,7 +154,7 @@ public class playerHyperGlowCollider : MonoBehaviour {
 			}
 		}
 		if (hyperGlowPlayerNum == 10) {
-			hyperGlowFlipRotation = ScoreCount.PlayerForFlipRotation;
+			hyperGlowFlipRotation = ScoreCount.PlayerTenFlipRotation;
 			if (ScoreCount.PlayerTenShieldBool [1] == false) {
 				BoxCollider hyperGlowOneCollider = transform.GetComponent<BoxCollider> ();
 				hyperGlowOneCollider.size = new Vector3 (1f, 1f, 1f);

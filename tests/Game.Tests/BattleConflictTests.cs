@@ -412,4 +412,18 @@ public class BattleConflictTests : GameTest
 		Assert.Equal(new[] { 2f, 100f }, new[] { ScoreCount.PlayerThrLives, conflictModeCount.cyloPlayerHealth[2] });
 		AssertNoScriptErrors();
 	}
+
+	[Fact]
+	public void ConflictGlowColliderOfPlayerFiveTurnsWithPlayerFivesFlipNotPlayerFours()
+	{
+		// Player five shows its top (2) while player four stays flat (1): the glow's box tilts with player five.
+		GameObject glow = Node("playerFivHyperGlow", "playerFiv", null, typeof(BoxCollider), typeof(playerHyperGlowCollider));
+		ScoreCount.PlayerFivFlipRotation = 2;
+		Frames(2);
+		Assert.Equal(90f, glow.transform.eulerAngles.x, 3);
+		ScoreCount.PlayerFivFlipRotation = 1;
+		Engine.Frame();
+		Assert.Equal(0f, glow.transform.eulerAngles.x, 3);
+		AssertNoScriptErrors();
+	}
 }
