@@ -30,21 +30,21 @@ public class essTotals : MonoBehaviour {
 	public Sprite essTotal9Y;
 	
 	//these store the values of the sprites
-	static SpriteRenderer essTotalOnesChange;
+	SpriteRenderer essTotalOnesChange;
 	/// <summary>
-	/// These fields are static, so every instance of this script shares them. Each Start overwrites
-	/// them, and all instances then drive the renderers assigned by the Start that ran last.
+	/// These fields belong to each instance of this script, so each display drives the renderers
+	/// of its own children that its Start assigned.
 	/// </summary>
-	static SpriteRenderer essTotalTensChange;
-	static SpriteRenderer essTotalHundsChange;
-	static SpriteRenderer essTotalThousChange;
-	static SpriteRenderer essTotalTenThousChange;
-	static SpriteRenderer essTotalHundredThousChange;
-	static SpriteRenderer essTotalMillionsChange;
-	static SpriteRenderer essTotalTenMillionsChange;
-	static SpriteRenderer essTotalHundMillionsChange;
-	static SpriteRenderer essTotalBillionsChange;
-	static SpriteRenderer essTotalTenBillionsChange;
+	SpriteRenderer essTotalTensChange;
+	SpriteRenderer essTotalHundsChange;
+	SpriteRenderer essTotalThousChange;
+	SpriteRenderer essTotalTenThousChange;
+	SpriteRenderer essTotalHundredThousChange;
+	SpriteRenderer essTotalMillionsChange;
+	SpriteRenderer essTotalTenMillionsChange;
+	SpriteRenderer essTotalHundMillionsChange;
+	SpriteRenderer essTotalBillionsChange;
+	SpriteRenderer essTotalTenBillionsChange;
 	
 	//these values are the arithmetic values of where to display and what change the sprites
 	int essTotalOnesValue;

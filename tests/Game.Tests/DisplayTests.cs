@@ -275,4 +275,14 @@ public class DisplayTests : GameTest
 			Assert.Equal(count.ToString().PadLeft(11), Digits(total, 1, 11));
 		}
 	}
+
+	[Fact]
+	public void EveryStatisticsTotalDisplayShowsTheTotal()
+	{
+		ScoreCount.mainMenuDisplayScores = 20313;
+		ScoreCount.colonyCampaignStatistics[0, 0, 0] = 4072;
+		GameObject[] totals = { Display("essTotals", 11), Display("essTotals", 11) };
+		Frames(1);
+		Assert.Equal(new[] { "       4072", "       4072" }, totals.Select(t => Digits(t, 1, 11)));
+	}
 }
