@@ -371,10 +371,10 @@ public class ConflictModeBasicLaserCircle  : MonoBehaviour {
 		basicLaserYpos = transform.position.y;
 		basicLaserZpos = transform.position.z;
 				
-		// The step is not scaled by Time.deltaTime, so speed depends on frame rate. Example:
-		// 0.00005 / 7.75 is about 0.00000645 units along local right per frame, or about 0.00039
-		// units per second at 60 frames per second.
-		transform.position += transform.right * conflictBasicLaserCircleMovement / 7.75f;
+		// The step is scaled by Time.deltaTime, so speed does not depend on frame rate. Example:
+		// 0.00005 / 7.75 is about 0.00000645 units along local right per 1/60 s, or about 0.00039
+		// units per second.
+		transform.position += transform.right * conflictBasicLaserCircleMovement / 7.75f * Time.deltaTime * 60f;
 		// Spins at 355 degrees per second, a little under one full turn per second. Because
 		// position uses transform.right, the spin also turns the direction of travel each frame.
 		transform.Rotate(0, 0, 355 * Time.deltaTime);

@@ -482,7 +482,7 @@ public class ConflictModeBasicLaserLeft : MonoBehaviour
 		
 		
 		//Movement
-		transform.position += -transform.right * conflictBasicLaserLeftMovement / 6.25f;
+		transform.position += -transform.right * conflictBasicLaserLeftMovement / 6.25f * Time.deltaTime * 60f;
 		
 		//Position and Rotation
 		transform.Rotate(0, 0, 0);

@@ -873,10 +873,10 @@ public class ConflictModeBasicLaserRight : MonoBehaviour {
 
 
 
-		// Step per frame is the public speed divided by 6.25, with no Time.deltaTime, so the
-		// distance covered depends on frame rate. With the default 0.00005 one frame moves
+		// Step per 1/60 s is the public speed divided by 6.25, scaled by Time.deltaTime, so the
+		// distance covered does not depend on frame rate. With the default 0.00005 each 1/60 s moves
 		// 0.000008 units. The inspector value on the prefab is what actually sets the speed.
-		transform.position += transform.right * conflictBasicLaserRightMovement/6.25f;
+		transform.position += transform.right * conflictBasicLaserRightMovement/6.25f * Time.deltaTime * 60f;
 
 		transform.Rotate (0,0,0);
 

@@ -570,10 +570,10 @@ public class GreenLaserCircle : MonoBehaviour
 
 		//Position transform is used to from the greenLaserCircle radioactive plasms then translate move to the right
 
-		transform.position += transform.right * greenLaserCircleMovement/7.75F;
+		transform.position += transform.right * greenLaserCircleMovement/7.75F * Time.deltaTime * 60f;
 		// Spin around Z at 355 degrees per second, scaled by deltaTime, so one full turn takes
-		// just over a second. The forward step on the previous line is not scaled by deltaTime, so
-		// it covers a fixed distance per frame. That distance is 0.00005 / 7.75, about 0.0000065
+		// just over a second. The forward step on the previous line is scaled by deltaTime too, so
+		// it covers a fixed distance per 1/60 s. That distance is 0.00005 / 7.75, about 0.0000065
 		// units along transform.right. Because the ring keeps spinning, transform.right keeps
 		// turning, and the path curls rather than running straight.
 		transform.Rotate(0, 0, 355 * Time.deltaTime);

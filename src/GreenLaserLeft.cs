@@ -18,7 +18,7 @@ public class GreenLaserLeft : MonoBehaviour {
 	public float greenLaserLeftYpos;
 	public float greenLaserLeftZpos;
 	/// <summary>
-	/// Distance moved per frame before the division by 6.25 in Update. Because it is public, an
+	/// Distance moved per 1/60 s before the division by 6.25 in Update. Because it is public, an
 	/// inspector value replaces the 0.00005 default.
 	/// </summary>
 	public float greenLaserLeftMovement = 0.00005f;
@@ -422,10 +422,10 @@ public class GreenLaserLeft : MonoBehaviour {
 		greenLaserLeftYpos = transform.position.y;
 		greenLaserLeftZpos = transform.position.z;
 		
-		// The step is per frame and is not scaled by frame time, so the travel speed follows the
-		// frame rate. With the default value, 0.00005 / 6.25 = 0.000008 units per frame along
+		// The step is scaled by frame time, so the travel speed does not follow the frame rate.
+		// With the default value, 0.00005 / 6.25 = 0.000008 units per 1/60 s along
 		// -transform.right.
-		transform.position += -transform.right*greenLaserLeftMovement/6.25f;
+		transform.position += -transform.right*greenLaserLeftMovement/6.25f * Time.deltaTime * 60f;
 		transform.Rotate(0, 0, 0);
 		
 		windowW = Screen.width;

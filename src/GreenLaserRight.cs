@@ -8,8 +8,8 @@ using UnityEngine;
 public class GreenLaserRight : MonoBehaviour {
 
 /// <summary>
-/// Distance per frame is greenLaserMovement / 6.25 and is not scaled by Time.deltaTime, so speed
-/// follows frame rate. With 0.00005 that is 0.000008 units per frame.
+/// Distance per 1/60 s is greenLaserMovement / 6.25, scaled by Time.deltaTime, so speed does not
+/// follow frame rate. With 0.00005 that is 0.000008 units per 1/60 s.
 /// </summary>
 public float greenLaserMovement = 0.00005f;
 
@@ -690,7 +690,7 @@ private bool conflictHit;
      greenLaserRightYpos = transform.position.y;
      greenLaserRightZpos = transform.position.z;
 
-     transform.position += transform.right * greenLaserMovement/6.25f;
+     transform.position += transform.right * greenLaserMovement/6.25f * Time.deltaTime * 60f;
 
        // Re-read every frame so a window resize moves the cutoff.
        windowW = Screen.width;

@@ -17,7 +17,7 @@ public class VioletLaserCircle: MonoBehaviour {
 	public float violetLaserCircleZpos;
 	
 	/// <summary>
-	/// Raw distance per frame before the division by 7.75 in Update. It is not multiplied by frame
+	/// Raw distance per 1/60 s before the division by 7.75 in Update. It is multiplied by frame
 	/// time.
 	/// </summary>
 	public float violetLaserCircleMovement = 0.00005f;
@@ -396,11 +396,11 @@ public class VioletLaserCircle: MonoBehaviour {
 		violetLaserCircleYpos = transform.position.y;
 		violetLaserCircleZpos = transform.position.z;
 
-		// The step is per frame and is not scaled by Time.deltaTime. 0.00005 / 7.75 is about
-		// 0.00000645 units per frame, so at 60 frames per second it is about 0.00053 units over
-		// the whole 1.375 s life. The ring rotates every frame, so transform.right turns too, and
+		// The step is scaled by Time.deltaTime. 0.00005 / 7.75 is about 0.00000645 units per
+		// 1/60 s, so at any frame rate it is about 0.00053 units over the whole 1.375 s life.
+		// The ring rotates every frame, so transform.right turns too, and
 		// the drift bends along the spin instead of running in a straight line.
-		transform.position += transform.right * violetLaserCircleMovement / 7.75f;
+		transform.position += transform.right * violetLaserCircleMovement / 7.75f * Time.deltaTime * 60f;
 		// The ring turns 355 degrees per second around its local z axis. Over the 1.375 s life
 		// that is about 488 degrees, roughly one and a third turns. The parented layers turn with
 		// it.

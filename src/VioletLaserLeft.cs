@@ -11,8 +11,8 @@ public class VioletLaserLeft : MonoBehaviour {
     private GameObject smallExplosion;
 
     /// <summary>
-    /// Movement is divided by 6.25 before it is applied each frame, so the default gives 0.000008
-    /// units per frame.
+    /// Movement is divided by 6.25 and scaled by frame time before it is applied each frame, so the
+    /// default gives 0.000008 units per 1/60 s.
     /// </summary>
     public float violetLaserLeftMovement = 0.00005f;
     /// <summary>
@@ -486,10 +486,10 @@ public class VioletLaserLeft : MonoBehaviour {
         violetLaserLeftYpos = transform.position.y;
         violetLaserLeftZpos = transform.position.z;
         // Moves along the object's own negative right axis, so a rotated shot follows its rotation
-        // rather than world left. The step is per frame, not scaled by Time.deltaTime. With the
-        // default 0.00005, each frame moves 0.00005 / 6.25 = 0.000008 units, so the speed depends
-        // on frame rate.
-        transform.position += -transform.right * violetLaserLeftMovement/6.25f;
+        // rather than world left. The step is scaled by Time.deltaTime. With the default 0.00005,
+        // each 1/60 s moves 0.00005 / 6.25 = 0.000008 units, so the speed does not depend on frame
+        // rate.
+        transform.position += -transform.right * violetLaserLeftMovement/6.25f * Time.deltaTime * 60f;
         transform.Rotate(0.0f,0.0f,0.0f);
         // Only the left edge is checked. A shot leaves play by crossing x < -4 or by a hit that
         // destroys it.

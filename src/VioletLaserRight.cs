@@ -9,7 +9,7 @@ using UnityEngine;
 public class VioletLaserRight : MonoBehaviour 
 {
 	/// <summary>
-	/// Per-frame movement amount; Update divides it by 6.25 before applying it.
+	/// Movement amount per 1/60 s; Update divides it by 6.25 and scales it by frame time.
 	/// </summary>
 	public float violetLaserMovement = 0.00005f;
 
@@ -463,11 +463,11 @@ public class VioletLaserRight : MonoBehaviour
 		violetLaserRightYpos = transform.position.y;
 		violetLaserRightZpos = transform.position.z;
 	
-		// The step is per frame and not scaled by Time.deltaTime, so the distance per second
-		// follows the frame rate. With the default, 0.00005 / 6.25 = 0.000008 world units per
-		// frame along the laser's local right axis. A value set in the Inspector replaces the
+		// The step is scaled by Time.deltaTime, so the distance per second does not follow the
+		// frame rate. With the default, 0.00005 / 6.25 = 0.000008 world units per 1/60 s
+		// along the laser's local right axis. A value set in the Inspector replaces the
 		// 0.00005 initializer.
-		transform.position += transform.right*violetLaserMovement/6.25f;
+		transform.position += transform.right*violetLaserMovement/6.25f * Time.deltaTime * 60f;
 		
 		// Reading Screen.width every frame lets the limit follow a window resize during flight.
 		windowW = Screen.width;

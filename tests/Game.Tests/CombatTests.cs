@@ -303,4 +303,37 @@ public class CombatTests : GameTest
 		Assert.Equal(100f, ScoreCount.PlayerForHealth);
 		AssertNoScriptErrors();
 	}
+
+	[Fact]
+	public void LasersCoverTheSameDistanceInTheSameTimeAtSixtyAndThirtyFramesPerSecond()
+	{
+		Type[] lasers = { typeof(ConflictModeBasicLaserLeft), typeof(ConflictModeBasicLaserRight), typeof(ConflictModeBasicLaserCircle),
+			typeof(GreenLaserLeft), typeof(GreenLaserRight), typeof(GreenLaserCircle),
+			typeof(VioletLaserLeft), typeof(VioletLaserRight), typeof(VioletLaserCircle) };
+		try
+		{
+			foreach (Type script in lasers)
+			{
+				// The same 0.1 s: 6 frames at 60 per second, then 3 at 30, each laser from x = 0.
+				float[] x = new float[2];
+				for (int run = 0; run < 2; run++)
+				{
+					Engine.FrameStep = 1f / (60 - 30 * run);
+					GameObject laser = Node(script.Name, "basic", null, typeof(AudioSource), typeof(BoxCollider), script);
+					Node("laser", "playerOne", laser, typeof(BoxCollider), typeof(SpriteRenderer));
+					Frames(6 - 3 * run);
+					x[run] = laser.transform.position.x;
+					UnityEngine.Object.Destroy(laser);
+					Engine.Frame();
+				}
+				// The rings turn as they go, so their coarser steps at 30 cut the curve a little (about 1.4%).
+				Assert.True(x[0] != 0f && Math.Abs(x[1] - x[0]) < Math.Abs(x[0]) * 0.05f, script.Name + ": " + x[0] + " at 60, " + x[1] + " at 30");
+			}
+		}
+		finally
+		{
+			Engine.FrameStep = 1f / 60f;
+		}
+		AssertNoScriptErrors();
+	}
 }
