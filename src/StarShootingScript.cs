@@ -22,8 +22,9 @@ public class StarShootingScript : MonoBehaviour {
         transform.position += transform.up * shootDirectionY * shootSpeed;
         shootXpos = transform.position.x;
         shootYpos = transform.position.y;
-        // Bounds are fixed world coordinates, not tied to the camera.
-        if(shootXpos < -150 || shootXpos > 300 || shootYpos < -150 || shootYpos > 150)
+        // Bounds are fixed world coordinates, not tied to the camera, and hold StarSpawn's corner
+        // spawn points (x -250..549, y -250..349).
+        if(shootXpos < -250 || shootXpos > 550 || shootYpos < -250 || shootYpos > 350)
         {
             Destroy(gameObject);
         }
