@@ -351,11 +351,7 @@ public class MegaDebugBackgroundTests : GameTest
 	{
 		// One star per corner, as StarSpawn places them: x -250..-201 or 500..549, y -250..-201 or 300..349.
 		foreach (Vector3 corner in new[] { new Vector3(-225, -225, 107), new Vector3(525, 325, 107), new Vector3(-225, 325, 107), new Vector3(525, -225, 107) })
-		{
-			GameObject star = new GameObject("ShootingStarCube(Clone)");
-			star.transform.position = corner;
-			star.AddComponent<StarShootingScript>();
-		}
+			Make<StarShootingScript>("ShootingStarCube(Clone)").transform.position = corner;
 		Frames(2);
 		Assert.Equal(4, Count("ShootingStarCube(Clone)"));
 	}
