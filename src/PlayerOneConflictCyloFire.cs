@@ -698,25 +698,24 @@ public class PlayerOneConflictCyloFire : MonoBehaviour
         }
 
 
-        // GetButtonDown is only true on the frame a button goes down, so the laser and bumper must
-        // be pressed on the same frame. This branch uses the raw press events, not the latched
-        // bumper flags. The two halves of the condition are identical.
-        if ((Input.GetButtonDown("RightLaser") && Input.GetButtonDown("Left Bumper") && !Input.GetButtonDown("Right Bumper")) || (Input.GetButtonDown("Left Bumper") && Input.GetButtonDown("RightLaser") && !Input.GetButtonDown("Right Bumper")))
+        // The right laser press combines with the latched bumper flags, so a bumper held since an
+        // earlier frame counts. The two halves of the condition are identical.
+        if ((Input.GetButtonDown("RightLaser") && leftBumperDown && !rightBumperDown) || (leftBumperDown && Input.GetButtonDown("RightLaser") && !rightBumperDown))
         {
             if (playerMode == 1)
             {
                 fsDarkSmall = Instantiate(Resources.Load("Prefabs/2D/SmallShips/FS/dark"), new Vector3(thisTurretXpos - 0.1f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, 0)) as GameObject;
             }
         }
-        if ((Input.GetButtonDown("RightLaser") && Input.GetButtonDown("Right Bumper") && !Input.GetButtonDown("Left Bumper")) || (Input.GetButtonDown("Right Bumper") && Input.GetButtonDown("RightLaser") && !Input.GetButtonDown("Left Bumper")))
+        if ((Input.GetButtonDown("RightLaser") && rightBumperDown && !leftBumperDown) || (rightBumperDown && Input.GetButtonDown("RightLaser") && !leftBumperDown))
         {
             if (playerMode == 1)
             {
                 fsDarkSmall = Instantiate(Resources.Load("Prefabs/2D/SmallShips/SA/dark"), new Vector3(thisTurretXpos - 0.1f, thisTurretYpos, thisTurretZpos), Quaternion.Euler(0, 0, 0)) as GameObject;
             }
         }
-        // This needs both bumpers and the right laser to go down on the same frame.
-        if ((Input.GetButtonDown("RightLaser") && Input.GetButtonDown("Right Bumper") && Input.GetButtonDown("Left Bumper")) || (Input.GetButtonDown("Right Bumper") && Input.GetButtonDown("RightLaser") && Input.GetButtonDown("Left Bumper")))
+        // This needs both bumpers held when the right laser goes down.
+        if ((Input.GetButtonDown("RightLaser") && rightBumperDown && leftBumperDown) || (rightBumperDown && Input.GetButtonDown("RightLaser") && leftBumperDown))
         {
             if (playerMode == 1)
             {

@@ -263,6 +263,13 @@ public class BattleConflictTests : GameTest
 		float z = turret.transform.eulerAngles.z;
 		Tilt("LeftJoystickX", 1f);
 		Assert.NotEqual(z, turret.transform.eulerAngles.z);
+		// In mode 1 a left bumper held from an earlier frame and a later right laser press send out the small FS ship.
+		Input.SetButton("Left Bumper", true);
+		Engine.Frame();
+		Press("RightLaser");
+		Input.SetButton("Left Bumper", false);
+		Engine.Frame();
+		Assert.True(Spawned("dark(Clone)"));
 
 		Press("YButton");
 		Assert.Equal(2, conflictModeCount.cyloPlayerCount[0, 1]);
