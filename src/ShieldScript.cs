@@ -667,8 +667,8 @@ public class ShieldScript : MonoBehaviour {
 			{
 				// Damage falls off linearly with the distance from player one, measured at the
 				// last Update: (20 - d) / 20 * 100, cast to int. At d = 5 this removes 75 points,
-				// at d = 15 it removes 25, and at d = 20 it removes none.
-				if(forceShieldHealth > 1) {forceShieldHealth -= (int)(((20 - saPlayerOneDistance)/20) * 100); }
+				// at d = 15 it removes 25, and at d = 20 or beyond it removes none.
+				if(forceShieldHealth > 1) {forceShieldHealth -= Mathf.Max(0, (int)(((20 - saPlayerOneDistance)/20) * 100)); }
 				// The shield is only removed when the result is 1 or less, so a distant blast that
 				// removes few points leaves it standing.
 				if(forceShieldHealth <= 1){
@@ -679,7 +679,7 @@ public class ShieldScript : MonoBehaviour {
 			}
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "micronova" && other.gameObject.tag == "playerTwo")
 			{
-				if(forceShieldHealth > 1) {forceShieldHealth -= (int)(((20 - saPlayerTwoDistance)/20) * 100); }
+				if(forceShieldHealth > 1) {forceShieldHealth -= Mathf.Max(0, (int)(((20 - saPlayerTwoDistance)/20) * 100)); }
 				if(forceShieldHealth <= 1){
 					forceShieldHealth = 0;
 					Destroy(gameObject);
@@ -688,7 +688,7 @@ public class ShieldScript : MonoBehaviour {
 			}
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "micronova" && other.gameObject.tag == "playerThr")
 			{
-				if(forceShieldHealth > 1) {forceShieldHealth -= (int)(((20 - saPlayerThrDistance)/20) * 100); }
+				if(forceShieldHealth > 1) {forceShieldHealth -= Mathf.Max(0, (int)(((20 - saPlayerThrDistance)/20) * 100)); }
 				if(forceShieldHealth <= 1){
 					forceShieldHealth = 0;
 					Destroy(gameObject);
@@ -697,7 +697,7 @@ public class ShieldScript : MonoBehaviour {
 			}
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "micronova" && other.gameObject.tag == "playerFor")
 			{
-				if(forceShieldHealth > 1) {forceShieldHealth -= (int)(((20 - saPlayerForDistance)/20) * 100); }
+				if(forceShieldHealth > 1) {forceShieldHealth -= Mathf.Max(0, (int)(((20 - saPlayerForDistance)/20) * 100)); }
 				if(forceShieldHealth <= 1){
 					forceShieldHealth = 0;
 					Destroy(gameObject);
@@ -712,7 +712,7 @@ public class ShieldScript : MonoBehaviour {
 			{
 				// Uses the same falloff as the micronova with a base of 200. At d = 5 this removes
 				// 150 points, and at d = 10 it removes 100.
-				if(forceShieldHealth > 1) {forceShieldHealth -= (int)(((20 - saPlayerOneDistance)/20) * 200); }
+				if(forceShieldHealth > 1) {forceShieldHealth -= Mathf.Max(0, (int)(((20 - saPlayerOneDistance)/20) * 200)); }
 				if(forceShieldHealth <= 1){
 					forceShieldHealth = 0;
 					Destroy(gameObject);
@@ -721,7 +721,7 @@ public class ShieldScript : MonoBehaviour {
 			}
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "hyperNova" && other.gameObject.tag == "playerTwo")
 			{
-				if(forceShieldHealth > 1) {forceShieldHealth -= (int)(((20 - saPlayerTwoDistance)/20) * 200); }
+				if(forceShieldHealth > 1) {forceShieldHealth -= Mathf.Max(0, (int)(((20 - saPlayerTwoDistance)/20) * 200)); }
 				if(forceShieldHealth <= 1){
 					forceShieldHealth = 0;
 					Destroy(gameObject);
@@ -730,7 +730,7 @@ public class ShieldScript : MonoBehaviour {
 			}
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "hyperNova" && other.gameObject.tag == "playerThr")
 			{
-				if(forceShieldHealth > 1) {forceShieldHealth -= (int)(((20 - saPlayerThrDistance)/20) * 200); }
+				if(forceShieldHealth > 1) {forceShieldHealth -= Mathf.Max(0, (int)(((20 - saPlayerThrDistance)/20) * 200)); }
 				if(forceShieldHealth <= 1){
 					forceShieldHealth = 0;
 					Destroy(gameObject);
@@ -739,7 +739,7 @@ public class ShieldScript : MonoBehaviour {
 			}
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "hyperNova" && other.gameObject.tag == "playerFor")
 			{
-				if(forceShieldHealth > 1) {forceShieldHealth -= (int)(((20 - saPlayerForDistance)/20) * 200); }
+				if(forceShieldHealth > 1) {forceShieldHealth -= Mathf.Max(0, (int)(((20 - saPlayerForDistance)/20) * 200)); }
 				if(forceShieldHealth <= 1){
 					forceShieldHealth = 0;
 					Destroy(gameObject);
@@ -796,7 +796,7 @@ public class ShieldScript : MonoBehaviour {
 			{
 				// Uses the same falloff with a base of 500. At d = 10 this removes 250 points,
 				// which is far more than any starting strength set in Start.
-				if(forceShieldHealth > 1) {forceShieldHealth -= (int)(((20 - saPlayerOneDistance)/20) * 500); }
+				if(forceShieldHealth > 1) {forceShieldHealth -= Mathf.Max(0, (int)(((20 - saPlayerOneDistance)/20) * 500)); }
 				if(forceShieldHealth <= 1){
 					forceShieldHealth = 0;
 					Destroy(gameObject);
@@ -805,7 +805,7 @@ public class ShieldScript : MonoBehaviour {
 			}
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "kamiknova" && other.gameObject.tag == "playerTwo")
 			{
-				if(forceShieldHealth > 1) {forceShieldHealth -= (int)(((20 - saPlayerTwoDistance)/20) * 500); }
+				if(forceShieldHealth > 1) {forceShieldHealth -= Mathf.Max(0, (int)(((20 - saPlayerTwoDistance)/20) * 500)); }
 				if(forceShieldHealth <= 1){
 					forceShieldHealth = 0;
 					Destroy(gameObject);
@@ -814,7 +814,7 @@ public class ShieldScript : MonoBehaviour {
 			}
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "kamiknova" && other.gameObject.tag == "playerThr")
 			{
-				if(forceShieldHealth > 1) {forceShieldHealth -= (int)(((20 - saPlayerThrDistance)/20) * 500); }
+				if(forceShieldHealth > 1) {forceShieldHealth -= Mathf.Max(0, (int)(((20 - saPlayerThrDistance)/20) * 500)); }
 				if(forceShieldHealth <= 1){
 					forceShieldHealth = 0;
 					Destroy(gameObject);
@@ -823,7 +823,7 @@ public class ShieldScript : MonoBehaviour {
 			}
 			if(other.transform.parent != null && other.transform.parent.gameObject.tag == "kamiknova" && other.gameObject.tag == "playerFor")
 			{
-				if(forceShieldHealth > 1) {forceShieldHealth -= (int)(((20 - saPlayerForDistance)/20) * 500); }
+				if(forceShieldHealth > 1) {forceShieldHealth -= Mathf.Max(0, (int)(((20 - saPlayerForDistance)/20) * 500)); }
 				if(forceShieldHealth <= 1){
 					forceShieldHealth = 0;
 					Destroy(gameObject);

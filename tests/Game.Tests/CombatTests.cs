@@ -111,6 +111,17 @@ public class CombatTests : GameTest
 		Assert.True(shield);
 		Assert.Equal(4, ShootDown<GreenLaserRight>(shield, "basicLaserGreenRight(Clone)", "playerOne"));
 		AssertNoScriptErrors();
+
+		// A micronova of player one's, 30 units away, takes nothing off and adds nothing: still four shots.
+		ScoreCount.debugPlayerOneActive = true;
+		ScoreCount.PlayerOneXpos = 30f;
+		shield = Node("enemySmallForceShield(Clone)", "Untagged", Node("Blue", "Blue", Node("Small", "Small")), typeof(SpriteRenderer), typeof(BoxCollider), typeof(ShieldScript));
+		Frames(3);
+		Node("nova", "playerOne", Node("micronova(Clone)", "micronova"), typeof(BoxCollider)).transform.position = shield.transform.position;
+		Engine.Frame();
+		Assert.True(shield);
+		Assert.Equal(4, ShootDown<GreenLaserRight>(shield, "basicLaserGreenRight(Clone)", "playerOne"));
+		AssertNoScriptErrors();
 	}
 
 	[Fact]
