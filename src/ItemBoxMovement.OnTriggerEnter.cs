@@ -191,9 +191,6 @@ public partial class ItemBoxMovement : MonoBehaviour {
 							
 							else if (conflictModeCount.cyloPlayerHealth[0] >= 75)
 							{
-								// Adds the gap up to 100, which leaves the value at exactly 100.
-								// Example: 80 + (100 - 80) = 100.
-								conflictModeCount.cyloPlayerHealth[0] = conflictModeCount.cyloPlayerHealth[0] + (100 - conflictModeCount.cyloPlayerHealth[0]);
 								// cyloPlayerCount[0, 0] picks which cyloStats row is credited: 1
 								// selects row 0 and 2 selects row 1. Any other value credits
 								// neither row, but the box is still destroyed.
@@ -205,6 +202,9 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								{
 									conflictModeCount.cyloStats[1, 0] = conflictModeCount.cyloStats[1, 0] + (25 - (100 - conflictModeCount.cyloPlayerHealth[0]));
 								}
+								// Adds the gap up to 100, which leaves the value at exactly 100.
+								// Example: 80 + (100 - 80) = 100.
+								conflictModeCount.cyloPlayerHealth[0] = conflictModeCount.cyloPlayerHealth[0] + (100 - conflictModeCount.cyloPlayerHealth[0]);
 								Destroy(gameObject);
 							}
 						}
@@ -223,7 +223,6 @@ public partial class ItemBoxMovement : MonoBehaviour {
 							
 							else if (conflictModeCount.cyloPlayerHealth[1] >= 75)
 							{
-								conflictModeCount.cyloPlayerHealth[1] = conflictModeCount.cyloPlayerHealth[1] + (100 - conflictModeCount.cyloPlayerHealth[1]);
 								// As for player one, a value of 1 credits cyloStats row 0 and a
 								// value of 2 credits row 1.
 								if (conflictModeCount.cyloPlayerCount[1, 0] == 1)
@@ -234,6 +233,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								{
 									conflictModeCount.cyloStats[1, 0] = conflictModeCount.cyloStats[1, 0] + (25 - (100 - conflictModeCount.cyloPlayerHealth[1]));
 								}
+								conflictModeCount.cyloPlayerHealth[1] = conflictModeCount.cyloPlayerHealth[1] + (100 - conflictModeCount.cyloPlayerHealth[1]);
 								Destroy(gameObject);
 							}
 						}
@@ -251,7 +251,6 @@ public partial class ItemBoxMovement : MonoBehaviour {
 							
 							else if (conflictModeCount.cyloPlayerHealth[2] >= 75)
 							{
-								conflictModeCount.cyloPlayerHealth[2] = conflictModeCount.cyloPlayerHealth[2] + (100 - conflictModeCount.cyloPlayerHealth[2]);
 								if (conflictModeCount.cyloPlayerCount[2, 0] == 1)
 								{
 									conflictModeCount.cyloStats[0, 0] = conflictModeCount.cyloStats[0, 0] + (25 - (100 - conflictModeCount.cyloPlayerHealth[2]));
@@ -260,6 +259,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								{
 									conflictModeCount.cyloStats[1, 0] = conflictModeCount.cyloStats[1, 0] + (25 - (100 - conflictModeCount.cyloPlayerHealth[2]));
 								}
+								conflictModeCount.cyloPlayerHealth[2] = conflictModeCount.cyloPlayerHealth[2] + (100 - conflictModeCount.cyloPlayerHealth[2]);
 								Destroy(gameObject);
 							}
 						}
@@ -277,7 +277,6 @@ public partial class ItemBoxMovement : MonoBehaviour {
 							
 							else if (conflictModeCount.cyloPlayerHealth[3] >= 75)
 							{
-								conflictModeCount.cyloPlayerHealth[3] = conflictModeCount.cyloPlayerHealth[3] + (100 - conflictModeCount.cyloPlayerHealth[3]);
 								if (conflictModeCount.cyloPlayerCount[3, 0] == 1)
 								{
 									conflictModeCount.cyloStats[0, 0] = conflictModeCount.cyloStats[0, 0] + (25 - (100 - conflictModeCount.cyloPlayerHealth[3]));
@@ -286,6 +285,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								{
 									conflictModeCount.cyloStats[1, 0] = conflictModeCount.cyloStats[1, 0] + (25 - (100 - conflictModeCount.cyloPlayerHealth[3]));
 								}
+								conflictModeCount.cyloPlayerHealth[3] = conflictModeCount.cyloPlayerHealth[3] + (100 - conflictModeCount.cyloPlayerHealth[3]);
 								Destroy(gameObject);
 							}
 						}
@@ -304,7 +304,6 @@ public partial class ItemBoxMovement : MonoBehaviour {
 							
 							else if (conflictModeCount.cyloPlayerHealth[4] >= 75)
 							{
-								conflictModeCount.cyloPlayerHealth[4] = conflictModeCount.cyloPlayerHealth[4] + (100 - conflictModeCount.cyloPlayerHealth[4]);
 								if (conflictModeCount.cyloPlayerCount[4, 0] == 1)
 								{
 									conflictModeCount.cyloStats[0, 0] = conflictModeCount.cyloStats[0, 0] + (25 - (100 - conflictModeCount.cyloPlayerHealth[4]));
@@ -313,6 +312,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								{
 									conflictModeCount.cyloStats[1, 0] = conflictModeCount.cyloStats[1, 0] + (25 - (100 - conflictModeCount.cyloPlayerHealth[4]));
 								}
+								conflictModeCount.cyloPlayerHealth[4] = conflictModeCount.cyloPlayerHealth[4] + (100 - conflictModeCount.cyloPlayerHealth[4]);
 								Destroy(gameObject);
 							}
 						}
@@ -330,7 +330,6 @@ public partial class ItemBoxMovement : MonoBehaviour {
 							
 							else if (conflictModeCount.cyloPlayerHealth[5] >= 75)
 							{
-								conflictModeCount.cyloPlayerHealth[5] = conflictModeCount.cyloPlayerHealth[5] + (100 - conflictModeCount.cyloPlayerHealth[5]);
 								if (conflictModeCount.cyloPlayerCount[5, 0] == 1)
 								{
 									conflictModeCount.cyloStats[0, 0] = conflictModeCount.cyloStats[0, 0] + (25 - (100 - conflictModeCount.cyloPlayerHealth[5]));
@@ -339,6 +338,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								{
 									conflictModeCount.cyloStats[1, 0] = conflictModeCount.cyloStats[1, 0] + (25 - (100 - conflictModeCount.cyloPlayerHealth[5]));
 								}
+								conflictModeCount.cyloPlayerHealth[5] = conflictModeCount.cyloPlayerHealth[5] + (100 - conflictModeCount.cyloPlayerHealth[5]);
 								Destroy(gameObject);
 							}
 						}
@@ -356,7 +356,6 @@ public partial class ItemBoxMovement : MonoBehaviour {
 							
 							else if (conflictModeCount.cyloPlayerHealth[6] >= 75)
 							{
-								conflictModeCount.cyloPlayerHealth[6] = conflictModeCount.cyloPlayerHealth[6] + (100 - conflictModeCount.cyloPlayerHealth[6]);
 								if (conflictModeCount.cyloPlayerCount[6, 0] == 1)
 								{
 									conflictModeCount.cyloStats[0, 0] = conflictModeCount.cyloStats[0, 0] + (25 - (100 - conflictModeCount.cyloPlayerHealth[6]));
@@ -365,6 +364,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								{
 									conflictModeCount.cyloStats[1, 0] = conflictModeCount.cyloStats[1, 0] + (25 - (100 - conflictModeCount.cyloPlayerHealth[6]));
 								}
+								conflictModeCount.cyloPlayerHealth[6] = conflictModeCount.cyloPlayerHealth[6] + (100 - conflictModeCount.cyloPlayerHealth[6]);
 								Destroy(gameObject);
 							}
 						}
@@ -382,7 +382,6 @@ public partial class ItemBoxMovement : MonoBehaviour {
 							
 							else if (conflictModeCount.cyloPlayerHealth[7] >= 75)
 							{
-								conflictModeCount.cyloPlayerHealth[7] = conflictModeCount.cyloPlayerHealth[7] + (100 - conflictModeCount.cyloPlayerHealth[7]);
 								if (conflictModeCount.cyloPlayerCount[7, 0] == 1)
 								{
 									conflictModeCount.cyloStats[0, 0] = conflictModeCount.cyloStats[0, 0] + (25 - (100 - conflictModeCount.cyloPlayerHealth[7]));
@@ -391,6 +390,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								{
 									conflictModeCount.cyloStats[1, 0] = conflictModeCount.cyloStats[1, 0] + (25 - (100 - conflictModeCount.cyloPlayerHealth[7]));
 								}
+								conflictModeCount.cyloPlayerHealth[7] = conflictModeCount.cyloPlayerHealth[7] + (100 - conflictModeCount.cyloPlayerHealth[7]);
 								Destroy(gameObject);
 							}
 						}
@@ -408,7 +408,6 @@ public partial class ItemBoxMovement : MonoBehaviour {
 							
 							else if (conflictModeCount.cyloPlayerHealth[8] >= 75)
 							{
-								conflictModeCount.cyloPlayerHealth[8] = conflictModeCount.cyloPlayerHealth[8] + (100 - conflictModeCount.cyloPlayerHealth[8]);
 								if (conflictModeCount.cyloPlayerCount[8, 0] == 1)
 								{
 									conflictModeCount.cyloStats[0, 0] = conflictModeCount.cyloStats[0, 0] + (25 - (100 - conflictModeCount.cyloPlayerHealth[8]));
@@ -417,6 +416,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								{
 									conflictModeCount.cyloStats[1, 0] = conflictModeCount.cyloStats[1, 0] + (25 - (100 - conflictModeCount.cyloPlayerHealth[8]));
 								}
+								conflictModeCount.cyloPlayerHealth[8] = conflictModeCount.cyloPlayerHealth[8] + (100 - conflictModeCount.cyloPlayerHealth[8]);
 								Destroy(gameObject);
 							}
 						}
@@ -435,7 +435,6 @@ public partial class ItemBoxMovement : MonoBehaviour {
 							
 							else if (conflictModeCount.cyloPlayerHealth[9] >= 75)
 							{
-								conflictModeCount.cyloPlayerHealth[9] = conflictModeCount.cyloPlayerHealth[9] + (100 - conflictModeCount.cyloPlayerHealth[9]);
 								if (conflictModeCount.cyloPlayerCount[9, 0] == 1)
 								{
 									conflictModeCount.cyloStats[0, 0] = conflictModeCount.cyloStats[0, 0] + (25 - (100 - conflictModeCount.cyloPlayerHealth[9]));
@@ -444,6 +443,7 @@ public partial class ItemBoxMovement : MonoBehaviour {
 								{
 									conflictModeCount.cyloStats[1, 0] = conflictModeCount.cyloStats[1, 0] + (25 - (100 - conflictModeCount.cyloPlayerHealth[9]));
 								}
+								conflictModeCount.cyloPlayerHealth[9] = conflictModeCount.cyloPlayerHealth[9] + (100 - conflictModeCount.cyloPlayerHealth[9]);
 								Destroy(gameObject);
 							}
 						}

@@ -293,6 +293,13 @@ public class CombatTests : GameTest
 		Engine.Frame();
 		Assert.Equal(85f, conflictModeCount.cyloPlayerHealth[4]);
 		Assert.Equal(2000f, conflictModeCount.cyloStats[0, 0]);
+
+		// At 80 the top-up fills the 20 missing; the other 5 of the box go to the team's cylo.
+		conflictModeCount.cyloPlayerHealth[4] = 80;
+		Node("itemHealth(Clone)", "itemHealth", null, typeof(Animator), typeof(BoxCollider), typeof(ItemBoxMovement)).transform.position = new Vector3(0f, 2f, 0f);
+		Engine.Frame();
+		Assert.Equal(100f, conflictModeCount.cyloPlayerHealth[4]);
+		Assert.Equal(2005f, conflictModeCount.cyloStats[0, 0]);
 		AssertNoScriptErrors();
 	}
 
