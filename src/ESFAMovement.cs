@@ -246,7 +246,7 @@ public class ESFAMovement : MonoBehaviour {
 		}
 
 		// The circle object is not destroyed in this block, unlike the plain green laser. The ship
-		// is removed at the end whatever its tag.
+		// is removed at the end unless it is an ESFABlue still above 0.
 		if (other.tag == "GreenLaserCircle") {
 			smallExplosion = (GameObject)Instantiate (Resources.Load ("Prefabs/Miscellaneous/SmallExplosion"), new Vector3 (faXpos, faYpos, faZpos), Quaternion.identity);
 			
@@ -348,8 +348,10 @@ public class ESFAMovement : MonoBehaviour {
 			}
 			
 			// Reached for every ship tag once this block is entered. Only the ship is removed, not
-			// the circle.
-			Destroy(this.gameObject);
+			// the circle, and an ESFABlue ship only once its health reaches 0.
+			if (this.tag != "ESFABlue" || faHealth == 0) {
+				Destroy(this.gameObject);
+			}
 
 
 		}

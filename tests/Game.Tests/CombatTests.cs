@@ -99,6 +99,17 @@ public class CombatTests : GameTest
 		}
 		Assert.Equal(3, shots);
 		Assert.Equal((700, 50), (ScoreCount.Hundreds, ScoreCount.Tens));
+
+		// The green laser circle stays where it is; each new circle touching the ship is one hit.
+		ship = Node("ESFABlue(Clone)", "ESFABlue", null, typeof(BoxCollider), typeof(ESFAMovement));
+		for (shots = 0; ship && shots < 5; shots++)
+		{
+			Assert.Equal((700, 50), (ScoreCount.Hundreds, ScoreCount.Tens));
+			Node("greenLaserCircle", "GreenLaserCircle", null, typeof(BoxCollider));
+			Engine.Frame();
+		}
+		Assert.Equal(3, shots);
+		Assert.Equal((1400, 100), (ScoreCount.Hundreds, ScoreCount.Tens));
 		AssertNoScriptErrors();
 	}
 
