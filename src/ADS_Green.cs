@@ -619,6 +619,7 @@ public class ADS_Green : MonoBehaviour
 			float yPosYY = transformChildren[homingChild].gameObject.transform.position.y;
 			xPosXX = Mathf.MoveTowards(xPosXX, astCollisionXpos, 6.0f * Time.deltaTime);
 			yPosYY = Mathf.MoveTowards(yPosYY, astCollisionYpos, 6.0f * Time.deltaTime);
+			transformChildren[homingChild].position = new Vector3(xPosXX, yPosYY, transformChildren[homingChild].position.z);
 		}
 	}
 	

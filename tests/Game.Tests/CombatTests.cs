@@ -251,6 +251,16 @@ public class CombatTests : GameTest
 		Engine.Frame();
 		Assert.False(green);
 		Assert.Equal(score + (int)(25 * 1.5f) + 50, ScoreCount.PlayerForScore);
+
+		// Each hydro three wave steers the homing laser on the asteroid 0.1 toward its centre; once there it deals its 70.
+		GameObject ads = Node("ads_green", "ADS_Green", green = Node("ads_green(Clone)", "Untagged"), typeof(BoxCollider), typeof(ADS_Green));
+		Node("homingLaserPlayerOne(Clone)", "hydroFor", ads).transform.position = new Vector3(0.35f, 0f, 0f);
+		for (shots = 0; green && shots < 20; shots++)
+		{
+			Node("wave", "playerFor", Node("hydroThr(Clone)", "hydroThr"), typeof(BoxCollider));
+			Engine.Frame();
+		}
+		Assert.Equal(5, shots);
 		AssertNoScriptErrors();
 	}
 
